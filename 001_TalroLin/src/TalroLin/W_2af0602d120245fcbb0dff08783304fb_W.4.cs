@@ -1,0 +1,247 @@
+using System.Collections.Generic;
+
+namespace TalroLin {
+    public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W {
+        /// <summary>
+        /// Builds one output's page: a category header strip, the matching item columns, then one
+        /// row per business function holding that function's CRUD marks for each item. When the
+        /// output has no detail rows, the page still gets name, description and a count of 0, with
+        /// empty header, columns and rows.
+        /// </summary>
+        void W_7901edc54ea741eea89c21d3285b9646_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow pOutputRow) {
+            System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> objLineList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objOwnerRow = null;
+            System.Collections.Generic.List<int> intItemIdList = new System.Collections.Generic.List<int>();
+            string strMapHTML = "";
+            W_a89352d341ed48499b3271bce00998e7_W objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+            System.Text.StringBuilder objMapHeaderHTML = new System.Text.StringBuilder();
+            System.Text.StringBuilder objMapBoardItemHTML = new System.Text.StringBuilder();
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow[] objDetailRowList = W_9a698b2a397e4aae969fed47543a572b_W.W_7e892f17bd3f4da19098003d15bcb344_WByDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR(pOutputRow.DONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
+            if (objDetailRowList.Length > 0) {
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow objDetailRow in objDetailRowList) {
+                    W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(objDetailRow.GyoMuObjID);
+                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrud in objCrudList) {
+                        // Collects each item id once across all business functions, so an item
+                        // used by several functions gets a single column. Items with no row, or
+                        // whose IsOutput is false, are left out of the matrix.
+                        if (intItemIdList.FindIndex(delegate(int pintItemId) { return pintItemId == objCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; }) == -1) {
+                            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(objCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                            if (objItemRow != null && objItemRow.IsOutput) {
+                                intItemIdList.Add(objCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                            }
+                        }
+                    }
+                }
+                // Every later step iterates this list rather than intItemIdList, so column order
+                // comes from this lookup and not from the order the ids were collected in.
+                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] objItemRowList = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows(intItemIdList, true);
+                List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowListSort = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>(objItemRowList);
+                List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] objGroupRowList = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC");
+                // The first pass only counts the categories that have at least one item, so the
+                // second pass can tell which emitted category is the last one. Empty categories
+                // are skipped by both passes and never produce a header or a column block.
+                int intGroupCount = 0;
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in objGroupRowList) {
+                    objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in objItemRowList) {
+                        if (objItemRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == objGroupRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR) {
+                            objItemRowStoreList.Add(objItemRow);
+                        }
+                    }
+                    if (objItemRowStoreList.Count > 0) {
+                        intGroupCount++;
+                    }
+                }
+                int intGroupIndex = 0;
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in objGroupRowList) {
+                    objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in objItemRowList) {
+                        if (objItemRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == objGroupRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR) {
+                            objItemRowStoreList.Add(objItemRow);
+                        }
+                    }
+                    if (objItemRowStoreList.Count > 0) {
+                        objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                        // Slot 1 carries the item count, which the template uses as the header
+                        // span over this category's columns; for example 4 items give a header
+                        // spanning 4 columns.
+                        objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, objItemRowStoreList.Count.ToString());
+                        objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(objGroupRow.Name));
+                        bool IsNoBorder = false;
+                        // Only the last category that actually has items can be drawn without a
+                        // right border, and only when no uncategorised items follow it; otherwise
+                        // the uncategorised block closes the row and takes the borderless template
+                        // itself.
+                        if (intGroupIndex == intGroupCount - 1) {
+                            bool IsUngroupedExists = false;
+                            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objUngroupedRow in objItemRowList) {
+                                // A category id of -1 marks an item with no category; such items
+                                // are gathered later into one trailing block.
+                                if (objUngroupedRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == -1) {
+                                    IsUngroupedExists = true;
+                                    break;
+                                }
+                            }
+                            if (!IsUngroupedExists) {
+                                IsNoBorder = true;
+                            }
+                        }
+                        if (IsNoBorder) {
+                            objMapHeaderHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
+                        } else {
+                            objMapHeaderHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailBunRuiList", objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
+                        }
+                        objMapBoardItemHTML.Append(W_89e5c741c8b14adcb81ff7f37bf3278b_W(objItemRowStoreList, IsNoBorder));
+                        intGroupIndex++;
+                    }
+                }
+                // Uncategorised items go after all categories with a white header, and that block
+                // is always borderless because nothing follows it.
+                objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow2 in objItemRowList) {
+                    if (objItemRow2.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == -1) {
+                        objItemRowStoreList.Add(objItemRow2);
+                    }
+                }
+                if (objItemRowStoreList.Count > 0) {
+                    objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, objItemRowStoreList.Count.ToString());
+                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W));
+                    objMapHeaderHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), "#FFFFFF"));
+                    objMapBoardItemHTML.Append(W_89e5c741c8b14adcb81ff7f37bf3278b_W(objItemRowStoreList, true));
+                }
+                //マップで生成したCRUD出力サービスの名称・説明＋機能名称を出力
+                for (int i = 0; i < objDetailRowList.Length; i++) {
+                    string strColor = "";
+                    W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow objObjectRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(objDetailRowList[i].GyoMuObjID);
+                    // Builds the function label from the object type: the text plus a type marker
+                    // for two types, the system form name plus a marker for the third, and an
+                    // empty label for any other type.
+                    switch ((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)objObjectRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType) {
+                        case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_c1985ac90bba446ca5c3fce77b983f05_W:
+                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(objObjectRow.Text) + "(作)";
+                            break;
+                        case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_81b6b59e1e6646d6bddb83073f75c813_W:
+                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(objObjectRow.Text) + "(機)";
+                            break;
+                        case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_93be9c7a35df440bb82d80db521c50a2_W:
+                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.GetSystemFormDONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR(objObjectRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR) + "(画)";
+                            break;
+                        default:
+                            strColor = "";
+                            break;
+                    }
+                    //Line作成
+                    if (objObjectRow != null) {
+                        objOwnerRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(objObjectRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                    }
+                    objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                    // Row numbers start at 1 and follow the order of the detail rows.
+                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, (i + 1).ToString());
+                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(objOwnerRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(strColor));
+                    // The cell list passed here is the same list that produced the columns, so
+                    // each row has exactly one cell per column.
+                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(Get未登録CRUDCellHTML(objItemRowListSort, objDetailRowList[i])));
+                    objLineList.Add(objLine);
+                }
+
+            }
+            objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(pOutputRow.Name));
+            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(pOutputRow.Description));
+            // The count is the number of distinct qualifying item ids, which equals the number of
+            // matrix columns; for example 3 items in one category plus 2 uncategorised gives 5.
+            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(4, intItemIdList.Count.ToString());
+            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(objMapHeaderHTML.ToString()));
+            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(objMapBoardItemHTML.ToString()));
+            // The per-function rows are rendered first and then placed into the page template at
+            // DETAILPARAM_EACHPAGE, so that placeholder must appear in the "EachCRUDDetail"
+            // template.
+            strMapHTML = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLine", objLineList);
+            strMapHTML = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetail", objLine).Replace(DETAILPARAM_EACHPAGE, strMapHTML);
+            W_d2520d72f7be4a0b95c5090b49623b0d_W(pOutputRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strMapHTML, "#DATAMODELLING_NAVIGATOR#", "", pOutputRow.Name, htmlemptyheader, "");
+        }
+        /// <summary>
+        /// Renders one business function's cells, one per item in pobjItemRowList and in the same
+        /// order. An item this function has no CRUD record for gets four blank columns, so the grid
+        /// stays aligned.
+        /// </summary>
+        private static string Get未登録CRUDCellHTML(List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> pobjItemRowList, W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow pDetailRow) {
+            string strCellHTML = "";
+            W_a89352d341ed48499b3271bce00998e7_W objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
+            System.Text.StringBuilder objCellLineHTML = new System.Text.StringBuilder();
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pDetailRow.GyoMuObjID);
+            List<W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W> objCrudListSort = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W>(objCrudList);
+            int intIndex = 0;
+            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in pobjItemRowList) {
+                // Only the first CRUD record found for an item is used; later records with the
+                // same item id are ignored.
+                if (objCrudListSort.FindIndex(delegate(W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; }) == -1) {
+                    strCellHTML = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    System.Text.StringBuilder objEmptyHTML = new System.Text.StringBuilder();
+                    objEmptyHTML.Append(" <table cellpadding=\"2\" cellspacing=\"0\" border=\"0\" width=\"100%\">");
+                    objEmptyHTML.Append(" \t<tr>");
+                    objEmptyHTML.Append(" \t\t<td align=\"center\">&nbsp;</td>");
+                    objEmptyHTML.Append(" \t\t<td align=\"center\">&nbsp;</td>");
+                    objEmptyHTML.Append(" \t\t<td align=\"center\">&nbsp;</td>");
+                    objEmptyHTML.Append(" \t\t<td align=\"center\">&nbsp;</td>");
+                    objEmptyHTML.Append(" \t</tr>");
+                    objEmptyHTML.Append(" </table>");
+                    strCellHTML = objEmptyHTML.ToString();
+                } else {
+                    //該当CRUD出力に存在していたら
+                    W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrudRow = objCrudList[objCrudListSort.FindIndex(delegate(W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; })];
+                    string strWriteCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    string strReadCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    string strUpdateCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    string strDeleteCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    // Each mark is set on its own, so a record may show any mix of C, R, U and D,
+                    // and any flag that is false keeps its default text.
+                    if (objCrudRow.IsCreate) {
+                        strWriteCrud = "C";
+                    }
+                    if (objCrudRow.IsRead) {
+                        strReadCrud = "R";
+                    }
+                    if (objCrudRow.IsUpdate) {
+                        strUpdateCrud = "U";
+                    }
+                    if (objCrudRow.IsDelete) {
+                        strDeleteCrud = "D";
+                    }
+                    System.Text.StringBuilder objCrudHTML = new System.Text.StringBuilder();
+                    objCrudHTML.Append(" <table cellpadding=\"2\" cellspacing=\"0\" border=\"0\" width=\"100%\">");
+                    objCrudHTML.Append(" \t<tr>");
+                    objCrudHTML.Append(" \t\t<td align=\"center\">" + strWriteCrud + "</td>");
+                    objCrudHTML.Append(" \t\t<td align=\"center\">" + strReadCrud + "</td>");
+                    objCrudHTML.Append(" \t\t<td align=\"center\">" + strUpdateCrud + "</td>");
+                    objCrudHTML.Append(" \t\t<td align=\"center\">" + strDeleteCrud + "</td>");
+                    objCrudHTML.Append(" \t</tr>");
+                    objCrudHTML.Append(" </table>");
+                    strCellHTML = objCrudHTML.ToString();
+                }
+                objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                objCellLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, strCellHTML);
+                // The last cell uses the borderless template so the row ends without a trailing
+                // right border, matching the column headers.
+                if (intIndex == pobjItemRowList.Count - 1) {
+                    objCellLineHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLineCellNoBorder", objCellLine));
+                } else {
+                    objCellLineHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
+                }
+                intIndex++;
+            }
+            // With no items at all, a single filler cell is emitted so the row still renders a
+            // cell.
+            if (pobjItemRowList.Count == 0) {
+                objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                objCellLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
+                objCellLineHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
+            }
+            return objCellLineHTML.ToString();
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Windows.Forms;
+using ESFramework.Boost.OrganizationCenter.Data.DONT_DISASSEMBLE_MEccd7967427ec49eb88769aa080454837;
+using ESFramework;
+using ESFramework.Client;
+using ESFramework.Boost.OrganizationCenter;
+using ESPlus.Localization;
+using ESFramework.Boost.OrganizationCenter.Data;
+using ESFramework.Boost.OrganizationCenter.Class;
+using ESFramework.Boost.Framework.Common.Client;
+using ESFramework.Boost.Framework.Common;
+using ESFramework.Boost.Framework.Common.Client.Class;
+using ESFramework.Boost.OrganizationCenter.Business;
+using ESFramework.Boost.OrganizationCenter.Business.Scc;
+namespace TalroLin {
+	/// <summary>
+	/// Abstract base for the directory views; it only forwards to
+	/// W_9a698b2a397e4aae969fed47543a572b_W, so derived views share one source for settings and
+	/// selection.
+	/// </summary>
+	public abstract class W_e7d3533f0d214d7b8278fee42ef6b069_WImpl : 
+			W_9a4862ea8a5e40d7bb281a5be76ba12d_W , 
+			W_e7d3533f0d214d7b8278fee42ef6b069_W , 
+			W_98fd7ab2c9de4ed6a2df958283b067a0_W { 
+		public W_e7d3533f0d214d7b8278fee42ef6b069_WImpl() {
+		}
+		protected bool W_369cf274f6ca4115b8b212cc7b90506b_W() {
+			// The settings row is read fresh on each call, so a change to the detail-column
+			// setting shows up the next time this is called.
+			W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingsRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+			return settingsRow.IsShowColumnDetail;
+		}
+		#region Scc
+		/// <summary>
+		/// The accessors below hold no state of their own and return whatever the shared source
+		/// currently reports as selected.
+		/// </summary>
+		protected DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType() {
+			return W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType();
+		}
+		protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR() {
+			return W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR();
+		}
+		protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR() {
+			return W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR();
+		}
+		#endregion Scc
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// インスタンス作成のためのFactoryクラス
+    /// </summary>
+    internal class W_fc83c3c2ad454d7da8022b65b13a060a_W
+    {
+        public static W_98fd7ab2c9de4ed6a2df958283b067a0_W GetW_98fd7ab2c9de4ed6a2df958283b067a0_W(W_98fd7ab2c9de4ed6a2df958283b067a0_WEnum
+            W_98fd7ab2c9de4ed6a2df958283b067a0_WType)
+        {
+            // Only one enum value is handled; it creates a new instance on every call.
+            W_98fd7ab2c9de4ed6a2df958283b067a0_WEnum ercType = W_98fd7ab2c9de4ed6a2df958283b067a0_WType;
+            //場合にして生成します
+            if (ercType == W_98fd7ab2c9de4ed6a2df958283b067a0_WEnum.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR)
+            {
+                return new W_450c616a13994371b7b5349b3f9ff34f_W();
+            }
+            else
+            {
+                // Any other value throws a plain Exception whose message comes from a shared
+                // constant, so callers must pass that value.
+                throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+            }
+        }
+    }
+}

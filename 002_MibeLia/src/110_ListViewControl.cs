@@ -1,0 +1,7 @@
+namespace MibeLia
+{
+    /// <summary>
+    /// リストビューのイベントハンドラ
+    /// </summary>
+    public delegate void MyListViewDBClkEventHander();
+}
