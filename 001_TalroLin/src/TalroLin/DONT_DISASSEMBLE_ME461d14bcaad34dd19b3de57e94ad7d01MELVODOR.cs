@@ -13,7 +13,7 @@ namespace TalroLin
 	/// live in a data table row looked up by the id field, so most getters and setters go to the
 	/// row on every call rather than caching.
 	/// </summary>
-	public class DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR : W_ff9beaf765aa4cd899c131451b37541d_W
+	public partial class DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR : W_ff9beaf765aa4cd899c131451b37541d_W
 	{
 		/// <summary>
 		/// Row key. Every row getter and setter looks the row up by this value, so it must match an

@@ -1,0 +1,121 @@
+using System.Drawing;
+
+namespace TalroLin
+{
+    /// <summary>線の土台。ERRelation がスタイルの初期化を上書きする。</summary>
+    public abstract class W_ff9beaf765aa4cd899c131451b37541d_W
+    {
+        public virtual void ResetStyle()
+        {
+        }
+    }
+
+    /// <summary>
+    /// 線の種類（行の種類列の値）。ER の名前（RelationEnum/RelationTypeEnum）と
+    /// フロー部品の名前（DesignLineEnum）も同じ値。
+    /// </summary>
+    public enum DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum
+    {
+        ES_DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR = 1,
+        ES_Relation = 1,
+        ES_DesignLine = 1,
+        ES_DONT_DISASSEMBLE_MEf0b0c3cf5ee041deb589654cec9b5cc5MELVODOR = 2,
+        ES_Association = 2,
+        ES_DesignLineTypeB = 2,
+        ES_ElbowRelation = 3,
+        ES_DesignLineTypeC = 3,
+        ES_Dependency = 4,
+    }
+
+    /// <summary>
+    /// 線の引き方（行の線種列の値）。直線の線は 1（直線型）を保存し、新しい線は 2 で始まる。
+    /// W_98175a41… は距離の大きい方向へ出る（Auto）。真ん中のハンドルを出さない種類で、
+    /// 描画側の名前では Straight。W_f60b1e7c… は横に重なると上下から出る（MiddleX）、
+    /// W_33d71d55… はその縦版（MiddleY）。
+    /// </summary>
+    public enum DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum
+    {
+        W_98175a41753c4c489997b8224084a31c_W = 1,
+        Auto = 1,
+        Straight = 1,
+        W_f60b1e7cdf104448bf794d68b93369f9_W = 2,
+        MiddleX = 2,
+        W_33d71d55dbac46fab39b910d4343a076_W = 3,
+        MiddleY = 3,
+    }
+
+    /// <summary>線のハンドルの位置：真ん中、元、先</summary>
+    public enum W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum
+    {
+        W_5dedcbed08fe42ab826559c40cbc51f2_W,
+        W_01fb3c1e7d304b6daa7cf9f91f2de160_W,
+        W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W,
+    }
+
+    /// <summary>
+    /// 同じ線を別の名前で呼ぶファイル（ModelDesigner の RelationDrawer、EvviVan の Connector、
+    /// フロー部品の DesignLine）のための呼び名。
+    /// </summary>
+    public partial class DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR
+    {
+        // RelationDrawer
+        public Pen GetPen() { return GetDONT_DISASSEMBLE_MEd746d29138a549d9a7abacd3afd611feMELVODOR(); }
+        public Pen GetSelectedPen() { return GetDONT_DISASSEMBLE_ME954322fac23c490fbf652931cb08a65eMELVODOR(); }
+        public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum GetRelationType() { return GetDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR(); }
+        public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum GetRelationLineTypeEnum() { return GetDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum(); }
+        public W_5637f2f37df0434b927a701a24c9c459_W GetStartCap() { return GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(); }
+        public W_5637f2f37df0434b927a701a24c9c459_W GetEndCap() { return GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(); }
+        public Point[] GetPoints() { return W_0d8a8224059144d9873e4b3f7eb8d8f3_W(); }
+        public string Name() { return W_35f5701beeee40d085c9ee38131917c6_W(); }
+        public Font NameFont() { return W_83e903c610914bf483962e6d621967f2_W() ?? ErDiagram.DiagramStyles.DiagramFont; }
+        public Color NameColor() { return W_867b25c24e2a4042b168e5ac0c396b78_W(); }
+        public StringFormat NameFormat() { return W_4b2e1036c78440c6901474cc02350819_W() ?? new StringFormat(); }
+        public Point NameDrawCenter() { return W_35f5701beeee40d085c9ee38131917c6_WDrawW_5dedcbed08fe42ab826559c40cbc51f2_W(); }
+        public bool IsNameHorizontal() { return W_8e676aa733804020896eea051486952e_W(); }
+        public int GetOffsetX() { return GetDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR(); }
+        public int GetOffsetY() { return GetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(); }
+        public string GetSourceText() { return GetDONT_DISASSEMBLE_ME0fc2af0a899142beb994e0d6c27f6e75MELVODOR(); }
+        public string GetTargetText() { return GetDONT_DISASSEMBLE_MEa799531a63574fbea7c352609b9f38e7MELVODOR(); }
+        public Font SourceTextFont() { return W_5c5633eb34c148bcbb0ca69bae72bd36_W() ?? ErDiagram.DiagramStyles.DiagramFont; }
+        public Font TargetTextFont() { return W_6296be7493f5461dbb3aabfe8d880d28_W() ?? ErDiagram.DiagramStyles.DiagramFont; }
+        public Color SourceTextColor() { return W_ba38dbc603304eda89be893d6f499107_W(); }
+        public Color TargetTextColor() { return W_6337806e32d34617a19479dc0f458ee9_W(); }
+        public StringFormat SourceTextFormat() { return W_2848abaf909f427c86294a01e8af13a6_W() ?? new StringFormat(); }
+        public StringFormat TargetTextFormat() { return W_f75ffa9e7430402d99c91d47a1382e4d_W() ?? new StringFormat(); }
+        public bool IsSourceTextHorizontal() { return W_77b8dca0748240089cdd1a0593de060d_W(); }
+        public bool IsTargetTextHorizontal() { return W_6e96dcdd19a94acc8b91312645096b99_W(); }
+        public Point GetSourceTextDrawCenter() { return GetDONT_DISASSEMBLE_ME0fc2af0a899142beb994e0d6c27f6e75MELVODORDrawW_5dedcbed08fe42ab826559c40cbc51f2_W(); }
+        public Point GetTargetTextDrawCenter() { return GetDONT_DISASSEMBLE_MEa799531a63574fbea7c352609b9f38e7MELVODORDrawW_5dedcbed08fe42ab826559c40cbc51f2_W(); }
+        public Point GetSourceNear() { return GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear(); }
+        public Point GetTargetNear() { return GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear(); }
+        public int GetSourceOffsetX() { return GetSourceDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR(); }
+        public int GetSourceOffsetY() { return GetSourceDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(); }
+        public int GetTargetOffsetX() { return GetTargetDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR(); }
+        public int GetTargetOffsetY() { return GetTargetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(); }
+        public W_a6f9ffe34dd542d0a327530c80aa9b1e_W GetDirection() { return GetW_3611dc7205cf483392a004d27087e9aa_W(); }
+        public Rectangle GetCenterSelectRectangle() { return GetW_5dedcbed08fe42ab826559c40cbc51f2_WSelectRectangle(); }
+        public Rectangle GetSourceSelectRectangle() { return GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WSelectRectangle(); }
+        public Rectangle GetTargetSelectRectangle() { return GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WSelectRectangle(); }
+
+        // Connector / DesignLine
+        public int ConnectorID { get { return DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR; } }
+        public int LineID { get { return DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR; } }
+        public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum LineType { get { return GetDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR(); } }
+        public void Detach() { W_42985a6927f640b7ae792e43ac581b91_W(); }
+        public void DetachFromSource() { W_17422b2787dc42849e76d59c963bd070_W(); }
+        public void DetachFromDestination() { W_1d33b11b486540f297cdfd542e9c5457_W(); }
+        public void Destroy() { W_42985a6927f640b7ae792e43ac581b91_W(); }
+        public void DisposeLine() { W_42985a6927f640b7ae792e43ac581b91_W(); }
+        public void DisposeVariable() { W_42985a6927f640b7ae792e43ac581b91_W(); }
+        public void MarkSelected() { W_84a9692c5f8044cba7fe9688b9c2d086_W(); }
+        public void Save() { W_a91e23d0dc9a47e4bcc338a8055ed4b7_W(); }
+        public bool IsSameEnds(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSource, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget) { return W_11beea9b2c6f4d819300d24dd4beb20e_W(pobjSource, pobjTarget); }
+        public string GetText() { return W_35f5701beeee40d085c9ee38131917c6_W(); }
+        public void SetTextOffset(int pintOffset) { SetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(pintOffset); }
+        public void SetStartCap(W_5637f2f37df0434b927a701a24c9c459_W pobjCap) { SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(pobjCap); }
+        public void SetEndCap(W_5637f2f37df0434b927a701a24c9c459_W pobjCap) { SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(pobjCap); }
+        /// <summary>フロー部品の名前で呼ばれる準備。線は行から毎回読むので行うことはない。</summary>
+        public void PreInitialize() { }
+        public void ResetDisplayRule() { }
+    }
+}
