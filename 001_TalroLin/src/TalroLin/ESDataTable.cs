@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace TalroLin
 {
@@ -17,6 +18,19 @@ namespace TalroLin
         {
         }
 
+        /// <summary>Adds a column for each column property of TRow, then the key column if one is named.</summary>
+        protected ESDataTable(string pstrTableName, string pstrKeyName) : this(pstrTableName)
+        {
+            foreach (PropertyInfo lobjProperty in typeof(TRow).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            {
+                Column(lobjProperty.Name, lobjProperty.PropertyType);
+            }
+            if (pstrKeyName != null)
+            {
+                KeyColumn(pstrKeyName);
+            }
+        }
+
         /// <summary>Adds a column of the given type; the typed tables declare theirs with it.</summary>
         protected DataColumn Column(string pstrName, Type pobjType)
         {
@@ -28,7 +42,7 @@ namespace TalroLin
         /// <summary>Adds an int key column that numbers new rows 1, 2, 3 …</summary>
         protected DataColumn KeyColumn(string pstrName)
         {
-            DataColumn lobjColumn = Column(pstrName, typeof(int));
+            DataColumn lobjColumn = Columns.Contains(pstrName) ? Columns[pstrName] : Column(pstrName, typeof(int));
             lobjColumn.AutoIncrement = true;
             lobjColumn.AutoIncrementSeed = 1;
             lobjColumn.AutoIncrementStep = 1;
@@ -63,6 +77,12 @@ namespace TalroLin
             return (DataTable)Activator.CreateInstance(GetType(), true);
         }
 
+        /// <summary>The row with this key, or null.</summary>
+        public TRow Find(int pintKey)
+        {
+            return (TRow)Rows.Find(pintKey);
+        }
+
         public IEnumerator<TRow> GetEnumerator()
         {
             foreach (DataRow lobjRow in Rows)
@@ -74,6 +94,32 @@ namespace TalroLin
         IEnumerator IEnumerable.GetEnumerator()
         {
             return GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// Base of the typed rows: each column property reads and writes the column of its own name.
+    /// Reading a DBNull value throws, as a typed DataSet's row does.
+    /// </summary>
+    public abstract class ESDataRow : DataRow
+    {
+        protected ESDataRow(DataRowBuilder pobjBuilder) : base(pobjBuilder)
+        {
+        }
+
+        protected T Get<T>([CallerMemberName] string pstrColumn = null)
+        {
+            object lobjValue = this[pstrColumn];
+            if (lobjValue is DBNull)
+            {
+                throw new StrongTypingException(pstrColumn + " is DBNull.", null);
+            }
+            return (T)lobjValue;
+        }
+
+        protected void Set(object pobjValue, [CallerMemberName] string pstrColumn = null)
+        {
+            this[pstrColumn] = pobjValue ?? DBNull.Value;
         }
     }
 }
