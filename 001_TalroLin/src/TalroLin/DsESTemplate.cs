@@ -81,7 +81,7 @@ namespace TalroLin
 
         public class TConstDataTable : ESDataTable<TConstRow>
         {
-            public TConstDataTable() : base("TConst") { }
+            public TConstDataTable() : base("TConst", null) { }
         }
 
         public class TConstRow : ESDataRow
@@ -93,7 +93,7 @@ namespace TalroLin
 
         public class TParamDataTable : ESDataTable<TParamRow>
         {
-            public TParamDataTable() : base("TParam") { }
+            public TParamDataTable() : base("TParam", null) { }
         }
 
         public class TParamRow : ESDataRow

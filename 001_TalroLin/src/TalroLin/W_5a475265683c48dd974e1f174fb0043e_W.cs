@@ -32,7 +32,7 @@ namespace TalroLin
 
         public class DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORDataTable : ESDataTable<DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow>
         {
-            public DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORDataTable() : base("DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODOR") { }
+            public DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORDataTable() : base("DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODOR", null) { }
         }
 
         public class DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow : ESDataRow
@@ -60,7 +60,7 @@ namespace TalroLin
 
         public class DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORDataTable : ESDataTable<DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow>
         {
-            public DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORDataTable() : base("DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR") { }
+            public DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORDataTable() : base("DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR", null) { }
         }
 
         public class DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow : ESDataRow
@@ -73,7 +73,7 @@ namespace TalroLin
 
         public class ProjectDataTable : ESDataTable<W_eff73835486d4536a9b417b3d0bcdcf0_W>
         {
-            public ProjectDataTable() : base("Project") { }
+            public ProjectDataTable() : base("Project", null) { }
         }
 
         public class W_eff73835486d4536a9b417b3d0bcdcf0_W : ESDataRow
@@ -90,7 +90,7 @@ namespace TalroLin
 
         public class BaseOptionsDataTable : ESDataTable<BaseOptionsRow>
         {
-            public BaseOptionsDataTable() : base("BaseOptions") { }
+            public BaseOptionsDataTable() : base("BaseOptions", null) { }
         }
 
         public class BaseOptionsRow : ESDataRow
@@ -245,7 +245,7 @@ namespace TalroLin
 
         public class OutputSettingDataTable : ESDataTable<OutputSettingRow>
         {
-            public OutputSettingDataTable() : base("OutputSetting") { }
+            public OutputSettingDataTable() : base("OutputSetting", null) { }
         }
 
         public class OutputSettingRow : ESDataRow

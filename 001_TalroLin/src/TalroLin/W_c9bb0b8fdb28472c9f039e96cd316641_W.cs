@@ -102,7 +102,7 @@ namespace TalroLin
 
         public class DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationDataTable : ESDataTable<DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow>
         {
-            public DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationDataTable() : base("DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelation") { }
+            public DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationDataTable() : base("DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelation", null) { }
         }
 
         public class DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow : ESDataRow
@@ -308,7 +308,7 @@ namespace TalroLin
 
         public class CRUDOutputDetailDataTable : ESDataTable<CRUDOutputDetailRow>
         {
-            public CRUDOutputDetailDataTable() : base("CRUDOutputDetail") { }
+            public CRUDOutputDetailDataTable() : base("CRUDOutputDetail", null) { }
         }
 
         public class CRUDOutputDetailRow : ESDataRow
