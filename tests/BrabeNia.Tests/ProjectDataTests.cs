@@ -19,7 +19,8 @@ namespace BrabeNia.Tests
         [Fact]
         public void ASavedProjectOpensAgainWithItsTablesColumnsAndDiagrams()
         {
-            // new project in an empty folder, as the main window's commands 6 and 8 do
+            // new project in an empty folder, as the main window's commands 6 and 8 do (templates kept out of the program folder)
+            H.Connect(NewFolder());
             H.W_96caa683df7341a7827ff358e51a440b_W = NewFolder();
             H.W_dc374dc0788944e88f4e196fc278cd39_W("1.2");
             ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntity = H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
@@ -60,6 +61,7 @@ namespace BrabeNia.Tests
         {
             string lstrFolder = NewFolder();
             Directory.CreateDirectory(lstrFolder);
+            H.Connect(NewFolder());
             File.WriteAllText(Path.Combine(lstrFolder, "ERModel.xml"), "<W_c9bb0b8fdb28472c9f039e96cd316641_W><DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR>"
                 + "<DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR>7</DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR><EntityName>Old</EntityName>"
                 + "</DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR></W_c9bb0b8fdb28472c9f039e96cd316641_W>");
