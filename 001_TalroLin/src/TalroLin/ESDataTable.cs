@@ -18,12 +18,15 @@ namespace TalroLin
         {
         }
 
-        /// <summary>Adds a column for each column property of TRow, then the key column if one is named.</summary>
+        /// <summary>Adds a column for each column property of TRow (and of its ESDataRow bases), then the key column if one is named.</summary>
         protected ESDataTable(string pstrTableName, string pstrKeyName) : this(pstrTableName)
         {
-            foreach (PropertyInfo lobjProperty in typeof(TRow).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+            foreach (PropertyInfo lobjProperty in typeof(TRow).GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
-                Column(lobjProperty.Name, lobjProperty.PropertyType);
+                if (lobjProperty.DeclaringType.IsSubclassOf(typeof(ESDataRow)))
+                {
+                    Column(lobjProperty.Name, lobjProperty.PropertyType);
+                }
             }
             if (pstrKeyName != null)
             {

@@ -240,37 +240,11 @@ namespace TalroLin
             public void AddERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow row) => Rows.Add(row);
         }
 
-        public class ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow : ESDataRow
+        public class ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow : ESRelationLineRow
         {
             internal ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
-            public int DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR { get => Get<int>(); set => Set(value); }
-            public int SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID { get => Get<int>(); set => Set(value); }
             public bool SourceNodeIsNode { get => Get<bool>(); set => Set(value); }
-            public int TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID { get => Get<int>(); set => Set(value); }
             public bool TargetNodeIsNode { get => Get<bool>(); set => Set(value); }
-            public string Text { get => Get<string>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR { get => Get<int>(); set => Set(value); }
-            public string DONT_DISASSEMBLE_ME0fc2af0a899142beb994e0d6c27f6e75MELVODOR { get => Get<string>(); set => Set(value); }
-            public int SourceDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR { get => Get<int>(); set => Set(value); }
-            public int SourceDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR { get => Get<int>(); set => Set(value); }
-            public string DONT_DISASSEMBLE_MEa799531a63574fbea7c352609b9f38e7MELVODOR { get => Get<string>(); set => Set(value); }
-            public int TargetDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR { get => Get<int>(); set => Set(value); }
-            public int TargetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR { get => Get<int>(); set => Set(value); }
-            public string DONT_DISASSEMBLE_MEca89c3ea91374158b16a667099a2b469MELVODOR { get => Get<string>(); set => Set(value); }
-            public float DONT_DISASSEMBLE_ME1f67f6c077b4470f8d6c1a16e63ffc0fMELVODOR { get => Get<float>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME9b156e2d5860460f926c2b2353dcf3d2MELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME4a3adfca1bd74a94aaca131f80cbda4eMELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR { get => Get<int>(); set => Set(value); }
-            public int DONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR { get => Get<int>(); set => Set(value); }
-            public bool IsDoubleDrawLine { get => Get<bool>(); set => Set(value); }
             public int MiddleLineX { get => Get<int>(); set => Set(value); }
             public int MiddleLineY { get => Get<int>(); set => Set(value); }
             public int MiddleLineBase { get => Get<int>(); set => Set(value); }
@@ -393,5 +367,39 @@ namespace TalroLin
             public int GMFlowTimingID { get => Get<int>(); set => Set(value); }
             public string GMFlowSystemUserID { get => Get<string>(); set => Set(value); }
         }
+    }
+
+    /// <summary>
+    /// 関連線の行（ER モデルの関連線と、設計図の関連線が共に持つ列）
+    /// </summary>
+    public abstract class ESRelationLineRow : ESDataRow
+    {
+        protected ESRelationLineRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
+        public int DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR { get => Get<int>(); set => Set(value); }
+        public int SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID { get => Get<int>(); set => Set(value); }
+        public int TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID { get => Get<int>(); set => Set(value); }
+        public string Text { get => Get<string>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR { get => Get<int>(); set => Set(value); }
+        public string DONT_DISASSEMBLE_ME0fc2af0a899142beb994e0d6c27f6e75MELVODOR { get => Get<string>(); set => Set(value); }
+        public int SourceDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR { get => Get<int>(); set => Set(value); }
+        public int SourceDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR { get => Get<int>(); set => Set(value); }
+        public string DONT_DISASSEMBLE_MEa799531a63574fbea7c352609b9f38e7MELVODOR { get => Get<string>(); set => Set(value); }
+        public int TargetDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR { get => Get<int>(); set => Set(value); }
+        public int TargetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR { get => Get<int>(); set => Set(value); }
+        public string DONT_DISASSEMBLE_MEca89c3ea91374158b16a667099a2b469MELVODOR { get => Get<string>(); set => Set(value); }
+        public float DONT_DISASSEMBLE_ME1f67f6c077b4470f8d6c1a16e63ffc0fMELVODOR { get => Get<float>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME9b156e2d5860460f926c2b2353dcf3d2MELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME4a3adfca1bd74a94aaca131f80cbda4eMELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR { get => Get<int>(); set => Set(value); }
+        public int DONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR { get => Get<int>(); set => Set(value); }
+        public bool IsDoubleDrawLine { get => Get<bool>(); set => Set(value); }
     }
 }
