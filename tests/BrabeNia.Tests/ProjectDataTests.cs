@@ -7,13 +7,23 @@ using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
 
 namespace BrabeNia.Tests
 {
-    public class ProjectDataTests
+    public class ProjectDataTests : IDisposable
     {
         private enum DiagramKind { Model }
 
-        private static string NewFolder()
+        private readonly string mstrRoot = Path.Combine(Path.GetTempPath(), "BrabeNiaTest" + Guid.NewGuid().ToString("N"));
+
+        private string NewFolder()
         {
-            return Path.Combine(Path.GetTempPath(), "BrabeNiaTest" + Guid.NewGuid().ToString("N"));
+            return Path.Combine(mstrRoot, Guid.NewGuid().ToString("N"));
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(mstrRoot))
+            {
+                Directory.Delete(mstrRoot, true);
+            }
         }
 
         [Fact]
