@@ -207,7 +207,7 @@ namespace TalroLin
         /// <summary>図形（項目）に結ばれた設計書の名称</summary>
         public static string GetSystemFormDONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR(int pintItemID)
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow lobjLink = DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODOR.FirstOrDefault(r => r.ItemID == pintItemID);
+            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow lobjLink = GetImageObjRow(pintItemID);
             W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow lobjForm = lobjLink == null ? null : W_d0efca617105476dac181c90c892411b_W(lobjLink.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
             return lobjForm == null ? "" : lobjForm.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
         }
@@ -304,6 +304,8 @@ namespace TalroLin
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow GetTDesignFormRow(int pintID) => W_d0efca617105476dac181c90c892411b_W(pintID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow GetDesignFormRow(int pintID) => W_d0efca617105476dac181c90c892411b_W(pintID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[] GetTDesignFormRows(bool pblnOutputOnly) => (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(pblnOutputOnly ? "IsOutput = true" : "", "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
+        public static W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow GetImageObjRow(int pintItemID) => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODOR.FirstOrDefault(r => r.ItemID == pintItemID);
+        public static string GetSystemFormCaption(int pintItemID) => GetSystemFormDONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR(pintItemID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TGamenGroupRow GetTGamenGroupRow(int pintID) => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TGamenGroup.Find(pintID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow GetTItemRow(int pintID) => GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[] GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRows(int pintDiagramID, string pstrFilter) =>
