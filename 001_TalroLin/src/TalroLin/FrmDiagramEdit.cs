@@ -1,0 +1,186 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// ダイアグラムの新規・編集（名前、分類、グループ、出力対象）。
+    /// 保存すると W_f5ea09d3… を立て、ダイアグラム ID を W_142dd203… に返す。
+    /// </summary>
+    public sealed class FrmDiagramEdit : W_63206ca152d94e78b62d923d04f0a444_W
+    {
+        private readonly int mintDiagramID;
+        private readonly int mintGroupID;
+        private TextBox txtName;
+        private ComboBox cboKind;
+        private ComboBox cboGroup;
+        private CheckBox chkIsOutput;
+        private TextBox txtNoOutputRiyu;
+        private TextBox txtDescription;
+        private Button btnOK;
+        private Button btnCancel;
+
+        /// <param name="pintDiagramID">編集するダイアグラム（-1 で新規）</param>
+        /// <param name="pintGroupID">新規のときのグループ（-1 でなし）</param>
+        public FrmDiagramEdit(int pintDiagramID, int pintGroupID)
+        {
+            mintDiagramID = pintDiagramID;
+            mintGroupID = pintGroupID;
+            InitializeComponent();
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+        }
+
+        /// <summary>
+        /// 読込
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            cboGroup.Items.Clear();
+            cboGroup.Items.Add(new GroupItem(-1, "（なし）"));
+            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow lobjGroup in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
+            {
+                cboGroup.Items.Add(new GroupItem(lobjGroup.DiagramGroupID, lobjGroup.Name));
+            }
+            int lintGroupID = mintGroupID;
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID);
+            if (lobjRow == null)
+            {
+                cboKind.SelectedIndex = 0;
+                chkIsOutput.Checked = true;
+            }
+            else
+            {
+                txtName.Text = lobjRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
+                cboKind.SelectedIndex = lobjRow.DiagramBunRui >= 0 && lobjRow.DiagramBunRui < cboKind.Items.Count ? lobjRow.DiagramBunRui : 0;
+                cboKind.Enabled = false;
+                lintGroupID = lobjRow.DiagramGroupID;
+                chkIsOutput.Checked = lobjRow.IsOutput;
+                txtNoOutputRiyu.Text = lobjRow.NoOutputRiyu;
+                txtDescription.Text = lobjRow.IsNull("Description") ? "" : lobjRow.Description;
+            }
+            cboGroup.SelectedIndex = 0;
+            for (int i = 0; i < cboGroup.Items.Count; i++)
+            {
+                if (((GroupItem)cboGroup.Items[i]).ID == lintGroupID)
+                {
+                    cboGroup.SelectedIndex = i;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 保存（名前は必須）
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
+            {
+                ShowMessage("名前を入力してください。");
+                txtName.Focus();
+                return;
+            }
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID)
+                ?? W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (DiagramKind)cboKind.SelectedIndex);
+            lobjRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtName.Text.Trim();
+            lobjRow.DiagramGroupID = ((GroupItem)cboGroup.SelectedItem).ID;
+            lobjRow.IsOutput = chkIsOutput.Checked;
+            lobjRow.NoOutputRiyu = txtNoOutputRiyu.Text;
+            lobjRow.Description = txtDescription.Text;
+            W_142dd203743346cdb71c2710c47979e1_W = lobjRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            Close();
+        }
+
+        private enum DiagramKind
+        {
+            ER,
+            Gyomu,
+            UseCase,
+        }
+
+        private sealed class GroupItem
+        {
+            public readonly int ID;
+            private readonly string mstrName;
+
+            public GroupItem(int pintID, string pstrName)
+            {
+                ID = pintID;
+                mstrName = pstrName;
+            }
+
+            public override string ToString()
+            {
+                return mstrName;
+            }
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+        }
+
+        private void InitializeComponent()
+        {
+            this.txtName = new TextBox();
+            this.cboKind = new ComboBox();
+            this.cboGroup = new ComboBox();
+            this.chkIsOutput = new CheckBox();
+            this.txtNoOutputRiyu = new TextBox();
+            this.txtDescription = new TextBox();
+            this.btnOK = new Button();
+            this.btnCancel = new Button();
+            this.SuspendLayout();
+            string[] lstrLabels = new string[] { "名前", "分類", "グループ", "", "出力しない理由", "説明" };
+            for (int i = 0; i < lstrLabels.Length; i++)
+            {
+                Label lobjLabel = new Label();
+                lobjLabel.AutoSize = true;
+                lobjLabel.Location = new System.Drawing.Point(15, 18 + i * 28);
+                lobjLabel.Text = lstrLabels[i];
+                this.Controls.Add(lobjLabel);
+            }
+            this.txtName.Location = new System.Drawing.Point(120, 15);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(260, 19);
+            this.cboKind.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cboKind.Items.AddRange(new object[] { "ER図", "業務フロー", "ユースケース" });
+            this.cboKind.Location = new System.Drawing.Point(120, 43);
+            this.cboKind.Name = "cboKind";
+            this.cboKind.Size = new System.Drawing.Size(160, 20);
+            this.cboGroup.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cboGroup.Location = new System.Drawing.Point(120, 71);
+            this.cboGroup.Name = "cboGroup";
+            this.cboGroup.Size = new System.Drawing.Size(260, 20);
+            this.chkIsOutput.AutoSize = true;
+            this.chkIsOutput.Location = new System.Drawing.Point(120, 99);
+            this.chkIsOutput.Name = "chkIsOutput";
+            this.chkIsOutput.Text = "出力対象";
+            this.txtNoOutputRiyu.Location = new System.Drawing.Point(120, 127);
+            this.txtNoOutputRiyu.Name = "txtNoOutputRiyu";
+            this.txtNoOutputRiyu.Size = new System.Drawing.Size(260, 19);
+            this.txtDescription.Location = new System.Drawing.Point(120, 155);
+            this.txtDescription.Multiline = true;
+            this.txtDescription.Name = "txtDescription";
+            this.txtDescription.Size = new System.Drawing.Size(260, 60);
+            this.btnOK.Location = new System.Drawing.Point(220, 228);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(75, 25);
+            this.btnOK.Text = "OK";
+            this.btnOK.Click += new EventHandler(this.btnOK_Click);
+            this.btnCancel.DialogResult = DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(305, 228);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 25);
+            this.btnCancel.Text = "キャンセル";
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(400, 265);
+            this.Controls.AddRange(new Control[] { this.txtName, this.cboKind, this.cboGroup, this.chkIsOutput, this.txtNoOutputRiyu, this.txtDescription, this.btnOK, this.btnCancel });
+            this.Name = "FrmDiagramEdit";
+            this.Text = "ダイアグラム";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
