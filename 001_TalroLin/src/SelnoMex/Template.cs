@@ -146,6 +146,30 @@ namespace SelnoMex {
         /// 參數類別集合
         /// </summary>
         public List<TParam> Params = new List<TParam>();
+
+        #region 別名（呼叫端使用的名稱）
+        public void W_c90526f56c3b427691d11ae72e454ffa_W(string pstrName, string pstrContent) { Add(pstrName, pstrContent); }
+        public void AddHeaderParam(string pstrName, string pstrContent) { Add(pstrName, pstrContent); }
+        public void AddTagValue(string pstrName, string pstrContent) { Add(pstrName, pstrContent); }
+        public void W_20f6c15dc7ef4559b68b5528674a934f_W(int id, string pstrContent) { AddParamXX(id, pstrContent); }
+        public void SetItem(int id, string pstrContent) { AddParamXX(id, pstrContent); }
+        public void SetParam(int id, string pstrContent) { AddParamXX(id, pstrContent); }
+        public void AddValue(int id, string pstrContent) { AddParamXX(id, pstrContent); }
+        public void SetValue(int id, string pstrContent) { SetParamXX(id, pstrContent); }
+        #endregion
+
+        /// <summary>
+        /// 設定XX時變數參數，沒有該參數時加入一筆
+        /// </summary>
+        /// <param name="id">變數代號</param>
+        /// <param name="pstrContent">變數值</param>
+        public void InsertItem(int id, string pstrContent)
+        {
+            if (Params.Exists(delegate(TParam match) { return match.Name == GetTParamXXName(id); }))
+                SetParamXX(id, pstrContent);
+            else
+                AddParamXX(id, pstrContent);
+        }
     }
 
     /// <summary>
@@ -246,6 +270,8 @@ namespace SelnoMex {
             pCt.ActiveTextAreaControl.TextArea.InsertString(pstrContent);
         }
 
+        public static void W_e58a555430d64849add7b535f0653796_W(TextEditorControl oCt) { TEInit(oCt); }
+
         #endregion TextEditor相關
 
         /// <summary>
@@ -265,6 +291,16 @@ namespace SelnoMex {
         public static void Connect()
         {
             ESLibMgr.Connect(TemplateLocation);
+        }
+
+        public static void W_68a149bf072948feaee670e44ebe7078_W() { Connect(); }
+
+        /// <summary>
+        /// 保存樣板資料（寫入TemplateLocation）
+        /// </summary>
+        public static void W_ca4c9a5d873c45db99e6c108a62010af_W()
+        {
+            ESLibMgr.Save(TemplateLocation);
         }
 
         /// <summary>

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using TDONT_DISASSEMBLE_ME9fb120489d164d36a3e6ce982b3e48a91Braleren;
-using TDONT_DISASSEMBLE_ME9fb120489d164d36a3e6ce982b3e48a92Braleren;
 
 namespace TalroLin {
     /// <summary>

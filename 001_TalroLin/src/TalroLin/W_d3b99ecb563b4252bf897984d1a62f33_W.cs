@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// 名称入力画面（テンプレートのヘッダー・フッター・ボディ新規）
+    /// 既存名称と同じ名称は登録できません。
+    /// </summary>
+    public partial class W_d3b99ecb563b4252bf897984d1a62f33_W : W_63206ca152d94e78b62d923d04f0a444_W
+    {
+        /// <summary>
+        /// 既存名称（重複チェック用）
+        /// </summary>
+        private List<string> InstrHoldUpName;
+
+        public W_d3b99ecb563b4252bf897984d1a62f33_W(string pstrTitle, string pstrName, List<string> pobjNames)
+        {
+            InitializeComponent();
+            this.Text = pstrTitle;
+            this.txtName.Text = pstrName;
+            this.InstrHoldUpName = pobjNames ?? new List<string>();
+        }
+
+        /// <summary>
+        /// OK：名称を確定して閉じる
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
+            {
+                W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
+                txtName.Focus();
+                return;
+            }
+            if (InstrHoldUpName.Contains(txtName.Text))
+            {
+                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                txtName.Focus();
+                return;
+            }
+            W_a356877cbda94438a91547caabf60c92_W = txtName.Text;
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            Close();
+        }
+
+        /// <summary>
+        /// キャンセル
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            Close();
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// 名称選択画面（機能変数・共通変数・個別変数の挿入）
+    /// </summary>
+    public partial class W_f06a2c6b92ec4cc097c2e82c7fd96379_W : W_63206ca152d94e78b62d923d04f0a444_W
+    {
+        public W_f06a2c6b92ec4cc097c2e82c7fd96379_W(List<string> pobjNames)
+        {
+            InitializeComponent();
+            foreach (string name in pobjNames)
+            {
+                lstName.Items.Add(name);
+            }
+        }
+
+        /// <summary>
+        /// OK：選択した名称を返して閉じる
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            if (lstName.SelectedIndex < 0)
+            {
+                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
+                return;
+            }
+            W_a356877cbda94438a91547caabf60c92_W = lstName.SelectedItem.ToString();
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            Close();
+        }
+
+        /// <summary>
+        /// キャンセル
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            Close();
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+        }
+    }
+}
