@@ -20,3 +20,4 @@ global using GESExtensions = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
 global using W_1275bf22154e457390f8cb6488d38eed_W = SelnoMex.ESTemplateHelper;
 global using W_a89352d341ed48499b3271bce00998e7_W = SelnoMex.ETemplate;
 global using TParam = SelnoMex.TParam;
+global using DsESTemplate = TalroLin.DsESTemplate;

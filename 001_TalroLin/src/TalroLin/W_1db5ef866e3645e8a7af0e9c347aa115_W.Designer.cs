@@ -2,17 +2,6 @@ namespace TalroLin
 {
     partial class W_1db5ef866e3645e8a7af0e9c347aa115_W
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()

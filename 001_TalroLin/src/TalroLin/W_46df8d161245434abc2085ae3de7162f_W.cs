@@ -18,6 +18,10 @@ namespace TalroLin
         public int InstrTParentID = -1;
 
         public int InstrInputType = -1;
+
+        public int W_56d780a767104cb195c2821e75f3a2db_W { get { return InstrTParentID; } }
+
+        public int W_074f445045034e4dbce6687a0c3583ba_W { get { return InstrInputType; } }
         /// <summary>
         /// 詳細要素被ぶさり防止チェック用
         /// </summary>

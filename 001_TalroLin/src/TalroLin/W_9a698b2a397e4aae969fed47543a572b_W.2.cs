@@ -235,7 +235,7 @@ namespace TalroLin
 
         public static DsESTemplate.THeaderRow W_b47b194e8ff04525b23cae2073a25220_W(int pintID) => ESTemplate.THeader.Find(pintID);
 
-        public static DsESTemplate.THeaderRow W_3ba00afcdf364815b94dc5f0ca15c2b7_W() => AddRow(ESTemplate.THeader, "ShowTOrder", 0, "Content", "");
+        public static DsESTemplate.THeaderRow W_3ba00afcdf364815b94dc5f0ca15c2b7_W() => AddRow(ESTemplate.THeader, "ShowTOrder", 1, "Content", "");
 
         public static void W_c587d9d762b24d4b92233dfb96bb8d48_W(int pintID) => RemoveRow(ESTemplate.THeader, pintID);
 
@@ -243,7 +243,7 @@ namespace TalroLin
 
         public static DsESTemplate.TFooterRow W_f53df78db93040af8a860e756fac642c_W(int pintID) => ESTemplate.TFooter.Find(pintID);
 
-        public static DsESTemplate.TFooterRow W_d7d62ebb62624e7286f5d429d32950ff_W() => AddRow(ESTemplate.TFooter, "ShowTOrder", 0, "Content", "");
+        public static DsESTemplate.TFooterRow W_d7d62ebb62624e7286f5d429d32950ff_W() => AddRow(ESTemplate.TFooter, "ShowTOrder", 1, "Content", "");
 
         public static void W_0ed423c48dd3496982e15d6d8f32cd82_W(int pintID) => RemoveRow(ESTemplate.TFooter, pintID);
 
@@ -254,7 +254,7 @@ namespace TalroLin
 
         public static DsESTemplate.TBodyRow W_0fc9f9cf01be4706a100c910d262718e_W(int pintID) => ESTemplate.TBody.Find(pintID);
 
-        public static DsESTemplate.TBodyRow W_93b6dfaf2de14fc48386c19e6681aa56_W() => AddRow(ESTemplate.TBody, "ShowTOrder", 0, "Content", "");
+        public static DsESTemplate.TBodyRow W_93b6dfaf2de14fc48386c19e6681aa56_W() => AddRow(ESTemplate.TBody, "ShowTOrder", 1, "Content", "");
 
         public static void W_3749e027a24e4a50a12c24406d1d0dce_W(int pintID) => RemoveRow(ESTemplate.TBody, pintID);
 
@@ -334,6 +334,20 @@ namespace TalroLin
             TemplateFolder = pstrFolder;
             ReadXml(ESTemplate, Path.Combine(pstrFolder, TemplateFile));
         }
+
+        /// <summary>テンプレートを保管場所へ書く</summary>
+        public static void Save(string pstrFolder)
+        {
+            TemplateFolder = pstrFolder;
+            Directory.CreateDirectory(pstrFolder);
+            ESTemplate.WriteXml(Path.Combine(pstrFolder, TemplateFile));
+        }
+
+        /// <summary>システム設定のフォルダー（プログラムのフォルダー。テンプレートはその下の template に置く）</summary>
+        public static string GetESSystemSetPath() => AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>オブジェクトの既定フォント（テンプレート編集画面のエディタ）</summary>
+        public static System.Drawing.Font GetESObjFontDefault() => System.Windows.Forms.Control.DefaultFont;
 
         #endregion
 

@@ -2,17 +2,6 @@ namespace TalroLin
 {
     partial class W_d3b99ecb563b4252bf897984d1a62f33_W
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()

@@ -2,17 +2,6 @@ namespace TalroLin
 {
     partial class W_f06a2c6b92ec4cc097c2e82c7fd96379_W
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows フォーム デザイナで生成されたコード
 
         private void InitializeComponent()

@@ -1,0 +1,247 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ICSharpCode.TextEditor;
+using TalroLin;
+using Xunit;
+using Helper = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using TemplateHelper = SelnoMex.ESTemplateHelper;
+
+namespace BrabeNia.Tests
+{
+    /// <summary>
+    /// The template store is the helper's one DsESTemplate: tests that use it share this collection, so they never run at once.
+    /// </summary>
+    [Collection("TemplateStore")]
+    public class TemplateTests : IDisposable
+    {
+        private readonly string mstrFolder = Path.Combine(Path.GetTempPath(), "BrabeNiaTemplates" + Guid.NewGuid().ToString("N"));
+
+        /// <summary>Each test starts from a new store (the engine's own initial constants and common variables) in a folder of its own.</summary>
+        public TemplateTests()
+        {
+            TemplateHelper.TemplateLocation = mstrFolder;
+            TemplateHelper.New();
+            TemplateHelper.W_ca4c9a5d873c45db99e6c108a62010af_W();
+        }
+
+        public void Dispose()
+        {
+            TemplateHelper.TemplateLocation = "";
+            TemplateHelper.Connect();
+            Directory.Delete(mstrFolder, true);
+        }
+
+        [Fact]
+        public void BodyAddedInTheTemplateWindowWithAVariableIsSavedAndFoundAfterReopening()
+        {
+            using (DialogDriver driver = new DialogDriver())
+            {
+                driver.On<W_d3b99ecb563b4252bf897984d1a62f33_W>(dialog =>
+                {
+                    Find<TextBox>(dialog, "txtName").Text = "Body1";
+                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                });
+                driver.On<W_f06a2c6b92ec4cc097c2e82c7fd96379_W>(dialog =>
+                {
+                    Find<ListBox>(dialog, "lstName").SelectedItem = "#PARAM_01#";
+                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                });
+                using (W_f2c910589b844201a75d555d00ec4a0b_W window = new W_f2c910589b844201a75d555d00ec4a0b_W())
+                {
+                    window.Show();
+                    TreeView tree = Find<TreeView>(window, "ETTree");
+                    tree.SelectedNode = tree.Nodes[2];
+                    window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                    tree.SelectedNode = tree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Text == "Body1");
+                    window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+
+                    W_46df8d161245434abc2085ae3de7162f_W editor = (W_46df8d161245434abc2085ae3de7162f_W)window.MdiChildren.Single();
+                    TextEditorControl content = Find<TextEditorControl>(editor, "txtContent");
+                    content.Text = "<p></p>";
+                    content.ActiveTextAreaControl.Caret.Offset = 3;
+                    editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+                    Assert.Equal("<p>#PARAM_01#</p>", content.Text);
+
+                    window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                }
+                Assert.Empty(driver.Messages);
+            }
+            Helper.ESTemplate.Clear();
+
+            using (W_f2c910589b844201a75d555d00ec4a0b_W window = new W_f2c910589b844201a75d555d00ec4a0b_W())
+            {
+                window.Show();
+                Assert.Equal(new[] { "Body1" }, Find<TreeView>(window, "ETTree").Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text));
+            }
+            SelnoMex.ETemplate values = new SelnoMex.ETemplate();
+            values.AddParamXX(1, "value");
+            Assert.Equal("<p>value</p>", TemplateHelper.GetBodyTemplate("Body1", values));
+        }
+
+        [Fact]
+        public void NewPartNameDialogRefusesAnEmptyOrExistingName()
+        {
+            using (DialogDriver driver = new DialogDriver())
+            using (W_d3b99ecb563b4252bf897984d1a62f33_W dialog = new W_d3b99ecb563b4252bf897984d1a62f33_W("new", "", new List<string> { "Used" }))
+            {
+                TextBox name = Find<TextBox>(dialog, "txtName");
+                foreach (string refused in new[] { "", "Used" })
+                {
+                    name.Text = refused;
+                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                    Assert.False(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                }
+                Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
+
+                name.Text = "New";
+                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                Assert.True(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                Assert.Equal("New", dialog.W_a356877cbda94438a91547caabf60c92_W);
+                Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
+            }
+        }
+
+        [Fact]
+        public void PartEditorRenamesAPartButNotToAnEmptyOrAnotherPartsName()
+        {
+            DsESTemplate.TBodyRow first = Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W();
+            first.Name = "First";
+            Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W().Name = "Second";
+            TemplateHelper.W_ca4c9a5d873c45db99e6c108a62010af_W();
+
+            using (DialogDriver driver = new DialogDriver())
+            using (W_f2c910589b844201a75d555d00ec4a0b_W window = new W_f2c910589b844201a75d555d00ec4a0b_W())
+            {
+                window.Show();
+                TreeView tree = Find<TreeView>(window, "ETTree");
+                tree.SelectedNode = tree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Text == "First");
+                window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+                W_46df8d161245434abc2085ae3de7162f_W editor = (W_46df8d161245434abc2085ae3de7162f_W)window.MdiChildren.Single();
+                TextBox name = Find<TextBox>(editor, "txtName");
+
+                foreach (string refused in new[] { "", "Second" })
+                {
+                    name.Text = refused;
+                    editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                }
+                Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
+                DsESTemplate.TBodyRow firstRow = Helper.W_0fc9f9cf01be4706a100c910d262718e_W(editor.InstrTParentID);
+                Assert.Equal("First", firstRow.Name);
+
+                name.Text = "Renamed";
+                editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                Assert.Equal("Renamed", firstRow.Name);
+                Assert.Contains("Renamed", tree.Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
+            }
+        }
+
+        [Fact]
+        public void EngineReplacesConstantsAndVariables()
+        {
+            Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W().Name = "Line";
+            Helper.Find_TBodyRow("Line").Content = "#GT_DATE#|#PARAM_01#|#PARAM_02#|#NAMED#";
+            Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W().Name = "Empty";
+            Helper.Find_TBodyRow("Empty").Content = "-";
+
+            SelnoMex.ETemplate values = new SelnoMex.ETemplate();
+            values.AddParamXX(1, "a");
+            values.W_20f6c15dc7ef4559b68b5528674a934f_W(2, "b");
+            values.Add("#NAMED#", "c");
+            string today = DateTime.Now.ToString("yyyy/MM/dd");
+            Assert.Equal(today + "|a|b|c", TemplateHelper.GetBodyTemplate("Line", values));
+            Assert.Equal("", TemplateHelper.GetBodyTemplate("Line", new SelnoMex.ETemplate()));
+            Assert.Equal(today + "|a|b|c-", TemplateHelper.GetBodyTemplate("Line", "Empty", new List<SelnoMex.ETemplate> { values, new SelnoMex.ETemplate() }));
+            Assert.Equal("", TemplateHelper.GetBodyTemplate("NoSuchBody", values));
+        }
+
+        [Fact]
+        public void DeletingABodyGroupLeavesItsBodiesWithoutAGroup()
+        {
+            DataGridViewRowCollection rows;
+            using (W_1db5ef866e3645e8a7af0e9c347aa115_W dialog = new W_1db5ef866e3645e8a7af0e9c347aa115_W())
+            {
+                rows = Find<DataGridView>(dialog, "dgvName").Rows;
+                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                rows.Add("Group");
+                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                Assert.True(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+            }
+            DsESTemplate.TBodyGroupRow group = Helper.W_87bb39a9c23e40d1a25923910d2f7738_W().Single();
+            Assert.Equal("Group", group.Name);
+            DsESTemplate.TBodyRow body = Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W();
+            body.TBodyGroupID = group.TBodyGroupID;
+
+            using (W_1db5ef866e3645e8a7af0e9c347aa115_W dialog = new W_1db5ef866e3645e8a7af0e9c347aa115_W())
+            {
+                rows = Find<DataGridView>(dialog, "dgvName").Rows;
+                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                rows.RemoveAt(0);
+                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            }
+            Assert.Empty(Helper.W_87bb39a9c23e40d1a25923910d2f7738_W());
+            Assert.Equal(-1, body.TBodyGroupID);
+        }
+
+        private static T Find<T>(Control pobjRoot, string pstrName) where T : Control
+        {
+            return (T)pobjRoot.Controls.Find(pstrName, true).Single();
+        }
+
+        /// <summary>
+        /// Answers the modal dialogs that a command opens on this thread: a dialog of a given type gets its action (which must close
+        /// it), and a message box (Mono's message box form) is closed and its text kept.
+        /// </summary>
+        private sealed class DialogDriver : IDisposable
+        {
+            private readonly int mintThread = Thread.CurrentThread.ManagedThreadId;
+            private readonly Dictionary<Type, Action<Form>> mobjActions = new Dictionary<Type, Action<Form>>();
+            public readonly List<string> Messages = new List<string>();
+
+            public DialogDriver()
+            {
+                Application.Idle += OnIdle;
+            }
+
+            public void On<T>(Action<T> pobjAction) where T : Form
+            {
+                mobjActions[typeof(T)] = form => pobjAction((T)form);
+            }
+
+            private void OnIdle(object sender, EventArgs e)
+            {
+                if (Thread.CurrentThread.ManagedThreadId != mintThread)
+                {
+                    return;
+                }
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    Action<Form> action;
+                    if (!form.Modal || form.IsDisposed)
+                    {
+                        continue;
+                    }
+                    if (form.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
+                    {
+                        Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                        form.Close();
+                    }
+                    else if (mobjActions.TryGetValue(form.GetType(), out action))
+                    {
+                        action(form);
+                    }
+                }
+            }
+
+            public void Dispose()
+            {
+                Application.Idle -= OnIdle;
+            }
+        }
+    }
+}
