@@ -12,7 +12,7 @@ namespace ErDiagram
     /// Shared sizes and GDI+ objects used when drawing the diagram. Properties build a new object
     /// on every read, while static fields hand out one shared instance.
     /// </summary>
-    public class DiagramStyles
+    public partial class DiagramStyles
     {
         /// <summary>
         /// 领域类图画布宽度常量3200。

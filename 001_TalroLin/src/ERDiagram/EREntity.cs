@@ -68,6 +68,7 @@ namespace ERDiagram
 		/// </summary>
 		Entity = 0,
 		Relation = 1,
+		DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR = Relation,
 	}
 }
 
@@ -86,6 +87,7 @@ namespace ERDiagram
 	internal enum IObjectDrawerEnum
 	{
 		Object = 0,
+		DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR = Object,
 	}
 }
 

@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 
 namespace ERDiagram
 {
-	public class ERRelation : Relation
+	public partial class ERRelation : Relation
 	{
 		//**********************************************************************
 		// Constractor

@@ -145,3 +145,8 @@ namespace ERDiagram
         Target = 2,
     }
 }
+
+/// <summary>EREntity.cs が読み込む名前空間（線と図形のクラスは TalroLin にあり、名前で参照できる）</summary>
+namespace W_1e2bff76885442729b43c18e8aaca899_W
+{
+}

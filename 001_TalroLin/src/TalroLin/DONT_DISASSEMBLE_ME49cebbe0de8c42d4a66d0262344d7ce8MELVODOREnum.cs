@@ -18,5 +18,10 @@ namespace TalroLin
         I_AM_FAN_OF_2ND_AD = PKSpCol,
         PKCR = 6,
         I_AM_FAN_OF_3_RD_AD = PKCR,
+        // テーブルの図形を描くもの（EvviVan.EntityBoxDrawer）の名前
+        Attribute = Column,
+        SpecialColumn = PKSpCol,
+        RelationColumn = PKCR,
+        Detail = ColumnDefinition,
     }
 }

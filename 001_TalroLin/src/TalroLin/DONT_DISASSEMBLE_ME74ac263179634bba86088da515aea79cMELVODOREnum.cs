@@ -2,8 +2,7 @@ namespace TalroLin
 {
     /// <summary>
     /// 図形の種類。TShape 行の種類列に数値のまま保存される。
-    /// 作図ウィンドウ、形状描画（DesignControlEnum）、フロー部品（ES_…）、ErDesigner の ShapeType、
-    /// HTML 出力が同じ値を別々の名前で呼ぶので、同じ値の名前はここで並べて持つ。
+    /// 作図ウィンドウ、形状描画（DesignControlEnum）、フロー部品（ES_…）、HTML 出力が同じ値を別々の名前で呼ぶので、同じ値の名前はここで並べて持つ。
     /// Values stated by the statistics job (W_5616313e…): 業務データ 100, 業務処理 108, 人手作業 109,
     /// コンポーネント 99, テーブル 4; the CRUD grid (W_edcc7159…) reads 110/111/104 as 作業/機能/画面.
     /// </summary>
@@ -76,22 +75,6 @@ namespace TalroLin
         ES_PROGRESSBAR = 64,
         ES_TABLEGRID = CtlTable,
         ES_SCROLLBAR = 65,
-
-        // ErDesigner の ShapeType の名前
-        wDateCircle = 70,
-        wEllipse = Ellipse,
-        wCircle = Circle,
-        wDiamond = Decision,
-        wRoundRect = 71,
-        wRoundRectBold = 72,
-        wRoundRectDashed = 73,
-        wRoundRectDouble = 74,
-        wArrowUp = UpArrow,
-        wArrowDown = DownArrow,
-        wArrowLeft = LeftArrow,
-        wArrowRight = RightArrow,
-        wBracket = 75,
-        wRowNo = 76,
 
         // HTML 出力の名前：(作) 作業、(機) 機能、(画) 画面
         W_c1985ac90bba446ca5c3fce77b983f05_W = Activity,

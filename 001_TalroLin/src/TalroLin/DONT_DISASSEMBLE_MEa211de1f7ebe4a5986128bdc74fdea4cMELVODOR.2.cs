@@ -375,13 +375,9 @@ namespace TalroLin
             }
         }
 
-        /// <summary>線を描く。選んでいる線はハンドル付き（線の描画は ModelDesigner.RelationDrawer）。</summary>
+        /// <summary>線を描く（描き方は線の描画 ModelDesigner.RelationDrawer。選んでいる線はハンドル付き）</summary>
         private static void DrawLine(Graphics g, DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR pobjLine)
         {
-            if (pobjLine.W_bcf5e48322fe48acadd2172144d2fb94_W)
-            {
-                W_e92f594957184cbca7b89430a93dbb64_W.GetRelationDrawer().DrawSelected(g, pobjLine);
-            }
             pobjLine.Draw(g);
         }
 
@@ -567,7 +563,7 @@ namespace TalroLin
                 {
                     lobjCopy = FlowDesigner.ControlFactory.CopyLine(
                         W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(lobjLine.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR),
-                        lobjSource, lobjTarget, this);
+                        (NoteNode)lobjSource, (NoteNode)lobjTarget, this);
                 }
                 lobjCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
                 lobjCopy.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();

@@ -198,12 +198,12 @@ namespace TalroLin
             {
                 DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjSource;
                 DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjTarget;
-                if (!(lobjRow.SourceNodeIsNode ? lobjTables : lobjNotes).TryGetValue(lobjRow.SourceNodeID, out lobjSource) ||
-                    !(lobjRow.TargetNodeIsNode ? lobjTables : lobjNotes).TryGetValue(lobjRow.TargetNodeID, out lobjTarget))
+                if (!(lobjRow.SourceNodeIsNode ? lobjTables : lobjNotes).TryGetValue(lobjRow.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID, out lobjSource) ||
+                    !(lobjRow.TargetNodeIsNode ? lobjTables : lobjNotes).TryGetValue(lobjRow.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID, out lobjTarget))
                 {
                     continue;
                 }
-                mobjLineList.Add(CreateERLine(lobjRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR, lobjSource, lobjTarget, lobjRow.ID));
+                mobjLineList.Add(CreateERLine(lobjRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR, lobjSource, lobjTarget, lobjRow.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR));
             }
             W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew();
         }

@@ -23,6 +23,7 @@ namespace TalroLin
         {
             DataSetName = "W_55b204ce908342fbb8b6c8eec0109970_W";
             Tables.AddRange(new DataTable[] { TDesignForm, TReportGroup, TGamenGroup, TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR, TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR, DONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODOR, DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODOR, DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODOR, DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODOR, DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODOR });
+            Tables.AddRange(new DataTable[] { TCtlTableColumnObj, TCtlTableRowObj, LayoutItems });
         }
 
         public class TDesignFormDataTable : ESDataTable<TDesignFormRow>
@@ -104,6 +105,10 @@ namespace TalroLin
             public int Top { get => Get<int>(); set => Set(value); }
             public int Width { get => Get<int>(); set => Set(value); }
             public int Height { get => Get<int>(); set => Set(value); }
+            public int ZOrder { get => Get<int>(); set => Set(value); }
+            public int DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR { get => Get<int>(); set => Set(value); }
+            public string ImagePath { get => Get<string>(); set => Set(value); }
+            public int ImageLayout { get => Get<int>(); set => Set(value); }
         }
 
         public class TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDataTable : ESDataTable<TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow>

@@ -29,6 +29,7 @@ namespace TalroLin
         {
             DataSetName = "W_c9bb0b8fdb28472c9f039e96cd316641_W";
             Tables.AddRange(new DataTable[] { DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR, DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn, DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelation, DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR, DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup, DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR, ESDiagramGroup, DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR, DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessory, ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR, CRUDOutputList, CRUDOutputDetail, CRUD, GMSpecific, GMSpecificDetail, GMSyoKinoDetail });
+            Tables.Add(TableShape);
         }
 
         public class DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTable : ESDataTable<DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>
@@ -98,6 +99,7 @@ namespace TalroLin
             public string SampleData { get => Get<string>(); set => Set(value); }
             public bool IsSpecialColumn { get => Get<bool>(); set => Set(value); }
             public int ColumnColor { get => Get<int>(); set => Set(value); }
+            public float ShowY { get => Get<float>(); set => Set(value); }
         }
 
         public class DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationDataTable : ESDataTable<DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow>

@@ -1,23 +1,11 @@
 using System.Windows.Forms;
-using ESFramework.Boost.OrganizationCenter.Data.DONT_DISASSEMBLE_MEccd7967427ec49eb88769aa080454837;
-using ESFramework;
-using ESFramework.Client;
-using ESFramework.Boost.OrganizationCenter;
-using ESPlus.Localization;
-using ESFramework.Boost.OrganizationCenter.Data;
-using ESFramework.Boost.OrganizationCenter.Class;
-using ESFramework.Boost.Framework.Common.Client;
-using ESFramework.Boost.Framework.Common;
-using ESFramework.Boost.Framework.Common.Client.Class;
-using ESFramework.Boost.OrganizationCenter.Business;
-using ESFramework.Boost.OrganizationCenter.Business.Scc;
 namespace TalroLin {
 	/// <summary>
 	/// Abstract base for the directory views; it only forwards to
 	/// W_9a698b2a397e4aae969fed47543a572b_W, so derived views share one source for settings and
 	/// selection.
 	/// </summary>
-	public abstract class W_e7d3533f0d214d7b8278fee42ef6b069_WImpl : 
+	public abstract partial class W_e7d3533f0d214d7b8278fee42ef6b069_WImpl : 
 			W_9a4862ea8a5e40d7bb281a5be76ba12d_W , 
 			W_e7d3533f0d214d7b8278fee42ef6b069_W , 
 			W_98fd7ab2c9de4ed6a2df958283b067a0_W { 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using ErdEditor.Model;
     
     
-    public sealed class TableControl : ERObject {
+    public sealed partial class TableControl : ERObject {
         
         private System.EventHandler tableDoubleClicked;
         

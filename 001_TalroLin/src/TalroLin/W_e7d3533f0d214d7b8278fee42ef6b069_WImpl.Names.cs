@@ -1,0 +1,88 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+
+namespace TalroLin
+{
+    /// <summary>テーブル名・列名の表示（論理名・物理名・両方）。設定行に数値で保存する。</summary>
+    public enum W_067e04cdd7f244b5b756dc779e6c3d7a_W
+    {
+        Logical = 0,
+        LogicalName = Logical,
+        Physical = 1,
+        PhysicalName = Physical,
+        Both = 2,
+        LogicalAndPhysicalName = Both,
+    }
+
+    /// <summary>図形を描くもの（テーブルの図形を描くもの）</summary>
+    public interface W_e7d3533f0d214d7b8278fee42ef6b069_W : W_98fd7ab2c9de4ed6a2df958283b067a0_W
+    {
+    }
+
+    /// <summary>
+    /// テーブルの図形を描くものの土台：選んでいるかで描き分け、角の丸い外形と選択ハンドルを用意する。
+    /// </summary>
+    public abstract class W_9a4862ea8a5e40d7bb281a5be76ba12d_W
+    {
+        public void Draw(Graphics pobjGraphics, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget)
+        {
+            Rectangle lrctArea = pobjTarget.UseAbsolutePosition ? pobjTarget.Bounds : new Rectangle(0, 0, pobjTarget.Width - 1, pobjTarget.Height - 1);
+            if (pobjTarget.IsSelected)
+            {
+                DrawSelectedEntity(pobjGraphics, pobjTarget, lrctArea);
+            }
+            else
+            {
+                DrawEntity(pobjGraphics, pobjTarget, lrctArea);
+            }
+        }
+
+        public abstract void DrawEntity(Graphics g, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR entity, Rectangle rect);
+
+        public abstract void DrawSelectedEntity(Graphics g, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR entity, Rectangle rect);
+
+        /// <summary>当たり判定と外形の経路</summary>
+        protected abstract GraphicsPath GetEntityPath(Graphics g, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR entity);
+
+        /// <summary>角を丸めた四角の経路（依存テーブルの本体）</summary>
+        protected GraphicsPath CreateRoundedPath(Graphics g, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR entity, Rectangle rect)
+        {
+            int lintDiameter = System.Math.Max(2, System.Math.Min(16, System.Math.Min(rect.Width, rect.Height) / 2));
+            GraphicsPath lobjPath = new GraphicsPath();
+            lobjPath.AddArc(rect.Left, rect.Top, lintDiameter, lintDiameter, 180, 90);
+            lobjPath.AddArc(rect.Right - lintDiameter, rect.Top, lintDiameter, lintDiameter, 270, 90);
+            lobjPath.AddArc(rect.Right - lintDiameter, rect.Bottom - lintDiameter, lintDiameter, lintDiameter, 0, 90);
+            lobjPath.AddArc(rect.Left, rect.Bottom - lintDiameter, lintDiameter, lintDiameter, 90, 90);
+            lobjPath.CloseFigure();
+            return lobjPath;
+        }
+
+        /// <summary>選択ハンドル（四隅と各辺の中央）</summary>
+        protected void DrawSelectionHandles(Graphics g, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR entity, Rectangle rect)
+        {
+            int lintSize = entity.GetHandleSize();
+            Rectangle[] larrHandles = new Rectangle[]
+            {
+                new Rectangle(rect.Left, rect.Top, lintSize * 2, lintSize * 2),
+                new Rectangle(rect.Left + rect.Width / 2 - lintSize, rect.Top, lintSize * 2, lintSize * 2),
+                new Rectangle(rect.Right - lintSize * 2, rect.Top, lintSize * 2, lintSize * 2),
+                new Rectangle(rect.Left, rect.Top + rect.Height / 2 - lintSize, lintSize * 2, lintSize * 2),
+                new Rectangle(rect.Right - lintSize * 2, rect.Top + rect.Height / 2 - lintSize, lintSize * 2, lintSize * 2),
+                new Rectangle(rect.Left, rect.Bottom - lintSize * 2, lintSize * 2, lintSize * 2),
+                new Rectangle(rect.Left + rect.Width / 2 - lintSize, rect.Bottom - lintSize * 2, lintSize * 2, lintSize * 2),
+                new Rectangle(rect.Right - lintSize * 2, rect.Bottom - lintSize * 2, lintSize * 2, lintSize * 2),
+            };
+            g.FillRectangles(Brushes.White, larrHandles);
+            g.DrawRectangles(entity.GetHandlePen(), larrHandles);
+        }
+    }
+
+    /// <summary>テーブルの図形を描くものの設定の読み出し（EntityBoxDrawer の名前）</summary>
+    public abstract partial class W_e7d3533f0d214d7b8278fee42ef6b069_WImpl
+    {
+        protected bool IsDetailMode() { return W_369cf274f6ca4115b8b212cc7b90506b_W(); }
+        protected DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum GetDisplayLevel() { return GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType(); }
+        protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetTableNameDisplayMode() { return GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR(); }
+        protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetColumnNameDisplayMode() { return GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR(); }
+    }
+}
