@@ -141,12 +141,18 @@ namespace TalroLin
             {
                 W_9a698b2a397e4aae969fed47543a572b_W.WriteLog(ex);
             }
-            if (IsSelected)
+            if (IsSelected && !DrawsOwnHandles)
             {
                 Rectangle[] larrHandles = GetHandleRectangles();
                 e.Graphics.FillRectangles(Brushes.White, larrHandles);
                 e.Graphics.DrawRectangles(Pens.Blue, larrHandles);
             }
+        }
+
+        /// <summary>描画（DrawTo）が選択ハンドルも描くか</summary>
+        protected virtual bool DrawsOwnHandles
+        {
+            get { return false; }
         }
 
         protected override void OnMouseDown(MouseEventArgs e)

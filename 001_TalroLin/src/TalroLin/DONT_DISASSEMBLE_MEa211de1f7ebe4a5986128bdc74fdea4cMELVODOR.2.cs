@@ -429,6 +429,11 @@ namespace TalroLin
             int lintWidth = Math.Max(1, lrctAll.Right + 20);
             int lintHeight = Math.Max(1, lrctAll.Bottom + 20);
             Bitmap lobjImage = new Bitmap(lintWidth, lintHeight);
+            // 画像には選択の印を描かない（描き終えたら選択を戻す）
+            List<DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR> llstSelected = GetSelectedShapes();
+            List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> llstSelectedLines = mobjLineList.FindAll(l => l.W_bcf5e48322fe48acadd2172144d2fb94_W);
+            llstSelected.ForEach(s => s.IsSelected = false);
+            llstSelectedLines.ForEach(l => l.W_c82d6356a6d54dbc9436e73a703a2332_W());
             using (Graphics g = Graphics.FromImage(lobjImage))
             {
                 g.Clear(BackColor);
@@ -438,7 +443,7 @@ namespace TalroLin
                 for (int i = Controls.Count - 1; i >= 0; i--)
                 {
                     DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape = Controls[i] as DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR;
-                    if (lobjShape == null || !lobjShape.Visible) continue;
+                    if (lobjShape == null) continue;
                     GraphicsState lobjState = g.Save();
                     g.TranslateTransform(lobjShape.Left, lobjShape.Top);
                     try
@@ -452,6 +457,8 @@ namespace TalroLin
                     g.Restore(lobjState);
                 }
             }
+            llstSelected.ForEach(s => s.IsSelected = true);
+            llstSelectedLines.ForEach(l => l.W_84a9692c5f8044cba7fe9688b9c2d086_W());
             return lobjImage;
         }
 

@@ -141,32 +141,38 @@ namespace TalroLin
         {
             ClearCanvas();
             int lintDiagramID = DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
-            List<KeyValuePair<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR>> llstShapes = new List<KeyValuePair<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR>>();
             Dictionary<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR> lobjNotes = new Dictionary<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR>();
             Dictionary<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR> lobjTables = new Dictionary<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR>();
 
+            List<KeyValuePair<int, object>> llstRows = new List<KeyValuePair<int, object>>();
             foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow in
                 W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select(
                     "DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = " + lintDiagramID))
             {
-                NoteNode lobjShape = new NoteNode(this, lobjRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
-                lobjNotes[lobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR] = lobjShape;
-                llstShapes.Add(new KeyValuePair<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR>(lobjRow.ZOrder, lobjShape));
+                llstRows.Add(new KeyValuePair<int, object>(lobjRow.IsNull("ZOrder") ? 0 : lobjRow.ZOrder, lobjRow));
             }
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow lobjRow in
                 W_9a698b2a397e4aae969fed47543a572b_W.ERModel.TableShape.Select("DiagramID = " + lintDiagramID))
             {
-                DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR lobjTable = new DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR(this, lobjRow.TableID, lobjRow.ObjectID);
-                lobjTables[lobjTable.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR] = lobjTable;
-                llstShapes.Add(new KeyValuePair<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR>(lobjRow.ZOrder, lobjTable));
+                llstRows.Add(new KeyValuePair<int, object>(lobjRow.IsNull("ZOrder") ? 0 : lobjRow.ZOrder, lobjRow));
             }
-            // 前面（ZOrder 0）から順に足すと、子コントロールの並びが保存した重なり順になる
-            llstShapes.Sort((a, b) => a.Key.CompareTo(b.Key));
+            // 背面（ZOrder の大きいもの）から作る。作るたびに前面へ出るので、最後は保存した重なり順になる
+            llstRows.Sort((a, b) => b.Key.CompareTo(a.Key));
             SuspendLayout();
-            foreach (KeyValuePair<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR> lobjPair in llstShapes)
+            foreach (KeyValuePair<int, object> lobjPair in llstRows)
             {
-                AddShapeControl(lobjPair.Value);
-                if (lobjPair.Value is NoteNode) ((NoteNode)lobjPair.Value).LoadLayout();
+                if (lobjPair.Value is W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow)
+                {
+                    W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow lobjRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow)lobjPair.Value;
+                    DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjTable = EvviVan.ERShapeFactory.CreateERShape(this, ERDiagram.ERObjectEnum.Table, lobjRow.ObjectID, lobjRow.TableID);
+                    lobjTables[lobjTable.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR] = lobjTable;
+                }
+                else
+                {
+                    NoteNode lobjShape = FlowDesigner.ControlFactory.CreateControl(this, ((W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow)lobjPair.Value).DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
+                    lobjShape.LoadLayout();
+                    lobjNotes[lobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR] = lobjShape;
+                }
             }
             ResumeLayout();
 
@@ -181,15 +187,8 @@ namespace TalroLin
                 {
                     continue;
                 }
-                int lintID = lobjRow.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR;
-                if ((DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum)lobjRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR == DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_DONT_DISASSEMBLE_MEf0b0c3cf5ee041deb589654cec9b5cc5MELVODOR)
-                {
-                    mobjLineList.Add(new DONT_DISASSEMBLE_MEf0b0c3cf5ee041deb589654cec9b5cc5MELVODOR(lobjSource, lobjTarget, lintID, lintDiagramID));
-                }
-                else
-                {
-                    mobjLineList.Add(new DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR(lobjSource, lobjTarget, lintID, lintDiagramID));
-                }
+                FlowDesigner.ControlFactory.LoadLine((DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum)lobjRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR,
+                    (NoteNode)lobjSource, (NoteNode)lobjTarget, mobjLineList, this, lobjRow.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
             }
 
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjRow in
@@ -203,25 +202,11 @@ namespace TalroLin
                 {
                     continue;
                 }
-                mobjLineList.Add(CreateERLine(lobjRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR, lobjSource, lobjTarget, lobjRow.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR));
+                EvviVan.ERShapeFactory.LoadERConnector((EvviVan.ERConnectorEnum)lobjRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR,
+                    lobjSource, lobjTarget, mobjLineList, this, lobjRow.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
             }
+            ClearSelection();
             W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew();
-        }
-
-        /// <summary>保存済みの ER の線を種類に合った形で作る</summary>
-        private DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR CreateERLine(int pintKind,
-            DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSource, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget, int pintID)
-        {
-            int lintDiagramID = DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
-            switch ((DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum)pintKind)
-            {
-                case DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_Association:
-                    return new ERDeciding(pobjSource, pobjTarget, pintID, lintDiagramID);
-                case DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_ElbowRelation:
-                    return new ERDONT_DISASSEMBLE_ME6cc3315328b84643a3273252e16b3e5aMELVODOR(pobjSource, pobjTarget, pintID, lintDiagramID);
-                default:
-                    return new ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR(pobjSource, pobjTarget, pintID, lintDiagramID);
-            }
         }
 
         private void ClearCanvas()
@@ -301,7 +286,7 @@ namespace TalroLin
         public DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum pobjKind, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORVO pobjVO)
         {
             if (IsLock) return null;
-            NoteNode lobjShape = new NoteNode(this, pobjKind, pobjVO);
+            NoteNode lobjShape = FlowDesigner.ControlFactory.CreateControl(this, pobjKind, pobjVO);
             FinishPlace(lobjShape, NextPlacePoint());
             return lobjShape;
         }
@@ -330,7 +315,7 @@ namespace TalroLin
         public DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR W_00cdb547da144203b1356aa1cc38553b_W(int pintTableID, int pintTop, int pintLeft)
         {
             if (IsLock) return null;
-            DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR lobjTable = new DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR(this, pintTableID);
+            DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjTable = EvviVan.ERShapeFactory.CreateERShape(this, ERDiagram.ERObjectEnum.Table, pintTableID);
             FinishPlace(lobjTable, new Point(pintLeft, pintTop));
             return lobjTable;
         }
@@ -348,10 +333,7 @@ namespace TalroLin
             }
             else
             {
-                Controls.Remove(pobjShape);
-                W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = ((NoteNode)pobjShape).GetRow();
-                if (lobjRow != null) lobjRow.Delete();
-                pobjShape.Dispose();
+                FlowDesigner.ControlFactory.DestoryControl(this, (NoteNode)pobjShape);
             }
             mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.Remove(pobjShape);
             Invalidate();
@@ -420,7 +402,6 @@ namespace TalroLin
         public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR ConnectShapes(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSource, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget)
         {
             if (IsLock || pobjSource == null || pobjTarget == null) return null;
-            int lintDiagramID = DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
             DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR lobjLine = null;
             bool lblnER = mobjProcess == DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_0e1122b2d3f94c229b14bd715a128e51_W ||
                           pobjSource is DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR || pobjTarget is DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR;
@@ -431,30 +412,15 @@ namespace TalroLin
                 if (mobjProcess == DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_4043c5d21fa14c10920d01bf5c02534c_W) lobjKind = EvviVan.ERConnectorEnum.ManyToMany;
                 lobjLine = EvviVan.ERShapeFactory.CreateERConnector(lobjKind, pobjSource, pobjTarget, mobjLineList, this);
             }
-            else if (pobjSource != pobjTarget && !HasLine(pobjSource, pobjTarget))
+            else
             {
-                if (mobjProcess == DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_9b994e0aedb84bfa995adf46e258f658_W)
-                {
-                    lobjLine = new DONT_DISASSEMBLE_MEf0b0c3cf5ee041deb589654cec9b5cc5MELVODOR(pobjSource, pobjTarget, lintDiagramID);
-                }
-                else
-                {
-                    lobjLine = new DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR(pobjSource, pobjTarget, lintDiagramID);
-                }
-                AddConnectorList(lobjLine);
-                lobjLine.W_84a9692c5f8044cba7fe9688b9c2d086_W();
+                DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum lobjKind = mobjProcess == DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_9b994e0aedb84bfa995adf46e258f658_W ?
+                    DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_DesignLineTypeB : DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_DesignLine;
+                lobjLine = FlowDesigner.ControlFactory.CreateLine(lobjKind, (NoteNode)pobjSource, (NoteNode)pobjTarget, mobjLineList, this);
+                if (lobjLine != null) lobjLine.W_84a9692c5f8044cba7fe9688b9c2d086_W();
             }
             Invalidate();
             return lobjLine;
-        }
-
-        private bool HasLine(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSource, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget)
-        {
-            foreach (DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR lobjLine in mobjLineList)
-            {
-                if (lobjLine.W_11beea9b2c6f4d819300d24dd4beb20e_W(pobjSource, pobjTarget)) return true;
-            }
-            return false;
         }
 
         /// <summary>線のモードを終えたことを作図ウィンドウへ知らせる</summary>
@@ -488,7 +454,7 @@ namespace TalroLin
         {
             foreach (Control lobjControl in Controls)
             {
-                if (lobjControl is DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR && lobjControl.Visible && lobjControl.Bounds.Contains(pptLocation))
+                if (lobjControl is DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR && lobjControl.Bounds.Contains(pptLocation))
                 {
                     return (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR)lobjControl;
                 }

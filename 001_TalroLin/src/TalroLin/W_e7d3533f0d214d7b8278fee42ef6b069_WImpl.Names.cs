@@ -26,7 +26,10 @@ namespace TalroLin
     {
         public void Draw(Graphics pobjGraphics, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget)
         {
-            Rectangle lrctArea = pobjTarget.UseAbsolutePosition ? pobjTarget.Bounds : new Rectangle(0, 0, pobjTarget.Width - 1, pobjTarget.Height - 1);
+            // 影の分（右と下）を空けた範囲に描かせる
+            int lintShadow = pobjTarget.GetShadowDepth();
+            Rectangle lrctArea = new Rectangle(0, 0, pobjTarget.Width - lintShadow - 1, pobjTarget.Height - lintShadow - 1);
+            if (pobjTarget.UseAbsolutePosition) lrctArea.Offset(pobjTarget.Location);
             if (pobjTarget.IsSelected)
             {
                 DrawSelectedEntity(pobjGraphics, pobjTarget, lrctArea);
