@@ -32,6 +32,8 @@ namespace TalroLin
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint |
                      ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            // キーはキャンバスが受け取る
+            SetStyle(ControlStyles.Selectable, false);
             BackColor = Color.Transparent;
             Size = new Size(ErDiagram.DiagramStyles.Width, ErDiagram.DiagramStyles.Height);
         }
@@ -171,6 +173,12 @@ namespace TalroLin
         {
             base.OnMouseUp(e);
             if (OwnerCanvas != null) OwnerCanvas.ShapeMouseUp(this, e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (OwnerCanvas != null) OwnerCanvas.CanvasKeyDown(e);
         }
 
         protected override void OnDoubleClick(EventArgs e)

@@ -300,6 +300,12 @@ namespace TalroLin
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
+            CanvasKeyDown(e);
+        }
+
+        /// <summary>削除、線モードの取りやめ、コピー・貼り付けのキー</summary>
+        internal void CanvasKeyDown(KeyEventArgs e)
+        {
             if (mobjTextEditor != null) return;
             if (e.KeyCode == Keys.Delete)
             {
