@@ -90,7 +90,8 @@ namespace FormDesign
             return GetRoundPath(pRectangle, Math.Min(pRectangle.Width, pRectangle.Height) / 3);
         }
 
-        private static GraphicsPath GetRoundPath(Rectangle pRectangle, int pintDiameter)
+        /// <summary>角を丸めた四角の経路（テーブルの図形の描画も使う）</summary>
+        internal static GraphicsPath GetRoundPath(Rectangle pRectangle, int pintDiameter)
         {
             GraphicsPath lobjPath = new GraphicsPath();
             if (pintDiameter < 2)

@@ -50,14 +50,7 @@ namespace TalroLin
         /// <summary>角を丸めた四角の経路（依存テーブルの本体）</summary>
         protected GraphicsPath CreateRoundedPath(Graphics g, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR entity, Rectangle rect)
         {
-            int lintDiameter = System.Math.Max(2, System.Math.Min(16, System.Math.Min(rect.Width, rect.Height) / 2));
-            GraphicsPath lobjPath = new GraphicsPath();
-            lobjPath.AddArc(rect.Left, rect.Top, lintDiameter, lintDiameter, 180, 90);
-            lobjPath.AddArc(rect.Right - lintDiameter, rect.Top, lintDiameter, lintDiameter, 270, 90);
-            lobjPath.AddArc(rect.Right - lintDiameter, rect.Bottom - lintDiameter, lintDiameter, lintDiameter, 0, 90);
-            lobjPath.AddArc(rect.Left, rect.Bottom - lintDiameter, lintDiameter, lintDiameter, 90, 90);
-            lobjPath.CloseFigure();
-            return lobjPath;
+            return FormDesign.DrawHelperBase.GetRoundPath(rect, System.Math.Max(2, System.Math.Min(16, System.Math.Min(rect.Width, rect.Height) / 2)));
         }
 
         /// <summary>選択ハンドル（四隅と各辺の中央）</summary>
