@@ -56,6 +56,14 @@ namespace TalroLin
             public string W_d20ebc679b2847458b31f47234d994ff_W { get => Get<string>(); set => Set(value); }
             public string W_202fdc44895843a18003df3d41634779_W { get => Get<string>(); set => Set(value); }
             public string W_ba7d7bdade564937850c25fe967ddefb_W { get => Get<string>(); set => Set(value); }
+            // プロジェクトのデータベースへの接続（データベース接続・同期・リバース）
+            public string DBHost { get => Get<string>(); set => Set(value); }
+            public int DBPort { get => Get<int>(); set => Set(value); }
+            public string DBName { get => Get<string>(); set => Set(value); }
+            public string DBUser { get => Get<string>(); set => Set(value); }
+            public string DBPassword { get => Get<string>(); set => Set(value); }
+            /// <summary>その他とした（モデルで扱わない）データベースのオブジェクト名、区切り文字 StringSeperator</summary>
+            public string DBOtherObjects { get => Get<string>(); set => Set(value); }
         }
 
         public class DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORDataTable : ESDataTable<DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow>

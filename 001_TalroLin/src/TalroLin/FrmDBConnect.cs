@@ -1,0 +1,68 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// データベース接続：プロジェクトのデータベース（種類は設定行）への接続先を入力し、接続を確かめて設定行に記録する。
+    /// 記録した接続先はデータベース同期とリバースが使う。
+    /// </summary>
+    public sealed class FrmDBConnect : W_63206ca152d94e78b62d923d04f0a444_W
+    {
+        private readonly TextBox txtHost = new TextBox();
+        private readonly TextBox txtPort = new TextBox();
+        private readonly TextBox txtName = new TextBox();
+        private readonly TextBox txtUser = new TextBox();
+        private readonly TextBox txtPassword = new TextBox();
+
+        public FrmDBConnect()
+        {
+            Text = "データベース接続";
+            ClientSize = new Size(330, 190);
+            string[] lobjLabels = { "ホスト", "ポート", "データベース", "ユーザー", "パスワード" };
+            TextBox[] lobjBoxes = { txtHost, txtPort, txtName, txtUser, txtPassword };
+            for (int i = 0; i < lobjBoxes.Length; i++)
+            {
+                Controls.Add(new Label { Text = lobjLabels[i], Location = new Point(15, 18 + i * 27), AutoSize = true });
+                lobjBoxes[i].SetBounds(110, 15 + i * 27, 200, 19);
+                Controls.Add(lobjBoxes[i]);
+            }
+            txtPassword.UseSystemPasswordChar = true;
+            Button btnOK = new Button { Text = "接続", Location = new Point(154, 152), Size = new Size(75, 25) };
+            btnOK.Click += delegate { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1); };
+            Button btnCancel = new Button { Text = "キャンセル", Location = new Point(235, 152), Size = new Size(75, 25), DialogResult = DialogResult.Cancel };
+            Controls.Add(btnOK);
+            Controls.Add(btnCancel);
+            CancelButton = btnCancel;
+            Load += delegate { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0); };
+        }
+
+        /// <summary>設定行の接続先を表示する（無ければ localhost とその種類の既定のポート）</summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            txtHost.Text = lobjSetting.IsNull("DBHost") ? "localhost" : lobjSetting.DBHost;
+            txtPort.Text = (lobjSetting.IsNull("DBPort") ? W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).DefaultPort : lobjSetting.DBPort).ToString();
+            txtName.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjSetting["DBName"]);
+            txtUser.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjSetting["DBUser"]);
+            txtPassword.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjSetting["DBPassword"]);
+        }
+
+        /// <summary>接続先を設定行に記録して保存し、接続できることを確かめる</summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            lobjSetting.DBHost = txtHost.Text.Trim();
+            lobjSetting.DBPort = int.Parse(txtPort.Text.Trim());
+            lobjSetting.DBName = txtName.Text.Trim();
+            lobjSetting.DBUser = txtUser.Text.Trim();
+            lobjSetting.DBPassword = txtPassword.Text;
+            W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
+            W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).Open().Dispose();
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            W_63fef57ac64344e1a618bc7da5c6ddf2_W("接続しました。");
+            Close();
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+// テストは内部の処理クラス（W_5616313e… の各ジョブ）を直接呼ぶ
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("BrabeNia.Tests")]
+
+namespace TalroLin
+{
+    public sealed partial class W_5ca3a1faa04e4fa998c261a50c90c1db_W
+    {
+        /// <summary>
+        /// テーブル一括処理（コマンド 40）：処理するテーブルを一覧でチェックさせ、進捗ウィンドウ付きで一件ずつ処理する
+        /// （W_67d947ed02b9464189e4290a14090ad2_WProgress）。
+        /// </summary>
+        public void W_67d947ed02b9464189e4290a14090ad2_W(Form pobjForm)
+        {
+            W_67d947ed02b9464189e4290a14090ad2_WProgress lobjJob = new W_67d947ed02b9464189e4290a14090ad2_WProgress();
+            lobjJob.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
+            using (Form lobjSelect = new Form())
+            {
+                CheckedListBox lobjList = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().OrderBy(r => r.EntityName))
+                {
+                    lobjList.Items.Add(new KeyValuePairItem(lobjRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, lobjRow.EntityName));
+                }
+                Button lobjOK = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                lobjSelect.Text = "テーブル一括処理";
+                lobjSelect.StartPosition = FormStartPosition.CenterParent;
+                lobjSelect.ClientSize = new Size(300, 400);
+                lobjSelect.Controls.Add(lobjList);
+                lobjSelect.Controls.Add(lobjOK);
+                lobjSelect.AcceptButton = lobjOK;
+                if (lobjSelect.ShowDialog(pobjForm) != DialogResult.OK || lobjList.CheckedItems.Count == 0)
+                {
+                    return;
+                }
+                lobjJob.SelectedDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.AddRange(lobjList.CheckedItems.Cast<KeyValuePairItem>().Select(i => i.ID));
+            }
+            lobjJob.Run();
+        }
+
+        /// <summary>一覧の一行（ID と表示名）</summary>
+        private sealed class KeyValuePairItem
+        {
+            public readonly int ID;
+            private readonly string mstrText;
+            public KeyValuePairItem(int pintID, string pstrText) { ID = pintID; mstrText = pstrText; }
+            public override string ToString() => mstrText;
+        }
+    }
+}

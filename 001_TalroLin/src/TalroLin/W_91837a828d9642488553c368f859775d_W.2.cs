@@ -1,0 +1,18 @@
+namespace TalroLin
+{
+    public static partial class W_91837a828d9642488553c368f859775d_W
+    {
+        /// <summary>
+        /// テーブル一括処理（コマンド 40、tbTableDelete）の一件：選択されたテーブルをカラム・カラムリレーションと共にモデルから除き、
+        /// メインウィンドウのツリーを作り直す（コマンド 10）。
+        /// </summary>
+        public static void W_742863d35cb84fd89a2c7492d6e89742_W(W_a6043b63a207443dbf62aeb2184c1acf_W pobjMain, int pintID)
+        {
+            W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintID);
+            if (pobjMain != null)
+            {
+                pobjMain.W_783088ae2e5e4859b3d6c8dfb3da38d5_W(10);
+            }
+        }
+    }
+}
