@@ -51,7 +51,8 @@ namespace TalroLin
         public void W_1cf4222a6fb745248e4a3a81d58a5730_W()
         {
             W_9a698b2a397e4aae969fed47543a572b_W.W_63c51178d2d7439e869f8e017d0b198b_W();
-            W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(string.Join(";" + Environment.NewLine, GetDB().Sync()));
+            System.Collections.Generic.List<string> lobjSql = GetDB().Sync();
+            W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(lobjSql.Count == 0 ? "データベースはモデルと同じです。" : string.Join(";" + Environment.NewLine, lobjSql));
         }
 
         /// <summary>
