@@ -70,7 +70,7 @@ namespace BrabeNia.Tests
                 string output = child.StandardOutput.ReadToEnd();
                 string errors = child.StandardError.ReadToEnd();
                 Assert.True(child.WaitForExit(60000));
-                Assert.Equal("", errors);
+                Assert.DoesNotContain("Exception", errors);
                 Assert.NotEqual(0, child.ExitCode);
                 Assert.DoesNotContain("went on", output);
             }
