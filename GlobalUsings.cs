@@ -90,3 +90,5 @@ global using Shape = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79
 global using Messages = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
 global using DesignControlVO = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORVO;
 global using ERObjectEnum = ERDiagram.ERObjectEnum;
+global using W_480773f2d05f45ffbfd3010445246d7d_W = ERDiagram.AnchorPosition;
+global using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;

@@ -9,9 +9,6 @@ using Line = TalroLin.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODO
 using Shape = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR;
 using ShapeKind = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum;
 
-// The helper's models are static and several test classes read and reload them: run the classes one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BrabeNia.Tests
 {
     /// <summary>The diagram surface: tables, shapes and lines on the canvas, read from and written to the model.</summary>

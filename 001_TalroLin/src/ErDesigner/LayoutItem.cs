@@ -1,5 +1,4 @@
 using System.Drawing;
-using DesignDataSet = ErModels.DesignDataSet;
 
 namespace ErDesigner
 {

@@ -38,11 +38,6 @@ namespace ErModels
     public class DesignSurface : DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR
     {
     }
-
-    /// <summary>ErDesigner の名前の画面・帳票設計データセット</summary>
-    public class DesignDataSet : ESData.DesignDataSet
-    {
-    }
 }
 
 namespace ErDesigner

@@ -113,8 +113,9 @@ namespace TalroLin
             if (mobjDragShape == null) return;
             foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDragBounds.Keys)
             {
-                if (!mblnResizing) lobjShape.Location = SnapToGrid(lobjShape.Location);
+                if (!mblnResizing) lobjShape.Location = SnapToGrid(lobjShape.Bounds);
                 lobjShape.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                if (lobjShape is ErdEditor.Diagram.ERObject) ((ErdEditor.Diagram.ERObject)lobjShape).NotifyModelChanged();
             }
             mobjDragShape = null;
             mblnResizing = false;

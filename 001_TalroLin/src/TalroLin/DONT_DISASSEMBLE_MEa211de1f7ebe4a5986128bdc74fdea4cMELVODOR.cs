@@ -269,7 +269,7 @@ namespace TalroLin
         private void FinishPlace(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjShape, Point pptLocation)
         {
             AddShapeControl(pobjShape);
-            pobjShape.Location = SnapToGrid(pptLocation);
+            pobjShape.Location = SnapToGrid(new Rectangle(pptLocation, pobjShape.Size));
             pobjShape.BringToFront();
             ClearSelection();
             pobjShape.IsSelected = true;
@@ -560,13 +560,25 @@ namespace TalroLin
             return lobjLane;
         }
 
-        /// <summary>グリッド揃えが有効なら、基準点（左上）をグリッドに合わせた位置</summary>
-        public Point SnapToGrid(Point pptLocation)
+        /// <summary>
+        /// グリッド揃えが有効なら、図形の基準点（左上・左下・右上・右下・中央。ダイヤグラム行の
+        /// GridAlignKijyun）がグリッドに乗る位置。グリッドはスクロールしない保存の座標で数える。
+        /// </summary>
+        public Point SnapToGrid(Rectangle prctBounds)
         {
-            if (!IsGridAlignment) return pptLocation;
+            if (!IsGridAlignment) return prctBounds.Location;
             Point lptScroll = AutoScrollPosition;
-            int lintX = (int)Math.Round((pptLocation.X - lptScroll.X) / (double)GridWidth) * GridWidth + lptScroll.X;
-            int lintY = (int)Math.Round((pptLocation.Y - lptScroll.Y) / (double)GridWidth) * GridWidth + lptScroll.Y;
+            int lintDX = 0;
+            int lintDY = 0;
+            switch (GridAlignmentKijyun)
+            {
+                case W_480773f2d05f45ffbfd3010445246d7d_W.LeftBottom: lintDY = prctBounds.Height; break;
+                case W_480773f2d05f45ffbfd3010445246d7d_W.RightTop: lintDX = prctBounds.Width; break;
+                case W_480773f2d05f45ffbfd3010445246d7d_W.RightBottom: lintDX = prctBounds.Width; lintDY = prctBounds.Height; break;
+                case W_480773f2d05f45ffbfd3010445246d7d_W.Center: lintDX = prctBounds.Width / 2; lintDY = prctBounds.Height / 2; break;
+            }
+            int lintX = (int)Math.Round((prctBounds.X + lintDX - lptScroll.X) / (double)GridWidth) * GridWidth + lptScroll.X - lintDX;
+            int lintY = (int)Math.Round((prctBounds.Y + lintDY - lptScroll.Y) / (double)GridWidth) * GridWidth + lptScroll.Y - lintDY;
             return new Point(lintX, lintY);
         }
         #endregion

@@ -114,10 +114,3 @@ namespace TalroLin
     }
 }
 
-namespace ESData
-{
-    /// <summary>画面・帳票設計のデータセット（FormDesign・FlowDesigner の名前 DesignDataSet）</summary>
-    public class DesignDataSet : TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W
-    {
-    }
-}

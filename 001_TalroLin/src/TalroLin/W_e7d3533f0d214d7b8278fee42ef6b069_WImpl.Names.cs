@@ -3,17 +3,6 @@ using System.Drawing.Drawing2D;
 
 namespace TalroLin
 {
-    /// <summary>テーブル名・列名の表示（論理名・物理名・両方）。設定行に数値で保存する。</summary>
-    public enum W_067e04cdd7f244b5b756dc779e6c3d7a_W
-    {
-        Logical = 0,
-        LogicalName = Logical,
-        Physical = 1,
-        PhysicalName = Physical,
-        Both = 2,
-        LogicalAndPhysicalName = Both,
-    }
-
     /// <summary>図形を描くもの（テーブルの図形を描くもの）</summary>
     public interface W_e7d3533f0d214d7b8278fee42ef6b069_W : W_98fd7ab2c9de4ed6a2df958283b067a0_W
     {
