@@ -2,12 +2,8 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using W_84dfaa17c89f4307b5095553e5963c1d_W.W_82c420124ffe4c27b6eae7ec249b2da2_W;
 using System.Diagnostics;
 using BrabeNia;
-using ESData;
-using SCERfac1.dataUnit;
-using SCERfac1;
 
 namespace TalroLin
 {

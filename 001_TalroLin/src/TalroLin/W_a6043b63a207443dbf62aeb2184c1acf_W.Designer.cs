@@ -1,10 +1,4 @@
 using System;
-using W_90c4005a08344f58a90627c654f21877_W;
-using W_a26e5258d2214d2cad17225452e9237b_W;
-using W_ad4542724f5b4f7b9e82a2eacbecda4f_W;
-using W_beab6af1c19042cbada55e5048fc2f83_W;
-using W_4d806d16385148c7a3bc65156683be81_W;
-using W_d5cdc9860b794e1e8b147f49c277c393_W;
 
 namespace TalroLin
 {

@@ -1,9 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using W_0d2e3ce202fb40cc9996d3b5ad98b507_W;
-using W_4bb5cfb7a93a4b3a9fcb775de541b407_W;
-using W_75dd60e699c84092ad106631567125f9_W;
 
 namespace TalroLin {
     public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : W_63206ca152d94e78b62d923d04f0a444_W {
