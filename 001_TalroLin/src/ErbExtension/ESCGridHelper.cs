@@ -1,7 +1,5 @@
-using ESCore;
 using System;
 using System.Windows.Forms;
-using ESData;
 namespace ErbExtension
 {
     sealed class ESCGridHelper:DataGridViewHelper
@@ -189,6 +187,9 @@ namespace ErbExtension
                 MoveRow(pdgv,pdgv.CurrentRow.Index, sour);
             }
         }
+        public void UpRow(DataGridView pdgv) { MoveUp(pdgv); }
+        public void DownRow(DataGridView pdgv) { MoveDown(pdgv); }
+        public void UpdateDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR(DataGridView pdgv, int pintESCHeadID) { UpdateESCInfo(pdgv, pintESCHeadID); }
         public void MoveDown(DataGridView pdgv)
         {
             // The last row cannot move down; the target is the index just below.

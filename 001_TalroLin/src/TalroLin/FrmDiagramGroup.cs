@@ -1,0 +1,83 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// ダイアグラムグループの編集。更新すると W_f5ea09d3… を立てる（メイン画面が図のツリーを作り直す）。
+    /// </summary>
+    public class FrmDiagramGroup : W_511d55ad7fa94d8d998482707f4e5fec_W
+    {
+        public FrmDiagramGroup()
+        {
+            Name = "FrmDiagramGroup";
+        }
+
+        protected override void OnLoad(System.EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+        }
+
+        //表示：グループを並び順で一覧に出す
+        public override void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            Text = "ダイアグラムグループ";
+            W_11c1516a039c408b8c4eba2a927983f4_W.Text = "ダイアグラムグループ編集";
+            W_c042ab6cc3864996879f63af2d724b28_W.HeaderText = "グループ名称";
+            W_9a698b2a397e4aae969fed47543a572b_W.W_3d9bbc138e87451d887e54e6e8c39327_W(W_11c1516a039c408b8c4eba2a927983f4_W);
+            W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(W_fc3fed1eade2432f86719f2b66bd04ae_W);
+            W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Clear();
+            foreach (DataRow dr in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
+            {
+                W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)dr;
+                W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Add(group.DiagramGroupID.ToString(), group.Name, group.Sort.ToString());
+            }
+        }
+
+        //更新：削除したグループの図はグループなし(-1)にし、一覧の行をモデルへ書き戻す
+        public override void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            if (!W_2801df5364464d76907aea40ed8efbcf_W())
+            {
+                return;
+            }
+            W_c9bb0b8fdb28472c9f039e96cd316641_W model = W_9a698b2a397e4aae969fed47543a572b_W.ERModel;
+            foreach (int deletedId in W_fb1a31ce67914669b7921dc0c3642b16_W)
+            {
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow diagram in model.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select("DiagramGroupID=" + deletedId))
+                {
+                    diagram.DiagramGroupID = -1;
+                }
+                foreach (DataRow group in model.ESDiagramGroup.Select("DiagramGroupID=" + deletedId))
+                {
+                    model.ESDiagramGroup.Rows.Remove(group);
+                }
+            }
+            W_fb1a31ce67914669b7921dc0c3642b16_W.Clear();
+            foreach (DataGridViewRow row in W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows)
+            {
+                W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow group;
+                if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row.Cells[0].Value))
+                {
+                    group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)model.ESDiagramGroup.NewRow();
+                    model.ESDiagramGroup.Rows.Add(group);
+                }
+                else
+                {
+                    group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)model.ESDiagramGroup.Select("DiagramGroupID=" + row.Cells[0].Value)[0];
+                }
+                group.Name = row.Cells[1].Value.ToString().Trim();
+                group.Sort = int.Parse(row.Cells[2].Value.ToString());
+            }
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            Close();
+        }
+
+        //追加（末尾に並ぶ）
+        public override void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
+        {
+            string no = (W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Count + 1).ToString();
+            W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Add("", "ダイアグラムグループ" + no, no);
+        }
+    }
+}
