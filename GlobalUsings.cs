@@ -22,3 +22,4 @@ global using W_a89352d341ed48499b3271bce00998e7_W = SelnoMex.ETemplate;
 global using TParam = SelnoMex.TParam;
 global using DsESTemplate = TalroLin.DsESTemplate;
 global using DataGridViewHelper = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
+global using FrmDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR_BaseFunc = ErbExtension.ESCGridHelper;

@@ -1,5 +1,9 @@
 using System;
 using System.Windows.Forms;
+using ESCHeadRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow;
+using ESCInfoRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow;
+using ESCBunRuiRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.ESCBunRuiRow;
+using ESCDetailRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.ESCDetailRow;
 namespace ErbExtension
 {
     sealed class ESCGridHelper:DataGridViewHelper
@@ -224,11 +228,11 @@ namespace ErbExtension
                 // edits do not change it.
                 if (ESCMain.IsNullOrEmpty(dr.Cells[3].Value.ToString()))
                 {
-                    r.Code = ESCMain.NewCode();
+                    r.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = ESCMain.NewCode();
                 }
                 else
                 {
-                    r.Code = dr.Cells[3].Value.ToString();
+                    r.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = dr.Cells[3].Value.ToString();
                 }
                 r.Name = dr.Cells[1].Value.ToString();
                 r.Description = dr.Cells[2].Value.ToString();
@@ -293,7 +297,7 @@ namespace ErbExtension
                 }
                 // Every row is tied to the given head, moving existing rows under it if they
                 // belonged elsewhere.
-                r.ESCHeadID = pintESCHeadID;
+                r.MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR = pintESCHeadID;
                 r.Name = dr.Cells[1].Value.ToString();
                 r.Description = dr.Cells[2].Value.ToString();
                 r.OrderNo = index;

@@ -60,13 +60,14 @@ namespace TalroLin
                 if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row.Cells[0].Value))
                 {
                     group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)model.ESDiagramGroup.NewRow();
+                    group.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
                     model.ESDiagramGroup.Rows.Add(group);
                 }
                 else
                 {
                     group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)model.ESDiagramGroup.Select("DiagramGroupID=" + row.Cells[0].Value)[0];
                 }
-                group.Name = row.Cells[1].Value.ToString().Trim();
+                group.Name = row.Cells[1].Value.ToString();
                 group.Sort = int.Parse(row.Cells[2].Value.ToString());
             }
             W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;

@@ -19,15 +19,17 @@ namespace TalroLin
         public readonly ESCDetailDataTable ESCDetail = new ESCDetailDataTable();
         public readonly ESCBunRuiDataTable ESCBunRui = new ESCBunRuiDataTable();
         public readonly DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODORDataTable DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODOR = new DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODORDataTable();
-        public readonly ESCHeadDataTable ESCHead = new ESCHeadDataTable();
-        public readonly ESCInfoDataTable ESCInfo = new ESCInfoDataTable();
+        /// <summary>コード区分（ESCGridHelper から見た名前）</summary>
+        public DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORDataTable ESCHead => DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR;
+        /// <summary>コード値（ESCGridHelper から見た名前）</summary>
+        public DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORDataTable ESCInfo => DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR;
         public readonly OutputSettingDataTable OutputSetting = new OutputSettingDataTable();
         public readonly PageSettingDataTable PageSetting = new PageSettingDataTable();
 
         public W_5a475265683c48dd974e1f174fb0043e_W()
         {
             DataSetName = "W_5a475265683c48dd974e1f174fb0043e_W";
-            Tables.AddRange(new DataTable[] { DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODOR, DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR, Project, BaseOptions, DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataType, DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR, DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR, ESDetail, ESCDetail, ESCBunRui, DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODOR, ESCHead, ESCInfo, OutputSetting, PageSetting });
+            Tables.AddRange(new DataTable[] { DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODOR, DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR, Project, BaseOptions, DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataType, DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR, DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR, ESDetail, ESCDetail, ESCBunRui, DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODOR, OutputSetting, PageSetting });
         }
 
         public class DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORDataTable : ESDataTable<DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow>
@@ -124,6 +126,8 @@ namespace TalroLin
         public class DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORDataTable : ESDataTable<DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow>
         {
             public DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORDataTable() : base("DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR", "MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR") { }
+            public DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow NewESCHeadRow() => (DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow)NewRow();
+            public void AddESCHeadRow(DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow row) => Rows.Add(row);
         }
 
         public class DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow : ESDataRow
@@ -133,11 +137,15 @@ namespace TalroLin
             public string Name { get => Get<string>(); set => Set(value); }
             public string Description { get => Get<string>(); set => Set(value); }
             public string DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR { get => Get<string>(); set => Set(value); }
+            public int OrderNo { get => Get<int>(); set => Set(value); }
         }
 
         public class DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORDataTable : ESDataTable<DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow>
         {
             public DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORDataTable() : base("DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR", "MDetailID") { }
+            public DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow NewESCInfoRow() => (DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow)NewRow();
+            public void AddESCInfoRow(DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow row) => Rows.Add(row);
+            public void RemoveESCInfoRow(DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow row) => Rows.Remove(row);
         }
 
         public class DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow : ESDataRow
@@ -147,6 +155,7 @@ namespace TalroLin
             public int MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR { get => Get<int>(); set => Set(value); }
             public string Name { get => Get<string>(); set => Set(value); }
             public string Description { get => Get<string>(); set => Set(value); }
+            public int OrderNo { get => Get<int>(); set => Set(value); }
         }
 
         public class ESDetailDataTable : ESDataTable<ESDetailRow>
@@ -212,41 +221,6 @@ namespace TalroLin
         {
             internal DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODORRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
             public int ItemID { get => Get<int>(); set => Set(value); }
-            public string Name { get => Get<string>(); set => Set(value); }
-            public string Description { get => Get<string>(); set => Set(value); }
-        }
-
-        public class ESCHeadDataTable : ESDataTable<ESCHeadRow>
-        {
-            public ESCHeadDataTable() : base("ESCHead", "ESCHeadID") { }
-            public ESCHeadRow NewESCHeadRow() => (ESCHeadRow)NewRow();
-            public void AddESCHeadRow(ESCHeadRow row) => Rows.Add(row);
-        }
-
-        public class ESCHeadRow : ESDataRow
-        {
-            internal ESCHeadRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
-            public int ESCHeadID { get => Get<int>(); set => Set(value); }
-            public int OrderNo { get => Get<int>(); set => Set(value); }
-            public string Code { get => Get<string>(); set => Set(value); }
-            public string Name { get => Get<string>(); set => Set(value); }
-            public string Description { get => Get<string>(); set => Set(value); }
-        }
-
-        public class ESCInfoDataTable : ESDataTable<ESCInfoRow>
-        {
-            public ESCInfoDataTable() : base("ESCInfo", "ESCInfoID") { }
-            public ESCInfoRow NewESCInfoRow() => (ESCInfoRow)NewRow();
-            public void AddESCInfoRow(ESCInfoRow row) => Rows.Add(row);
-            public void RemoveESCInfoRow(ESCInfoRow row) => Rows.Remove(row);
-        }
-
-        public class ESCInfoRow : ESDataRow
-        {
-            internal ESCInfoRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
-            public int ESCInfoID { get => Get<int>(); set => Set(value); }
-            public int ESCHeadID { get => Get<int>(); set => Set(value); }
-            public int OrderNo { get => Get<int>(); set => Set(value); }
             public string Name { get => Get<string>(); set => Set(value); }
             public string Description { get => Get<string>(); set => Set(value); }
         }

@@ -28,6 +28,7 @@ namespace TalroLin
         public static string CreateGuid() { return W_5799aacf31634e51ae1143704a48b098_W(); }
         public static string ToInClause(List<int> pobjIDList) { return W_04ed7d40d60e428db7b916a03205c817_W(pobjIDList); }
         public static string JoinIDs(List<int> pobjIDList) { return W_04ed7d40d60e428db7b916a03205c817_W(pobjIDList); }
+        public static string NewCode() { return W_5799aacf31634e51ae1143704a48b098_W(); }
         public static string AddImage(string pstrPath, string pstrBorder) { return "<img src=\"" + pstrPath + "\" border=\"" + pstrBorder + "\"/>"; }
 
         public static DialogResult ShowMessage(string message) { return W_63fef57ac64344e1a618bc7da5c6ddf2_W(message); }

@@ -42,7 +42,7 @@ namespace TalroLin
             dgrdMain.Rows.Clear();
             foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow r in W_9a698b2a397e4aae969fed47543a572b_W.GetESDetailRows(mintESId))
             {
-                dgrdMain.Rows.Add(r.ESDetailID.ToString(), r.Bango, r.Name, r.Description);
+                dgrdMain.Rows.Add(r.DetailID.ToString(), r.Bango, r.Name, r.Description);
             }
         }
 
