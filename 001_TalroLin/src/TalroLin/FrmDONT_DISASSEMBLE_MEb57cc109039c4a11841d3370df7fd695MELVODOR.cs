@@ -15,16 +15,6 @@ namespace TalroLin
 
         private Label lblTitle;
         private DataGridView dgdHeader;
-        private DataGridViewTextBoxColumn colID;
-        private DataGridViewTextBoxColumn colName;
-        private DataGridViewTextBoxColumn colDescription;
-        private DataGridViewTextBoxColumn colCode;
-        private Panel pnlBottom;
-        private Button btnAdd;
-        private Button btnDelete;
-        private Button btnUp;
-        private Button btnDown;
-        private Button btnOK;
 
         public FrmDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR()
         {
@@ -113,63 +103,19 @@ namespace TalroLin
 
         private void InitializeComponent()
         {
-            this.lblTitle = new Label();
-            this.dgdHeader = new DataGridView();
-            this.colID = new DataGridViewTextBoxColumn();
-            this.colName = new DataGridViewTextBoxColumn();
-            this.colDescription = new DataGridViewTextBoxColumn();
-            this.colCode = new DataGridViewTextBoxColumn();
-            this.pnlBottom = new Panel();
-            this.btnAdd = W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("追加", 3, delegate { InvokeMethod(5); });
-            this.btnDelete = W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("削除", 81, delegate { InvokeMethod(6); });
-            this.btnUp = W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↑", 159, delegate { InvokeMethod(3); });
-            this.btnDown = W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↓", 192, delegate { InvokeMethod(4); });
-            this.btnOK = W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("OK", 422, delegate { InvokeMethod(2); });
-            ((System.ComponentModel.ISupportInitialize)(this.dgdHeader)).BeginInit();
-            this.pnlBottom.SuspendLayout();
-            this.SuspendLayout();
-            this.lblTitle.Dock = DockStyle.Top;
-            this.lblTitle.Name = "lblTitle";
-            this.lblTitle.Size = new System.Drawing.Size(500, 20);
-            this.lblTitle.Text = "分類設定";
-            this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.colID.HeaderText = "ID";
-            this.colID.Name = "colID";
-            this.colID.Visible = false;
-            this.colName.HeaderText = "分類名称";
-            this.colName.Name = "colName";
-            this.colName.Width = 180;
-            this.colDescription.HeaderText = "説明";
-            this.colDescription.Name = "colDescription";
-            this.colDescription.Width = 270;
-            this.colCode.HeaderText = "コード";
-            this.colCode.Name = "colCode";
-            this.colCode.Visible = false;
-            this.dgdHeader.AllowUserToAddRows = false;
-            this.dgdHeader.AllowUserToDeleteRows = false;
-            this.dgdHeader.Columns.AddRange(new DataGridViewColumn[] { this.colID, this.colName, this.colDescription, this.colCode });
-            this.dgdHeader.Dock = DockStyle.Fill;
-            this.dgdHeader.MultiSelect = false;
-            this.dgdHeader.Name = "dgdHeader";
-            this.dgdHeader.RowHeadersWidth = 20;
-            this.dgdHeader.RowTemplate.Height = 21;
-            this.btnOK.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.pnlBottom.Controls.AddRange(new Control[] { this.btnAdd, this.btnDelete, this.btnUp, this.btnDown, this.btnOK });
-            this.pnlBottom.Dock = DockStyle.Bottom;
-            this.pnlBottom.Name = "pnlBottom";
-            this.pnlBottom.Size = new System.Drawing.Size(500, 31);
             this.ClientSize = new System.Drawing.Size(500, 350);
-            this.Controls.Add(this.dgdHeader);
-            this.Controls.Add(this.pnlBottom);
-            this.Controls.Add(this.lblTitle);
             this.MinimizeBox = false;
             this.Name = "FrmDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR";
             this.Text = "分類設定";
+            this.lblTitle = new Label();
+            this.lblTitle.Text = "分類設定";
+            this.dgdHeader = W_511d55ad7fa94d8d998482707f4e5fec_W.LayOut(this, this.lblTitle, new object[] { "分類名称", 180, "説明", 270, "コード", 100 },
+                W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("追加", delegate { InvokeMethod(5); }), W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("削除", delegate { InvokeMethod(6); }),
+                W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↑", delegate { InvokeMethod(3); }), W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↓", delegate { InvokeMethod(4); }),
+                null, W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("OK", delegate { InvokeMethod(2); }));
+            this.dgdHeader.Columns[3].Visible = false;
             this.Load += new EventHandler(this.Form_Load);
             this.KeyDown += new KeyEventHandler(this.Form_KeyDown);
-            ((System.ComponentModel.ISupportInitialize)(this.dgdHeader)).EndInit();
-            this.pnlBottom.ResumeLayout(false);
-            this.ResumeLayout(false);
         }
     }
 }

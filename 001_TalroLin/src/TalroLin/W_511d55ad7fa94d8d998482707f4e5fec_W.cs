@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TalroLin
@@ -14,17 +15,10 @@ namespace TalroLin
         protected Label W_11c1516a039c408b8c4eba2a927983f4_W;
         /// <summary>一覧（0:ID、1:名称、2:並び順）</summary>
         protected DataGridView W_fc3fed1eade2432f86719f2b66bd04ae_W;
-        protected DataGridViewTextBoxColumn colID;
         /// <summary>名称列</summary>
         protected DataGridViewTextBoxColumn W_c042ab6cc3864996879f63af2d724b28_W;
-        protected DataGridViewTextBoxColumn colSort;
         /// <summary>削除した保存済み行のID（更新時に削除する）</summary>
         protected List<int> W_fb1a31ce67914669b7921dc0c3642b16_W = new List<int>();
-        private Panel pnlBottom;
-        private Button btnAdd;
-        private Button btnDelete;
-        private Button btnUpdate;
-        private Button btnClose;
 
         public W_511d55ad7fa94d8d998482707f4e5fec_W()
         {
@@ -99,14 +93,61 @@ namespace TalroLin
             return true;
         }
 
-        internal static Button NewButton(string pstrText, int pintLeft, EventHandler pobjClick)
+        internal static Button NewButton(string pstrText, EventHandler pobjClick)
         {
             Button btn = new Button();
-            btn.Location = new System.Drawing.Point(pintLeft, 4);
             btn.Size = new System.Drawing.Size(pstrText.Length > 1 ? 75 : 30, 23);
             btn.Text = pstrText;
             btn.Click += pobjClick;
             return btn;
+        }
+
+        /// <summary>
+        /// 一覧画面の配置：上に見出し、下にボタン（null より後のものは右寄せ）、残りに一覧（0列目はIDで非表示、以降は見出しと幅の組）。
+        /// </summary>
+        internal static DataGridView LayOut(Form pobjForm, Label pobjTitle, object[] pobjColumns, params Button[] pobjButtons)
+        {
+            DataGridView grid = new DataGridView();
+            Panel pnlBottom = new Panel();
+            pobjForm.SuspendLayout();
+            pobjTitle.Dock = DockStyle.Top;
+            pobjTitle.Height = 20;
+            pobjTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            grid.Columns.Add("colID", "ID");
+            grid.Columns[0].Visible = false;
+            for (int i = 0; i < pobjColumns.Length; i += 2)
+            {
+                grid.Columns[grid.Columns.Add("col" + i, (string)pobjColumns[i])].Width = (int)pobjColumns[i + 1];
+            }
+            grid.AllowUserToAddRows = false;
+            grid.AllowUserToDeleteRows = false;
+            grid.Dock = DockStyle.Fill;
+            grid.MultiSelect = false;
+            grid.RowHeadersWidth = 20;
+            grid.RowTemplate.Height = 21;
+            pnlBottom.Dock = DockStyle.Bottom;
+            pnlBottom.Height = 31;
+            pnlBottom.Width = pobjForm.ClientSize.Width;
+            int left = 3;
+            int right = pnlBottom.Width - 3;
+            foreach (Button btn in pobjButtons.TakeWhile(b => b != null))
+            {
+                btn.Location = new System.Drawing.Point(left, 4);
+                left += btn.Width + 3;
+            }
+            foreach (Button btn in pobjButtons.SkipWhile(b => b != null).Skip(1).Reverse())
+            {
+                right -= btn.Width;
+                btn.Location = new System.Drawing.Point(right, 4);
+                btn.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+                right -= 6;
+            }
+            pnlBottom.Controls.AddRange(pobjButtons.Where(b => b != null).ToArray());
+            pobjForm.Controls.Add(grid);
+            pobjForm.Controls.Add(pnlBottom);
+            pobjForm.Controls.Add(pobjTitle);
+            pobjForm.ResumeLayout(false);
+            return grid;
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
@@ -131,55 +172,15 @@ namespace TalroLin
 
         private void InitializeComponent()
         {
-            this.W_11c1516a039c408b8c4eba2a927983f4_W = new Label();
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W = new DataGridView();
-            this.colID = new DataGridViewTextBoxColumn();
-            this.W_c042ab6cc3864996879f63af2d724b28_W = new DataGridViewTextBoxColumn();
-            this.colSort = new DataGridViewTextBoxColumn();
-            this.pnlBottom = new Panel();
-            this.btnAdd = NewButton("追加", 3, this.btnAdd_Click);
-            this.btnDelete = NewButton("削除", 84, this.btnDelete_Click);
-            this.btnUpdate = NewButton("更新", 252, this.btnUpdate_Click);
-            this.btnClose = NewButton("閉じる", 333, this.btnClose_Click);
-            ((System.ComponentModel.ISupportInitialize)(this.W_fc3fed1eade2432f86719f2b66bd04ae_W)).BeginInit();
-            this.pnlBottom.SuspendLayout();
-            this.SuspendLayout();
-            this.W_11c1516a039c408b8c4eba2a927983f4_W.Dock = DockStyle.Top;
-            this.W_11c1516a039c408b8c4eba2a927983f4_W.Name = "W_11c1516a039c408b8c4eba2a927983f4_W";
-            this.W_11c1516a039c408b8c4eba2a927983f4_W.Size = new System.Drawing.Size(411, 20);
-            this.W_11c1516a039c408b8c4eba2a927983f4_W.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.colID.HeaderText = "ID";
-            this.colID.Name = "colID";
-            this.colID.Visible = false;
-            this.W_c042ab6cc3864996879f63af2d724b28_W.HeaderText = "名称";
-            this.W_c042ab6cc3864996879f63af2d724b28_W.Name = "W_c042ab6cc3864996879f63af2d724b28_W";
-            this.W_c042ab6cc3864996879f63af2d724b28_W.Width = 250;
-            this.colSort.HeaderText = "並び順";
-            this.colSort.Name = "colSort";
-            this.colSort.Width = 80;
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.AllowUserToAddRows = false;
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.AllowUserToDeleteRows = false;
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.Columns.AddRange(new DataGridViewColumn[] { this.colID, this.W_c042ab6cc3864996879f63af2d724b28_W, this.colSort });
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.Dock = DockStyle.Fill;
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.MultiSelect = false;
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.Name = "W_fc3fed1eade2432f86719f2b66bd04ae_W";
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.RowHeadersWidth = 20;
-            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.RowTemplate.Height = 21;
-            this.btnUpdate.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.btnClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.pnlBottom.Controls.AddRange(new Control[] { this.btnAdd, this.btnDelete, this.btnUpdate, this.btnClose });
-            this.pnlBottom.Dock = DockStyle.Bottom;
-            this.pnlBottom.Name = "pnlBottom";
-            this.pnlBottom.Size = new System.Drawing.Size(411, 31);
             this.ClientSize = new System.Drawing.Size(411, 364);
-            this.Controls.Add(this.W_fc3fed1eade2432f86719f2b66bd04ae_W);
-            this.Controls.Add(this.pnlBottom);
-            this.Controls.Add(this.W_11c1516a039c408b8c4eba2a927983f4_W);
             this.MinimizeBox = false;
             this.Name = "W_511d55ad7fa94d8d998482707f4e5fec_W";
-            ((System.ComponentModel.ISupportInitialize)(this.W_fc3fed1eade2432f86719f2b66bd04ae_W)).EndInit();
-            this.pnlBottom.ResumeLayout(false);
-            this.ResumeLayout(false);
+            this.W_11c1516a039c408b8c4eba2a927983f4_W = new Label();
+            this.W_11c1516a039c408b8c4eba2a927983f4_W.Name = "W_11c1516a039c408b8c4eba2a927983f4_W";
+            this.W_fc3fed1eade2432f86719f2b66bd04ae_W = LayOut(this, this.W_11c1516a039c408b8c4eba2a927983f4_W, new object[] { "名称", 250, "並び順", 80 },
+                NewButton("追加", this.btnAdd_Click), NewButton("削除", this.btnDelete_Click), null, NewButton("更新", this.btnUpdate_Click), NewButton("閉じる", this.btnClose_Click));
+            this.W_fc3fed1eade2432f86719f2b66bd04ae_W.Name = "W_fc3fed1eade2432f86719f2b66bd04ae_W";
+            this.W_c042ab6cc3864996879f63af2d724b28_W = (DataGridViewTextBoxColumn)this.W_fc3fed1eade2432f86719f2b66bd04ae_W.Columns[1];
         }
     }
 }
