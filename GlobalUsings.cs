@@ -21,3 +21,5 @@ global using W_1275bf22154e457390f8cb6488d38eed_W = SelnoMex.ESTemplateHelper;
 global using W_a89352d341ed48499b3271bce00998e7_W = SelnoMex.ETemplate;
 global using TParam = SelnoMex.TParam;
 global using DsESTemplate = TalroLin.DsESTemplate;
+global using BaseAction = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
+global using ColumnAction = EvviVan.FlowGridAction;

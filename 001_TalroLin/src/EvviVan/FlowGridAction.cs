@@ -5,6 +5,10 @@ using System.Data;
 using System.Windows.Forms;
 namespace EvviVan
 {
+	using ESDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
+	using GMDataSet = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+	using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
+	using TItemRow = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow;
 	/// <summary>
 	/// EvviVanのフローグリッドを扱うクラスです
 	/// フロー編集フォームで使用します
@@ -52,6 +56,9 @@ namespace EvviVan
 			pobjColGMBunRui.Items.Add("ｵﾝﾗｲﾝ");
 			pobjColGMBunRui.MaxDropDownItems = 30;
 		}
+		/// <summary>小機能編集（ColumnAction）の呼び方</summary>
+		public void SetBunRuiItems(DataGridViewComboBoxColumn pobjColGMBunRui) { SetGMBunRuiColumn(pobjColGMBunRui); }
+		public void SetFlowTimingItems(DataGridViewComboBoxColumn pobjColTiming) { SetTimingColumn(pobjColTiming); }
 		public void SetActionColumn(DataGridViewComboBoxColumn pobjColAction)
 		{
 			pobjColAction.Items.Clear();
@@ -67,7 +74,7 @@ namespace EvviVan
 			ESDataSet.ESCBunRuiRow[] objESCBunRuiRows = DataManager.GetESCBunRuiRows(1);
 			foreach (ESDataSet.ESCBunRuiRow objESCBunRuiRow in objESCBunRuiRows)
 			{
-				ESDataSet.ESCDetailRow[] objESCDetailRows = DataManager.GetESCDetailRows(objESCBunRuiRow.BunRuiID);
+				ESDataSet.ESCDetailRow[] objESCDetailRows = DataManager.GetESCDetailRows(objESCBunRuiRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
 				foreach (ESDataSet.ESCDetailRow dr in objESCDetailRows)
 				{
 					pobjColMessage.Items.Add(objESCBunRuiRow.Name + ":" + dr.Name + ":" + dr.Description);
@@ -81,29 +88,29 @@ namespace EvviVan
 			pobjColKanrenSyori.Items.Clear();
 			pobjColKanrenSyori.Items.Add("");
 			List<string> objKinouTextList = new List<string>();
-			DesignDataSet.TDesignFormRow[] objTDesignFormRows = (DesignDataSet.TDesignFormRow[])DataManager.ProjectModel.TDesignForm.Select("", "Bamen ASC, Name ASC");
+			DesignDataSet.TDesignFormRow[] objTDesignFormRows = (DesignDataSet.TDesignFormRow[])DataManager.ProjectModel.TDesignForm.Select("", "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
 			foreach (DesignDataSet.TDesignFormRow objTDesignFormRow in objTDesignFormRows)
 			{
-				switch ((DesignFormType)objTDesignFormRow.FormType)
+				switch ((DesignFormType)objTDesignFormRow.DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR)
 				{
 					case DesignFormType.Gamen:
-						pobjColKanrenSyori.Items.Add("[画面]" + objTDesignFormRow.Name);
+						pobjColKanrenSyori.Items.Add("[画面]" + objTDesignFormRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
 						break;
 					case DesignFormType.Tyohyo:
-						pobjColKanrenSyori.Items.Add("[帳票]" + objTDesignFormRow.Name);
+						pobjColKanrenSyori.Items.Add("[帳票]" + objTDesignFormRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
 						break;
 				}
 			}
 			//既存の機能名を保存し二重登録を避ける
 			objKinouTextList = new List<string>();
-			using (DataView objDataView = new DataView(DataManager.ProjectModel.TItem))
+			using (DataView objDataView = new DataView(DataManager.ProjectModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR))
 			{
-				objDataView.RowFilter = "ItemType=" + ((int)ItemEnum.Kinou).ToString();
-				objDataView.Sort = "SortOrder ASC";
+				objDataView.RowFilter = "DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType=" + ((int)ItemEnum.Kinou).ToString();
+				objDataView.Sort = "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC";
 				foreach (DataRowView objDataRowView in objDataView)
 				{
-					DesignDataSet.TItemRow objTItemRow = (DesignDataSet.TItemRow)objDataRowView.Row;
-					if (objTItemRow.GyomuID !=
+					TItemRow objTItemRow = (TItemRow)objDataRowView.Row;
+					if (objTItemRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR !=
 						pintCurrentGyomuID)
 					{
 						//重複登録をチェックする
@@ -224,19 +231,19 @@ namespace EvviVan
 						DesignDataSet.TDesignFormRow objTDesignFormRow = DataManager.GetTDesignFormRow(objGMSpecificDetailRow.GMFlowKanrenSyoriID);
 						if (objTDesignFormRow != null)
 						{
-							switch ((DesignFormType)objTDesignFormRow.FormType)
+							switch ((DesignFormType)objTDesignFormRow.DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR)
 							{
 								case DesignFormType.Gamen:
-									strKanrenSyoriText = "[画面]" + objTDesignFormRow.Name;
+									strKanrenSyoriText = "[画面]" + objTDesignFormRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
 									break;
 								case DesignFormType.Tyohyo:
-									strKanrenSyoriText = "[帳票]" + objTDesignFormRow.Name;
+									strKanrenSyoriText = "[帳票]" + objTDesignFormRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
 									break;
 							}
 						}
 						break;
 					case ItemEnum.Kinou:
-						DesignDataSet.TItemRow objTItemRow = DataManager.GetTItemRow(objGMSpecificDetailRow.GMFlowKanrenSyoriID);
+						TItemRow objTItemRow = DataManager.GetTItemRow(objGMSpecificDetailRow.GMFlowKanrenSyoriID);
 						if (objTItemRow != null)
 						{
 							strKanrenSyoriText = "[機能]" + DataManager.GetKinouDisplayName(objTItemRow.Text);

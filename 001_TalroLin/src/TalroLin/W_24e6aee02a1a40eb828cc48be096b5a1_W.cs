@@ -6,10 +6,7 @@ namespace TalroLin
 	using System.Windows.Forms;
 	using System.IO;
 
-	using W_63206ca152d94e78b62d923d04f0a444_W;
 
-	using W_9a698b2a397e4aae969fed47543a572b_W;
-	using W_c9bb0b8fdb28472c9f039e96cd316641_W;
 	
 	/// <summary>
 	/// モデル添付

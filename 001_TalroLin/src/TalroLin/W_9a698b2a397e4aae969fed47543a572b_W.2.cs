@@ -123,7 +123,8 @@ namespace TalroLin
         public static W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(int pintDiagramID) =>
             (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[])ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessory.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintDiagramID, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow(int pintDiagramID) => AddRow(ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessory, "DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR", pintDiagramID);
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow(int pintDiagramID) => AddRow(ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessory, "DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR", pintDiagramID,
+            "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR", "", "Description", "", "URLPath", "", "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR", GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(pintDiagramID).Length);
 
         public static void RemoveDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow(int pintID) => RemoveRow(ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessory, pintID);
 
@@ -222,6 +223,12 @@ namespace TalroLin
 
         public static void RemoveDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(int pintID) => RemoveRow(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODOR, pintID);
 
+        /// <summary>画面項目のアクション行を作って追加する（並び順はその項目の最後、文字の列は空）</summary>
+        public static W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow AddDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(int pintItemID) =>
+            AddRow(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODOR, "DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR", pintItemID,
+                "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR", GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRows(pintItemID).Length + 1,
+                "ActionID", "", "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR", "", "EventName", "", "Gaiyo", "");
+
         public static W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W GetW_772ca2dc8db946a888fdfd10dc1ad856_W(int pintID) => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Find(pintID);
 
         /// <summary>帳票分類を追加する</summary>
@@ -285,7 +292,8 @@ namespace TalroLin
         public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow[] GetGMSyoKinoDetailRows() => ERModel.GMSyoKinoDetail.ToArray();
         public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow[] GetSyoKinoDetailRows(int pintKinoID) => W_2f0544bdf33e4248b8d41ae0683d633f_W(pintKinoID);
         public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow GetSyoKinoDetailRow(int pintID) => ERModel.GMSyoKinoDetail.Find(pintID);
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow NewSyoKinoDetailRow(int pintKinoID) => AddRow(ERModel.GMSyoKinoDetail, "KinoID", pintKinoID);
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow NewSyoKinoDetailRow(int pintKinoID) => AddRow(ERModel.GMSyoKinoDetail, "KinoID", pintKinoID, "SortOrder", GetSyoKinoDetailRows(pintKinoID).Length + 1,
+            "DesignID", "", "GMBunRui", "", "GMGaiyo", "", "GMDescription", "", "GMFlowTimingID", -1, "GMFlowSystemUserID", "");
         public static void DeleteSyoKinoDetailRow(int pintID) => RemoveRow(ERModel.GMSyoKinoDetail, pintID);
         public static void DeleteCRUDOutputDetailRowByGyoMuObjID(int pintID) => RemoveRows(ERModel.CRUDOutputDetail, "GyoMuObjID=" + pintID);
         public static W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow GetESDetailRow(int pintID) => W_a19c4201805344f1b621a4227f46d892_W(pintID);

@@ -1,0 +1,81 @@
+using System;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// アクション編集（アクション一覧 W_fab7f255… の追加・プロパティから開く）。
+    /// アクションID・アクション名・イベント名・概要を画面項目のアクション行に書く。
+    /// </summary>
+    public partial class W_8da6fa2cb1784ba09f9a114d3402e5bf_W : W_63206ca152d94e78b62d923d04f0a444_W
+    {
+        /// <summary>画面項目の ID（アクション行の DONT_…37ae51cd…）</summary>
+        private int gamenNo = -1;
+
+        /// <summary>編集するアクションの ID（-1 は新規）</summary>
+        private int actionId = -1;
+
+        public W_8da6fa2cb1784ba09f9a114d3402e5bf_W(int pintGamenNo, int pintActionID)
+        {
+            InitializeComponent();
+            gamenNo = pintGamenNo;
+            actionId = pintActionID;
+        }
+
+        /// <summary>
+        /// ロード：既存のアクションなら値を表示する
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            W_9a698b2a397e4aae969fed47543a572b_W.W_3d9bbc138e87451d887e54e6e8c39327_W(lblTitle);
+            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow lobjActionRow =
+                W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(actionId);
+            if (lobjActionRow != null)
+            {
+                txtActionID.Text = lobjActionRow.ActionID;
+                txtActionName.Text = lobjActionRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
+                txtEventName.Text = lobjActionRow.EventName;
+                txtGaiyo.Text = lobjActionRow.Gaiyo;
+            }
+        }
+
+        /// <summary>
+        /// OK：アクション行に書き（新規なら作り）、その ID を返して閉じる
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow lobjActionRow =
+                W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(actionId) ??
+                W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(gamenNo);
+            lobjActionRow.ActionID = txtActionID.Text.Trim();
+            lobjActionRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtActionName.Text.Trim();
+            lobjActionRow.EventName = txtEventName.Text.Trim();
+            lobjActionRow.Gaiyo = txtGaiyo.Text;
+            W_142dd203743346cdb71c2710c47979e1_W = lobjActionRow.GamenActionDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR;
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            Close();
+        }
+
+        /// <summary>
+        /// キャンセル
+        /// </summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
+        {
+            Close();
+        }
+
+        private void Form_Load(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+        }
+    }
+}

@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TalroLin;
+using Xunit;
+using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using DF = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
+using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+using PJ = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
+
+namespace BrabeNia.Tests
+{
+    /// <summary>
+    /// The screen, report and business-flow pieces, each through its own numbered commands. Rows are made under ids
+    /// no other test uses and removed afterwards.
+    /// </summary>
+    public class PiecesTests : IDisposable
+    {
+        private const int Item = 9501;
+        private readonly List<System.Data.DataRow> mobjRows = new List<System.Data.DataRow>();
+
+        public void Dispose()
+        {
+            foreach (System.Data.DataRow row in mobjRows.Where(r => r.RowState != System.Data.DataRowState.Detached))
+            {
+                row.Table.Rows.Remove(row);
+            }
+        }
+
+        private T Keep<T>(T row) where T : System.Data.DataRow
+        {
+            mobjRows.Add(row);
+            return row;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method).Invoke(target, args);
+        }
+
+        private PJ.ESDetailRow Detail(int group, string bango, string name)
+        {
+            PJ.ESDetailRow row = Keep(H.W_3409dac8fcae42d4b77763f7fe7e32a9_W(group));
+            row.Bango = bango;
+            row.Name = name;
+            row.DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR = row.DetailID;
+            return row;
+        }
+
+        [Fact]
+        public void AnActionEnteredInTheEditorIsListedAndTheListKeepsTheOrderItIsLeftIn()
+        {
+            DF.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow first = Keep(H.AddDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(Item));
+            first.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = "Open";
+            using (W_8da6fa2cb1784ba09f9a114d3402e5bf_W editor = new W_8da6fa2cb1784ba09f9a114d3402e5bf_W(Item, -1))
+            {
+                editor.Show();
+                Find<TextBox>(editor, "txtActionID").Text = "A02";
+                Find<TextBox>(editor, "txtActionName").Text = "Save";
+                editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                Assert.True(editor.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                Keep(H.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(editor.W_142dd203743346cdb71c2710c47979e1_W));
+            }
+            using (W_fab7f255dcfa455895f56fb86504246d_W list = new W_fab7f255dcfa455895f56fb86504246d_W(Item))
+            {
+                list.Show();
+                DataGridView grid = Find<DataGridView>(list, "W_fc3fed1eade2432f86719f2b66bd04ae_W");
+                Assert.Equal(new[] { "Open", "Save" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value));
+                grid.CurrentCell = grid[1, 1];
+                list.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+                list.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                Assert.True(list.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+            }
+            Assert.Equal(new[] { "A02", "" }, H.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRows(Item).Select(r => r.ActionID));
+        }
+
+        [Fact]
+        public void TheNewScreenObjectDialogReturnsTheChosenKindAndTheTrimmedName()
+        {
+            using (W_fe873fcf3b944aadb9e87a344724d65e_W dialog = new W_fe873fcf3b944aadb9e87a344724d65e_W())
+            {
+                dialog.W_787fc00928a1467a92c2e18f0b049fae_W.Add("Main");
+                dialog.Show();
+                ListView kinds = Find<ListView>(dialog, "W_0e53b87c35b549a6bae55b87b04ed664_W");
+                Assert.Equal(5, kinds.LargeImageList.Images.Count);
+                kinds.SelectedIndices.Clear();
+                kinds.SelectedIndices.Add(3);
+                Find<TextBox>(dialog, "W_592afb1abe4d40de955e71a008be12f0_W").Text = " Order ";
+                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                Assert.True(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                Assert.Equal(3, dialog.W_142dd203743346cdb71c2710c47979e1_W);
+                Assert.Equal("Order", dialog.W_a356877cbda94438a91547caabf60c92_W);
+            }
+        }
+
+        [Fact]
+        public void AttachmentsAreSavedInGridOrderAndADeletedOneTakesItsFileFromTheSharedFolder()
+        {
+            string project = Path.Combine(Path.GetTempPath(), "BrabeNiaPieces" + Guid.NewGuid().ToString("N"));
+            string saved = H.W_96caa683df7341a7827ff358e51a440b_W;
+            H.W_96caa683df7341a7827ff358e51a440b_W = project;
+            try
+            {
+                string file = Path.Combine(H.W_3119ec244b604fe1b614eec5f0a8be28_W(), "spec.txt");
+                File.WriteAllText(file, "");
+                using (W_24e6aee02a1a40eb828cc48be096b5a1_W dialog = new W_24e6aee02a1a40eb828cc48be096b5a1_W(Item))
+                {
+                    dialog.Show();
+                    DataGridView grid = Find<DataGridView>(dialog, "W_9440ef7991044acd849b9ebeb65b2dc9_W");
+                    foreach (string name in new[] { "Spec", "Memo", "Old" })
+                    {
+                        dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+                        grid.Rows[grid.Rows.Count - 1].Cells[1].Value = name;
+                    }
+                    mobjRows.AddRange(H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(Item));
+                    grid.Rows[2].Cells[3].Value = "../" + H.W_8c36116f6e564d949ee0ef9bcbdeddc2_W + "/spec.txt";
+                    grid.CurrentCell = grid[1, 2];
+                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                    grid.CurrentCell = grid[1, 1];
+                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                }
+                Assert.False(File.Exists(file));
+                Assert.Equal(new[] { "Memo", "Spec" }, H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(Item).Select(r => r.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+            }
+            finally
+            {
+                H.W_96caa683df7341a7827ff358e51a440b_W = saved;
+                Directory.Delete(project, true);
+            }
+        }
+
+        [Fact]
+        public void TheCodeDetailGridWritesNewRowsUnderItsCodeAndRemovingASavedRowDeletesIt()
+        {
+            object helper = Activator.CreateInstance(typeof(H).Assembly.GetType("TalroLin.W_6fd2203be81e4b119f28055146e6257a_W"), true);
+            using (DataGridView grid = new DataGridView())
+            using (Form form = new Form())
+            {
+                form.Controls.Add(grid);
+                form.Show();
+                grid.AllowUserToAddRows = false;
+                for (int i = 0; i < 4; i++)
+                {
+                    grid.Columns.Add("c" + i, "c" + i);
+                }
+                PJ.ESDetailRow old = Detail(Item, "01", "Old");
+                DataGridViewRow row = (DataGridViewRow)Call(helper, "AddRow", grid);
+                int oldID = old.DetailID;
+                row.Cells[0].Value = oldID.ToString();
+                foreach (string name in new[] { "A", "B" })
+                {
+                    row = (DataGridViewRow)Call(helper, "AddRow", grid);
+                    row.Cells[1].Value = name.ToLower();
+                    row.Cells[2].Value = name;
+                }
+                grid.CurrentCell = grid[1, 0];
+                Call(helper, "RemoveRow", grid);
+                Assert.Null(H.GetESDetailRow(oldID));
+                grid.CurrentCell = grid[1, 1];
+                Call(helper, "W_529988407f004eb9b96e0ce7eb846c03_W", grid);
+                Call(helper, "UpdateESCode", grid, Item);
+                PJ.ESDetailRow[] rows = H.GetESDetailRows(Item);
+                mobjRows.AddRange(rows);
+                Assert.Equal(new[] { "b:B:1", "a:A:2" }, rows.Select(r => r.Bango + ":" + r.Name + ":" + r.DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR));
+            }
+        }
+
+        [Fact]
+        public void TheSubFunctionEditorShowsUserNamesAndSavesItsRowsWithTimingAndOrder()
+        {
+            PJ.ESDetailRow timing = Detail(1, "T1", "Daily");
+            PJ.ESDetailRow user = Detail(2, "U1", "Clerk");
+            ER.GMSyoKinoDetailRow saved = Keep(H.NewSyoKinoDetailRow(Item));
+            saved.GMFlowSystemUserID = user.DetailID + ",x";
+            using (ESEDRAS.mySystemList editor = new ESEDRAS.mySystemList(Item))
+            {
+                editor.Show();
+                DataGridView grid = Find<DataGridView>(editor, "dgvList");
+                Assert.Equal("U1:Clerk", grid.Rows[0].Cells[7].Value);
+                Assert.Equal(user.DetailID.ToString(), saved.GMFlowSystemUserID);
+                editor.ExecuteAction(2);
+                mobjRows.AddRange(H.GetSyoKinoDetailRows(Item));
+                grid.Rows[1].Cells[3].Value = "Check";
+                grid.Rows[1].Cells[5].Value = "T1:Daily";
+                grid.CurrentCell = grid[3, 1];
+                editor.ExecuteAction(4);
+                Find<Button>(editor, "btnSaveQuit").PerformClick();
+                Assert.True(editor.IsUpdated);
+            }
+            ER.GMSyoKinoDetailRow[] rows = H.GetSyoKinoDetailRows(Item);
+            Assert.Equal("Check", rows[0].GMGaiyo);
+            Assert.Equal(timing.DetailID, rows[0].GMFlowTimingID);
+            Assert.Equal(-1, rows[1].GMFlowTimingID);
+        }
+
+        [Fact]
+        public void TheUserPickerReturnsTheCheckedUsersAsIdsAndNumberedNames()
+        {
+            PJ.ESDetailRow first = Detail(2, "U1", "Clerk");
+            PJ.ESDetailRow second = Detail(2, "U2", "Boss");
+            using (ESEDRAS.RiyosyaSelectForm picker = new ESEDRAS.RiyosyaSelectForm(second.DetailID.ToString()))
+            {
+                picker.Show();
+                CheckedListBox users = Find<CheckedListBox>(picker, "clbRiyosya");
+                Assert.Equal(new[] { "U2:Boss" }, users.CheckedItems.Cast<string>().Where(s => s.StartsWith("U")));
+                users.SetItemChecked(users.Items.IndexOf("U1:Clerk"), true);
+                picker.ExecuteAction(1);
+                Assert.True(picker.IsUpdated);
+                Assert.Contains(first.DetailID + "," + second.DetailID, picker.ReturnRiyosyaIDs);
+                Assert.Contains("U1:Clerk,U2:Boss", picker.ReturnRiyosyaNames);
+            }
+        }
+
+        [Fact]
+        public void TheFlowGridSavesItsRowsAndShowsThemAgainFromTheSavedDetail()
+        {
+            object flow = Activator.CreateInstance(typeof(H).Assembly.GetType("EvviVan.FlowGridAction"), true);
+            PJ.ESDetailRow timing = Detail(1, "T9", "Monthly");
+            DF.TDesignFormRow screen = Keep(H.AddTDesignFormRow());
+            screen.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = "Orders";
+            screen.DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR = "";
+            screen.DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR = 0;
+            using (DataGridView grid = new DataGridView())
+            using (Form form = new Form())
+            {
+                form.Controls.Add(grid);
+                grid.AllowUserToAddRows = false;
+                grid.Columns.Add("id", "id");
+                grid.Columns.Add("scenario", "scenario");
+                DataGridViewComboBoxColumn[] combos = Enumerable.Range(0, 5).Select(i => new DataGridViewComboBoxColumn()).ToArray();
+                grid.Columns.AddRange(combos);
+                form.Show();
+                Call(flow, "SetActionColumn", combos[0]);
+                Call(flow, "SetMessageColumn", combos[1]);
+                Call(flow, "SetKanrenSyoriColumn", combos[2], Item);
+                Call(flow, "SetTimingColumn", combos[3]);
+                Call(flow, "SetSystemUserColumn", combos[4]);
+                DataGridViewRow row = (DataGridViewRow)Call(flow, "AddRow", grid);
+                row.Cells[4].Value = "[画面]Orders";
+                row.Cells[5].Value = "T9:Monthly";
+                List<int> formIDs = combos[2].Items.Cast<string>().Select(s => s == "[画面]Orders" ? screen.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR : -1).ToList();
+                List<int> timingIDs = combos[3].Items.Cast<string>().Select(s => s == "T9:Monthly" ? timing.DetailID : -1).ToList();
+                List<int> none = new List<int> { -1 };
+                Call(flow, "AddGMDetail", Item, 1, grid, timingIDs, combos[3], none, combos[4], none, combos[1], formIDs, combos[2]);
+                ER.GMSpecificDetailRow[] saved = H.W_3a58530ab161459d99ac7a6ae536f490_W(Item, 1);
+                mobjRows.AddRange(saved);
+                Assert.Equal(new[] { "シナリオ1" }, saved.Select(r => r.GMDescription));
+                Call(flow, "SetGridRows", saved, grid, combos[0], combos[1], combos[2], combos[3], combos[4]);
+                Assert.Equal(new object[] { saved[0].GMSpecificDetailID, "シナリオ1", H.ActionLabel, null, "[画面]Orders", "T9:Monthly", null },
+                    grid.Rows.Cast<DataGridViewRow>().Single().Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+            }
+        }
+
+        private sealed class Item9 : Report.DrawableItem
+        {
+            public readonly List<string> Drawn = new List<string>();
+            protected override void DrawOverlay(Graphics pGraphics, Report.DrawContext pobjContext) { Drawn.Add("overlay"); }
+            public override void DrawDesign(Graphics pGraphics, Report.DrawContext pobjContext) { Drawn.Add("design"); }
+            public override void DrawRuntime(Graphics pGraphics, Report.DrawContext pobjContext) { throw new InvalidOperationException(); }
+        }
+
+        [Fact]
+        public void AReportItemDrawsItsDesignThenItsOverlayAndAFailingDrawStopsThere()
+        {
+            Item9 item = new Item9();
+            using (Bitmap bitmap = new Bitmap(10, 10))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                item.Draw(graphics, new Report.DrawContext { IsDesignMode = true });
+                item.Draw(graphics, new Report.DrawContext { IsDesignMode = false });
+            }
+            Assert.Equal(new[] { "design", "overlay" }, item.Drawn);
+        }
+    }
+}
