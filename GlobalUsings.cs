@@ -94,3 +94,5 @@ global using W_480773f2d05f45ffbfd3010445246d7d_W = ERDiagram.AnchorPosition;
 global using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
 global using BaseAction = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
 global using ColumnAction = EvviVan.FlowGridAction;
+global using ActionBase = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
+global using DrawingHelper = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;

@@ -261,6 +261,39 @@ namespace BrabeNia.Tests
             }
         }
 
+        [Fact]
+        public void LayoutRegionsReplaceTheLayoutsOldOnesInGridOrderWithTheirColoursAndDirection()
+        {
+            new ErDesigner.LayoutItem(Item, "Stale", 1, 10, Color.Red, Color.Blue, true);
+            mobjRows.AddRange(H.GetRegionRows(Item));
+            EvviVan.RegionAction action = new EvviVan.RegionAction();
+            using (Form form = new Form())
+            {
+                DataGridView[] grids = { new DataGridView(), new DataGridView() };
+                foreach (DataGridView grid in grids)
+                {
+                    grid.AllowUserToAddRows = false;
+                    for (int i = 0; i < 5; i++)
+                    {
+                        grid.Columns.Add("c" + i, "c" + i);
+                    }
+                    form.Controls.Add(grid);
+                }
+                form.Show();
+                action.AddRow(grids[0]);
+                action.AddRow(grids[0]);
+                action.AddRow(grids[1]);
+                grids[0].Rows[0].Cells[1].Style.BackColor = Color.Yellow;
+                grids[0].CurrentCell = grids[0][1, 0];
+                action.MoveDown(grids[0]);
+                action.UpdateDB(Item, grids[0], grids[1]);
+            }
+            DF.LayoutItemsRow[] rows = H.GetRegionRows(Item);
+            mobjRows.AddRange(rows);
+            Assert.Equal(new[] { "Region2:1:True:White", "Region1:2:True:Yellow", "Region1:1:False:White" },
+                rows.Select(r => r.Title + ":" + r.DisplayOrder + ":" + r.Visible + ":" + r.BackColor).OrderBy(t => !t.Contains("True")));
+        }
+
         private sealed class Item9 : Report.DrawableItem
         {
             public readonly List<string> Drawn = new List<string>();

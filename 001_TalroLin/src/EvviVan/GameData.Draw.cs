@@ -3,6 +3,7 @@ using System.Drawing;
 
 namespace EvviVan
 {
+    using Region = ErDesigner.LayoutItem;
     #region [ Action ]
 
     public sealed class RegionAction : ActionBase
@@ -125,8 +126,8 @@ namespace EvviVan
         /// </summary>
         public void UpdateDB(int pintLayoutId, System.Windows.Forms.DataGridView pobjTate, System.Windows.Forms.DataGridView pobjYoko)
         {
-            GameDataSet.RegionRow[] objRows = Common.GetRegionRows(pintLayoutId);
-            foreach (GameDataSet.RegionRow objRegionRow in objRows)
+            DesignDataSet.LayoutItemsRow[] objRows = Common.GetRegionRows(pintLayoutId);
+            foreach (DesignDataSet.LayoutItemsRow objRegionRow in objRows)
             {
                 Common.GameDataModel.Region.RemoveRegionRow(objRegionRow);
             }

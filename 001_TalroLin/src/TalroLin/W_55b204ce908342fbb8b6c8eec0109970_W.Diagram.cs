@@ -12,6 +12,8 @@ namespace TalroLin
         public readonly TCtlTableColumnObjDataTable TCtlTableColumnObj = new TCtlTableColumnObjDataTable();
         public readonly TCtlTableRowObjDataTable TCtlTableRowObj = new TCtlTableRowObjDataTable();
         public readonly LayoutItemsDataTable LayoutItems = new LayoutItemsDataTable();
+        /// <summary>レイアウトの領域（RegionAction の名前）</summary>
+        public LayoutItemsDataTable Region => LayoutItems;
 
         /// <summary>表部品（図形 ID）の列</summary>
         public class TCtlTableColumnObjDataTable : ESDataTable<TCtlTableColumnObjRow>
@@ -49,6 +51,7 @@ namespace TalroLin
             public LayoutItemsDataTable() : base("LayoutItems", "Id") { }
             public LayoutItemsRow NewLayoutItemsRow() => (LayoutItemsRow)NewRow();
             public void AddLayoutItemsRow(LayoutItemsRow row) => Rows.Add(row);
+            public void RemoveRegionRow(LayoutItemsRow row) => Rows.Remove(row);
         }
 
         public class LayoutItemsRow : ESDataRow

@@ -67,6 +67,16 @@ namespace TalroLin
         /// <summary>画面・帳票設計のデータセット（ErDesigner の名前）</summary>
         public static W_55b204ce908342fbb8b6c8eec0109970_W DesignSurfaceModel => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel;
 
+        /// <summary>描画中の例外（帳票項目 DrawingHelper の名前）</summary>
+        public static void HandleException(Exception pobjException) { HandleError(pobjException); }
+
+        /// <summary>画面・帳票設計のデータセット（レイアウトの領域 RegionAction の名前）</summary>
+        public static W_55b204ce908342fbb8b6c8eec0109970_W GameDataModel => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel;
+
+        /// <summary>レイアウトの領域（縦・横とも）を表示順に</summary>
+        public static W_55b204ce908342fbb8b6c8eec0109970_W.LayoutItemsRow[] GetRegionRows(int pintLayoutId) =>
+            (W_55b204ce908342fbb8b6c8eec0109970_W.LayoutItemsRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.LayoutItems.Select("ParentId=" + pintLayoutId, "DisplayOrder ASC");
+
         #endregion
 
         #region メッセージ（線を引くときの誤り）
