@@ -21,6 +21,8 @@ global using W_1275bf22154e457390f8cb6488d38eed_W = SelnoMex.ESTemplateHelper;
 global using W_a89352d341ed48499b3271bce00998e7_W = SelnoMex.ETemplate;
 global using TParam = SelnoMex.TParam;
 global using DsESTemplate = TalroLin.DsESTemplate;
+global using DataGridViewHelper = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
+global using FrmDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR_BaseFunc = ErbExtension.ESCGridHelper;
 // Diagram surface: the canvas, its shapes and lines, their drawers (one class, several names)
 global using DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR;
 global using DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR = TalroLin.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR;
@@ -92,3 +94,7 @@ global using DesignControlVO = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088
 global using ERObjectEnum = ERDiagram.ERObjectEnum;
 global using W_480773f2d05f45ffbfd3010445246d7d_W = ERDiagram.AnchorPosition;
 global using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
+global using BaseAction = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
+global using ColumnAction = EvviVan.FlowGridAction;
+global using ActionBase = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
+global using DrawingHelper = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
