@@ -3,9 +3,14 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using DtsWingdows.Model;
-namespace DtsWingdows 
-{ 
-    public sealed partial class EntityConfigForm : BaseForm
+namespace TalroLin
+{
+    // このファイルはエンティティ定義画面 W_c723752437544513b78779e5beec9faa_W の一部（保存・削除・SQLアシスト）
+    using ERModelDataSet = W_c9bb0b8fdb28472c9f039e96cd316641_W;
+    using ProjectDataSet = W_5a475265683c48dd974e1f174fb0043e_W;
+    using BaseForm = W_c723752437544513b78779e5beec9faa_W;
+
+    public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W
     {
         #region データ設定
         /// <summary>
@@ -269,7 +274,7 @@ namespace DtsWingdows
                 // save.
                 RefreshColumnGrid();
                 // リレーション情報を保存します
-                Common.SaveRelations();
+                W_bdb4d325208c454fa245ba85d5f20d57_W();
                 // 親フォームを呼びます
                 
                 BaseForm.RefreshParentForm(Common.CurrentModel);

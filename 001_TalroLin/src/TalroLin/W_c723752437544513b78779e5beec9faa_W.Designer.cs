@@ -1,4 +1,3 @@
-using ER;
 
 namespace TalroLin {
     public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W {

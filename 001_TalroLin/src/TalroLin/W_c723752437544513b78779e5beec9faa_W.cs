@@ -4,12 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ICSharpCode.TextEditor;
-using ICSharpCode.TextEditor.Actions;
 using System.ComponentModel.Design;
 using System.IO.Ports;
-using W_c9bb0b8fdb28472c9f039e96cd316641_W = W_6d5163949cb34a8db46c274a5c16f668_W.ER_b32061aeed164c11bb609220cdab49ff_W;
-using W_5a475265683c48dd974e1f174fb0043e_W = W_6d5163949cb34a8db46c274a5c16f668_W.ER_b32061aeed164c11bb609220cdab49ff_W;
 
 using Microsoft.Win32;
 
@@ -111,6 +107,7 @@ namespace TalroLin
             objItemRow.Cells[W_fe84a5d46dfc4cf7817426e089af526b_W].Value = pobjEntityColumnRow.DefaultValue;
             objItemRow.Cells[W_a20654dbbcf94a7aa3de9fb76657b1f6_W].Value = W_9c2a8cc9e0be4762be98b490abd06916_W(pobjEntityColumnRow.CodeMasterID);
             objItemRow.Cells[W_32d2f9007f704ac9beaa0a0f9da2acad_W].Value = pobjEntityColumnRow.Description;
+            objItemRow.Cells[17].Value = pobjEntityColumnRow.ColumnColor;
             // If the domain id cannot be put into its cell, the id is set to -1 on the model row
             // itself and "-1" is shown. This changes the data as well as the display.
             try

@@ -2,9 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-namespace ER1Data.BasicSetting.BasicInformation
+namespace TalroLin
 {
-    public sealed partial class frmEntityEdit : frmBase
+    // このファイルはエンティティ定義画面 W_c723752437544513b78779e5beec9faa_W の一部（読込・行編集・登録・入力チェック）
+    public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W
     {
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
@@ -182,6 +183,7 @@ namespace ER1Data.BasicSetting.BasicInformation
             setWindowMaximize(2);
         }
 
+#if ENTITY_EDIT_MOVEROW_OLD_LAYOUT // 旧レイアウト（列定数 colCheck1Index…）用。行移動は全セルを写す MoveRow(DataGridView, int, int) を使う
         private void MoveRow(int intSrcRowIndex, int pintDesRowIndex)
         {
             // The row is rebuilt rather than moved, because Clone copies the layout but not cell
@@ -214,6 +216,7 @@ namespace ER1Data.BasicSetting.BasicInformation
             dgvSemi.CurrentCell = dgvSemi[dgvSemi.CurrentCell.ColumnIndex, pintDesRowIndex];
             dgvColor(false);
         }
+#endif
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a93()
         {
