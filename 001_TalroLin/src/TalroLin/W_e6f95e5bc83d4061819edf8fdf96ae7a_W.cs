@@ -1,0 +1,103 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// 項目の色：エンティティの各項目の描画色（TCDrawColor）を選び、OK でモデルに書く
+    /// </summary>
+    public sealed class W_e6f95e5bc83d4061819edf8fdf96ae7a_W : W_63206ca152d94e78b62d923d04f0a444_W
+    {
+        private DataGridView dgvColumns;
+        private Button btnOK;
+        private Button btnCancel;
+        private int DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR;
+        private int mintRowIndex = -1;
+
+        public W_e6f95e5bc83d4061819edf8fdf96ae7a_W(int pintEntityID)
+        {
+            W_52d501fba5de44da8d70ebcaf3dd9806_W();
+            DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR = pintEntityID;
+        }
+
+        private void W_52d501fba5de44da8d70ebcaf3dd9806_W()
+        {
+            this.dgvColumns = new DataGridView() { Name = "dgvColumns", AllowUserToAddRows = false, ReadOnly = true, RowHeadersVisible = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, Location = new Point(12, 12), Size = new Size(400, 300) };
+            this.dgvColumns.Columns.Add("colColumnID", "ID");
+            this.dgvColumns.Columns.Add("colColumnName", "論理名");
+            this.dgvColumns.Columns.Add("colColumnNameDB", "物理名");
+            this.dgvColumns.Columns.Add("colColor", "色");
+            this.dgvColumns.Columns[0].Visible = false;
+            this.dgvColumns.CellDoubleClick += new DataGridViewCellEventHandler(this.dgvColumns_CellDoubleClick);
+            this.btnOK = new Button() { Name = "btnOK", Text = "OK", Location = new Point(236, 320) };
+            this.btnCancel = new Button() { Name = "btnCancel", Text = "キャンセル", Location = new Point(324, 320) };
+            this.btnOK.Click += new EventHandler(this.btnOK_Click);
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            this.Controls.AddRange(new Control[] { this.dgvColumns, this.btnOK, this.btnCancel });
+            this.ClientSize = new Size(424, 356);
+            this.Name = "W_e6f95e5bc83d4061819edf8fdf96ae7a_W";
+            this.Text = "項目の色";
+            this.Load += new EventHandler(this.Form_Load);
+        }
+
+        /// <summary>エンティティの項目を表示順に並べ、今の色を見せる</summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            dgvColumns.Rows.Clear();
+            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC"))
+            {
+                DataGridViewRow lobjItem = dgvColumns.Rows[dgvColumns.Rows.Add(lobjRow.ColumnID, lobjRow.ColumnName, lobjRow.ColumnNameDB, "")];
+                lobjItem.Cells[3].Style.BackColor = ColorTranslator.FromHtml(lobjRow.TCDrawColor);
+            }
+        }
+
+        private void Form_Load(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+        }
+
+        /// <summary>選んだ行の色を色の選択で変える</summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            if (mintRowIndex < 0)
+            {
+                return;
+            }
+            DataGridViewCell lobjCell = dgvColumns.Rows[mintRowIndex].Cells[3];
+            lobjCell.Style.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.W_92bea0c35492441a8b0aacfd33fd1267_W(lobjCell.Style.BackColor);
+        }
+
+        private void dgvColumns_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            mintRowIndex = e.RowIndex;
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+        }
+
+        /// <summary>OK：各項目の描画色をモデルに書いて閉じる</summary>
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
+        {
+            foreach (DataGridViewRow lobjItem in dgvColumns.Rows)
+            {
+                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow((int)lobjItem.Cells[0].Value);
+                if (lobjRow != null)
+                {
+                    lobjRow.TCDrawColor = ColorTranslator.ToHtml(lobjItem.Cells[3].Style.BackColor);
+                }
+            }
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            Close();
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
