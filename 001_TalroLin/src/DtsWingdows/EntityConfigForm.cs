@@ -378,7 +378,7 @@ namespace TalroLin
             ProjectDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow objRow = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             // The SQL dialect is chosen from the project row's database type, so the same entity
             // can give different SQL for each project.
-            SqlBuilder objSqlBuilder = SqlBuilderFactory.GetSqlBuilder((DatabaseType)objRow.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR);
+            SqlBuilder objSqlBuilder = SqlBuilderFactory.GetSqlBuilder(Common.DBType);
             // SQL can only be built for a saved entity, because the builder works from its ID. An
             // unsaved entity gives a warning and an empty string.
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR != 0)

@@ -86,6 +86,8 @@ namespace TalroLin
             public string DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR { get => Get<string>(); set => Set(value); }
             public string DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR { get => Get<string>(); set => Set(value); }
             public string DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR { get => Get<string>(); set => Set(value); }
+            public int DBType { get => Get<int>(); set => Set(value); }
+            public string DBConnectionString { get => Get<string>(); set => Set(value); }
         }
 
         public class BaseOptionsDataTable : ESDataTable<BaseOptionsRow>

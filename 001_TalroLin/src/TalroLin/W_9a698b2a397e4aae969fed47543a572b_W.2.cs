@@ -491,3 +491,39 @@ namespace TalroLin
         #endregion
     }
 }
+
+namespace TalroLin
+{
+    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    {
+        #region エンティティ定義画面が使う名前
+
+        /// <summary>現在のモデル</summary>
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W CurrentModel => ERModel;
+
+        /// <summary>グリッドの共通設定</summary>
+        public static void CreateColumn(System.Windows.Forms.DataGridView pobjGrid) => W_b53a7f3671bb4d5aa6524dfb34837291_W(pobjGrid);
+
+        /// <summary>プロジェクトのデータベースの種類（プロジェクト行。未設定は MariaDB）</summary>
+        public static DtsWingdows.Model.DatabaseType DBType
+        {
+            get
+            {
+                W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+                return lobjProject == null || lobjProject.IsNull("DBType") ? DtsWingdows.Model.DatabaseType.MariaDB : (DtsWingdows.Model.DatabaseType)lobjProject.DBType;
+            }
+        }
+
+        /// <summary>プロジェクトのデータベースへの接続文字列（プロジェクト行。未設定は空）</summary>
+        public static string DBConnectionString
+        {
+            get
+            {
+                W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+                return lobjProject == null || lobjProject.IsNull("DBConnectionString") ? "" : lobjProject.DBConnectionString;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -158,3 +158,63 @@ namespace TalroLin
         }
     }
 }
+
+namespace TalroLin
+{
+    using ER = W_c9bb0b8fdb28472c9f039e96cd316641_W;
+    using PJ = W_5a475265683c48dd974e1f174fb0043e_W;
+
+    /// <summary>
+    /// 旧版の読込（frmEntityEdit の部分）が読める名前で呼ぶ表・列を、データセットの表・列に結ぶ
+    /// </summary>
+    internal static class W_c723752437544513b78779e5beec9faa_WNames
+    {
+        extension(ER pobjModel)
+        {
+            public ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTable Entity => pobjModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR;
+            public ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnDataTable EntityColumn => pobjModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn;
+            public ER.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORDataTable Domain => pobjModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR;
+            public ER.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORDataTable ParentEntity => pobjModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR;
+        }
+
+        extension(PJ pobjSetting)
+        {
+            public PJ.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeDataTable EntityDataType => pobjSetting.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataType;
+            public PJ.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORDataTable CodeMaster => pobjSetting.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR;
+        }
+
+        extension(ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow pobjRow)
+        {
+            public int EntityID => pobjRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR;
+            public int ParentEntityID => pobjRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR;
+            public int Position => pobjRow.DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR;
+            public string ManagementNo => pobjRow.DONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR;
+            public string EmbedWord => pobjRow.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR;
+            public string DbType => pobjRow.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR;
+            public string DbTypeItem => pobjRow.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODORItem;
+            public string WhereEntity => pobjRow.DONT_DISASSEMBLE_ME943d1aa264424da58df0766751aedc17MELVODOR;
+            public string Note => pobjRow.DONT_DISASSEMBLE_ME7084815e601946dba27d1ef0c90cd9baMELVODOR;
+            public bool Enumerable => pobjRow.DONT_DISASSEMBLE_MEdd313708674e4808b196ffd6f07a1761MELVODOR;
+        }
+
+        extension(ER.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow pobjRow)
+        {
+            public int DomainID => pobjRow.W_d0c22887315c4b9ca1d5e94b1a346e6a_W;
+        }
+
+        extension(ER.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow pobjRow)
+        {
+            public int ParentEntityID => pobjRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR;
+        }
+
+        extension(PJ.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow pobjRow)
+        {
+            public string TypeName => pobjRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
+        }
+
+        extension(PJ.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow pobjRow)
+        {
+            public int MCodeMasterID => pobjRow.MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR;
+        }
+    }
+}
