@@ -27,7 +27,6 @@ namespace BrabeNia.Tests
         {
             H.ERModel.Clear();
             H.SettingModel.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR.Clear();
-            H.SettingModel.Project.Clear();
         }
 
         public void Dispose()
@@ -289,16 +288,24 @@ namespace BrabeNia.Tests
             using (Dialog lobjDialog = Open(lobjEntity.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
                 TabControl lobjTabs = Get<TabControl>(lobjDialog, "tabControl");
-                lobjTabs.SelectedIndex = 1;
-                Run(lobjDialog, 9);
-                Assert.Equal("SELECT" + Environment.NewLine + "    `USER_ID` AS `ID`," + Environment.NewLine + "    `USER_NAME` AS `Name`" + Environment.NewLine + "FROM `T_USER`",
-                    Get<TextBox>(lobjDialog, "txtSql").Text);
+                W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = H.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+                int lintDBType = lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR;
+                try
+                {
+                    lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)W_90c4005a08344f58a90627c654f21877_W.W_1ac6e972d3b34e11ad550ce5847d008f_W;
+                    lobjTabs.SelectedIndex = 1;
+                    Run(lobjDialog, 9);
+                    Assert.Equal("SELECT" + Environment.NewLine + "    `USER_ID` AS `ID`," + Environment.NewLine + "    `USER_NAME` AS `Name`" + Environment.NewLine + "FROM `T_USER`",
+                        Get<TextBox>(lobjDialog, "txtSql").Text);
 
-                W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = H.SettingModel.Project.NewRow() as W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W;
-                lobjProject.DBType = (int)DtsWingdows.Model.DatabaseType.PostgreSQL;
-                H.SettingModel.Project.Rows.Add(lobjProject);
-                Run(lobjDialog, 10);
-                Assert.StartsWith("SELECT" + Environment.NewLine + "    \"USER_ID\" AS \"ID\",", Get<TextBox>(lobjDialog, "txtDONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR").Text);
+                    lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)W_90c4005a08344f58a90627c654f21877_W.W_49cb15c4fa5b468593753e3b188308f5_W;
+                    Run(lobjDialog, 10);
+                    Assert.StartsWith("SELECT" + Environment.NewLine + "    \"USER_ID\" AS \"ID\",", Get<TextBox>(lobjDialog, "txtDONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR").Text);
+                }
+                finally
+                {
+                    lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = lintDBType;
+                }
             }
         }
 

@@ -9,6 +9,8 @@ namespace TalroLin
     using ERModelDataSet = W_c9bb0b8fdb28472c9f039e96cd316641_W;
     using ProjectDataSet = W_5a475265683c48dd974e1f174fb0043e_W;
     using BaseForm = W_c723752437544513b78779e5beec9faa_W;
+    using SqlBuilder = W_816c82a98aed40b197b6f88af22cad71_W;
+    using DatabaseType = W_90c4005a08344f58a90627c654f21877_W;
 
     public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W
     {
@@ -378,7 +380,7 @@ namespace TalroLin
             ProjectDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow objRow = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             // The SQL dialect is chosen from the project row's database type, so the same entity
             // can give different SQL for each project.
-            SqlBuilder objSqlBuilder = SqlBuilderFactory.GetSqlBuilder(Common.DBType);
+            SqlBuilder objSqlBuilder = SqlBuilderFactory.GetSqlBuilder((DatabaseType)objRow.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR);
             // SQL can only be built for a saved entity, because the builder works from its ID. An
             // unsaved entity gives a warning and an empty string.
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR != 0)

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
-using DtsWingdows.Model;
 
 namespace TalroLin
 {
@@ -107,10 +106,8 @@ namespace TalroLin
             {
                 return lobjTable;
             }
-            SqlBuilder lobjBuilder = SqlBuilderFactory.GetSqlBuilder(W_9a698b2a397e4aae969fed47543a572b_W.DBType);
-            using (DbConnection lobjConnection = lobjBuilder.CreateConnection(W_9a698b2a397e4aae969fed47543a572b_W.DBConnectionString))
+            using (DbConnection lobjConnection = W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).Open())
             {
-                lobjConnection.Open();
                 using (DbCommand lobjCommand = lobjConnection.CreateCommand())
                 {
                     lobjCommand.CommandText = pstrSql;
