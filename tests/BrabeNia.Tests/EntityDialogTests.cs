@@ -11,9 +11,6 @@ using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
 using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
 using Dialog = TalroLin.W_c723752437544513b78779e5beec9faa_W;
 
-// The dialogs and the model are static program state: the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BrabeNia.Tests
 {
     /// <summary>
