@@ -46,7 +46,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             dgvColumns.Rows.Clear();
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC"))
+            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
                 DataGridViewRow lobjItem = dgvColumns.Rows[dgvColumns.Rows.Add(lobjRow.ColumnID, lobjRow.ColumnName, lobjRow.ColumnNameDB, "")];
                 lobjItem.Cells[3].Style.BackColor = ColorTranslator.FromHtml(lobjRow.TCDrawColor);
