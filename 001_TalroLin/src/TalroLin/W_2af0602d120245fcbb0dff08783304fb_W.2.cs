@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using W_1275bf22154e457390f8cb6488d38eed_W = W_96a614566c304b7eafbbb72a81af803d_W.W_81800ab019764c5c90ba42dc93ac4ae8_W;
-using W_55b204ce908342fbb8b6c8eec0109970_W = W_96a614566c304b7eafbbb72a81af803d_W.DesignForm;
-using W_5a475265683c48dd974e1f174fb0043e_W = W_351cd37cc49f4c91a024810f2f9393cb_W.W_5a475265683c48dd974e1f174fb0043e_W;
-using W_a89352d341ed48499b3271bce00998e7_W = W_96a614566c304b7eafbbb72a81af803d_W.DictionaryDE5DEF2A8A8C4C9FA3EDE93E5D5F21D2;
-using W_dab381ad59d2485cacbe95303b795fb8_W = W_96a614566c304b7eafbbb72a81af803d_W.SystemFuruMaiHTMLType;
 
 namespace TalroLin
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ESCore;
-using DONT_DISASSEMBLE_ME05d9af5167df43b6898d02214eb1d575MELVODOR;
-using BrabeNia;
 using System.Web;
 using System.Data;
-using ESData;
 
 namespace TalroLin
 {

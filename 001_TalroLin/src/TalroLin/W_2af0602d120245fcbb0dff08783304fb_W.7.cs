@@ -1,23 +1,6 @@
 namespace TalroLin {
     using System;
     using System.Collections.Generic;
-    using W_5a475265683c48dd974e1f174fb0043e_W;
-    using W_c9bb0b8fdb28472c9f039e96cd316641_W;
-    using W_8b60e83a2bf74d5bb7f8a806357c5ea4_W;
-    using W_eff73835486d4536a9b417b3d0bcdcf0_W;
-    using W_a24edf5a35854f3ebea815092d71bdb1_W;
-    using W_55b204ce908342fbb8b6c8eec0109970_W;
-    using W_0e86fa8b9c644b74b36869f4e3bf1928_W;
-    using W_2424910de5c54df0b86d23eec2662f3e_W;
-    using W_1275bf22154e457390f8cb6488d38eed_W;
-    using W_5a0bfeb92d8e4c6e96fec9029aa4e7c8_W;
-    using W_a6e2d9fed19b4fe586f655f72ed230be_W;
-    using W_a89352d341ed48499b3271bce00998e7_W;
-    using W_c8fa56de7dcc4945b399f92301006c69_W;
-    using W_4bc18ba0cbd74794adac719f09e061a6_W;
-    using W_85acd14b5d6e4bf3a6013a6b69e7b411_W;
-    using W_b4ad980062094dd9b5cfe64aa5984446_W;
-    using W_e53b5c812abb4aa3880e6ff40bf1b5fb_W;
 
 
     public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W

@@ -3,8 +3,7 @@ namespace TalroLin {
     using System.Windows.Forms;
     using System.Data;
     using System.IO;
-    using W_9a698b2a397e4aae969fed47543a572b_W = W_c487b5912b5f446da673b9ca10502728_W.W_ad8d00ad9bce47b1a182e378964b0f1e_W;
-    using W_c9bb0b8fdb28472c9f039e96cd316641_W;
+    using static W_c9bb0b8fdb28472c9f039e96cd316641_W;
     
     
     /// <summary>

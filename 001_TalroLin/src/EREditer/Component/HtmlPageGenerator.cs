@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
-namespace EREditer.Component
+namespace TalroLin
 {
-    public sealed partial class HtmlPageGenerator : GeneratorBase
+    public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
     {
 
         private void ApplyPageTemplates()

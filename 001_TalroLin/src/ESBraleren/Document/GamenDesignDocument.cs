@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using System.Data;
-using ESBraleren.INI;
-using ESBraleren.Design;
 
-namespace ESBraleren.Document
+namespace TalroLin
 {
-	public sealed partial class GamenDesignDocument : DocumentBase
+	public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
 	{
 		/// <summary>
 		/// Builds the sub navigation bar with a 2px spacer first and an empty filler cell last.
