@@ -89,6 +89,8 @@ namespace TalroLin {
         }
         
         private void WritePageFile(string pstrPageID, string pEncodingContent) {
+            // The page suffix is a hidden string, passed on undecoded, and may hold folder separators.
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(GetPagePath(pstrPageID + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))));
             W_9a698b2a397e4aae969fed47543a572b_W.W_c7877d8e90dc4347a294340f38b60039_W(GetPagePath((pstrPageID 
                             + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))), 
                         pEncodingContent, System.IO.FileMode.Create);
