@@ -21,3 +21,23 @@ global using W_1275bf22154e457390f8cb6488d38eed_W = SelnoMex.ESTemplateHelper;
 global using W_a89352d341ed48499b3271bce00998e7_W = SelnoMex.ETemplate;
 global using TParam = SelnoMex.TParam;
 global using DsESTemplate = TalroLin.DsESTemplate;
+// HTML design-document export (W_2af0602d…): the names its parts use for the navigator, project info, the template
+// engine and the typed DataSets.
+global using HTMLNavigator = TalroLin.W_8b0a2af2e98749fca07bd59ce9029176_W;
+global using HtmlNavigator = TalroLin.W_8b0a2af2e98749fca07bd59ce9029176_W;
+global using ProjectInfo = TalroLin.W_a3a127e13ab04eda91e878491e106419_W;
+global using ERFileCorp = SelnoMex.ETemplate;
+global using TemplateLineParam = SelnoMex.ETemplate;
+global using TagReplaceKeyValue = SelnoMex.ETemplate;
+global using HtmlTemplate = SelnoMex.ESTemplateHelper;
+global using GenTemplate = SelnoMex.ESTemplateHelper;
+global using ERModelDataSet = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+global using EntityDataSet = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+global using GyoMuDataSet = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+global using ModelData = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+global using SettingDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
+global using ESMasterDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
+global using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
+global using DesignData = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
+global using NameDisplayType = TalroLin.W_067e04cdd7f244b5b756dc779e6c3d7a_W;
+global using NameDisplayMode = TalroLin.W_067e04cdd7f244b5b756dc779e6c3d7a_W;

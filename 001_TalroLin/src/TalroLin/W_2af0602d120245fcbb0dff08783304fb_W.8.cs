@@ -55,6 +55,19 @@ namespace TalroLin
         private void W_6c673f5a774f4126a37a9c207e03bd7f_W(List<TemplateLineParam> pobjReportListLineList, W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow) { OutReportListEachPage(pobjReportListLineList, pobjTReportGroupRow); }
         private TemplateLineParam W_90b5313c38154744a932105bbb2278f4_W(int pintBunruiSortNum, int pintDesignReportCount, W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow, string pstrFormLinks) { return CreateReportBunruiListLine(pintBunruiSortNum, pintDesignReportCount, pobjTReportGroupRow, pstrFormLinks); }
 
+        // 作成対象の行（HtmlPageGenerator.cs の各フィールド）
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows { get { return mobjTableRows; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_DataModel { get { return mobjDiagramRows_DataModel; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlow { get { return mobjDiagramRows_GamenFlow; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai { get { return mobjDiagramRows_Furumai; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_FGD { get { return mobjDiagramRows_FGD; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] mobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRows { get { return mobjDomainRows; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] mobjDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRows { get { return mobjCategoryRows; } }
+        private W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[] mobjDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows { get { return mobjPageSettingRows; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow[] mW_d71af4a84f7c4c458b512334d13928c6_WRows { get { return mobjCRUDOutputListRows; } }
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow[] mW_e9c2707da1894bffa7b35aa7d57542e7_Ws { get { return mobjGMSyoKinoDetailRows; } }
+        private W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[] mW_e21c09d7361e454782241b8cd39a6c24_Ws { get { return mobjTDesignFormRows; } }
+
         // 画面レイアウトの3ページ（レイアウト／入出力定義書／アクション）の明細
         private List<ERFileCorp> CreateERDesignList(int intFormID) { return GetDetail2(intFormID); }
         private List<ERFileCorp> CreateIOItemList(int intFormID, ref string outLinkFormsString) { return GetDetail(intFormID, ref outLinkFormsString); }

@@ -32,6 +32,7 @@ namespace TalroLin
                 Columns["DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR"].DefaultValue = -1;
                 Columns["IsOutput"].DefaultValue = true;
                 Columns["NoOutputRiyu"].DefaultValue = "";
+                Columns["Creator"].DefaultValue = "";
             }
         }
 
@@ -55,6 +56,16 @@ namespace TalroLin
             public string DFormImagePath { get => Get<string>(); set => Set(value); }
             public bool IsOutput { get => Get<bool>(); set => Set(value); }
             public string NoOutputRiyu { get => Get<string>(); set => Set(value); }
+            public string Creator { get => Get<string>(); set => Set(value); }
+            // HTMLドキュメント出力（HtmlGeneCreater）が使う名前（列ではない）
+            internal string ID { get => DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR; set => DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = value; }
+            internal string Name { get => DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR; set => DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = value; }
+            internal string FormNo { get => DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR; set => DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR = value; }
+            internal int FormType { get => DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR; set => DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR = value; }
+            internal int GamenGroupID { get => DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR; set => DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR = value; }
+            internal int HeaderLayout { get => HeaderDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR; set => HeaderDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = value; }
+            internal int BodyLayout { get => BodyDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR; set => BodyDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = value; }
+            internal int FooterLayout { get => FooterDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR; set => FooterDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = value; }
         }
 
         public class TReportGroupDataTable : ESDataTable<W_772ca2dc8db946a888fdfd10dc1ad856_W>

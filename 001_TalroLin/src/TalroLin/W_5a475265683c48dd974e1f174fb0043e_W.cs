@@ -90,7 +90,7 @@ namespace TalroLin
 
         public class BaseOptionsDataTable : ESDataTable<BaseOptionsRow>
         {
-            public BaseOptionsDataTable() : base("BaseOptions", null) { }
+            public BaseOptionsDataTable() : base("BaseOptions", null) { Columns["GamenBorder"].DefaultValue = 0; }
         }
 
         public class BaseOptionsRow : ESDataRow
@@ -99,6 +99,7 @@ namespace TalroLin
             public bool IsAutoMakeDFBody { get => Get<bool>(); set => Set(value); }
             public bool IsFormToFormShowContent { get => Get<bool>(); set => Set(value); }
             public string FormToFormShowContent { get => Get<string>(); set => Set(value); }
+            public int GamenBorder { get => Get<int>(); set => Set(value); }
         }
 
         public class DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeDataTable : ESDataTable<DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow>

@@ -503,5 +503,23 @@ namespace TalroLin
         }
 
         #endregion
+    
+        #region HTMLドキュメント出力
+        /// <summary>テーブル名の表示方法（設定行）</summary>
+        public static W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR() => (W_067e04cdd7f244b5b756dc779e6c3d7a_W)GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow().DONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR;
+
+        /// <summary>カラム名の表示方法（設定行）</summary>
+        public static W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR() => (W_067e04cdd7f244b5b756dc779e6c3d7a_W)GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow().DONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR;
+
+        /// <summary>セクション（図形）の番号。見つからなければ ""</summary>
+        public static string GetSectionNo(int pintID)
+        {
+            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
+            return lobjRow == null ? "" : lobjRow.DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR.ToString();
+        }
+
+        /// <summary>画面設計のオプション（基本オプション行）</summary>
+        public static W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow FDOptions() => GetBaseOptionsRow();
+        #endregion
     }
 }

@@ -100,5 +100,27 @@ namespace TalroLin
         public static string Page_ReportBunRuiList_NoBunrui = "Page_ReportBunRuiList_NoBunrui";
         public static string DATAMODELING_CRUDLISTHTML = "DATAMODELING_CRUDLISTHTML";
         #endregion
+    
+        #region HTMLドキュメント出力
+        /// <summary>title（マウスを乗せると出る説明）付きの div</summary>
+        public static string AddDivTitle(string pstrTitle, string pstrText) { return "<div title=\"" + pstrTitle + "\">" + pstrText + "</div>"; }
+
+        // 項目の属性の表示名：値の名前を示すものがコードにないので、値をそのまま出す
+        public static string GetValidTypeNameForHTML(int pintValue) { return pintValue.ToString(); }
+        public static string GetInputTypeNameForHTML(int pintValue) { return pintValue.ToString(); }
+        public static string GetMustInputTypeNameForHTML(int pintValue) { return pintValue.ToString(); }
+        public static string GetItemDataTypeName(int pintValue) { return pintValue.ToString(); }
+        public static string GetMojiTypeName(int pintValue) { return pintValue.ToString(); }
+        public static string GetInputTextLengthText(string pstrLength) { return W_328fe2e7850340abb720010b0ba66468_W(pstrLength); }
+
+        /// <summary>各ページが読むスタイルシート（出力先の script フォルダへコピーされる）</summary>
+        public static string outputCSS = "<link rel=\"stylesheet\" type=\"text/css\" href=\"../script/document.css\" />";
+        /// <summary>ページの既定フォント</summary>
+        public static string defaultFont { get { return GetESObjFontDefault().Name; } }
+        /// <summary>各ページの最後に付ける文（空なら付けない）</summary>
+        public static string footerText = "";
+        /// <summary>プログラムのバージョン</summary>
+        public static string GetBuildStamp() { return typeof(W_9a698b2a397e4aae969fed47543a572b_W).Assembly.GetName().Version.ToString(); }
+        #endregion
     }
 }

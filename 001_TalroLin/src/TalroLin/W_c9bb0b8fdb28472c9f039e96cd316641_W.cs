@@ -278,6 +278,8 @@ namespace TalroLin
             public string Description { get => Get<string>(); set => Set(value); }
             public string DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR { get => Get<string>(); set => Set(value); }
             public int DONT_DISASSEMBLE_MEdc089a8d121b455581ece86803566b3cMELVODOR { get => Get<int>(); set => Set(value); }
+            // HTMLドキュメント出力（HtmlGeneCreater）が使う名前（列ではない）
+            internal string ID { get => DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR; set => DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = value; }
         }
 
         public class CRUDOutputDetailDataTable : ESDataTable<CRUDOutputDetailRow>

@@ -142,7 +142,7 @@ namespace TalroLin
         /// All of these fields are filled when the generator is constructed. They are snapshots of
         /// the data sets at that moment, and rows added or changed afterwards are not seen here.
         /// </summary>
-        private ERModelDataSet.TableRow[] mobjTableRows =
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] mobjTableRows =
             Common.GetAllTableRows(
                 true);
 
@@ -151,10 +151,10 @@ namespace TalroLin
         /// DataTable.Select returns an array of the typed row class, which is why the cast
         /// succeeds.
         /// </summary>
-        private ERModelDataSet.DiagramRow[]
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_DataModel =
-                (ERModelDataSet.DiagramRow[])Common.ERModel.
-                    Diagram.Select(
+                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                    DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(
                         "IsOutput=true AND DiagramBunRui=0",
                         "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
 
@@ -162,10 +162,10 @@ namespace TalroLin
         /// Screen-flow diagrams are DiagramBunRui 2, with the same IsOutput filter and sort as the
         /// data-model set.
         /// </summary>
-        private ERModelDataSet.DiagramRow[]
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_GamenFlow =
-                (ERModelDataSet.DiagramRow[])Common.ERModel.
-                    Diagram.Select(
+                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                    DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(
                         "IsOutput=true AND DiagramBunRui=2",
                         "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
 
@@ -173,29 +173,29 @@ namespace TalroLin
         /// Unlike the two sets above, this one has no IsOutput filter and no sort column. Every
         /// DiagramBunRui 1 row is included, in the table's own row order.
         /// </summary>
-        private ERModelDataSet.DiagramRow[]
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_Furumai =
-                (ERModelDataSet.DiagramRow[])Common.ERModel.
-                    Diagram.Select("  DiagramBunRui=1 ");
+                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                    DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select("  DiagramBunRui=1 ");
 
-        private ERModelDataSet.DomainRow[] mobjDomainRows =
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] mobjDomainRows =
             Common.GetDomainRows(true);
 
         /// <summary>
         /// An empty filter selects every category, and the categories are ordered by Sort.
         /// </summary>
-        private ERModelDataSet.CategoryRow[] mobjCategoryRows =
-            (ERModelDataSet.CategoryRow[])Common.ERModel.
-                Category.Select("", "Sort ASC");
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] mobjCategoryRows =
+            (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[])Common.ERModel.
+                DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC");
 
         /// <summary>
-        /// Select with no arguments returns every page-setting row in the table's default order.
+        /// Select with no arguments returns every code-master row in the table's default order.
         /// </summary>
-        private SettingDataSet.PageSettingRow[]
+        private SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[]
             mobjPageSettingRows =
-                (SettingDataSet.PageSettingRow[])
+                (SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[])
                 Common.SettingData.
-                    PageSetting.Select();
+                    DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR.Select();
 
         /// <summary>
         /// An empty filter keeps every CRUD output row, ordered by the named sort column.
@@ -208,10 +208,10 @@ namespace TalroLin
         /// This set covers all three diagram kinds, 0, 1 and 2, whether or not IsOutput is set, and
         /// the rows are not sorted.
         /// </summary>
-        private ERModelDataSet.DiagramRow[]
+        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_FGD =
-                (ERModelDataSet.DiagramRow[])Common.ERModel.
-                    Diagram.Select("  DiagramBunRui=1 OR DiagramBunRui=2 OR DiagramBunRui=0 ");
+                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                    DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select("  DiagramBunRui=1 OR DiagramBunRui=2 OR DiagramBunRui=0 ");
 
         private ERModelDataSet.GMSyoKinoDetailRow[] mobjGMSyoKinoDetailRows =
             Common.GetGMSyoKinoDetailRows();

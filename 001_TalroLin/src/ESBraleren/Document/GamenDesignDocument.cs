@@ -260,7 +260,7 @@ namespace TalroLin
 		}
 		
 		///MaesNo 画Mn05
-		private void OutReportListEachPage(List<TemplateLineParam> pobjReportListLineList, DesignDataSet.TReportGroupRow pobjTReportGroupRow)
+		private void OutReportListEachPage(List<TemplateLineParam> pobjReportListLineList, DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow)
 		{
 			string strContents = "";
 			
@@ -282,7 +282,7 @@ namespace TalroLin
 		/// Report counterpart of CreateFormBunruiListLine with the same parameter slots; a null
 		/// group links to the uncategorized report page.
 		/// </summary>
-		private TemplateLineParam CreateReportBunruiListLine(int pintBunruiSortNum, int pintDesignReportCount, DesignDataSet.TReportGroupRow pobjTReportGroupRow, string pstrFormLinks)
+		private TemplateLineParam CreateReportBunruiListLine(int pintBunruiSortNum, int pintDesignReportCount, DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow, string pstrFormLinks)
 		{
 			TemplateLineParam objFormList = new TemplateLineParam();
 			
