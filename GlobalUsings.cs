@@ -39,5 +39,3 @@ global using SettingDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
 global using ESMasterDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
 global using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
 global using DesignData = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
-global using NameDisplayType = TalroLin.W_067e04cdd7f244b5b756dc779e6c3d7a_W;
-global using NameDisplayMode = TalroLin.W_067e04cdd7f244b5b756dc779e6c3d7a_W;

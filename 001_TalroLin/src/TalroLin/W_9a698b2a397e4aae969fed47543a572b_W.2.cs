@@ -505,12 +505,6 @@ namespace TalroLin
         #endregion
     
         #region HTMLドキュメント出力
-        /// <summary>テーブル名の表示方法（設定行）</summary>
-        public static W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR() => (W_067e04cdd7f244b5b756dc779e6c3d7a_W)GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow().DONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR;
-
-        /// <summary>カラム名の表示方法（設定行）</summary>
-        public static W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR() => (W_067e04cdd7f244b5b756dc779e6c3d7a_W)GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow().DONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR;
-
         /// <summary>セクション（図形）の番号。見つからなければ ""</summary>
         public static string GetSectionNo(int pintID)
         {
