@@ -37,5 +37,4 @@ global using GyoMuDataSet = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
 global using ModelData = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
 global using SettingDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
 global using ESMasterDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
-global using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
 global using DesignData = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;

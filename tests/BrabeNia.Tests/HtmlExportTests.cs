@@ -9,10 +9,6 @@ using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
 using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
 using DF = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
 
-// The tests share the helper's static model, settings and template store (a project that one test opens is the one
-// another test reads), so test classes do not run at the same time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace BrabeNia.Tests
 {
     /// <summary>

@@ -1,5 +1,6 @@
 using System.Text;
 using System.Collections.Generic;
+using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
 namespace TalroLin
 {
     public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using DesignDataSet = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
 
 using System.Data;
 
