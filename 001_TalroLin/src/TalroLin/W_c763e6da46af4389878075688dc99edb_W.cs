@@ -1,0 +1,119 @@
+using System;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+    /// <summary>
+    /// コード一覧（ESDetail：種類 1:タイミング、2:システム利用者、3:コントロール規則、4:システムカラー）の編集。
+    /// 0:表示 1:OK 2:追加 3:削除 4:上へ 5:下へ
+    /// </summary>
+    public class W_c763e6da46af4389878075688dc99edb_W : W_63206ca152d94e78b62d923d04f0a444_W
+    {
+        /// <summary>一覧操作</summary>
+        private W_6fd2203be81e4b119f28055146e6257a_W mobjGridAction = new W_6fd2203be81e4b119f28055146e6257a_W();
+        /// <summary>コードの種類</summary>
+        private int mintESId;
+
+        private Label lblTitle;
+        private DataGridView dgrdMain;
+
+        public W_c763e6da46af4389878075688dc99edb_W(string pstrName, int pintESId)
+        {
+            InitializeComponent();
+            mintESId = pintESId;
+            Text = pstrName;
+            lblTitle.Text = pstrName;
+        }
+
+        //表示
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+        {
+            W_9a698b2a397e4aae969fed47543a572b_W.W_3d9bbc138e87451d887e54e6e8c39327_W(lblTitle);
+            W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(dgrdMain);
+            dgrdMain.Rows.Clear();
+            foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow r in W_9a698b2a397e4aae969fed47543a572b_W.GetESDetailRows(mintESId))
+            {
+                dgrdMain.Rows.Add(r.DetailID.ToString(), r.Bango, r.Name, r.Description);
+            }
+        }
+
+        //OK：番号は必須、一覧の中で重複不可
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+        {
+            if (!W_511d55ad7fa94d8d998482707f4e5fec_W.CheckEntries(dgrdMain, W_6fd2203be81e4b119f28055146e6257a_W.Column_Bango))
+            {
+                return;
+            }
+            mobjGridAction.UpdateESCode(dgrdMain, mintESId);
+            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            Close();
+        }
+
+        //追加
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
+        {
+            dgrdMain.CurrentCell = mobjGridAction.AddRow(dgrdMain).Cells[W_6fd2203be81e4b119f28055146e6257a_W.Column_Bango];
+        }
+
+        //削除
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a93()
+        {
+            mobjGridAction.RemoveRow(dgrdMain);
+        }
+
+        //上へ
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
+        {
+            mobjGridAction.W_529988407f004eb9b96e0ce7eb846c03_W(dgrdMain);
+        }
+
+        //下へ
+        public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
+        {
+            mobjGridAction.W_dafee70cc65b4363ac801bcd20d6be83_W(dgrdMain);
+        }
+
+        private void Form_Load(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+        }
+
+        private void btnUp_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+        }
+
+        private void btnDown_Click(object sender, EventArgs e)
+        {
+            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(600, 400);
+            this.MinimizeBox = false;
+            this.Name = "W_c763e6da46af4389878075688dc99edb_W";
+            this.lblTitle = new Label();
+            this.dgrdMain = W_511d55ad7fa94d8d998482707f4e5fec_W.LayOut(this, this.lblTitle, new object[] { "番号", 80, "名称", 180, "説明", 300 },
+                W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("追加", this.btnAdd_Click), W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("削除", this.btnDelete_Click),
+                W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↑", this.btnUp_Click), W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↓", this.btnDown_Click),
+                null, W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("OK", this.btnOK_Click));
+            this.Load += new EventHandler(this.Form_Load);
+        }
+    }
+}
