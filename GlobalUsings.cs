@@ -42,6 +42,7 @@ global using W_dab381ad59d2485cacbe95303b795fb8_W = ERDiagram.ListTypeEnum;
 global using TEMPLATETYPE = ERDiagram.ListTypeEnum;
 global using GamenDesignPageType = ERDiagram.ListTypeEnum;
 global using NameDisplayType = TalroLin.W_067e04cdd7f244b5b756dc779e6c3d7a_W;
+global using FormKind = EvviVan.DesignFormType;
 global using DataGridViewHelper = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
 global using FrmDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR_BaseFunc = ErbExtension.ESCGridHelper;
 // Diagram surface: the canvas, its shapes and lines, their drawers (one class, several names)

@@ -19,5 +19,7 @@ namespace EvviVan
     {
         Gamen = 0,
         Tyohyo = 1,
+        // HTML 出力（HtmlGeneCreater）は FormKind.Report と呼ぶ
+        Report = Tyohyo,
     }
 }
