@@ -511,5 +511,17 @@ namespace TalroLin
         }
 
         #endregion
+    
+        #region HTMLドキュメント出力
+        /// <summary>セクション（図形）の番号。見つからなければ ""</summary>
+        public static string GetSectionNo(int pintID)
+        {
+            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
+            return lobjRow == null ? "" : lobjRow.DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR.ToString();
+        }
+
+        /// <summary>画面設計のオプション（基本オプション行）</summary>
+        public static W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow FDOptions() => GetBaseOptionsRow();
+        #endregion
     }
 }
