@@ -525,3 +525,19 @@ namespace TalroLin
         #endregion
     }
 }
+
+namespace TalroLin
+{
+    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    {
+        #region エンティティ定義画面が使う名前
+
+        /// <summary>現在のモデル</summary>
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W CurrentModel => ERModel;
+
+        /// <summary>グリッドの共通設定</summary>
+        public static void CreateColumn(System.Windows.Forms.DataGridView pobjGrid) => W_b53a7f3671bb4d5aa6524dfb34837291_W(pobjGrid);
+
+        #endregion
+    }
+}

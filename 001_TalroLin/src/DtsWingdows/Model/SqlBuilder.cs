@@ -1,0 +1,50 @@
+using System.Collections.Generic;
+using System.Text;
+using TalroLin;
+
+namespace DtsWingdows.Model
+{
+    /// <summary>
+    /// SqlBuilderFactory はデータベース処理の生成 W_11b3bab7… の別名（SqlBuilder = W_816c82a9…、DatabaseType = W_90c4005a…）
+    /// </summary>
+    public static class SqlBuilderFactory
+    {
+        public static W_816c82a98aed40b197b6f88af22cad71_W GetSqlBuilder(W_90c4005a08344f58a90627c654f21877_W pobjDatabaseType) => W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(pobjDatabaseType);
+    }
+
+    /// <summary>
+    /// データベース処理（SqlBuilder）がエンティティ定義画面のために作る SQL
+    /// </summary>
+    public static class SqlBuilderSelect
+    {
+        extension(W_816c82a98aed40b197b6f88af22cad71_W pobjBuilder)
+        {
+            /// <summary>
+            /// エンティティの項目を表示順に並べた SELECT 文。各項目は論理名を別名にする。
+            /// </summary>
+            public string CreateSelectSql(int pintEntityID)
+            {
+                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
+                if (lobjEntityRow == null)
+                {
+                    return "";
+                }
+                List<string> lobjColumns = new List<string>();
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjColumnRow in W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRows(pintEntityID))
+                {
+                    lobjColumns.Add("    " + pobjBuilder.QuoteName(lobjColumnRow.ColumnNameDB) + " AS " + pobjBuilder.QuoteName(lobjColumnRow.ColumnName));
+                }
+                string lstrTable = pobjBuilder.QuoteName(lobjEntityRow.TableName);
+                if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lobjEntityRow["SchemaName"]))
+                {
+                    lstrTable = pobjBuilder.QuoteName(lobjEntityRow.SchemaName) + "." + lstrTable;
+                }
+                StringBuilder lobjSql = new StringBuilder();
+                lobjSql.AppendLine("SELECT");
+                lobjSql.AppendLine(lobjColumns.Count == 0 ? "    *" : string.Join("," + System.Environment.NewLine, lobjColumns.ToArray()));
+                lobjSql.Append("FROM " + lstrTable);
+                return lobjSql.ToString();
+            }
+        }
+    }
+}
