@@ -511,5 +511,33 @@ namespace TalroLin
         }
 
         #endregion
+    
+        #region HTMLドキュメント出力
+        /// <summary>セクション（図形）の番号。見つからなければ ""</summary>
+        public static string GetSectionNo(int pintID)
+        {
+            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
+            return lobjRow == null ? "" : lobjRow.DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR.ToString();
+        }
+
+        /// <summary>画面設計のオプション（基本オプション行）</summary>
+        public static W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow FDOptions() => GetBaseOptionsRow();
+        #endregion
+    }
+}
+
+namespace TalroLin
+{
+    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    {
+        #region エンティティ定義画面が使う名前
+
+        /// <summary>現在のモデル</summary>
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W CurrentModel => ERModel;
+
+        /// <summary>グリッドの共通設定</summary>
+        public static void CreateColumn(System.Windows.Forms.DataGridView pobjGrid) => W_b53a7f3671bb4d5aa6524dfb34837291_W(pobjGrid);
+
+        #endregion
     }
 }
