@@ -1,0 +1,73 @@
+using System;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+	/// <summary>
+	/// ガイド画面です。図の種類ごとのガイドから、開くものを選びます。
+	/// </summary>
+	public partial class W_298d2890d59d4df4a65729c825310dde_W : W_63206ca152d94e78b62d923d04f0a444_W
+	{
+		/// <summary>
+		/// 選ばれたガイドの種類（開いた時は前回の種類）
+		/// </summary>
+		public W_59b657441c1142a1b206608782823c19_W ReturnW_59b657441c1142a1b206608782823c19_W;
+
+		/// <summary>
+		/// ガイドを開く図の種類（どの図のガイドかは呼び出し元が決める）
+		/// </summary>
+		private W_b53c424c380a4f1da8a5e0a9af0d2853_W mW_b53c424c380a4f1da8a5e0a9af0d2853_W;
+
+		public W_298d2890d59d4df4a65729c825310dde_W()
+		{
+			InitializeComponent();
+		}
+
+		public W_298d2890d59d4df4a65729c825310dde_W(W_59b657441c1142a1b206608782823c19_W pobjGuideKind, W_b53c424c380a4f1da8a5e0a9af0d2853_W pobjDiagramKind) : this()
+		{
+			ReturnW_59b657441c1142a1b206608782823c19_W = pobjGuideKind;
+			mW_b53c424c380a4f1da8a5e0a9af0d2853_W = pobjDiagramKind;
+		}
+
+		private void Form_Load(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+		}
+
+		/// <summary>
+		/// ガイドの一覧を作り、前回の種類を選ぶ
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+		{
+			cboGuide.Items.Clear();
+			foreach (string lstrName in Enum.GetNames(typeof(W_59b657441c1142a1b206608782823c19_W)))
+			{
+				cboGuide.Items.Add(lstrName);
+			}
+			cboGuide.SelectedItem = ReturnW_59b657441c1142a1b206608782823c19_W.ToString();
+		}
+
+		/// <summary>
+		/// 選んだガイドを返して閉じる
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+		{
+			ReturnW_59b657441c1142a1b206608782823c19_W = (W_59b657441c1142a1b206608782823c19_W)Enum.Parse(typeof(W_59b657441c1142a1b206608782823c19_W), cboGuide.SelectedItem.ToString());
+			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			this.Close();
+		}
+
+		private void btnOK_Click(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+		}
+
+		private void Form_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			}
+		}
+	}
+}

@@ -1,0 +1,67 @@
+using System;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+	/// <summary>
+	/// グリッド整列の基準（図形のどの点をグリッドに合わせるか）を選ぶ画面です。
+	/// </summary>
+	public partial class W_be83967322284324bc773338c765eabe_W : W_63206ca152d94e78b62d923d04f0a444_W
+	{
+		/// <summary>
+		/// 選ばれた基準（開いた時は呼び出し元の基準）
+		/// </summary>
+		public W_480773f2d05f45ffbfd3010445246d7d_W ReturnGridAlignmentKijyun = W_480773f2d05f45ffbfd3010445246d7d_W.LeftTop;
+
+		public W_be83967322284324bc773338c765eabe_W()
+		{
+			InitializeComponent();
+		}
+
+		public W_be83967322284324bc773338c765eabe_W(W_480773f2d05f45ffbfd3010445246d7d_W pobjGridAlignmentKijyun) : this()
+		{
+			ReturnGridAlignmentKijyun = pobjGridAlignmentKijyun;
+		}
+
+		private void Form_Load(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+		}
+
+		/// <summary>
+		/// 基準の一覧を作り、今の基準を選ぶ
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+		{
+			cboGridAlignmentKijyun.Items.Clear();
+			foreach (string lstrName in Enum.GetNames(typeof(W_480773f2d05f45ffbfd3010445246d7d_W)))
+			{
+				cboGridAlignmentKijyun.Items.Add(lstrName);
+			}
+			cboGridAlignmentKijyun.SelectedItem = ReturnGridAlignmentKijyun.ToString();
+		}
+
+		/// <summary>
+		/// 選んだ基準を返して閉じる
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+		{
+			ReturnGridAlignmentKijyun = (W_480773f2d05f45ffbfd3010445246d7d_W)Enum.Parse(typeof(W_480773f2d05f45ffbfd3010445246d7d_W), cboGridAlignmentKijyun.SelectedItem.ToString());
+			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			this.Close();
+		}
+
+		private void btnOK_Click(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+		}
+
+		private void Form_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			}
+		}
+	}
+}

@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace TalroLin
+{
+	/// <summary>
+	/// CRUD マトリクス画面です。業務（システム作業・システム機能・画面）ごとに、使うテーブルと
+	/// その作成・参照・更新・削除を登録します。グリッドの読み書きは W_edcc71590a4e4f619bf60ff84dc0d346_W が行います。
+	/// </summary>
+	public partial class W_cffb1279330e472883d6d83172d3be23_W : W_63206ca152d94e78b62d923d04f0a444_W
+	{
+		/// <summary>
+		/// 業務コンボの項目に並ぶ業務（図形）の ID
+		/// </summary>
+		public List<int> W_5c6695a42fb1463d83ad3920e38dd42a_W = new List<int>();
+		/// <summary>
+		/// グリッドに並ぶテーブルの ID
+		/// </summary>
+		public List<int> mobjDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList = new List<int>();
+
+		private W_edcc71590a4e4f619bf60ff84dc0d346_W mobjAction = new W_edcc71590a4e4f619bf60ff84dc0d346_W();
+		private int mDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = -1;
+		private int mintKbn = -1;
+		/// <summary>
+		/// 編集中の業務の ID
+		/// </summary>
+		private int mintItemID = -1;
+		/// <summary>
+		/// テーブルコンボの項目に並ぶテーブルの ID
+		/// </summary>
+		private List<int> mobjEntityIDList = new List<int>();
+		/// <summary>
+		/// グリッドから外した登録済みの CRUD の ID（保存の時に削除する）
+		/// </summary>
+		private List<int> mobjRemovedIDList = new List<int>();
+
+		public W_cffb1279330e472883d6d83172d3be23_W()
+		{
+			InitializeComponent();
+		}
+
+		public W_cffb1279330e472883d6d83172d3be23_W(int pintDiagramID, int pintKbn, int pintItemID) : this()
+		{
+			mDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = pintDiagramID;
+			mintKbn = pintKbn;
+			mintItemID = pintItemID;
+		}
+
+		private void Form_Load(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+		}
+
+		/// <summary>
+		/// 種類・テーブルの一覧を作り、呼び出し元の業務の CRUD を表示する
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
+		{
+			mobjAction.LoadMenuTypes(null, cboMenuType, cboMenu, dgvCRUD);
+			cboEntity.Items.Clear();
+			mobjEntityIDList.Clear();
+			foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow in W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows())
+			{
+				cboEntity.Items.Add(lobjEntityRow.EntityName);
+				mobjEntityIDList.Add(lobjEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+			}
+			if (mintKbn >= 0 && mintKbn < cboMenuType.Items.Count)
+			{
+				cboMenuType.SelectedIndex = mintKbn;
+				W_783088ae2e5e4859b3d6c8dfb3da38d5_W(1);
+				int lintIndex = W_5c6695a42fb1463d83ad3920e38dd42a_W.IndexOf(mintItemID);
+				if (lintIndex >= 0)
+				{
+					cboMenu.SelectedIndex = lintIndex;
+					W_783088ae2e5e4859b3d6c8dfb3da38d5_W(2);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 種類を変えた時：その種類の業務を並べる
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
+		{
+			mobjAction.LoadMenus(this, mDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, cboMenuType, cboMenu, dgvCRUD);
+			mobjDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList = new List<int>();
+			mobjRemovedIDList.Clear();
+			mintItemID = -1;
+		}
+
+		/// <summary>
+		/// 業務を変えた時：その業務の CRUD を表示する
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
+		{
+			if (cboMenu.SelectedIndex < 0) return;
+			mintItemID = W_5c6695a42fb1463d83ad3920e38dd42a_W[cboMenu.SelectedIndex];
+			mobjAction.LoadPermissions(this, mintItemID, dgvCRUD);
+			mobjRemovedIDList.Clear();
+		}
+
+		/// <summary>
+		/// テーブルを追加する（同じテーブルは一度だけ）
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a93()
+		{
+			if (mintItemID < 0 || cboEntity.SelectedIndex < 0) return;
+			int lintEntityID = mobjEntityIDList[cboEntity.SelectedIndex];
+			if (mobjDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.Contains(lintEntityID)) return;
+			DataGridViewRow lobjRow = mobjAction.AddRow(dgvCRUD);
+			lobjRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnGroupId].Value = mintItemID;
+			lobjRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnEntityId].Value = lintEntityID;
+			lobjRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnEntityName].Value = mobjAction.GetEntityName(lintEntityID);
+			mobjDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.Add(lintEntityID);
+		}
+
+		/// <summary>
+		/// 選んだ行を外す
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
+		{
+			if (dgvCRUD.CurrentRow == null) return;
+			string lstrID = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(dgvCRUD.CurrentRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnId].Value);
+			if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrID))
+			{
+				mobjRemovedIDList.Add(int.Parse(lstrID));
+			}
+			mobjDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.Remove(int.Parse(dgvCRUD.CurrentRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnEntityId].Value.ToString()));
+			mobjAction.RemoveRow(dgvCRUD);
+		}
+
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
+		{
+			mobjAction.MoveRowUp(dgvCRUD);
+		}
+
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a96()
+		{
+			mobjAction.MoveRowDown(dgvCRUD);
+		}
+
+		/// <summary>
+		/// 保存して閉じる
+		/// </summary>
+		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a97()
+		{
+			if (mintItemID < 0) return;
+			dgvCRUD.EndEdit();
+			foreach (int lintID in mobjRemovedIDList)
+			{
+				W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_W(lintID);
+				if (lobjRow != null) lobjRow.Delete();
+			}
+			mobjRemovedIDList.Clear();
+			mobjAction.SavePermissions(this, mDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, mintItemID, dgvCRUD);
+			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			this.Close();
+		}
+
+		private void cboMenuType_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+		}
+
+		private void cboMenu_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+		}
+
+		private void btnAdd_Click(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+		}
+
+		private void btnRemove_Click(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+		}
+
+		private void btnUp_Click(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+		}
+
+		private void btnDown_Click(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+		}
+
+		private void btnOK_Click(object sender, EventArgs e)
+		{
+			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+		}
+	}
+}
