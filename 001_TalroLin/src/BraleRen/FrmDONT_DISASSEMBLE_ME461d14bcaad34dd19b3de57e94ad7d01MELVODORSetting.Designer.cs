@@ -628,25 +628,25 @@ namespace BraleRen
 			// 
 			// W_bf03a9ae25e048578db54ca5f7744867_W
 			// 
-			this.W_bf03a9ae25e048578db54ca5f7744867_W.AutoSize = true;
-			this.W_bf03a9ae25e048578db54ca5f7744867_W.Location = new System.Drawing.Point(10, 20);
+			this.W_bf03a9ae25e048578db54ca5f7744867_W.Location = new System.Drawing.Point(10, 18);
 			this.W_bf03a9ae25e048578db54ca5f7744867_W.Name = "W_bf03a9ae25e048578db54ca5f7744867_W";
+			this.W_bf03a9ae25e048578db54ca5f7744867_W.Size = new System.Drawing.Size(55, 20);
 			this.W_bf03a9ae25e048578db54ca5f7744867_W.TabIndex = 35;
 			this.W_bf03a9ae25e048578db54ca5f7744867_W.Text = "元";
 			// 
 			// W_dc168a83d239460ca1b3e1c1804df26d_W
 			// 
-			this.W_dc168a83d239460ca1b3e1c1804df26d_W.AutoSize = true;
-			this.W_dc168a83d239460ca1b3e1c1804df26d_W.Location = new System.Drawing.Point(70, 20);
+			this.W_dc168a83d239460ca1b3e1c1804df26d_W.Location = new System.Drawing.Point(70, 18);
 			this.W_dc168a83d239460ca1b3e1c1804df26d_W.Name = "W_dc168a83d239460ca1b3e1c1804df26d_W";
+			this.W_dc168a83d239460ca1b3e1c1804df26d_W.Size = new System.Drawing.Size(55, 20);
 			this.W_dc168a83d239460ca1b3e1c1804df26d_W.TabIndex = 36;
 			this.W_dc168a83d239460ca1b3e1c1804df26d_W.Text = "先";
 			// 
 			// W_e621f7e5ac884572b8ef2df5f6c2a636_WBase
 			// 
-			this.W_e621f7e5ac884572b8ef2df5f6c2a636_WBase.AutoSize = true;
-			this.W_e621f7e5ac884572b8ef2df5f6c2a636_WBase.Location = new System.Drawing.Point(130, 20);
+			this.W_e621f7e5ac884572b8ef2df5f6c2a636_WBase.Location = new System.Drawing.Point(130, 18);
 			this.W_e621f7e5ac884572b8ef2df5f6c2a636_WBase.Name = "W_e621f7e5ac884572b8ef2df5f6c2a636_WBase";
+			this.W_e621f7e5ac884572b8ef2df5f6c2a636_WBase.Size = new System.Drawing.Size(65, 20);
 			this.W_e621f7e5ac884572b8ef2df5f6c2a636_WBase.TabIndex = 37;
 			this.W_e621f7e5ac884572b8ef2df5f6c2a636_WBase.Text = "中央";
 			// 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SCE.DONT_DISASSEMBLE_ME26e53aaaf682427db2fa580df7d43b42MELVODOR;
-using zenravik.company.App2.Constant.W_1be2004ed1b54884829af3e8e192c8d5_W;
 
 namespace TalroLin
 {
