@@ -85,4 +85,15 @@ namespace TalroLin
         W_be1ace089003454da3a78191e2a8f05b_W = 0,
         W_5ea3ccc470294e9b9b9bb7f294380e8c_W = 1
     }
+
+    /// <summary>
+    /// 図の種類（Diagram の DiagramBunRui: 0 = モデル図, 1 = 業務フロー図, 2 = 画面フロー図; D-Form の本体は木に出ない別の値）
+    /// </summary>
+    public enum W_b53c424c380a4f1da8a5e0a9af0d2853_W
+    {
+        W_ba5cefb30b8b45c7a1b796b29f9e65d9_W = 0,
+        W_2cdd630498b3415da790251fb49e13cc_W = 1,
+        W_566b87f680894aa2ac0608c9c34aedf2_W = 2,
+        DForm = 3
+    }
 }
