@@ -32,6 +32,8 @@ namespace TalroLin
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint |
                      ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            // キーはキャンバスが受け取る
+            SetStyle(ControlStyles.Selectable, false);
             BackColor = Color.Transparent;
             Size = new Size(ErDiagram.DiagramStyles.Width, ErDiagram.DiagramStyles.Height);
         }
@@ -141,12 +143,18 @@ namespace TalroLin
             {
                 W_9a698b2a397e4aae969fed47543a572b_W.WriteLog(ex);
             }
-            if (IsSelected)
+            if (IsSelected && !DrawsOwnHandles)
             {
                 Rectangle[] larrHandles = GetHandleRectangles();
                 e.Graphics.FillRectangles(Brushes.White, larrHandles);
                 e.Graphics.DrawRectangles(Pens.Blue, larrHandles);
             }
+        }
+
+        /// <summary>描画（DrawTo）が選択ハンドルも描くか</summary>
+        protected virtual bool DrawsOwnHandles
+        {
+            get { return false; }
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -165,6 +173,12 @@ namespace TalroLin
         {
             base.OnMouseUp(e);
             if (OwnerCanvas != null) OwnerCanvas.ShapeMouseUp(this, e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (OwnerCanvas != null) OwnerCanvas.CanvasKeyDown(e);
         }
 
         protected override void OnDoubleClick(EventArgs e)

@@ -3,17 +3,6 @@ using System.Drawing.Drawing2D;
 
 namespace TalroLin
 {
-    /// <summary>テーブル名・列名の表示（論理名・物理名・両方）。設定行に数値で保存する。</summary>
-    public enum W_067e04cdd7f244b5b756dc779e6c3d7a_W
-    {
-        Logical = 0,
-        LogicalName = Logical,
-        Physical = 1,
-        PhysicalName = Physical,
-        Both = 2,
-        LogicalAndPhysicalName = Both,
-    }
-
     /// <summary>図形を描くもの（テーブルの図形を描くもの）</summary>
     public interface W_e7d3533f0d214d7b8278fee42ef6b069_W : W_98fd7ab2c9de4ed6a2df958283b067a0_W
     {
@@ -26,7 +15,10 @@ namespace TalroLin
     {
         public void Draw(Graphics pobjGraphics, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget)
         {
-            Rectangle lrctArea = pobjTarget.UseAbsolutePosition ? pobjTarget.Bounds : new Rectangle(0, 0, pobjTarget.Width - 1, pobjTarget.Height - 1);
+            // 影の分（右と下）を空けた範囲に描かせる
+            int lintShadow = pobjTarget.GetShadowDepth();
+            Rectangle lrctArea = new Rectangle(0, 0, pobjTarget.Width - lintShadow - 1, pobjTarget.Height - lintShadow - 1);
+            if (pobjTarget.UseAbsolutePosition) lrctArea.Offset(pobjTarget.Location);
             if (pobjTarget.IsSelected)
             {
                 DrawSelectedEntity(pobjGraphics, pobjTarget, lrctArea);
@@ -47,14 +39,7 @@ namespace TalroLin
         /// <summary>角を丸めた四角の経路（依存テーブルの本体）</summary>
         protected GraphicsPath CreateRoundedPath(Graphics g, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR entity, Rectangle rect)
         {
-            int lintDiameter = System.Math.Max(2, System.Math.Min(16, System.Math.Min(rect.Width, rect.Height) / 2));
-            GraphicsPath lobjPath = new GraphicsPath();
-            lobjPath.AddArc(rect.Left, rect.Top, lintDiameter, lintDiameter, 180, 90);
-            lobjPath.AddArc(rect.Right - lintDiameter, rect.Top, lintDiameter, lintDiameter, 270, 90);
-            lobjPath.AddArc(rect.Right - lintDiameter, rect.Bottom - lintDiameter, lintDiameter, lintDiameter, 0, 90);
-            lobjPath.AddArc(rect.Left, rect.Bottom - lintDiameter, lintDiameter, lintDiameter, 90, 90);
-            lobjPath.CloseFigure();
-            return lobjPath;
+            return FormDesign.DrawHelperBase.GetRoundPath(rect, System.Math.Max(2, System.Math.Min(16, System.Math.Min(rect.Width, rect.Height) / 2)));
         }
 
         /// <summary>選択ハンドル（四隅と各辺の中央）</summary>
