@@ -513,3 +513,16 @@ namespace TalroLin
         #endregion
     }
 }
+
+namespace TalroLin
+{
+    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    {
+        /// <summary>業務説明書の行を作る（キーは業務＝図形の ID、ページ ID は新しい GUID）</summary>
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow AddGMSpecificRow(int pintItemID) => AddRow(ERModel.GMSpecific, "DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR", pintItemID, "DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR", W_5799aacf31634e51ae1143704a48b098_W(),
+            "GyoMuID", "", "GyoMuMeiSyo", "", "JizenJyoken", "", "JigoJyoken", "", "InputData", "", "OutputData", "", "GyoMuGaiyo", "");
+
+        /// <summary>業務説明書の詳細行（基本・通常・例外）をすべて削除する</summary>
+        public static void RemoveGMSpecificDetailRows(int pintItemID) => RemoveRows(ERModel.GMSpecificDetail, "DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR=" + pintItemID);
+    }
+}
