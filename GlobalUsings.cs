@@ -96,3 +96,4 @@ global using BaseAction = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
 global using ColumnAction = EvviVan.FlowGridAction;
 global using ActionBase = TalroLin.W_d009db9e32154ed0b2730f809f7fc181_W;
 global using DrawingHelper = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+global using W_2b9bd3e18c424623936a216729728b83_W = ERDiagram.MiddleLineBaseType;

@@ -1,4 +1,5 @@
 using BraleRen;
+using TalroLin;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

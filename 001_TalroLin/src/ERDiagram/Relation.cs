@@ -143,6 +143,10 @@ namespace ERDiagram
         Center = 0,
         Source = 1,
         Target = 2,
+        /// <summary>線の設定画面（BraleRen/FrmER…Setting）の名前：元 1・先 2・中央 0</summary>
+        W_42e22488ac4c47a8a0d49ee9ce64e571_W = Source,
+        W_02aaf5e6362e4d4794fa0aac70166874_W = Target,
+        W_34e29fbd984d47fa8aa18fe4b7ad7ea9_W = Center,
     }
 }
 

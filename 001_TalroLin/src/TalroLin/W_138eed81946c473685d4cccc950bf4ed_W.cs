@@ -185,6 +185,7 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
+            W_e4dc12c7d2904134bfeac3102561e565_W();
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjDiagramRow =
                 W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             if (lobjDiagramRow != null)
