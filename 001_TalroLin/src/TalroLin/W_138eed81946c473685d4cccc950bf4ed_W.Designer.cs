@@ -139,6 +139,7 @@ namespace TalroLin
             // tbERModel
             // 
             this.tbERModel.Dock = System.Windows.Forms.DockStyle.None;
+            this.tbERModel.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.VerticalStackWithOverflow;
             this.tbERModel.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tbRelation,
             this.tbLine,

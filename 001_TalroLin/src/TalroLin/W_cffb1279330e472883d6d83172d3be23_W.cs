@@ -67,9 +67,10 @@ namespace TalroLin
 			}
 			if (mintKbn >= 0 && mintKbn < cboMenuType.Items.Count)
 			{
+				int lintItemID = mintItemID;
 				cboMenuType.SelectedIndex = mintKbn;
 				W_783088ae2e5e4859b3d6c8dfb3da38d5_W(1);
-				int lintIndex = W_5c6695a42fb1463d83ad3920e38dd42a_W.IndexOf(mintItemID);
+				int lintIndex = W_5c6695a42fb1463d83ad3920e38dd42a_W.IndexOf(lintItemID);
 				if (lintIndex >= 0)
 				{
 					cboMenu.SelectedIndex = lintIndex;
@@ -150,7 +151,7 @@ namespace TalroLin
 			foreach (int lintID in mobjRemovedIDList)
 			{
 				W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_W(lintID);
-				if (lobjRow != null) lobjRow.Delete();
+				if (lobjRow != null) lobjRow.Table.Rows.Remove(lobjRow);
 			}
 			mobjRemovedIDList.Clear();
 			mobjAction.SavePermissions(this, mDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, mintItemID, dgvCRUD);
