@@ -175,10 +175,10 @@ namespace TalroLin
 
         public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow(int pintID) => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR.Find(pintID);
 
-        public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[] GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR.ToArray();
+        public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[] GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows() => (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[])W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR.Select("", "OrderNo ASC");
 
         public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow[] GetDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRows(int pintID) =>
-            (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow[])W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR.Select("MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR=" + pintID);
+            (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow[])W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR.Select("MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR=" + pintID, "OrderNo ASC");
 
         public static W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow W_a19c4201805344f1b621a4227f46d892_W(int pintID) => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESDetail.Find(pintID);
 
@@ -304,10 +304,10 @@ namespace TalroLin
         public static W_5a475265683c48dd974e1f174fb0043e_W.ESCBunRuiRow GetESCBunRuiRow(int pintID) => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESCBunRui.Find(pintID);
         public static W_5a475265683c48dd974e1f174fb0043e_W.ESCBunRuiRow[] GetESCBunRuiRows(int pintItemID) => (W_5a475265683c48dd974e1f174fb0043e_W.ESCBunRuiRow[])W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESCBunRui.Select("ItemID=" + pintItemID, "OrderNo ASC");
         public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODORRow GetDONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODOR(int pintItemID) => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODOR.Find(pintItemID);
-        public static W_5a475265683c48dd974e1f174fb0043e_W.ESCHeadRow GetESCHeadRow(int pintID) => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESCHead.Find(pintID);
+        public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow GetESCHeadRow(int pintID) => GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow(pintID);
         public static void RemoveESCHeadRow(int pintID) => RemoveRow(W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESCHead, pintID);
-        public static W_5a475265683c48dd974e1f174fb0043e_W.ESCInfoRow GetESCInfoRow(int pintID) => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESCInfo.Find(pintID);
-        public static W_5a475265683c48dd974e1f174fb0043e_W.ESCInfoRow[] GetESCInfoRows(int pintHeadID) => (W_5a475265683c48dd974e1f174fb0043e_W.ESCInfoRow[])W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESCInfo.Select("ESCHeadID=" + pintHeadID, "OrderNo ASC");
+        public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow GetESCInfoRow(int pintID) => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESCInfo.Find(pintID);
+        public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow[] GetESCInfoRows(int pintHeadID) => GetDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRows(pintHeadID);
         public static W_5a475265683c48dd974e1f174fb0043e_W.OutputSettingRow GetOutputSettingRow() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.OutputSetting.FirstOrDefault();
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow GetTDesignFormRow(int pintID) => W_d0efca617105476dac181c90c892411b_W(pintID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow GetDesignFormRow(int pintID) => W_d0efca617105476dac181c90c892411b_W(pintID);
@@ -509,6 +509,34 @@ namespace TalroLin
             ReadXml(lobjSet, Path.Combine(pstrFolder, TemplateFile));
             return lobjSet;
         }
+
+        #endregion
+    
+        #region HTMLドキュメント出力
+        /// <summary>セクション（図形）の番号。見つからなければ ""</summary>
+        public static string GetSectionNo(int pintID)
+        {
+            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
+            return lobjRow == null ? "" : lobjRow.DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR.ToString();
+        }
+
+        /// <summary>画面設計のオプション（基本オプション行）</summary>
+        public static W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow FDOptions() => GetBaseOptionsRow();
+        #endregion
+    }
+}
+
+namespace TalroLin
+{
+    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    {
+        #region エンティティ定義画面が使う名前
+
+        /// <summary>現在のモデル</summary>
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W CurrentModel => ERModel;
+
+        /// <summary>グリッドの共通設定</summary>
+        public static void CreateColumn(System.Windows.Forms.DataGridView pobjGrid) => W_b53a7f3671bb4d5aa6524dfb34837291_W(pobjGrid);
 
         #endregion
     }

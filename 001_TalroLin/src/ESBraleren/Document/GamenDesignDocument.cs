@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 
 using System.Data;
-using ESBraleren.INI;
-using ESBraleren.Design;
 
-namespace ESBraleren.Document
+namespace TalroLin
 {
-	public sealed partial class GamenDesignDocument : DocumentBase
+	public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
 	{
 		/// <summary>
 		/// Builds the sub navigation bar with a 2px spacer first and an empty filler cell last.
@@ -262,7 +260,7 @@ namespace ESBraleren.Document
 		}
 		
 		///MaesNo 画Mn05
-		private void OutReportListEachPage(List<TemplateLineParam> pobjReportListLineList, DesignDataSet.TReportGroupRow pobjTReportGroupRow)
+		private void OutReportListEachPage(List<TemplateLineParam> pobjReportListLineList, DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow)
 		{
 			string strContents = "";
 			
@@ -284,7 +282,7 @@ namespace ESBraleren.Document
 		/// Report counterpart of CreateFormBunruiListLine with the same parameter slots; a null
 		/// group links to the uncategorized report page.
 		/// </summary>
-		private TemplateLineParam CreateReportBunruiListLine(int pintBunruiSortNum, int pintDesignReportCount, DesignDataSet.TReportGroupRow pobjTReportGroupRow, string pstrFormLinks)
+		private TemplateLineParam CreateReportBunruiListLine(int pintBunruiSortNum, int pintDesignReportCount, DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow, string pstrFormLinks)
 		{
 			TemplateLineParam objFormList = new TemplateLineParam();
 			
