@@ -26,10 +26,13 @@ namespace BrabeNia.Tests
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
+        /// <summary>The main window the diagram windows belong to (not shown; the new-table command adds its tree node there)</summary>
+        private static readonly W_a6043b63a207443dbf62aeb2184c1acf_W Main = new W_a6043b63a207443dbf62aeb2184c1acf_W();
+
         private static Window Open(DiagramKind pobjKind)
         {
             int lintID = H.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow("Test", pobjKind).DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
-            Window lobjWindow = new Window(lintID, null) { StartPosition = FormStartPosition.Manual, Location = Point.Empty };
+            Window lobjWindow = new Window(lintID, Main) { StartPosition = FormStartPosition.Manual, Location = Point.Empty };
             lobjWindow.Show();
             Application.DoEvents();
             return lobjWindow;
@@ -72,11 +75,24 @@ namespace BrabeNia.Tests
         }
 
         [Fact]
-        public void ATableDroppedFromTheTreeIsPlacedOnTheDiagramAndComesBackWhenTheWindowOpensAgain()
+        public void ANewTableAndATableDroppedFromTheTreeArePlacedOnTheDiagramAndComeBackWhenItOpensAgain()
         {
             int lintTable = NewTable("Customer");
             using (Window lobjWindow = Open(DiagramKind.W_ba5cefb30b8b45c7a1b796b29f9e65d9_W))
             {
+                using (DialogDriver lobjDriver = new DialogDriver())
+                {
+                    lobjDriver.On<W_c723752437544513b78779e5beec9faa_W>(f =>
+                    {
+                        Field<TextBox>(f, "W_5f07a167427648b38ba34278182336f6_W").Text = "Invoice";
+                        Field<TextBox>(f, "W_e1fea51389ae48b882171c0a70ef722b_W").Text = "T_INVOICE";
+                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+                    });
+                    Field<ToolStripButton>(lobjWindow, "tbTableNew").PerformClick();
+                }
+                var lobjNew = Assert.IsAssignableFrom<TableShape>(Last(lobjWindow));
+                Assert.Equal("T_INVOICE", H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lobjNew.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR()).TableName);
+
                 DataObject lobjData = new DataObject("ES:T" + lintTable);
                 DragEventArgs lobjEnter = new DragEventArgs(lobjData, 0, 100, 100, DragDropEffects.All, DragDropEffects.None);
                 Call(lobjWindow, "Diagram_DragEnter", CanvasOf(lobjWindow), lobjEnter);
@@ -367,6 +383,11 @@ namespace BrabeNia.Tests
                 Assert.Equal("シナリオ1", lobjStep.GMDescription);
                 Assert.Equal(H.ActionLabel, lobjStep.GMFlowAction);
                 Assert.Empty(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 2));
+
+                // screen capture from a screen shape: the area picker opens (closed here), then the main window is minimized
+                Call(lobjWindow, "Diagram_SystemFormCapture", CanvasOf(lobjWindow), new EventArgs9d { W_53298e64f64241ff8417c11ba748455b_W = 1 });
+                Assert.Equal(FormWindowState.Minimized, Main.WindowState);
+                Main.WindowState = FormWindowState.Normal;
             }
         }
 
