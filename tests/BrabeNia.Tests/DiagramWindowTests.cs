@@ -347,47 +347,59 @@ namespace BrabeNia.Tests
         public void ACRUDRequestAndADescriptionRequestFromTheCanvasEditTheBusinessItem()
         {
             int lintTable = NewTable("Order");
-            using (Window lobjWindow = Open(DiagramKind.W_2cdd630498b3415da790251fb49e13cc_W))
-            using (DialogDriver lobjDriver = new DialogDriver())
+            // the CRUD save commits the model: into a project folder of its own, templates kept out of the program folder
+            string lstrRoot = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            H.Connect(Path.Combine(lstrRoot, "template"));
+            H.W_96caa683df7341a7827ff358e51a440b_W = Path.Combine(lstrRoot, "project");
+            try
             {
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(31);
-                int lintItem = Last(lobjWindow).DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
-                lobjDriver.On<W_cffb1279330e472883d6d83172d3be23_W>(f =>
+                using (Window lobjWindow = Open(DiagramKind.W_2cdd630498b3415da790251fb49e13cc_W))
+                using (DialogDriver lobjDriver = new DialogDriver())
                 {
-                    Assert.Equal(0, Find<ComboBox>(f, "cboMenuType").SelectedIndex);
-                    Assert.Equal(0, Find<ComboBox>(f, "cboMenu").SelectedIndex);
-                    Find<ComboBox>(f, "cboEntity").SelectedItem = "Order";
-                    f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
-                    f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
-                    DataGridView lobjGrid = Find<DataGridView>(f, "dgvCRUD");
-                    Assert.Equal(1, lobjGrid.Rows.Count);
-                    lobjGrid.Rows[0].Cells[5].Value = true;
-                    f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
-                });
-                Call(lobjWindow, "Diagram_CRUDRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
-                var lobjCRUD = Assert.Single(H.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(lintItem));
-                Assert.Equal(lintTable, lobjCRUD.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
-                Assert.True(lobjCRUD.IsRead);
-                Assert.False(lobjCRUD.IsCreate);
-                Assert.Single(lobjDriver.Messages);
+                    lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(31);
+                    int lintItem = Last(lobjWindow).DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
+                    lobjDriver.On<W_cffb1279330e472883d6d83172d3be23_W>(f =>
+                    {
+                        Assert.Equal(0, Find<ComboBox>(f, "cboMenuType").SelectedIndex);
+                        Assert.Equal(0, Find<ComboBox>(f, "cboMenu").SelectedIndex);
+                        Find<ComboBox>(f, "cboEntity").SelectedItem = "Order";
+                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                        DataGridView lobjGrid = Find<DataGridView>(f, "dgvCRUD");
+                        Assert.Equal(1, lobjGrid.Rows.Count);
+                        lobjGrid.Rows[0].Cells[5].Value = true;
+                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+                    });
+                    Call(lobjWindow, "Diagram_CRUDRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
+                    var lobjCRUD = Assert.Single(H.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(lintItem));
+                    Assert.Equal(lintTable, lobjCRUD.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                    Assert.True(lobjCRUD.IsRead);
+                    Assert.False(lobjCRUD.IsCreate);
+                    Assert.Single(lobjDriver.Messages);
 
-                lobjDriver.On<W_b0ba1619b1cc4fb3b3079517a0f82b79_W>(f =>
-                {
-                    Find<TextBox>(f, "txtGyoMuMeiSyo").Text = "受注";
-                    f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
-                    f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
-                });
-                Call(lobjWindow, "Diagram_SetumeisyoEditRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
-                Assert.Equal("受注", H.GetGMSpecificRow(lintItem).GyoMuMeiSyo);
-                var lobjStep = Assert.Single(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 1));
-                Assert.Equal("シナリオ1", lobjStep.GMDescription);
-                Assert.Equal(H.ActionLabel, lobjStep.GMFlowAction);
-                Assert.Empty(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 2));
+                    lobjDriver.On<W_b0ba1619b1cc4fb3b3079517a0f82b79_W>(f =>
+                    {
+                        Find<TextBox>(f, "txtGyoMuMeiSyo").Text = "受注";
+                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    });
+                    Call(lobjWindow, "Diagram_SetumeisyoEditRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
+                    Assert.Equal("受注", H.GetGMSpecificRow(lintItem).GyoMuMeiSyo);
+                    var lobjStep = Assert.Single(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 1));
+                    Assert.Equal("シナリオ1", lobjStep.GMDescription);
+                    Assert.Equal(H.ActionLabel, lobjStep.GMFlowAction);
+                    Assert.Empty(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 2));
 
-                // screen capture from a screen shape: the area picker opens (closed here), then the main window is minimized
-                Call(lobjWindow, "Diagram_SystemFormCapture", CanvasOf(lobjWindow), new EventArgs9d { W_53298e64f64241ff8417c11ba748455b_W = 1 });
-                Assert.Equal(FormWindowState.Minimized, Main.WindowState);
-                Main.WindowState = FormWindowState.Normal;
+                    // screen capture from a screen shape: the area picker opens (closed here), then the main window is minimized
+                    Call(lobjWindow, "Diagram_SystemFormCapture", CanvasOf(lobjWindow), new EventArgs9d { W_53298e64f64241ff8417c11ba748455b_W = 1 });
+                    Assert.Equal(FormWindowState.Minimized, Main.WindowState);
+                    Main.WindowState = FormWindowState.Normal;
+                }
+            }
+            finally
+            {
+                H.W_96caa683df7341a7827ff358e51a440b_W = "";
+                Directory.Delete(lstrRoot, true);
             }
         }
 
