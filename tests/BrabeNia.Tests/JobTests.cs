@@ -173,10 +173,6 @@ namespace BrabeNia.Tests
             Assert.Equal("Ann", lobjProject.DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR);
         }
 
-#if MAIN_WINDOW_BUILT
-        // These two wait for the main window W_a6043b63… and the progress-job base W_0059d731… (with W_5616313e…):
-        // define MAIN_WINDOW_BUILT, or drop the #if, when those files come into the build.
-
         [Fact]
         public void ProjectReportCountsTheProjectAndSerialisesIt()
         {
@@ -204,6 +200,5 @@ namespace BrabeNia.Tests
             Assert.Equal(new[] { lintKeep }, H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().Select(r => r.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR));
             Assert.Single(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRows());
         }
-#endif
     }
 }

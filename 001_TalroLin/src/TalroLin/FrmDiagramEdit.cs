@@ -174,6 +174,7 @@ namespace TalroLin
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 25);
             this.btnCancel.Text = "キャンセル";
+            this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(400, 265);
             this.Controls.AddRange(new Control[] { this.txtName, this.cboKind, this.cboGroup, this.chkIsOutput, this.txtNoOutputRiyu, this.txtDescription, this.btnOK, this.btnCancel });

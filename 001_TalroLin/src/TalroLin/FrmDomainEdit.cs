@@ -211,6 +211,7 @@ namespace TalroLin
             this.btnCancel.Location = new System.Drawing.Point(305, 330);
             this.btnCancel.Size = new System.Drawing.Size(75, 25);
             this.btnCancel.Text = "キャンセル";
+            this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnCancel;
             this.ClientSize = new System.Drawing.Size(400, 368);
             this.Controls.AddRange(lobjInputs);

@@ -541,16 +541,88 @@ namespace TalroLin
             {
                 foreach (DataTable lobjTable in lobjSet.Tables)
                 {
-                    if (lobjTable.Columns.Contains(DiagramIDColumn))
+                    foreach (string lstrColumn in new string[] { DiagramIDColumn, "DiagramID" })
                     {
-                        foreach (DataRow lobjRow in lobjTable.Select(DiagramIDColumn + "=" + lintDiagramID))
+                        if (lobjTable.Columns.Contains(lstrColumn))
                         {
-                            lobjTable.Rows.Remove(lobjRow);
+                            foreach (DataRow lobjRow in lobjTable.Select(lstrColumn + "=" + lintDiagramID))
+                            {
+                                lobjTable.Rows.Remove(lobjRow);
+                            }
                         }
                     }
                 }
             }
             lobjNode.Remove();
+        }
+
+        /// <summary>
+        /// 選んだダイアグラムのテーブルとテーブル間のリレーションを、新しい ER 図として複写して開く
+        /// </summary>
+        public void CopyToERModel(Form pobjForm, TreeView pobjTree, ContextMenuStrip pobjDiagramMenu)
+        {
+            TreeNode lobjNode = pobjTree.SelectedNode;
+            if (lobjNode == null || lobjNode.Tag == null || (W_05e7b54d613d4933953b7aaa70279232_W)lobjNode.Tag != W_05e7b54d613d4933953b7aaa70279232_W.W_a219e90f798846c1a0c75c258a3895a8_W)
+            {
+                return;
+            }
+            int lintSourceID = int.Parse(lobjNode.Name);
+            W_c9bb0b8fdb28472c9f039e96cd316641_W lobjModel = W_9a698b2a397e4aae969fed47543a572b_W.ERModel;
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjSource = lobjModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Find(lintSourceID);
+            if (lobjSource == null)
+            {
+                return;
+            }
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjCopy = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)CopyRow(lobjSource, DiagramIDColumn);
+            lobjCopy.DiagramBunRui = 0;
+            lobjCopy.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+            int lintCopyID = lobjCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
+
+            Dictionary<int, int> lobjTableIDs = new Dictionary<int, int>();
+            foreach (DataRow lobjShape in lobjModel.TableShape.Select("DiagramID=" + lintSourceID))
+            {
+                DataRow lobjShapeCopy = CopyRow(lobjShape, "TableID");
+                lobjShapeCopy["DiagramID"] = lintCopyID;
+                lobjTableIDs.Add((int)lobjShape["TableID"], (int)lobjShapeCopy["TableID"]);
+            }
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDataTable lobjLines = lobjModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR;
+            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLine in lobjLines.Select(DiagramIDColumn + "=" + lintSourceID))
+            {
+                bool lblnTables = !(!lobjLine.IsNull("SourceNodeIsNode") && lobjLine.SourceNodeIsNode) && !(!lobjLine.IsNull("TargetNodeIsNode") && lobjLine.TargetNodeIsNode);
+                if (lblnTables && lobjTableIDs.ContainsKey(lobjLine.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID) && lobjTableIDs.ContainsKey(lobjLine.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID))
+                {
+                    W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLineCopy = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow)CopyRow(lobjLine, lobjLines.PrimaryKey[0].ColumnName);
+                    lobjLineCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = lintCopyID;
+                    lobjLineCopy.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID = lobjTableIDs[lobjLine.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID];
+                    lobjLineCopy.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID = lobjTableIDs[lobjLine.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID];
+                }
+            }
+
+            TreeNode lobjCopyNode = new TreeNode(lobjCopy.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
+            lobjCopyNode.Name = lintCopyID.ToString();
+            lobjCopyNode.ImageIndex = lobjCopyNode.SelectedImageIndex = 12;
+            lobjCopyNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_a219e90f798846c1a0c75c258a3895a8_W;
+            lobjCopyNode.ContextMenuStrip = pobjDiagramMenu;
+            (lobjNode.Parent ?? pobjTree.Nodes[2]).Nodes.Add(lobjCopyNode);
+            pobjTree.SelectedNode = lobjCopyNode;
+            W_230a1861b43c4c868a45e4b4a84893a1_W(pobjForm, lintCopyID);
+        }
+
+        #endregion
+
+        #region 出力
+
+        /// <summary>
+        /// 設計書（HTML）を作成する
+        /// </summary>
+        public void W_3eda4c78b9ff4dfdb16735f7c49d87fb_W(Form pobjForm)
+        {
+            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W))
+            {
+                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
+                return;
+            }
+            W_2af0602d120245fcbb0dff08783304fb_W.CreateDocument();
         }
 
         #endregion

@@ -6,6 +6,14 @@ namespace TalroLin
     public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W
     {
         /// <summary>
+        /// テーブルノードの並べ替え（SortTableNodesByText の別名）
+        /// </summary>
+        private void W_66efbacb3a6f40d9b53ed8f10e050ea5_W(TreeNode parentNode)
+        {
+            SortTableNodesByText(parentNode);
+        }
+
+        /// <summary>
         /// デザイナ サポートに必要なメソッドです。
         /// </summary>
         private void W_52d501fba5de44da8d70ebcaf3dd9806_W()
