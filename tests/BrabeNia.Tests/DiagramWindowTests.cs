@@ -26,8 +26,18 @@ namespace BrabeNia.Tests
     {
         private const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
-        /// <summary>The main window the diagram windows belong to (not shown; the new-table command adds its tree node there)</summary>
-        private static readonly W_a6043b63a207443dbf62aeb2184c1acf_W Main = new W_a6043b63a207443dbf62aeb2184c1acf_W();
+        /// <summary>
+        /// The main window the diagram windows belong to (not shown; its tree roots are made by the tree controller as after
+        /// the start-up checks; the new-table command adds its tree node there)
+        /// </summary>
+        private static readonly W_a6043b63a207443dbf62aeb2184c1acf_W Main = NewMain();
+
+        private static W_a6043b63a207443dbf62aeb2184c1acf_W NewMain()
+        {
+            W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = new W_a6043b63a207443dbf62aeb2184c1acf_W();
+            new W_5ca3a1faa04e4fa998c261a50c90c1db_W().W_99da429d2bc1464cbef8f56cdc6fdc80_W(Field<TreeView>(lobjMain, "W_ac196b9d2e6b4325a1f781347fbacf59_W"));
+            return lobjMain;
+        }
 
         private static Window Open(DiagramKind pobjKind)
         {
@@ -91,6 +101,7 @@ namespace BrabeNia.Tests
                     Field<ToolStripButton>(lobjWindow, "tbTableNew").PerformClick();
                 }
                 var lobjNew = Assert.IsAssignableFrom<TableShape>(Last(lobjWindow));
+                Assert.Contains(Field<TreeView>(Main, "W_ac196b9d2e6b4325a1f781347fbacf59_W").Nodes[1].Nodes.Cast<TreeNode>(), n => n.Text == "Invoice");
                 Assert.Equal("T_INVOICE", H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lobjNew.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR()).TableName);
 
                 DataObject lobjData = new DataObject("ES:T" + lintTable);
@@ -346,7 +357,7 @@ namespace BrabeNia.Tests
         [Fact]
         public void ACRUDRequestAndADescriptionRequestFromTheCanvasEditTheBusinessItem()
         {
-            int lintTable = NewTable("Order");
+            int lintTable = NewTable("CrudTarget");
             // the CRUD save commits the model: into a project folder of its own, templates kept out of the program folder
             string lstrRoot = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             H.Connect(Path.Combine(lstrRoot, "template"));
@@ -362,7 +373,7 @@ namespace BrabeNia.Tests
                     {
                         Assert.Equal(0, Find<ComboBox>(f, "cboMenuType").SelectedIndex);
                         Assert.Equal(0, Find<ComboBox>(f, "cboMenu").SelectedIndex);
-                        Find<ComboBox>(f, "cboEntity").SelectedItem = "Order";
+                        Find<ComboBox>(f, "cboEntity").SelectedItem = "CrudTarget";
                         f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
                         f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
                         DataGridView lobjGrid = Find<DataGridView>(f, "dgvCRUD");
