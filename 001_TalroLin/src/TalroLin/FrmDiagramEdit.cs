@@ -81,7 +81,7 @@ namespace TalroLin
                 return;
             }
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID)
-                ?? W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (DiagramKind)cboKind.SelectedIndex);
+                ?? W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (W_b53c424c380a4f1da8a5e0a9af0d2853_W)cboKind.SelectedIndex);
             lobjRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtName.Text.Trim();
             lobjRow.DiagramGroupID = ((GroupItem)cboGroup.SelectedItem).ID;
             lobjRow.IsOutput = chkIsOutput.Checked;
@@ -90,13 +90,6 @@ namespace TalroLin
             W_142dd203743346cdb71c2710c47979e1_W = lobjRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
             W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
             Close();
-        }
-
-        private enum DiagramKind
-        {
-            ER,
-            Gyomu,
-            UseCase,
         }
 
         private sealed class GroupItem
@@ -145,7 +138,7 @@ namespace TalroLin
             this.txtName.Name = "txtName";
             this.txtName.Size = new System.Drawing.Size(260, 19);
             this.cboKind.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.cboKind.Items.AddRange(new object[] { "ER図", "業務フロー", "ユースケース" });
+            this.cboKind.Items.AddRange(new object[] { "モデル図", "業務フロー図", "画面フロー図" });
             this.cboKind.Location = new System.Drawing.Point(120, 43);
             this.cboKind.Name = "cboKind";
             this.cboKind.Size = new System.Drawing.Size(160, 20);

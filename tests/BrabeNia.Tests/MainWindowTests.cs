@@ -1,0 +1,191 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.CSharp;
+using TalroLin;
+using Xunit;
+using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using Main = TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W;
+using Entity = TalroLin.W_c723752437544513b78779e5beec9faa_W;
+
+namespace BrabeNia.Tests
+{
+    /// <summary>
+    /// The main window as Program.Main starts it, and a project made through its commands.
+    /// </summary>
+    public class MainWindowTests : IDisposable
+    {
+        private readonly string mstrFolder = Path.Combine(Path.GetTempPath(), "brabenia-" + Guid.NewGuid().ToString("N"));
+
+        public MainWindowTests()
+        {
+            H.ERModel.Clear();
+            H.W_96caa683df7341a7827ff358e51a440b_W = "";
+        }
+
+        public void Dispose()
+        {
+            H.ERModel.Clear();
+            H.W_96caa683df7341a7827ff358e51a440b_W = "";
+            if (Directory.Exists(mstrFolder))
+            {
+                Directory.Delete(mstrFolder, true);
+            }
+        }
+
+        private static T Field<T>(object pobjOwner, string pstrName)
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+            FieldInfo lobjField = pobjOwner.GetType().GetField(pstrName, flags);
+            return (T)(lobjField != null ? lobjField.GetValue(pobjOwner) : pobjOwner.GetType().GetProperty(pstrName, flags).GetValue(pobjOwner, null));
+        }
+
+        /// <summary>
+        /// Runs the action while timers answer what it opens: message boxes with Yes, the folder picker with
+        /// pstrFolder, and any other dialog through pobjDialog (on its own timer, so a box it opens is answered too).
+        /// </summary>
+        private static void Answering(Action pobjAction, string pstrFolder, Action<Form> pobjDialog)
+        {
+            using (Timer lobjBoxes = new Timer())
+            using (Timer lobjDialogs = new Timer())
+            {
+                lobjBoxes.Interval = lobjDialogs.Interval = 100;
+                lobjBoxes.Tick += delegate
+                {
+                    foreach (Form lobjForm in new ArrayList(Application.OpenForms))
+                    {
+                        if (lobjForm.GetType().Name == "MessageBoxForm")
+                        {
+                            lobjForm.DialogResult = DialogResult.Yes;
+                        }
+                        else if (lobjForm.GetType().Name == "DialogForm" && lobjForm.Visible)
+                        {
+                            ((FolderBrowserDialog)Field<CommonDialog>(lobjForm, "owner")).SelectedPath = pstrFolder;
+                            lobjForm.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                        }
+                    }
+                };
+                lobjDialogs.Tick += delegate
+                {
+                    foreach (Form lobjForm in new ArrayList(Application.OpenForms))
+                    {
+                        if (lobjForm.Visible && lobjForm.Modal && lobjForm.GetType().Name != "MessageBoxForm" && lobjForm.GetType().Name != "DialogForm")
+                        {
+                            pobjDialog(lobjForm);
+                        }
+                    }
+                };
+                lobjBoxes.Start();
+                lobjDialogs.Start();
+                pobjAction();
+            }
+        }
+
+        [Fact]
+        public void TheStartOpensTheMainWindowBuildsTheTreeAndEndsAtTheLicenceCheck()
+        {
+            // Program.Main's own start, in a child process: the licence check (no period passes, the server refuses) ends it.
+            string lstrBin = AppDomain.CurrentDomain.BaseDirectory;
+            string lstrSetting = Path.Combine(lstrBin, "Setting.xml");
+            bool lblnHadSetting = File.Exists(lstrSetting);
+            string lstrExe = Path.Combine(lstrBin, "start-check.exe");
+            CompilerParameters lobjOptions = new CompilerParameters(new[] { typeof(Main).Assembly.Location, "System.dll", "System.Windows.Forms.dll" }, lstrExe);
+            lobjOptions.GenerateExecutable = true;
+            CompilerResults lobjCompiled = new CSharpCodeProvider().CompileAssemblyFromSource(lobjOptions, @"
+using System; using System.Collections; using System.Windows.Forms;
+class P {
+    [STAThread] static void Main() {
+        TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W main = new TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W();
+        main.FormClosing += delegate {
+            TreeView tree = (TreeView)main.GetType().GetField(""W_ac196b9d2e6b4325a1f781347fbacf59_W"", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
+            Console.Write(""roots="" + tree.Nodes.Count + "";menus="" + main.MainMenuStrip.Items.Count + "";"");
+        };
+        Timer timer = new Timer(); timer.Interval = 200;
+        timer.Tick += delegate { foreach (Form f in new ArrayList(Application.OpenForms)) if (f.GetType().Name == ""MessageBoxForm"") f.DialogResult = DialogResult.Yes; };
+        timer.Start();
+        Application.Run(main);
+        Console.Write(""went on"");
+    }
+}");
+            Assert.Empty(lobjCompiled.Errors);
+            bool lblnMono = Type.GetType("Mono.Runtime") != null;
+            ProcessStartInfo lobjStart = new ProcessStartInfo(lblnMono ? "mono" : lstrExe, lblnMono ? "\"" + lstrExe + "\"" : "");
+            lobjStart.UseShellExecute = false;
+            lobjStart.RedirectStandardOutput = true;
+            lobjStart.WorkingDirectory = lstrBin;
+            try
+            {
+                using (Process lobjChild = Process.Start(lobjStart))
+                {
+                    string lstrOutput = lobjChild.StandardOutput.ReadToEnd();
+                    Assert.True(lobjChild.WaitForExit(60000));
+                    Assert.Contains("roots=3;menus=6;", lstrOutput);
+                    Assert.DoesNotContain("went on", lstrOutput);
+                    Assert.NotEqual(0, lobjChild.ExitCode);
+                }
+            }
+            finally
+            {
+                if (!lblnHadSetting)
+                {
+                    File.Delete(lstrSetting);
+                }
+            }
+        }
+
+        [Fact]
+        public void AProjectMadeThroughTheMenusIsSavedAndOpensAgainWithItsTableAndDiagram()
+        {
+            using (Main lobjMain = new Main())
+            {
+                IntPtr lobjHandle = lobjMain.Handle;
+                TreeView lobjTree = Field<TreeView>(lobjMain, "W_ac196b9d2e6b4325a1f781347fbacf59_W");
+                W_5ca3a1faa04e4fa998c261a50c90c1db_W lobjController = Field<W_5ca3a1faa04e4fa998c261a50c90c1db_W>(lobjMain, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W");
+                // the tree that command 0 builds before its licence check
+                lobjController.W_99da429d2bc1464cbef8f56cdc6fdc80_W(lobjTree);
+
+                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+                TreeNode lobjFolder = lobjTree.Nodes[1].Nodes[0];
+                lobjTree.SelectedNode = lobjFolder;
+                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(16), mstrFolder, delegate (Form pobjForm)
+                {
+                    Entity lobjEntity = (Entity)pobjForm;
+                    Field<TextBox>(lobjEntity, "txtEntityName").Text = "Order";
+                    Field<TextBox>(lobjEntity, "txtTableName").Text = "T_ORDER";
+                    lobjEntity.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    DataGridView lobjGrid = Field<DataGridView>(lobjEntity, "W_7200e5fced894fe59921cb3c0b2dfbb4_W");
+                    lobjGrid.Rows[0].Cells[3].Value = "No";
+                    lobjGrid.Rows[0].Cells[4].Value = "ORDER_NO";
+                    lobjEntity.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+                    lobjEntity.Close();
+                });
+                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1), mstrFolder, delegate (Form pobjForm)
+                {
+                    Field<TextBox>(pobjForm, "txtName").Text = "Orders";
+                    ((FrmDiagramEdit)pobjForm).W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                });
+                Assert.Single(lobjMain.MdiChildren);
+                // save as (command 9) into the picked folder
+                Directory.CreateDirectory(mstrFolder);
+                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(9), mstrFolder, pobjForm => { });
+                Assert.True(File.Exists(Path.Combine(mstrFolder, "ERModel.xml")));
+
+                // open it again (what commands 6/7 do before they restart the window) and refresh the tree (command 10)
+                H.ERModel.Clear();
+                H.W_96caa683df7341a7827ff358e51a440b_W = mstrFolder;
+                H.W_dc374dc0788944e88f4e196fc278cd39_W("1.0");
+                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(10);
+
+                Assert.Equal("Order", lobjTree.Nodes[1].Nodes[0].Nodes[0].Text);
+                Assert.Equal("Orders", lobjTree.Nodes[2].Nodes[0].Text);
+                int lintEntityID = int.Parse(lobjTree.Nodes[1].Nodes[0].Nodes[0].Name);
+                Assert.Equal("ORDER_NO", H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Single(c => c.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == lintEntityID).ColumnNameDB);
+            }
+        }
+    }
+}
