@@ -123,9 +123,22 @@ namespace TalroLin
             Invalidate();
         }
 
-        /// <summary>テーブル以外の図形のダブルクリック：文字を直す</summary>
+        /// <summary>
+        /// テーブル以外の図形のダブルクリック：D-Form の本体を持つ画面・帳票の図形はその本体の図を開くよう頼み、
+        /// それ以外は文字を直す
+        /// </summary>
         internal void ShapeDoubleClick(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjShape)
         {
+            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow lobjLink = W_9a698b2a397e4aae969fed47543a572b_W.GetImageObjRow(pobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
+            W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow lobjForm = lobjLink == null ? null : W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Find(lobjLink.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
+            if (lobjForm != null && W_e703af1d08fa44ed96add64fc6df88e3_W != null)
+            {
+                W_9db28f9878564daf9b7641fc224677fb_W lobjArgs = new W_9db28f9878564daf9b7641fc224677fb_W();
+                lobjArgs.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = pobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
+                lobjArgs.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = lobjForm.BodyDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
+                W_e703af1d08fa44ed96add64fc6df88e3_W(this, lobjArgs);
+                return;
+            }
             NoteNode lobjNote = pobjShape as NoteNode;
             if (lobjNote == null || IsLock) return;
             HideTextEditor();
@@ -153,14 +166,12 @@ namespace TalroLin
             lobjEditor.Dispose();
         }
 
+        /// <summary>テーブルのダブルクリック：作図ウィンドウへ「項目の選択」を知らせる（ツリーで選び、テーブルを開く）</summary>
         private void Table_DoubleClicked(object sender, EventArgs e)
         {
             DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR lobjTable = sender as DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR;
-            if (lobjTable == null || W_e703af1d08fa44ed96add64fc6df88e3_W == null) return;
-            W_9db28f9878564daf9b7641fc224677fb_W lobjArgs = new W_9db28f9878564daf9b7641fc224677fb_W();
-            lobjArgs.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lobjTable.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
-            lobjArgs.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = lobjTable.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR();
-            W_e703af1d08fa44ed96add64fc6df88e3_W(this, lobjArgs);
+            if (lobjTable == null || W_d77d8e0f8d2a4561b15b2ab6851e3f8b_W == null) return;
+            W_d77d8e0f8d2a4561b15b2ab6851e3f8b_W(lobjTable, EventArgs.Empty);
         }
 
         /// <summary>

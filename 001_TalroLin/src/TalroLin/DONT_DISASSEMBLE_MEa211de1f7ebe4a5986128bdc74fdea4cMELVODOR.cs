@@ -55,7 +55,7 @@ namespace TalroLin
         #endregion
 
         #region イベント
-        /// <summary>テーブルが選ばれた（sender はテーブル図形）</summary>
+        /// <summary>テーブルがダブルクリックされた（sender はテーブル図形）</summary>
         public event EventHandler W_d77d8e0f8d2a4561b15b2ab6851e3f8b_W;
         /// <summary>線を作り終えた、または取りやめた（作図ウィンドウが線モードを解除する）</summary>
         public event EventHandler W_bbf2e5369abb4ee38d13b1f56e79e946_W;
@@ -63,7 +63,7 @@ namespace TalroLin
         public event W_c87348130ef4451e985fec54f519c466_W W_f0f6770877a54c1299fe55b1cf9c4323_W;
         /// <summary>説明書編集の依頼（e の図形 ID）</summary>
         public event W_d06c0b1270c0496cbc63ae75919108cb_W W_0950646b56444994844a362326cebb97_W;
-        /// <summary>テーブルを開く（e のテーブル ID）</summary>
+        /// <summary>図形から D-Form の本体の図を開く（e のダイアグラム ID と図形 ID）</summary>
         public event W_e703af1d08fa44ed96add64fc6df88e3_WEventHandler W_e703af1d08fa44ed96add64fc6df88e3_W;
         /// <summary>画面キャプチャ（e の種類 1: キャプチャ、2: 全画面）</summary>
         public event W_9dde6c968519402f8fe3f726fcd1079e_W W_0f8a31979715474fb112f5d2c1914696_W;
@@ -483,10 +483,6 @@ namespace TalroLin
             pobjShape.IsSelected = pblnAdd ? !pobjShape.IsSelected : true;
             mlstSelectOrder.Remove(pobjShape);
             if (pobjShape.IsSelected) mlstSelectOrder.Add(pobjShape);
-            if (pobjShape is DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR && W_d77d8e0f8d2a4561b15b2ab6851e3f8b_W != null)
-            {
-                W_d77d8e0f8d2a4561b15b2ab6851e3f8b_W(pobjShape, EventArgs.Empty);
-            }
         }
 
         /// <summary>選んだ順（整列の基準は最初に選んだ図形）</summary>
