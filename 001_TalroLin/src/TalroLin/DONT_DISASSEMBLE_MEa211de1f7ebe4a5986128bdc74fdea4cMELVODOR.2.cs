@@ -242,6 +242,23 @@ namespace TalroLin
             mrctRubberBand = new Rectangle(e.Location, Size.Empty);
         }
 
+        /// <summary>ER のリレーション線のダブルクリック：線の設定画面を開き、決定したら図を読み直す</summary>
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            ERDiagram.ERRelation lobjRelation = HitTestLine(e.Location) as ERDiagram.ERRelation;
+            if (lobjRelation == null || IsLock) return;
+            W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+            using (BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting lfrmSetting = new BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting(lobjRelation.ID))
+            {
+                lfrmSetting.ShowDialog(FindForm());
+                if (lfrmSetting.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                {
+                    W_e4dc12c7d2904134bfeac3102561e565_W();
+                }
+            }
+        }
+
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
