@@ -4,8 +4,11 @@ using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
+using BelreLin.form;
 using Microsoft.CSharp;
 using TalroLin;
 using Xunit;
@@ -51,8 +54,8 @@ namespace BrabeNia.Tests
         /// </summary>
         private static void Answering(Action pobjAction, string pstrFolder, Action<Form> pobjDialog)
         {
-            using (Timer lobjBoxes = new Timer())
-            using (Timer lobjDialogs = new Timer())
+            using (System.Windows.Forms.Timer lobjBoxes = new System.Windows.Forms.Timer())
+            using (System.Windows.Forms.Timer lobjDialogs = new System.Windows.Forms.Timer())
             {
                 lobjBoxes.Interval = lobjDialogs.Interval = 100;
                 lobjBoxes.Tick += delegate
@@ -98,6 +101,7 @@ namespace BrabeNia.Tests
             lobjOptions.GenerateExecutable = true;
             CompilerResults lobjCompiled = new CSharpCodeProvider().CompileAssemblyFromSource(lobjOptions, @"
 using System; using System.Collections; using System.Windows.Forms;
+using BelreLin.form;
 class P {
     [STAThread] static void Main() {
         TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W main = new TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W();
@@ -186,6 +190,94 @@ class P {
                 int lintEntityID = int.Parse(lobjTree.Nodes[1].Nodes[0].Nodes[0].Name);
                 Assert.Equal("ORDER_NO", H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Single(c => c.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == lintEntityID).ColumnNameDB);
             }
+        }
+
+        [Fact]
+        public void TheUpdateCheckOffersANewerVersionAndNotTheSameOne()
+        {
+            HttpListener lobjServer = new HttpListener();
+            string lstrPrefix = "http://127.0.0.1:" + (20000 + new Random().Next(20000)) + "/";
+            lobjServer.Prefixes.Add(lstrPrefix);
+            lobjServer.Start();
+            string lstrSaved = GSCConst.W_f7bad8506bf745078147aeb88669fe81_W;
+            string lstrReply = "";
+            string lstrAsked = null;
+            ThreadPool.QueueUserWorkItem(delegate
+            {
+                try
+                {
+                    while (true)
+                    {
+                        HttpListenerContext lobjContext = lobjServer.GetContext();
+                        lstrAsked = lobjContext.Request.Url.Query;
+                        byte[] larrReply = System.Text.Encoding.ASCII.GetBytes(lstrReply);
+                        lobjContext.Response.OutputStream.Write(larrReply, 0, larrReply.Length);
+                        lobjContext.Response.Close();
+                    }
+                }
+                catch
+                {
+                }
+            });
+            try
+            {
+                GSCConst.W_f7bad8506bf745078147aeb88669fe81_W = lstrPrefix + "check";
+                string lstrInstalled = SCW_5fdca4ff91ea457aa82d1b6e68362476_W.W_723160bcdc8a4ba1a31785a282ef04c6_W();
+                foreach (string lstrVersion in new[] { "99.9", lstrInstalled })
+                {
+                    lstrReply = lstrVersion;
+                    lstrAsked = null;
+                    string lstrOffer = null;
+                    new SCW_5fdca4ff91ea457aa82d1b6e68362476_W().W_877217a4618c4a469864698e039f7347_W();
+                    for (int i = 0; i < 40 && lstrOffer == null; i++)
+                    {
+                        Thread.Sleep(100);
+                        foreach (Form lobjForm in new ArrayList(Application.OpenForms))
+                        {
+                            if (lobjForm.GetType().Name == "MessageBoxForm")
+                            {
+                                lstrOffer = (string)lobjForm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(lobjForm);
+                                lobjForm.DialogResult = DialogResult.No;
+                            }
+                        }
+                    }
+                    Assert.Equal("?ver=" + lstrInstalled, lstrAsked);
+                    if (lstrVersion == lstrInstalled)
+                    {
+                        Assert.Null(lstrOffer);
+                    }
+                    else
+                    {
+                        Assert.Contains("99.9", lstrOffer);
+                    }
+                }
+            }
+            finally
+            {
+                GSCConst.W_f7bad8506bf745078147aeb88669fe81_W = lstrSaved;
+                lobjServer.Stop();
+            }
+        }
+
+        [Fact]
+        public void ConvertingAnOlderModelFillsTheColumnsItLacked()
+        {
+            Directory.CreateDirectory(mstrFolder);
+            H.W_96caa683df7341a7827ff358e51a440b_W = mstrFolder;
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTable lobjTable = H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR;
+            // an entity as an older version saved it: no output flag, no folder
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjOld = lobjTable.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
+            lobjOld.EntityName = "Old";
+            lobjTable.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lobjOld);
+            lobjOld["IsOutput"] = DBNull.Value;
+            lobjOld["DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR"] = DBNull.Value;
+            using (Main lobjMain = new Main())
+            {
+                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(56), mstrFolder, pobjForm => { });
+            }
+            Assert.True(lobjOld.IsOutput);
+            Assert.Equal(-1, lobjOld.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
+            Assert.True(File.Exists(Path.Combine(mstrFolder, "ERModel.xml")));
         }
     }
 }
