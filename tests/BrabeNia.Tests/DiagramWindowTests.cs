@@ -103,6 +103,14 @@ namespace BrabeNia.Tests
                 var lobjNew = Assert.IsAssignableFrom<TableShape>(Last(lobjWindow));
                 Assert.Contains(Field<TreeView>(Main, "W_ac196b9d2e6b4325a1f781347fbacf59_W").Nodes[1].Nodes.Cast<TreeNode>(), n => n.Text == "Invoice");
                 Assert.Equal("T_INVOICE", H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lobjNew.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR()).TableName);
+                // a double-click on the table opens it in the entity dialog
+                using (DialogDriver lobjDriver = new DialogDriver())
+                {
+                    string lstrOpened = null;
+                    lobjDriver.On<W_c723752437544513b78779e5beec9faa_W>(f => lstrOpened = Field<TextBox>(f, "W_e1fea51389ae48b882171c0a70ef722b_W").Text);
+                    Call(lobjNew, "OnDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
+                    Assert.Equal("T_INVOICE", lstrOpened);
+                }
 
                 DataObject lobjData = new DataObject("ES:T" + lintTable);
                 DragEventArgs lobjEnter = new DragEventArgs(lobjData, 0, 100, 100, DragDropEffects.All, DragDropEffects.None);
@@ -325,28 +333,35 @@ namespace BrabeNia.Tests
             using (Canvas lobjCanvas = new Canvas(H.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow("Lines", DiagramKind.W_ba5cefb30b8b45c7a1b796b29f9e65d9_W).DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR))
             {
                 var lobjLine = new ERDiagram.ERRelation(lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(lintSource, 40, 40), lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(lintTarget, 40, 400), lobjCanvas.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                lobjCanvas.AddConnectorList(lobjLine);
                 var lobjRow = H.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(lobjLine.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
+                Point[] larrRoute = lobjLine.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+                Point lptMiddle = new Point((larrRoute[1].X + larrRoute[2].X) / 2, (larrRoute[1].Y + larrRoute[2].Y) / 2);
+                bool lblnSaved = false;
                 using (DialogDriver lobjDriver = new DialogDriver())
-                using (var lobjDialog = new BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting(lobjRow.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR))
                 {
-                    lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
-                    Console.WriteLine("DBG " + string.Join("|", lobjDriver.Messages));
-                    Assert.Empty(lobjDriver.Messages);
-                    Assert.Equal(lobjRow.Text, Find<TextBox>(lobjDialog, "W_592afb1abe4d40de955e71a008be12f0_W").Text);
-                    Assert.Equal(lobjRow.MiddleLineBase == 0, Find<RadioButton>(lobjDialog, "W_e621f7e5ac884572b8ef2df5f6c2a636_WBase").Checked);
-                    // the rows' default label font is a Windows font; pick an installed one as the user would
-                    foreach (string lstrFont in new[] { "W_ca37cc483cbb40ac817732d9f0160e1f_W", "W_287606ff182e499fab61847868dbb642_W", "W_7698da19e51f457aa844f8d18f291541_W" })
+                    // a double-click on the line opens its settings dialog
+                    lobjDriver.On<BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting>(lobjDialog =>
                     {
-                        Find<ComboBox>(lobjDialog, lstrFont).SelectedIndex = 0;
-                    }
-                    Find<TextBox>(lobjDialog, "W_592afb1abe4d40de955e71a008be12f0_W").Text = "has";
-                    Find<ComboBox>(lobjDialog, "W_ece5d7ddba904f26b322d0d02afd0e3c_W").SelectedItem = "Dash";
-                    Find<NumericUpDown>(lobjDialog, "W_6390d5f841f3494bb746eb1fa9410677_W").Value = 25;
-                    Find<RadioButton>(lobjDialog, "W_dc168a83d239460ca1b3e1c1804df26d_W").Checked = true;
-                    lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
-                    Assert.Empty(lobjDriver.Messages);
-                    Assert.True(lobjDialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                        Assert.Empty(lobjDriver.Messages);
+                        Assert.Equal(lobjRow.Text, Find<TextBox>(lobjDialog, "W_592afb1abe4d40de955e71a008be12f0_W").Text);
+                        Assert.Equal(lobjRow.MiddleLineBase == 0, Find<RadioButton>(lobjDialog, "W_e621f7e5ac884572b8ef2df5f6c2a636_WBase").Checked);
+                        // the rows' default label font is a Windows font; pick an installed one as the user would
+                        foreach (string lstrFont in new[] { "W_ca37cc483cbb40ac817732d9f0160e1f_W", "W_287606ff182e499fab61847868dbb642_W", "W_7698da19e51f457aa844f8d18f291541_W" })
+                        {
+                            Find<ComboBox>(lobjDialog, lstrFont).SelectedIndex = 0;
+                        }
+                        Find<TextBox>(lobjDialog, "W_592afb1abe4d40de955e71a008be12f0_W").Text = "has";
+                        Find<ComboBox>(lobjDialog, "W_ece5d7ddba904f26b322d0d02afd0e3c_W").SelectedItem = "Dash";
+                        Find<NumericUpDown>(lobjDialog, "W_6390d5f841f3494bb746eb1fa9410677_W").Value = 25;
+                        Find<RadioButton>(lobjDialog, "W_dc168a83d239460ca1b3e1c1804df26d_W").Checked = true;
+                        lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                        Assert.Empty(lobjDriver.Messages);
+                        lblnSaved = lobjDialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W;
+                    });
+                    Call(lobjCanvas, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, lptMiddle.X, lptMiddle.Y, 0));
                 }
+                Assert.True(lblnSaved);
                 Assert.Equal("has", lobjRow.Text);
                 Assert.Equal((int)System.Drawing.Drawing2D.DashStyle.Dash, lobjRow.DONT_DISASSEMBLE_ME4a3adfca1bd74a94aaca131f80cbda4eMELVODOR);
                 Assert.Equal(25, lobjRow.MiddleLineX);
@@ -435,6 +450,10 @@ namespace BrabeNia.Tests
                     Assert.Equal((int)DiagramKind.DForm, lobjBody.DiagramBunRui);
                     Assert.Equal(-1, lobjForm.HeaderDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                     Assert.Equal(lobjForm.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR, H.GetImageObjRow(lobjScreen.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR).DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
+                    // a double-click on the screen shape opens its body's diagram in the main window
+                    Call(lobjScreen, "OnDoubleClick", EventArgs.Empty);
+                    Window lobjOpened = Main.MdiChildren.OfType<Window>().Single(w => w.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR == lobjBody.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                    lobjOpened.Close();
 
                     lobjDriver.Answer = DialogResult.No;
                     lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(15);
