@@ -37,10 +37,10 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             cboGroup.Items.Clear();
-            cboGroup.Items.Add(new GroupItem(-1, "（なし）"));
+            cboGroup.Items.Add(new KeyValuePairItem(-1, "（なし）"));
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow lobjGroup in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
             {
-                cboGroup.Items.Add(new GroupItem(lobjGroup.DiagramGroupID, lobjGroup.Name));
+                cboGroup.Items.Add(new KeyValuePairItem(lobjGroup.DiagramGroupID, lobjGroup.Name));
             }
             int lintGroupID = mintGroupID;
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID);
@@ -62,7 +62,7 @@ namespace TalroLin
             cboGroup.SelectedIndex = 0;
             for (int i = 0; i < cboGroup.Items.Count; i++)
             {
-                if (((GroupItem)cboGroup.Items[i]).ID == lintGroupID)
+                if (((KeyValuePairItem)cboGroup.Items[i]).ID == lintGroupID)
                 {
                     cboGroup.SelectedIndex = i;
                 }
@@ -83,30 +83,13 @@ namespace TalroLin
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID)
                 ?? W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (W_b53c424c380a4f1da8a5e0a9af0d2853_W)cboKind.SelectedIndex);
             lobjRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtName.Text.Trim();
-            lobjRow.DiagramGroupID = ((GroupItem)cboGroup.SelectedItem).ID;
+            lobjRow.DiagramGroupID = ((KeyValuePairItem)cboGroup.SelectedItem).ID;
             lobjRow.IsOutput = chkIsOutput.Checked;
             lobjRow.NoOutputRiyu = txtNoOutputRiyu.Text;
             lobjRow.Description = txtDescription.Text;
             W_142dd203743346cdb71c2710c47979e1_W = lobjRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
             W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
             Close();
-        }
-
-        private sealed class GroupItem
-        {
-            public readonly int ID;
-            private readonly string mstrName;
-
-            public GroupItem(int pintID, string pstrName)
-            {
-                ID = pintID;
-                mstrName = pstrName;
-            }
-
-            public override string ToString()
-            {
-                return mstrName;
-            }
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -45,13 +45,13 @@ namespace TalroLin
             cboDataType.Items.Clear();
             foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow lobjType in W_9a698b2a397e4aae969fed47543a572b_W.W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataType)
             {
-                cboDataType.Items.Add(new ListItem(lobjType.DataTypeID, lobjType.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                cboDataType.Items.Add(new KeyValuePairItem(lobjType.DataTypeID, lobjType.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
             }
             cboGroup.Items.Clear();
-            cboGroup.Items.Add(new ListItem(-1, "（なし）"));
+            cboGroup.Items.Add(new KeyValuePairItem(-1, "（なし）"));
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lobjGroup in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup.Select("", "Sort ASC"))
             {
-                cboGroup.Items.Add(new ListItem(lobjGroup.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR, lobjGroup.Name));
+                cboGroup.Items.Add(new KeyValuePairItem(lobjGroup.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR, lobjGroup.Name));
             }
             int lintGroupID = mintGroupID;
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(mintDomainID);
@@ -107,10 +107,10 @@ namespace TalroLin
             lobjRow.IsAutoIdentity = chkIsAutoIdentity.Checked;
             lobjRow.IsOutput = chkIsOutput.Checked;
             lobjRow.NoOutputRiyu = txtNoOutputRiyu.Text;
-            lobjRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR = ((ListItem)cboGroup.SelectedItem).ID;
+            lobjRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR = ((KeyValuePairItem)cboGroup.SelectedItem).ID;
             if (cboDataType.SelectedItem != null)
             {
-                lobjRow.DataTypeID = ((ListItem)cboDataType.SelectedItem).ID;
+                lobjRow.DataTypeID = ((KeyValuePairItem)cboDataType.SelectedItem).ID;
             }
             if (lobjRow.RowState == DataRowState.Detached)
             {
@@ -131,27 +131,10 @@ namespace TalroLin
             pobjCombo.SelectedIndex = pobjCombo.Items.Count > 0 ? 0 : -1;
             for (int i = 0; i < pobjCombo.Items.Count; i++)
             {
-                if (((ListItem)pobjCombo.Items[i]).ID == pintID)
+                if (((KeyValuePairItem)pobjCombo.Items[i]).ID == pintID)
                 {
                     pobjCombo.SelectedIndex = i;
                 }
-            }
-        }
-
-        private sealed class ListItem
-        {
-            public readonly int ID;
-            private readonly string mstrName;
-
-            public ListItem(int pintID, string pstrName)
-            {
-                ID = pintID;
-                mstrName = pstrName;
-            }
-
-            public override string ToString()
-            {
-                return mstrName;
             }
         }
 

@@ -39,14 +39,14 @@ namespace TalroLin
             }
             lobjJob.Run();
         }
+    }
 
-        /// <summary>一覧の一行（ID と表示名）</summary>
-        private sealed class KeyValuePairItem
-        {
-            public readonly int ID;
-            private readonly string mstrText;
-            public KeyValuePairItem(int pintID, string pstrText) { ID = pintID; mstrText = pstrText; }
-            public override string ToString() => mstrText;
-        }
+    /// <summary>一覧・コンボの一行（ID と表示名）</summary>
+    internal sealed class KeyValuePairItem
+    {
+        public readonly int ID;
+        private readonly string mstrText;
+        public KeyValuePairItem(int pintID, string pstrText) { ID = pintID; mstrText = pstrText; }
+        public override string ToString() => mstrText;
     }
 }
