@@ -44,6 +44,8 @@ namespace BrabeNia.Tests
         private static List<string> Answering(Action pobjAction, DialogResult pobjAnswer = DialogResult.Yes, string pstrFile = null)
         {
             List<string> lobjMessages = new List<string>();
+            // Mono's file dialog falls back to the desktop folder when the folder it remembers is gone, and stops if that is missing too.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             using (Timer lobjTimer = new Timer())
             {
                 lobjTimer.Interval = 100;

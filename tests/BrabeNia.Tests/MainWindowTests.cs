@@ -9,6 +9,7 @@ using System.Threading;
 using System.Reflection;
 using System.Windows.Forms;
 using BelreLin.form;
+using HarmonyLib;
 using Microsoft.CSharp;
 using TalroLin;
 using Xunit;
@@ -256,6 +257,45 @@ class P {
             {
                 GSCConst.W_f7bad8506bf745078147aeb88669fe81_W = lstrSaved;
                 lobjServer.Stop();
+            }
+        }
+
+        private static string mstrStarted;
+
+        private static bool RecordStart(string fileName, ref Process __result)
+        {
+            mstrStarted = fileName;
+            __result = null;
+            return false;
+        }
+
+        [Fact]
+        public void TheBugReportMailCarriesTheVipNumberAndNameInItsSubjectAndBody()
+        {
+            // Process.Start is where the mail client would open; it records the mailto: text instead.
+            Harmony lobjHarmony = new Harmony("brabenia.tests.mail");
+            lobjHarmony.Patch(typeof(Process).GetMethod("Start", new[] { typeof(string) }), new HarmonyMethod(typeof(MainWindowTests).GetMethod("RecordStart", BindingFlags.NonPublic | BindingFlags.Static)));
+            string lstrVip = H.W_25c4003540294c60aae0cc8786b68543_W;
+            string lstrName = H.W_c35e23f28842474582dd91fd8377235f_W;
+            try
+            {
+                H.W_25c4003540294c60aae0cc8786b68543_W = "V-2041";
+                H.W_c35e23f28842474582dd91fd8377235f_W = "Tester";
+                using (Main lobjMain = new Main())
+                {
+                    mstrStarted = null;
+                    lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(33);
+                }
+                Assert.Contains(H.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "\r\n?subject=", mstrStarted);
+                Assert.Contains("_【V-2041：", mstrStarted);
+                Assert.Contains("【報告者氏名】%0D%0A\r\nTester%0D%0A%0D%0A", mstrStarted);
+                Assert.Contains("【VIP番号】%0D%0A\r\nV-2041%0D%0A", mstrStarted);
+            }
+            finally
+            {
+                H.W_25c4003540294c60aae0cc8786b68543_W = lstrVip;
+                H.W_c35e23f28842474582dd91fd8377235f_W = lstrName;
+                lobjHarmony.UnpatchAll("brabenia.tests.mail");
             }
         }
 
