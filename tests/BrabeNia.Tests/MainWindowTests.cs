@@ -78,7 +78,8 @@ namespace BrabeNia.Tests
                 {
                     foreach (Form lobjForm in new ArrayList(Application.OpenForms))
                     {
-                        if (lobjForm.Visible && lobjForm.Modal && lobjForm.GetType().Name != "MessageBoxForm" && lobjForm.GetType().Name != "DialogForm")
+                        // a numbered command (the dialog's load) still runs while the wait cursor shows
+                        if (lobjForm.Visible && lobjForm.Modal && lobjForm.Cursor != Cursors.WaitCursor && lobjForm.GetType().Name != "MessageBoxForm" && lobjForm.GetType().Name != "DialogForm")
                         {
                             pobjDialog(lobjForm);
                         }
