@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -52,9 +53,11 @@ namespace BrabeNia.Tests
         /// <summary>
         /// Runs the action while timers answer what it opens: message boxes with Yes, the folder picker with
         /// pstrFolder, and any other dialog through pobjDialog (on its own timer, so a box it opens is answered too).
+        /// Returns the texts of the message boxes.
         /// </summary>
-        private static void Answering(Action pobjAction, string pstrFolder, Action<Form> pobjDialog)
+        private static List<string> Answering(Action pobjAction, string pstrFolder, Action<Form> pobjDialog)
         {
+            List<string> lobjMessages = new List<string>();
             using (System.Windows.Forms.Timer lobjBoxes = new System.Windows.Forms.Timer())
             using (System.Windows.Forms.Timer lobjDialogs = new System.Windows.Forms.Timer())
             {
@@ -65,6 +68,7 @@ namespace BrabeNia.Tests
                     {
                         if (lobjForm.GetType().Name == "MessageBoxForm")
                         {
+                            lobjMessages.Add(Field<string>(lobjForm, "msgbox_text"));
                             lobjForm.DialogResult = DialogResult.Yes;
                         }
                         else if (lobjForm.GetType().Name == "DialogForm" && lobjForm.Visible)
@@ -89,6 +93,7 @@ namespace BrabeNia.Tests
                 lobjDialogs.Start();
                 pobjAction();
             }
+            return lobjMessages;
         }
 
         [Fact]
@@ -191,6 +196,23 @@ class P {
                 Assert.Equal("Orders", lobjTree.Nodes[2].Nodes[0].Text);
                 int lintEntityID = int.Parse(lobjTree.Nodes[1].Nodes[0].Nodes[0].Name);
                 Assert.Equal("ORDER_NO", H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Single(c => c.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == lintEntityID).ColumnNameDB);
+            }
+        }
+
+        [Fact]
+        public void TheDesignDocumentIsNotThereWithoutAProjectAndIsWrittenAfterASaveAs()
+        {
+            using (Main lobjMain = new Main())
+            {
+                IntPtr lobjHandle = lobjMain.Handle;
+                // no project: viewing the document (command 58) says it has not been made
+                Assert.Equal(new[] { H.W_09e947312a094266b385e9fec760ec8f_W }, Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(58), mstrFolder, pobjForm => { }));
+                // save as (command 9) into a new folder, then the design document (command 19) is written there
+                Directory.CreateDirectory(mstrFolder);
+                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(9), mstrFolder, pobjForm => { });
+                Assert.Empty(Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(19), mstrFolder, pobjForm => { }));
+                Assert.True(File.Exists(Path.Combine(mstrFolder, "index.htm")));
+                Assert.NotEmpty(Directory.GetFiles(Path.Combine(mstrFolder, "pages"), "*", SearchOption.AllDirectories));
             }
         }
 

@@ -167,7 +167,10 @@ namespace TalroLin
 
         public static W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow GetDONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR.FirstOrDefault();
 
-        public static W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W GetW_eff73835486d4536a9b417b3d0bcdcf0_W() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.Project.FirstOrDefault();
+        /// <summary>プロジェクト（システムフォルダー）行。プロジェクトが無くてもあるよう、無ければ名前とフォルダーを空にして作る（保存時に入る）</summary>
+        public static W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W GetW_eff73835486d4536a9b417b3d0bcdcf0_W() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.Project.FirstOrDefault() ??
+            AddRow(W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.Project, "DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR", "", "DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR", "",
+                "DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR", Environment.UserName, "CreateDate", DateTime.Now, "DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR", "");
 
         public static W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow GetBaseOptionsRow() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.BaseOptions.FirstOrDefault();
 
@@ -411,10 +414,13 @@ namespace TalroLin
             {
                 Directory.CreateDirectory(W_96caa683df7341a7827ff358e51a440b_W);
                 W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
-                if (lobjProject != null)
+                // プロジェクト無しで作った行は、最初に保存するフォルダーの名前を取る。フォルダーは「名前を付けて保存」でも今のものにする
+                if (W_2e3542761ab64e769347fa515c5050bb_W(lobjProject.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR))
                 {
-                    lobjProject.UpdateDate = DateTime.Now;
+                    lobjProject.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR = Path.GetFileName(Path.GetFullPath(W_96caa683df7341a7827ff358e51a440b_W).TrimEnd(Path.DirectorySeparatorChar));
                 }
+                lobjProject.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR = W_96caa683df7341a7827ff358e51a440b_W;
+                lobjProject.UpdateDate = DateTime.Now;
                 ERModel.WriteXml(Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, ERModelFile));
                 DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.WriteXml(Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, DesignFile));
             }
@@ -441,14 +447,7 @@ namespace TalroLin
             ReadXml(ERModel, Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, ERModelFile));
             ReadXml(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel, Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, DesignFile));
             ReadSetting(W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W);
-            W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
-            if (lobjProject == null)
-            {
-                lobjProject = AddRow(W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.Project, "DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR", Path.GetFileName(Path.GetFullPath(W_96caa683df7341a7827ff358e51a440b_W).TrimEnd(Path.DirectorySeparatorChar)),
-                    "DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR", "", "DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR", Environment.UserName, "CreateDate", DateTime.Now);
-            }
-            lobjProject.DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR = pstrVersion;
-            lobjProject.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR = W_96caa683df7341a7827ff358e51a440b_W;
+            GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR = pstrVersion;
             W_e1a635a9f80746649b5b944a1d7cc308_W();
         }
 
