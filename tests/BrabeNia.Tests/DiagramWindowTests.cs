@@ -407,14 +407,21 @@ namespace BrabeNia.Tests
                     {
                         Find<TextBox>(f, "txtGyoMuMeiSyo").Text = "受注";
                         f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
                         f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
                     });
                     Call(lobjWindow, "Diagram_SetumeisyoEditRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
                     Assert.Equal("受注", H.GetGMSpecificRow(lintItem).GyoMuMeiSyo);
-                    var lobjStep = Assert.Single(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 1));
+                    var lobjStep = H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 1)[0];
                     Assert.Equal("シナリオ1", lobjStep.GMDescription);
                     Assert.Equal(H.ActionLabel, lobjStep.GMFlowAction);
                     Assert.Empty(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 2));
+                    // opened again, the document shows both saved rows (a row with no related item is read back too)
+                    int lintMessages = lobjDriver.Messages.Count, lintShown = 0;
+                    lobjDriver.On<W_b0ba1619b1cc4fb3b3079517a0f82b79_W>(f => lintShown = Find<DataGridView>(f, "dgvBase").Rows.Count);
+                    Call(lobjWindow, "Diagram_SetumeisyoEditRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
+                    Assert.Equal(2, lintShown);
+                    Assert.Equal(lintMessages, lobjDriver.Messages.Count);
 
                     // screen capture from a screen shape: the area picker opens (closed here), then the main window is minimized
                     Call(lobjWindow, "Diagram_SystemFormCapture", CanvasOf(lobjWindow), new EventArgs9d { W_53298e64f64241ff8417c11ba748455b_W = 1 });

@@ -81,7 +81,8 @@ namespace TalroLin
         W_81b6b59e1e6646d6bddb83073f75c813_W = SubActivity,
         W_93be9c7a35df440bb82d80db521c50a2_W = Form,
         Batch = 80,
-        画面フロー図 = 81,
+        // 業務一覧（HTML 出力）が業務図から拾う図形：業務処理（説明書を編集する図形）と機能
+        画面フロー図 = Process,
         // 業務説明書の関連処理（EvviVan.ItemEnum が保存する値：機能 111、画面 104、帳票 14）
         帳票処理フロー図 = 111,
         帳票レイアウト = 104,

@@ -335,7 +335,7 @@ namespace TalroLin
 
         public class GMSpecificDetailDataTable : ESDataTable<GMSpecificDetailRow>
         {
-            public GMSpecificDetailDataTable() : base("GMSpecificDetail", "GMSpecificDetailID") { }
+            public GMSpecificDetailDataTable() : base("GMSpecificDetail", "GMSpecificDetailID") { Columns["GMFlowKanrenSyoriType"].DefaultValue = -1; }
         }
 
         public class GMSpecificDetailRow : ESDataRow
