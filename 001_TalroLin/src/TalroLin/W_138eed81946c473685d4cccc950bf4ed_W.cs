@@ -129,6 +129,12 @@ namespace TalroLin
         {
             W_5a208e5ed1824e288ecde83047aa8300_W.W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew();
         }
+        /// <summary>Mono の Refresh は子の一段目までしか描き直さないので、キャンバスも今の設定で描き直す</summary>
+        public override void Refresh()
+        {
+            base.Refresh();
+            W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew();
+        }
         public void W_e4dc12c7d2904134bfeac3102561e565_W()
         {
             W_5a208e5ed1824e288ecde83047aa8300_W.W_e4dc12c7d2904134bfeac3102561e565_W();

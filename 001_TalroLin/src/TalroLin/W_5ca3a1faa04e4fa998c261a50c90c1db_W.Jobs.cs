@@ -38,6 +38,7 @@ namespace TalroLin
                 lobjJob.SelectedDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.AddRange(lobjList.CheckedItems.Cast<KeyValuePairItem>().Select(i => i.ID));
             }
             lobjJob.Run();
+            RedrawDiagrams(pobjForm);
         }
     }
 

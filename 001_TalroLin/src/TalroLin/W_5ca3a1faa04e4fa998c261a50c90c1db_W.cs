@@ -457,6 +457,7 @@ namespace TalroLin
                 }
                 lobjWindow = new W_138eed81946c473685d4cccc950bf4ed_W(pintDiagramID, (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm);
                 lobjWindow.MdiParent = pobjForm;
+                lobjWindow.Text = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pintDiagramID).DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
                 lobjWindow.Show();
             }
             lobjWindow.WindowState = FormWindowState.Maximized;
@@ -588,7 +589,7 @@ namespace TalroLin
             W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDataTable lobjLines = lobjModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR;
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLine in lobjLines.Select(DiagramIDColumn + "=" + lintSourceID))
             {
-                bool lblnTables = !(!lobjLine.IsNull("SourceNodeIsNode") && lobjLine.SourceNodeIsNode) && !(!lobjLine.IsNull("TargetNodeIsNode") && lobjLine.TargetNodeIsNode);
+                bool lblnTables = !lobjLine.IsNull("SourceNodeIsNode") && lobjLine.SourceNodeIsNode && !lobjLine.IsNull("TargetNodeIsNode") && lobjLine.TargetNodeIsNode;
                 if (lblnTables && lobjTableIDs.ContainsKey(lobjLine.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID) && lobjTableIDs.ContainsKey(lobjLine.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID))
                 {
                     W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLineCopy = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow)CopyRow(lobjLine, lobjLines.PrimaryKey[0].ColumnName);
