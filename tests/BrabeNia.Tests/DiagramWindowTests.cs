@@ -370,6 +370,60 @@ namespace BrabeNia.Tests
         }
 
         [Fact]
+        public void ReusingADiagramAsAnERModelCopiesItsTablesWithTheRelationLineAndTitlesTheNewWindow()
+        {
+            TreeView lobjTree = Field<TreeView>(Main, "W_ac196b9d2e6b4325a1f781347fbacf59_W");
+            using (Window lobjWindow = Open(DiagramKind.W_ba5cefb30b8b45c7a1b796b29f9e65d9_W))
+            {
+                Canvas lobjCanvas = CanvasOf(lobjWindow);
+                int lintID = lobjCanvas.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
+                lobjCanvas.AddConnectorList(new ERDiagram.ERRelation(lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(NewTable("Parent"), 40, 40), lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(NewTable("Child"), 40, 400), lintID));
+                Main.W_1937f9c7379e47e4b076e56129e83bc9_W();
+                lobjTree.SelectedNode = lobjTree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Name == lintID.ToString());
+                // what command 53 runs after its question and the save
+                Field<W_5ca3a1faa04e4fa998c261a50c90c1db_W>(Main, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W").CopyToERModel(Main, lobjTree, Field<ContextMenuStrip>(Main, "W_479f8b508bf84d0682c1b542d48c925b_W"));
+                using (Window lobjCopy = Main.MdiChildren.OfType<Window>().Single(w => w.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR == int.Parse(lobjTree.SelectedNode.Name)))
+                {
+                    Assert.Equal("Test", lobjCopy.Text);
+                    lobjCopy.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                    Assert.Equal(2, CanvasOf(lobjCopy).mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.Count);
+                    Assert.Single(CanvasOf(lobjCopy).mobjLineList);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheColumnDetailCommandRedrawsTheOpenDiagram()
+        {
+            using (W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = new W_a6043b63a207443dbf62aeb2184c1acf_W())
+            {
+                // shown without its load (command 0, which ends at the licence check): the test begins behind it
+                lobjMain.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), lobjMain, "W_a6043b63a207443dbf62aeb2184c1acf_W_Load");
+                lobjMain.Show();
+                Window lobjWindow = new Window(H.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow("Detail", DiagramKind.W_ba5cefb30b8b45c7a1b796b29f9e65d9_W).DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, lobjMain) { MdiParent = lobjMain };
+                lobjWindow.Show();
+                Shape lobjTable = CanvasOf(lobjWindow).W_00cdb547da144203b1356aa1cc38553b_W(NewTable("Detailed"), 40, 40);
+                Func<string> Drawn = () =>
+                {
+                    for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(30); }
+                    Rectangle lrctTable = lobjTable.RectangleToScreen(lobjTable.ClientRectangle);
+                    using (Bitmap lobjScreen = new Bitmap(lrctTable.Width, lrctTable.Height))
+                    using (MemoryStream lobjBytes = new MemoryStream())
+                    {
+                        using (Graphics g = Graphics.FromImage(lobjScreen)) g.CopyFromScreen(lrctTable.Location, Point.Empty, lrctTable.Size);
+                        lobjScreen.Save(lobjBytes, System.Drawing.Imaging.ImageFormat.Bmp);
+                        return Convert.ToBase64String(lobjBytes.ToArray());
+                    }
+                };
+                string lstrBefore = Drawn();
+                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(61);
+                string lstrAfter = Drawn();
+                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(61);
+                Assert.NotEqual(lstrBefore, lstrAfter);
+            }
+        }
+
+        [Fact]
         public void ACRUDRequestAndADescriptionRequestFromTheCanvasEditTheBusinessItem()
         {
             int lintTable = NewTable("CrudTarget");
