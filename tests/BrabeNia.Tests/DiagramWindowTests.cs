@@ -393,6 +393,32 @@ namespace BrabeNia.Tests
         }
 
         [Fact]
+        public void DeletingATableFromTheTreeTakesItsShapeAndRelationLineOffTheOpenDiagramAndItsRows()
+        {
+            int lintGone = NewTable("Gone");
+            using (Window lobjWindow = new Window(H.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow("Delete", DiagramKind.W_ba5cefb30b8b45c7a1b796b29f9e65d9_W).DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, Main) { MdiParent = Main })
+            {
+                lobjWindow.Show();
+                Canvas lobjCanvas = CanvasOf(lobjWindow);
+                int lintID = lobjCanvas.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
+                lobjCanvas.AddConnectorList(new ERDiagram.ERRelation(lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(NewTable("Stays"), 40, 40), lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(lintGone, 40, 400), lintID));
+                // what the tree's delete command (17) runs on the selected table node
+                using (DialogDriver lobjDriver = new DialogDriver { Answer = DialogResult.Yes })
+                {
+                    Field<W_5ca3a1faa04e4fa998c261a50c90c1db_W>(Main, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W").W_a21b65928dc24de988aa37e95301fdbd_W(Main, Field<TreeView>(Main, "W_ac196b9d2e6b4325a1f781347fbacf59_W"), lintGone);
+                    Assert.Single(lobjDriver.Messages);
+                }
+                Assert.Null(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lintGone));
+                var lobjLeft = Assert.IsAssignableFrom<TableShape>(Assert.Single(lobjCanvas.mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList));
+                Assert.NotEqual(lintGone, lobjLeft.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR());
+                Assert.Single(lobjCanvas.Controls.OfType<TableShape>());
+                Assert.Empty(lobjCanvas.mobjLineList);
+                Assert.Empty(H.ERModel.TableShape.Select("ObjectID=" + lintGone));
+                Assert.Empty(H.ERModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + lintID));
+            }
+        }
+
+        [Fact]
         public void TheColumnDetailCommandRedrawsTheOpenDiagram()
         {
             using (W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = new W_a6043b63a207443dbf62aeb2184c1acf_W())

@@ -234,12 +234,16 @@ namespace TalroLin
             }
         }
 
-        /// <summary>描き直す（図形も線も）</summary>
+        /// <summary>描き直す（図形も線も）。行の無くなったテーブル（削除したエンティティ）の図形は、付いた線と共に除く。</summary>
         public void W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew()
         {
             BackColor = ReadDiagram(r => ColorTranslator.FromHtml(r.BackColor), BackColor);
-            foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList)
+            foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.ToArray())
             {
+                if (lobjShape is DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR && W_9a698b2a397e4aae969fed47543a572b_W.GetTableShapeRow(lobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR) == null)
+                {
+                    RemoveDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR(lobjShape);
+                }
                 lobjShape.Invalidate();
             }
             Invalidate();

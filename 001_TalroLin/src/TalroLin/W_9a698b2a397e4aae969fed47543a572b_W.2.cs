@@ -63,11 +63,16 @@ namespace TalroLin
             return lobjRow == null ? -1 : lobjRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR;
         }
 
-        /// <summary>エンティティを、そのカラムとカラムリレーションと共に削除する</summary>
+        /// <summary>エンティティを、そのカラムとカラムリレーション、ダイヤグラム上の図形とその図形に付いた ER の線と共に削除する</summary>
         public static void RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(int pintID)
         {
             RemoveRows(ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn, "DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + pintID);
             RemoveRows(ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelation, "SrcDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + pintID + " OR DesDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + pintID);
+            foreach (DataRow lobjShape in ERModel.TableShape.Select("ObjectID=" + pintID))
+            {
+                RemoveRows(ERModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR, string.Format("(SourceNodeIsNode=true AND SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID={0}) OR (TargetNodeIsNode=true AND TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID={0})", lobjShape["TableID"]));
+                ERModel.TableShape.Rows.Remove(lobjShape);
+            }
             RemoveRow(ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR, pintID);
         }
 
