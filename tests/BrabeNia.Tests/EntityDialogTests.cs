@@ -84,14 +84,14 @@ namespace BrabeNia.Tests
             return lobjMessages;
         }
 
-        private static T Get<T>(object pobjForm, string pstrName)
+        internal static T Get<T>(object pobjForm, string pstrName)
         {
             const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
             FieldInfo lobjField = pobjForm.GetType().GetField(pstrName, flags);
             return (T)(lobjField != null ? lobjField.GetValue(pobjForm) : pobjForm.GetType().GetProperty(pstrName, flags).GetValue(pobjForm, null));
         }
 
-        private static DataGridView Columns(Dialog pobjDialog)
+        internal static DataGridView Columns(Dialog pobjDialog)
         {
             return Get<DataGridView>(pobjDialog, "W_7200e5fced894fe59921cb3c0b2dfbb4_W");
         }
@@ -102,7 +102,7 @@ namespace BrabeNia.Tests
             Assert.Empty(Answering(() => pobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(pintCommand)));
         }
 
-        private static Dialog Open(int pintEntityID)
+        internal static Dialog Open(int pintEntityID)
         {
             Dialog lobjDialog = pintEntityID == 0 ? new Dialog() : new Dialog(pintEntityID);
             lobjDialog.CreateControl();

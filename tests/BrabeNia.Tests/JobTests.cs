@@ -45,7 +45,7 @@ namespace BrabeNia.Tests
             lobjTable.EntityName = pstrName;
             lobjTable.TableName = pstrName;
             H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lobjTable);
-            // each column is "name type [key] [must] [auto]"
+            // each column is "name type[(length)] [key] [must] [auto]"
             for (int i = 0; i < pobjColumns.Length; i++)
             {
                 string[] lobjParts = pobjColumns[i].Split(' ');
@@ -54,7 +54,9 @@ namespace BrabeNia.Tests
                 lobjColumn.DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR = i + 1;
                 lobjColumn.ColumnName = lobjParts[0];
                 lobjColumn.ColumnNameDB = lobjParts[0];
-                lobjColumn.DataType = lobjParts[1];
+                string[] lobjType = lobjParts[1].TrimEnd(')').Split('(');
+                lobjColumn.DataType = lobjType[0];
+                lobjColumn.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR = lobjType.Length > 1 ? lobjType[1] : "";
                 lobjColumn.IsKey = lobjParts.Contains("key");
                 lobjColumn.IsMust = lobjParts.Contains("must");
                 lobjColumn.IsAutoIdentity = lobjParts.Contains("auto");
@@ -63,7 +65,7 @@ namespace BrabeNia.Tests
             return lobjTable;
         }
 
-        /// <summary>A table definition as the database's INFORMATION_SCHEMA gives it: "table column type nullable key".</summary>
+        /// <summary>A table definition as the database's INFORMATION_SCHEMA gives it: "table column nullable key type" (the type may hold spaces).</summary>
         private static DataTable Catalog(params string[] pobjRows)
         {
             DataTable lobjTable = new DataTable();
@@ -76,8 +78,8 @@ namespace BrabeNia.Tests
             int lintPosition = 0;
             foreach (string lstrRow in pobjRows)
             {
-                string[] p = lstrRow.Split(' ');
-                lobjTable.Rows.Add(p[0], p[1], p[2], p[3], DBNull.Value, ++lintPosition, p[4] == "key" ? 1 : 0);
+                string[] p = lstrRow.Split(new[] { ' ' }, 5);
+                lobjTable.Rows.Add(p[0], p[1], p[4], p[2], DBNull.Value, ++lintPosition, p[3] == "key" ? 1 : 0);
             }
             return lobjTable;
         }
@@ -93,15 +95,16 @@ namespace BrabeNia.Tests
         }
 
         [Fact]
-        public void DDLOutputWritesEveryTableInTheProjectDatabasesDialect()
+        public void DDLOutputWritesEveryTableWithItsColumnLengthsInTheProjectDatabasesDialect()
         {
             SetDBType(DBType.W_94869afd62c9480ab534d5b15be9c423_W);
-            AddTable("Item", "ItemNo int key auto", "Title varchar(40) must", "Note text");
+            AddTable("Item", "ItemNo int key auto", "Title varchar(40) must", "Price decimal(10,2)", "Note text");
 
             Assert.Equal(
                 "CREATE TABLE `Item` (" + Environment.NewLine +
                 "    `ItemNo` int NOT NULL AUTO_INCREMENT," + Environment.NewLine +
                 "    `Title` varchar(40) NOT NULL," + Environment.NewLine +
+                "    `Price` decimal(10,2)," + Environment.NewLine +
                 "    `Note` text," + Environment.NewLine +
                 "    PRIMARY KEY (`ItemNo`)" + Environment.NewLine +
                 ");" + Environment.NewLine, ProjectDB().CreateDDL());
@@ -117,7 +120,7 @@ namespace BrabeNia.Tests
             W_816c82a98aed40b197b6f88af22cad71_W lobjDB = ProjectDB();
             lobjDB.W_b92450e90a314d86baf7d96be554c224_W("Legacy");
 
-            List<string> lobjSql = lobjDB.GetSyncSql(Catalog("Customer Code integer NO key", "Customer Extra text YES -"));
+            List<string> lobjSql = lobjDB.GetSyncSql(Catalog("Customer Code NO key integer", "Customer Extra YES - text"));
 
             Assert.Equal(new[]
             {
@@ -134,14 +137,29 @@ namespace BrabeNia.Tests
             W_816c82a98aed40b197b6f88af22cad71_W lobjDB = ProjectDB();
             lobjDB.W_b92450e90a314d86baf7d96be554c224_W("tmp");
 
-            int lintRead = lobjDB.ReadIntoModel(Catalog("Customer Code int(11) NO key", "Customer Mail varchar(80) YES -",
-                "Item ItemNo int(11) NO key", "Item Title varchar(40) NO -", "tmp x int(11) YES -"));
+            int lintRead = lobjDB.ReadIntoModel(Catalog("Customer Code NO key int(11)", "Customer Mail YES - varchar(80)",
+                "Item ItemNo NO key int(11)", "Item Title NO - varchar(40)", "tmp x YES - int(11)"));
 
             Assert.Equal(2, lintRead);
             ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[] lobjColumns = H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRows();
-            Assert.Equal(new[] { "Customer.Code int(11) True True", "Customer.Mail varchar(80) False False", "Item.ItemNo int(11) True True", "Item.Title varchar(40) False True" },
-                lobjColumns.Select(c => H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(c.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR).TableName + "." + c.ColumnNameDB + " " + c.DataType + " " + c.IsKey + " " + c.IsMust));
+            Assert.Equal(new[] { "Customer.Code INT  True True", "Customer.Mail VARCHAR 80 False False", "Item.ItemNo INT  True True", "Item.Title VARCHAR 40 False True" },
+                lobjColumns.Select(c => H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(c.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR).TableName + "." + c.ColumnNameDB + " " + c.DataType + " " +
+                    c.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR + " " + c.IsKey + " " + c.IsMust));
             Assert.Equal(new[] { "Customer", "Item" }, H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().Select(r => r.EntityName));
+        }
+
+        [Fact]
+        public void AReversedTableOpensInTheEntityDialogWithItsColumnsAndTypesFromTheList()
+        {
+            SetDBType(DBType.W_0fc296309fcd4aceaf2b416c44b0f51b_W);
+            ProjectDB().ReadIntoModel(Catalog("T_ORDER ORDER_NO NO key integer", "T_ORDER NOTE_TEXT YES - character varying(40)", "T_ORDER AMOUNT YES - numeric(10,2)", "T_ORDER SHIPPED YES - date"));
+
+            using (W_c723752437544513b78779e5beec9faa_W lobjDialog = EntityDialogTests.Open(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().Single().DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
+            {
+                Assert.Equal("T_ORDER", EntityDialogTests.Get<TextBox>(lobjDialog, "txtTableName").Text);
+                Assert.Equal(new[] { "ORDER_NO INT  True", "NOTE_TEXT VARCHAR 40 False", "AMOUNT DECIMAL 10,2 False", "SHIPPED DATE  False" },
+                    EntityDialogTests.Columns(lobjDialog).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[4].Value + " " + r.Cells[5].Value + " " + r.Cells[6].Value + " " + r.Cells[1].Value));
+            }
         }
 
         [Fact]

@@ -362,7 +362,7 @@ namespace TalroLin
         #region 行の追加・削除
 
         /// <summary>行を作り、列に値を入れて追加する（pobjValues は列名と値を交互に）</summary>
-        private static TRow AddRow<TRow>(ESDataTable<TRow> pobjTable, params object[] pobjValues) where TRow : DataRow
+        internal static TRow AddRow<TRow>(ESDataTable<TRow> pobjTable, params object[] pobjValues) where TRow : DataRow
         {
             TRow lobjRow = (TRow)pobjTable.NewRow();
             for (int i = 0; i < pobjValues.Length; i += 2)
