@@ -353,6 +353,14 @@ namespace BrabeNia.Tests
 
                 Assert.Equal(new[] { "1,2,3", "Sato#KM#Jr,Ito,Abe" }, StoredColumns(lintID).Select(c => c.SampleData));
             }
+            // an empty first value keeps its row
+            using (Dialog lobjDialog = Open(lintID))
+            {
+                Run(lobjDialog, 15);
+                Get<DataGridView>(lobjDialog, "W_9d58324508dc44aa907df87e40ca9970_W").Rows[0].Cells[0].Value = null;
+                Run(lobjDialog, 6);
+                Assert.Equal(",2,3", StoredColumns(lintID)[0].SampleData);
+            }
         }
 
         [Fact]

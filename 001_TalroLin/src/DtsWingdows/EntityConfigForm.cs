@@ -181,10 +181,9 @@ namespace TalroLin
                             }
                             // The first value starts the string and each later value is joined
                             // with the separator, so "a", "", "b" becomes a, then nothing, then b
-                            // between two separators. This relies on IsNullObject treating an
-                            // empty string as null. If it did not, a leading separator would be
-                            // added.
-                            if (Common.IsNullObject(strSample))
+                            // between two separators. The first grid row is found by its index,
+                            // so a leading empty value still keeps its place.
+                            if (objChildRow.Index == 0)
                             {
                                 strSample =strColValue;
                             }
