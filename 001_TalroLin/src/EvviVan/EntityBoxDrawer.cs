@@ -238,6 +238,8 @@ namespace EvviVan
                     }
                     break;
                 case DisplayLevel.Detail:
+                    keyLines.Clear();
+                    otherLines.Clear();
                     index = 0;
                     foreach (string name in keyNames)
                     {
