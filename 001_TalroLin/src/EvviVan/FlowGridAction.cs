@@ -294,7 +294,7 @@ namespace EvviVan
 			{
 				GMDataSet.GMSpecificDetailRow objGMSpecificDetailRow = DataManager.AddGMSpecificDetailRow(pintGyomuID, pintSpecificID);
 				//個別処理詳細
-				objGMSpecificDetailRow.GMDescription = objDataGridViewRow.Cells[1].Value.ToString();
+				objGMSpecificDetailRow.GMDescription = System.Convert.ToString(objDataGridViewRow.Cells[1].Value);
 				//個別処理フロー
 				objGMSpecificDetailRow.GMFlowAction = System.Convert.ToString(objDataGridViewRow.Cells[2].Value);
 				//メッセージIDを取得する
