@@ -265,11 +265,13 @@ namespace FormDesign
 				// Static flag, shared by every instance, that stops re-entry: DrawToBitmap
 				// repaints the control, and that repaint comes back here while the flag is set, so
 				// only the outer call renders the bitmap.
+				bool pSetFlg = false;
 				try
 					{
 					if (!DrawToImageFlg)
 						{
 						DrawToImageFlg = true;
+						pSetFlg = true;
 
 						// The copy rectangle is one pixel larger than the bitmap on each axis,
 						// while the bitmap itself is exactly Width by Height.
@@ -288,7 +290,10 @@ namespace FormDesign
 					{
 					// Reset in finally so an exception from DrawToBitmap or DrawImage cannot leave
 					// the flag set, which would stop every later preview from drawing.
-					DrawToImageFlg = false;
+					if (pSetFlg)
+						{
+						DrawToImageFlg = false;
+						}
 					}
 				}
 			else
