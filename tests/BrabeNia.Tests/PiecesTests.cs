@@ -116,12 +116,15 @@ namespace BrabeNia.Tests
                 {
                     dialog.Show();
                     DataGridView grid = Find<DataGridView>(dialog, "W_9440ef7991044acd849b9ebeb65b2dc9_W");
-                    foreach (string name in new[] { "Spec", "Memo", "Old" })
+                    foreach (string name in new[] { "Spec", "Memo", "Old", "NoFile" })
                     {
                         dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
                         grid.Rows[grid.Rows.Count - 1].Cells[1].Value = name;
                     }
                     mobjRows.AddRange(H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(Item));
+                    // a row deleted before a file was chosen takes its record with it
+                    grid.CurrentCell = grid[1, 3];
+                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
                     grid.Rows[2].Cells[3].Value = "../" + H.W_8c36116f6e564d949ee0ef9bcbdeddc2_W + "/spec.txt";
                     grid.CurrentCell = grid[1, 2];
                     dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);

@@ -260,21 +260,24 @@ namespace TalroLin
 					System.Windows.Forms.DataGridViewRow drSelect = dgrdMain.CurrentRow;
 					// Only the file name is taken from the stored path, so the "../<folder>/name"
 					// form resolves into the shared folder.
-					System.IO.FileInfo f = new System.IO.FileInfo(drSelect.Cells[3].Value.ToString());
-					string filePath = System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.W_3119ec244b604fe1b614eec5f0a8be28_W(), f.Name);
-					if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(filePath))
+					string urlPath = Convert.ToString(drSelect.Cells[3].Value);
+					if (urlPath.Length > 0)
 					{
-						File.Delete(filePath) ;
+						System.IO.FileInfo f = new System.IO.FileInfo(urlPath);
+						string filePath = System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.W_3119ec244b604fe1b614eec5f0a8be28_W(), f.Name);
+						if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(filePath))
+						{
+							File.Delete(filePath) ;
+						}
 					}
 					// The data record is removed after the file. If the file step throws, this
 					// line is skipped.
 					W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow ( int.Parse ( drSelect.Cells[0].Value.ToString() ) ) ;
+					// The grid row is removed only after the data record, so both stay in step.
+					dgrdMain.Rows.RemoveAt(drSelect.Index);
 				}
 				catch
 				{}
-				// The grid row is removed even when the try block failed, because the catch
-				// swallows every exception.
-				dgrdMain.Rows.RemoveAt(dgrdMain.CurrentRow.Index);
 			}
 		}
 		/// <summary>
