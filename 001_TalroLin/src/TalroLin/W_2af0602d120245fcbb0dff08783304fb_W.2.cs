@@ -172,6 +172,7 @@ namespace TalroLin
                             objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
                             objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
                             objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
+                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
                             lstSyoGyomuRow.Add(strSyoGyomuRow + W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineSyo", objDictionary));
                         }
                     }
