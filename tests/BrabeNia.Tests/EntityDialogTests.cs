@@ -331,6 +331,12 @@ namespace BrabeNia.Tests
                 Assert.Equal("5", lobjGrid.Rows[0].Cells[6].Value);
                 Assert.Equal(true, lobjGrid.Rows[2].Cells[1].Value);
                 Assert.Equal("user key", lobjGrid.Rows[2].Cells[13].Value);
+
+                // overwriting from the first row on still appends a later row that matches no column
+                lobjGrid.CurrentCell = lobjGrid[3, 0];
+                Run(lobjDialog, 2);
+                Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25), DialogResult.Yes, lstrXls);
+                Assert.Equal(new[] { "Amount", "User", "Code" }, lobjGrid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
             }
         }
 

@@ -86,7 +86,7 @@ namespace TalroLin
                         }
                         else
                         {
-                            throw new System.Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+                            dataGridRow = mW_06761250b2464ccf9805a581ca7edd37_WAction.AddColumn(this.W_7200e5fced894fe59921cb3c0b2dfbb4_W);
                         }
                     }
                     //物理名が存在しないとき、グリッドに行を追加する
@@ -304,7 +304,7 @@ namespace TalroLin
                 string drP = srP.ReadLine();
                 // The loop is driven by the logical list. If the physical list is shorter, drP
                 // becomes null; the direct assignments then clear the target cell and the
-                // case-insensitive branch throws on ToUpper.
+                // physical-to-logical branches match no row.
                 while (dr != null)
                 {
                     // Only the first grid row whose name matches is updated (break). Any later
@@ -339,7 +339,7 @@ namespace TalroLin
                             if (!form.ReturnIsMojiCaseDistinction)
                             {
                                 //大文字/小文字を区別しない
-                                if (row.Cells[4].Value.ToString().ToUpper() == drP.ToUpper()) 
+                                if (drP != null && row.Cells[4].Value.ToString().ToUpper() == drP.ToUpper()) 
                                 {
                                     row.Cells[3].Value = dr;
                                     break;
