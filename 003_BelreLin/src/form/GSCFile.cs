@@ -26,7 +26,7 @@ namespace BelreLin.form
 			try 
 			{
 				// A missing file throws here; the exception reaches the caller.
-				fileStream = new FileStream(filePath, FileMode.Open);
+				fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 
 				int length = (int)fileStream.Length;
 				byte[] file = new byte[length];
@@ -112,7 +112,7 @@ namespace BelreLin.form
 
 			try 
 			{
-				fileStream = new FileStream(filePath, FileMode.Open);
+				fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 
 				lock(fileStream) 
 				{
@@ -165,7 +165,7 @@ namespace BelreLin.form
 
 			try 
 			{
-				fileStream = new FileStream(filePath, FileMode.Open);
+				fileStream = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 
 				lock(fileStream) 
 				{
@@ -259,7 +259,7 @@ namespace BelreLin.form
 						System.Threading.Thread.Sleep(100);
 						// Only a "file in use by another process" error is retried; any other
 						// error is thrown after the pause.
-						if (exx.Message.IndexOf("このファイルは別のプロセスが使用中です") == -1) 
+						if (exx.Message.IndexOf("このファイルは別のプロセスが使用中です") == -1 || i == RetryCount - 1) 
 						{
 							throw exx;
 						}
@@ -341,7 +341,7 @@ namespace BelreLin.form
 						}
 						fileStream = null;
 						System.Threading.Thread.Sleep(100);
-						if (exx.Message.IndexOf("このファイルは別のプロセスが使用中です") == -1) 
+						if (exx.Message.IndexOf("このファイルは別のプロセスが使用中です") == -1 || i == RetryCount - 1) 
 						{
 							throw exx;
 						}
