@@ -207,6 +207,7 @@ namespace BelreLin.form
 						e.HasMorePages = false;
 						break;
 					case W_23269a05ce174474a1efe42cb00f8ae1_WEnum.OriginalRate:
+						img.Dispose();
 						//拡大率は元に戻したければ、サイズ分割して再配置する
 						if (splitImagePaths.Count == 0)
 						{
@@ -275,6 +276,7 @@ namespace BelreLin.form
 							splitImagePaths = SplitImageVertical(printImagePath, width, e.MarginBounds.Height, 0, 0);
 
 						}
+						img.Dispose();
 						if (splitImagePaths.Count > 0 && printPageIndex < splitImagePaths.Count)
 						{
 							String partPath = splitImagePaths[printPageIndex];
@@ -303,6 +305,7 @@ namespace BelreLin.form
 						}
 						break;
 					default:
+						img.Dispose();
 						e.HasMorePages = false;
 						printPageIndex = 0;
 						// Any other layout value ends the job and resets the page index before
