@@ -53,6 +53,11 @@ namespace BelreLin.form
 
 		}
 
+        private static Version ParseVersion(string text)
+        {
+            return new Version(text.Contains(".") ? text : text + ".0");
+        }
+
         /// <summary>
         /// SCAssemblyコンポーネントを見ます
         /// </summary>
@@ -90,10 +95,10 @@ namespace BelreLin.form
                 }
 
 
-                // If the reply is empty or not a number, double.Parse throws, and the outer catch
-                // ends the check with no message. The number is read using the current culture's
-                // decimal separator.
-                if (check_result != InstallVersion && double.Parse(check_result) > double.Parse(InstallVersion))
+                // If the reply is empty or not a version number, parsing throws, and the outer catch
+                // ends the check with no message. Major and minor parts are compared as separate
+                // integers.
+                if (check_result != InstallVersion && ParseVersion(check_result) > ParseVersion(InstallVersion))
                 {
                     // Shown from the worker thread with no owner window, so the box is not tied to
                     // any open form.
