@@ -331,6 +331,12 @@ namespace BrabeNia.Tests
                 Assert.Equal("5", lobjGrid.Rows[0].Cells[6].Value);
                 Assert.Equal(true, lobjGrid.Rows[2].Cells[1].Value);
                 Assert.Equal("user key", lobjGrid.Rows[2].Cells[13].Value);
+
+                // overwriting from the first row on still appends a later row that matches no column
+                lobjGrid.CurrentCell = lobjGrid[3, 0];
+                Run(lobjDialog, 2);
+                Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25), DialogResult.Yes, lstrXls);
+                Assert.Equal(new[] { "Amount", "User", "Code" }, lobjGrid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
             }
         }
 
@@ -352,6 +358,14 @@ namespace BrabeNia.Tests
                 Run(lobjDialog, 6);
 
                 Assert.Equal(new[] { "1,2,3", "Sato#KM#Jr,Ito,Abe" }, StoredColumns(lintID).Select(c => c.SampleData));
+            }
+            // an empty first value keeps its row
+            using (Dialog lobjDialog = Open(lintID))
+            {
+                Run(lobjDialog, 15);
+                Get<DataGridView>(lobjDialog, "W_9d58324508dc44aa907df87e40ca9970_W").Rows[0].Cells[0].Value = null;
+                Run(lobjDialog, 6);
+                Assert.Equal(",2,3", StoredColumns(lintID)[0].SampleData);
             }
         }
 
