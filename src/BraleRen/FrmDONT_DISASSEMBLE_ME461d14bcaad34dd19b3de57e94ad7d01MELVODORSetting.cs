@@ -43,12 +43,12 @@ namespace BraleRen
 
 		private void Form_Load(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 
 		private void btnCancel_Click(object sender, EventArgs e)

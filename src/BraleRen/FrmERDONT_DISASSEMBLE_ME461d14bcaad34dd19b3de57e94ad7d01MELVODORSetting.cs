@@ -322,7 +322,7 @@ namespace BraleRen
             mobjRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR = cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.SelectedIndex + 1;
 
             //画面を閉じる
-            base.W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            base.OptionFlag = true;
             base.Close();
         }
         #endregion

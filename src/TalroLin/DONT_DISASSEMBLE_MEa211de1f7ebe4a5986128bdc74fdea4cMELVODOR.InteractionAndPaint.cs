@@ -252,7 +252,7 @@ namespace TalroLin
             using (BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting lfrmSetting = new BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting(lobjRelation.ID))
             {
                 lfrmSetting.ShowDialog(FindForm());
-                if (lfrmSetting.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                if (lfrmSetting.OptionFlag)
                 {
                     W_e4dc12c7d2904134bfeac3102561e565_W();
                 }

@@ -30,12 +30,12 @@ namespace TalroLin
             }
             txtPassword.UseSystemPasswordChar = true;
             Button btnOK = new Button { Text = "接続", Location = new Point(154, 152), Size = new Size(75, 25) };
-            btnOK.Click += delegate { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1); };
+            btnOK.Click += delegate { ExecuteCommand(1); };
             Button btnCancel = new Button { Text = "キャンセル", Location = new Point(235, 152), Size = new Size(75, 25), DialogResult = DialogResult.Cancel };
             Controls.Add(btnOK);
             Controls.Add(btnCancel);
             CancelButton = btnCancel;
-            Load += delegate { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0); };
+            Load += delegate { ExecuteCommand(0); };
         }
 
         /// <summary>設定行の接続先を表示する（無ければ localhost とその種類の既定のポート）</summary>
@@ -60,8 +60,8 @@ namespace TalroLin
             lobjSetting.DBPassword = txtPassword.Text;
             W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
             W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).Open().Dispose();
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
-            W_63fef57ac64344e1a618bc7da5c6ddf2_W("接続しました。");
+            OptionFlag = true;
+            ShowMessage("接続しました。");
             Close();
         }
     }

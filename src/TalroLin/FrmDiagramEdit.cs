@@ -28,7 +28,7 @@ namespace TalroLin
             mintDiagramID = pintDiagramID;
             mintGroupID = pintGroupID;
             InitializeComponent();
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         /// <summary>
@@ -87,14 +87,14 @@ namespace TalroLin
             lobjRow.IsOutput = chkIsOutput.Checked;
             lobjRow.NoOutputRiyu = txtNoOutputRiyu.Text;
             lobjRow.Description = txtDescription.Text;
-            W_142dd203743346cdb71c2710c47979e1_W = lobjRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionLevel = lobjRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
+            OptionFlag = true;
             Close();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         private void InitializeComponent()

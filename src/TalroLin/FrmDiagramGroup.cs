@@ -15,7 +15,7 @@ namespace TalroLin
 
         protected override void OnLoad(System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         //表示：グループを並び順で一覧に出す
@@ -70,7 +70,7 @@ namespace TalroLin
                 group.Name = row.Cells[1].Value.ToString();
                 group.Sort = int.Parse(row.Cells[2].Value.ToString());
             }
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
 

@@ -34,7 +34,7 @@ namespace TalroLin
             mintDomainID = pintDomainID;
             mintGroupID = pintGroupID;
             InitializeComponent();
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         /// <summary>
@@ -116,8 +116,8 @@ namespace TalroLin
             {
                 lobjTable.Rows.Add(lobjRow);
             }
-            W_142dd203743346cdb71c2710c47979e1_W = lobjRow.W_d0c22887315c4b9ca1d5e94b1a346e6a_W;
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionLevel = lobjRow.W_d0c22887315c4b9ca1d5e94b1a346e6a_W;
+            OptionFlag = true;
             Close();
         }
 
@@ -140,7 +140,7 @@ namespace TalroLin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         private void InitializeComponent()

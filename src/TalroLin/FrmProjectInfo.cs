@@ -32,12 +32,12 @@ namespace TalroLin
                 lintTop += lobjBoxes[i].Height + 8;
             }
             Button btnOK = new Button { Text = "OK", Location = new Point(274, lintTop + 5), Size = new Size(75, 25) };
-            btnOK.Click += delegate { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1); };
+            btnOK.Click += delegate { ExecuteCommand(1); };
             Button btnCancel = new Button { Text = "キャンセル", Location = new Point(355, lintTop + 5), Size = new Size(75, 25), DialogResult = DialogResult.Cancel };
             Controls.Add(btnOK);
             Controls.Add(btnCancel);
             CancelButton = btnCancel;
-            Load += delegate { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0); };
+            Load += delegate { ExecuteCommand(0); };
         }
 
         /// <summary>プロジェクト行を表示する（プロジェクトが無ければ知らせて閉じる）</summary>
@@ -72,7 +72,7 @@ namespace TalroLin
             lobjProject.DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR = txtDescription.Text;
             lobjProject.DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR = txtAuthor.Text.Trim();
             W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
     }

@@ -14,7 +14,7 @@ namespace TalroLin
         public string W_fbb83a68a3e24297b4b1fca17ef39e94_W = "";
 
         /// <summary>処理が最後まで終わった（作成済み）フラグ</summary>
-        public bool W_f5ea09d39e3c4a978b50aa8101ff668c_W = false;
+        public bool OptionFlag = false;
 
         /// <summary>進捗ウィンドウ。キャンセルボタンで DialogResult が Cancel になる。</summary>
         protected Form W_4fee939ca2fa4573ad516659ba02ad33_W;

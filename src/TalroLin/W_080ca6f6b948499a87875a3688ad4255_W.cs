@@ -107,7 +107,7 @@ namespace TalroLin
 
         private void W_080ca6f6b948499a87875a3688ad4255_W_Load(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         public void SetSelectingLocation(int pW_5ea4db9fae2040c5bb434bcbf09b7430_W, int pW_5b6d532d37714d7a88a7e21d2e56c7e1_W)

@@ -177,7 +177,7 @@ namespace TalroLin
             {
                 // Each placement command first puts the canvas into the same process state before
                 // adding its shape.
-                W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+                DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
                 W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR_Image(mstrLocalImagePath,ImageLayout.Stretch);
             }
         }
@@ -186,7 +186,7 @@ namespace TalroLin
             if (sender is ToolStripMenuItem)
             {
                 mstrLocalImagePath = ((ToolStripMenuItem)sender).Tag.ToString();
-                W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int) W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a955);
+                ExecuteCommand((int) W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a955);
             }
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
@@ -229,7 +229,7 @@ namespace TalroLin
 
         private void ERModel_Load(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a90);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a90);
         }
 
         public void RemoveDONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR(DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR pobjDONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR)
@@ -262,25 +262,25 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_c723752437544513b78779e5beec9faa_W lfrmODSE = new W_c723752437544513b78779e5beec9faa_W();
             lfrmODSE.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = mfrmParent;
             lfrmODSE.ShowDialog();
-            if (lfrmODSE.W_f5ea09d39e3c4a978b50aa8101ff668c_W == true)
+            if (lfrmODSE.OptionFlag == true)
             {
-                mfrmParent.W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(lfrmODSE.W_142dd203743346cdb71c2710c47979e1_W);
+                mfrmParent.W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(lfrmODSE.OptionLevel);
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjTableRow =
-                    W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmODSE.W_142dd203743346cdb71c2710c47979e1_W);
+                    W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmODSE.OptionLevel);
                 if (lobjTableRow != null)
                 {
                     W_5a208e5ed1824e288ecde83047aa8300_W.W_00cdb547da144203b1356aa1cc38553b_W(
-                        lfrmODSE.W_142dd203743346cdb71c2710c47979e1_W);
+                        lfrmODSE.OptionLevel);
                 }
             }
         }
         private void tbTableNew_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a91);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a91);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
         {
@@ -300,7 +300,7 @@ namespace TalroLin
         }
         private void tbRelation_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a92);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a92);
         }
         private void Item_Selected(object sender, EventArgs e)
         {
@@ -312,7 +312,7 @@ namespace TalroLin
             }
             catch (Exception ex)
             {
-                W_63f0cb693ef9488eb365b502850d817f_W(ex);
+                ShowException(ex);
             }
         }
         private void Diagram_DragEnter(object sender, DragEventArgs e)
@@ -351,58 +351,58 @@ namespace TalroLin
                         mintDropTableID = int.Parse(lstrDragData.Substring(4));
                         // The drop point and table ID are kept in fields because the placement
                         // runs through the dispatcher, which passes no arguments.
-                        W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a93);
+                        ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a93);
                         W_5a208e5ed1824e288ecde83047aa8300_W.W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew();
                     }
                 }
             }
             catch (Exception ex)
             {
-                W_63f0cb693ef9488eb365b502850d817f_W(ex);
+                ShowException(ex);
             }
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
         {
             // The alignment chosen by the menu handler is read from the field, so the field must
             // be set before dispatch.
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.W_77d54c70769e4ea8b82ec7bca63e55a7_W(mAlignType);
         }
         private void mnuALeft_Click(object sender, EventArgs e)
         {
             mAlignType = 
                 W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_0cf917f3da274401af4170425c0b5db5_W;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
         }
         private void mnuAVirticalMiddle_Click(object sender, EventArgs e)
         {
             mAlignType =
                 W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_418d58d402cb487e9b71826a13a3158e_W;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
         }
         private void mnuARight_Click(object sender, EventArgs e)
         {
             mAlignType =
                 W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_9a2fc114fe154c40932708ed99ce68e6_W;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
         }
         private void mnuATop_Click(object sender, EventArgs e)
         {
             mAlignType =
                 W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_c0f911f91cc2418b956c78ce3169ace3_W;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
         }
         private void mnuAHorizontalCenter_Click(object sender, EventArgs e)
         {
             mAlignType =
                 W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_4b4493bc2def49d2917d327abf5cb0e6_W;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
         }
         private void mnuABottom_Click(object sender, EventArgs e)
         {
             mAlignType =
                 W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_7afd6789b02247a8b898fb17c50dc683_W;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a94);
         }
         private void tbAlignment_ButtonClick(object sender, EventArgs e)
         {
@@ -425,7 +425,7 @@ namespace TalroLin
         }
         private void tbLine_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a95);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a95);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a96()
         {
@@ -439,47 +439,47 @@ namespace TalroLin
 
         private void Diagram_ProcessReset(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a96);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a96);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a97()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)
                                    DONT_DISASSEMBLE_ME5357257bb2d6411fb11c8fe99519af3cMELVODORTableType.Serviceactivity);
         }
         private void tbComment_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a97);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a97);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a98()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR(
                 (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.
                     W_8623fa53b06741e4a7678383e3fd7bc7_W);
         }
         private void tbDatabase_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a98);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a98);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a99()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.W_270db682f933440c88d4cb579dd94ea4_W();
         }
 
         private void mnuBringToFront_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a99);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a99);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a910()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.W_5ec79461888f495b8af6a0cd35fb312a_W();
         }
         private void mnuSendToBack_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a910);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a910);
         }
         private void tbBringSend_ButtonClick(object sender, EventArgs e)
         {
@@ -487,16 +487,16 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a911()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.W_2dc7318f6d0e409c876f659e9958d8e6_W();
         }
         private void tbSwimLine_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a911);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a911);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a912()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             string lstrEMXMLFile =
               W_9a698b2a397e4aae969fed47543a572b_W.W_fbfa90af3cf74c34a66d35e33c8bf13e_W(
                   W_9a698b2a397e4aae969fed47543a572b_W.W_17d8443a39ef4a95a85364ca60a2f612_W, "");
@@ -506,34 +506,34 @@ namespace TalroLin
             {
                 W_5a208e5ed1824e288ecde83047aa8300_W.W_2669819b492b45258f17a8e3d4e8420b_W(
                     lstrEMXMLFile);
-                W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_55e25af4bf544dcdb3aec2f076c6df02_W);
+                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_55e25af4bf544dcdb3aec2f076c6df02_W);
             }
         }
         private void tbSaveImage_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a912);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a912);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a913()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME19c0089ba65e4481a04663a3e98fdef4MELVODORType.Image);
         }
         private void tbBImageAdd_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a913);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a913);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a914()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME6d0c9eb7f5b04cb9a1f5feb769bf9d5eMELVODORTableType.Rectangle);
         }
         private void tbRectangle_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a914);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a914);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a915()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR item = 
                 W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME6d0c9eb7f5b04cb9a1f5feb769bf9d5eMELVODORTableType.CommentText);
             // A null result means no item was placed, so no body is offered.
@@ -548,7 +548,7 @@ namespace TalroLin
                 if (lobjVariousSetting.IsAutoMakeDFBody)
                 {
                     if (
-                        W_89de26d7380b43e5be5f415f04749ce4_W(
+                        ShowYesNo(
                             W_9a698b2a397e4aae969fed47543a572b_W.W_e76478bb60324aaea066850a4d2078ff_W.
                                 Replace("画面", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="))) == System.Windows.Forms.DialogResult.Yes)
                     {
@@ -560,7 +560,7 @@ namespace TalroLin
         }
         private void tbBReport_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a915);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a915);
         }
         private void tbShape_ButtonClick(object sender, EventArgs e)
         {
@@ -568,7 +568,7 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a916()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORVO lobjItemVO = new DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORVO();
             lobjItemVO.DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR =
                 W_cb0e09cbbf344659953ebf49a6ac7608_W.W_a2f0ae6dc6c14e789cb5da331bbc4de7_W;
@@ -576,16 +576,16 @@ namespace TalroLin
         }
         private void tbBCircleRectangle_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a916);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a916);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a917()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME6d0c9eb7f5b04cb9a1f5feb769bf9d5eMELVODORTableType.Volume);
         }
         private void tbBCircle_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a917);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a917);
         }
         private void tbGyomu_ButtonClick(object sender, EventArgs e)
         {
@@ -593,58 +593,58 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a918()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME1e1f210ae22a496b91b828e0237f7889MELVODORTableType.Work);
         }
         private void tbGGyomuData_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a918);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a918);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a919()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME248417ecf91045389e202b635d1390d4MELVODORTableType.DataObject);
         }
         private void tbRegion_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a919);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a919);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a920()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_ff816392517d48e7be750a1e64c64fdb_W);
         }
         private void tbGBunki_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a920);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a920);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a921()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_dcbffcc6f6b441e6a968ae4f6ca2d8bc_W);
         }
         private void tbGBeginPoint_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a921);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a921);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a922()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_d8c130e042d34225a706cc08b87b2bb9_W);
         }
         private void tbGEndPoint_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a922);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a922);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a923()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.W_a99c53b68ea44a8c930a931a500259a3_W();
         }
 
         private void tbPreviewWindow_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a923);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a923);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a924()
         {
@@ -663,7 +663,7 @@ namespace TalroLin
         }
         private void tbOre2Line_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a924);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a924);
         }
         private void AddDFormBody(string pstrLogicalName,int pintItemID, W_ebe6c35735364fdcb2f8a8c8fd0953e3_W pDFormKind)
         {
@@ -695,7 +695,7 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a925()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR litem = W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME5357257bb2d6411fb11c8fe99519af3cMELVODORTableType.Activity);
             if (litem != null)
             {
@@ -706,7 +706,7 @@ namespace TalroLin
                 if (lobjVariousSetting.IsAutoMakeDFBody)
                 {
                     if (
-                        W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_e76478bb60324aaea066850a4d2078ff_W) == System.Windows.Forms.DialogResult.Yes)
+                        ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_e76478bb60324aaea066850a4d2078ff_W) == System.Windows.Forms.DialogResult.Yes)
                     {
                         string ltxtLogicalName = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(litem.W_35f5701beeee40d085c9ee38131917c6_W());
                         AddDFormBody(ltxtLogicalName, litem.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR,W_ebe6c35735364fdcb2f8a8c8fd0953e3_W.W_be1ace089003454da3a78191e2a8f05b_W);
@@ -716,129 +716,129 @@ namespace TalroLin
         }
         private void tbGForm_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a925);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a925);
         }
         private void tbGyomuForm_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a925);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a925);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a926()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_9e80bfa552074f628336fe7a67358ff2_W);
         }
         private void tbGComputer_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a926);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a926);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a927()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_ac70b3df0f1d4d88ad75c5465a9513f7_W);
         }
         private void tbGActor_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a927);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a927);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a928()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_41faed5f3ca84b4b84160fac02aa66d6_W);
         }
         private void tbGUseCase_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a928);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a928);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a929()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_8831d7e8d5024125a43e75fc6306998d_W);
         }
         private void tbGGyomu_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a929);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a929);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a930()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_f118be07e5fd4ea7a97458758dbe6ce1_W);
         }
         private void tbGHitodeSagyo_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a930);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a930);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a931()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_f2be00cfb65744e992986db01a2c07fc_W);
         }
         private void tbGSystemSagyo_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a931);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a931);
         }
         private void tbSystemSagyo_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a931);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a931);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a932()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_ed04939fb0ed4acd95ffdc95fead2f13_W);
         }
         private void tbGSystemKino_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a932);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a932);
         }
         private void tbSystemKino_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a932);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a932);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a933()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_ff7d43625a7a4b8f839b23c4bbce4051_W);
         }
 
         private void tbGMail_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a933);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a933);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a934()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME6d0c9eb7f5b04cb9a1f5feb769bf9d5eMELVODORTableType.TopArrow);
         }
         private void tbBArrowTop_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a934);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a934);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a935()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME6d0c9eb7f5b04cb9a1f5feb769bf9d5eMELVODORTableType.BottomArrow);
         }
         private void tbBArrowBottom_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a935);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a935);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a936()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME6d0c9eb7f5b04cb9a1f5feb769bf9d5eMELVODORTableType.LeftArrow);
         }
         private void tbBArrowLeft_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a936);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a936);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a937()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME6d0c9eb7f5b04cb9a1f5feb769bf9d5eMELVODORTableType.RightArrow);
         }
         private void tbBArrowRight_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a937);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a937);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a938()
         {
@@ -879,27 +879,27 @@ namespace TalroLin
             // The ID is stored in a field before dispatch, because the dispatched method takes no
             // parameters.
             mintCRUDSourceItemID = e.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a938);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a938);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a939()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_6397bdb549924d128e91166f136fff66_W);
         }
 
         private void tbBJyoGenRectangle_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a939);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a939);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a940()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_ecc407546d544d368287928eafb7b0e2_W);
         }
         private void tbGTaisyogaikino_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a940);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a940);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a941()
         {
@@ -914,7 +914,7 @@ namespace TalroLin
         }
         private void tbLock_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a941);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a941);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a942()
         {
@@ -925,32 +925,32 @@ namespace TalroLin
                 lstrEMXMLFile);
             W_23269a05ce174474a1efe42cb00f8ae1_W lfrmPrint = new W_23269a05ce174474a1efe42cb00f8ae1_W();
             lfrmPrint.ShowDialog();
-            if (lfrmPrint.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (lfrmPrint.OptionFlag)
             {
                 lfrmPrint.W_139224b8cac840fc9bfb378bcd00c220_WAllPage(lstrEMXMLFile);
             }
         }
         private void tbPrint_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a942);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a942);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a943()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_fefcb39c45f64db1b89452cc7c91c2b6_W);
         }
         private void tbBLeft5Corner_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a943);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a943);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a944()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_ff2097645e024986ba43aa88c124b0ba_W);
         }
         private void tbBRight5Corner_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a944);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a944);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a945()
         {
@@ -961,16 +961,16 @@ namespace TalroLin
         {
             // As with the CRUD request, the item ID is kept in a field for the dispatched method.
             mintSystemGyomuSetumeisyoEditSourceItemID = e.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a945);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a945);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a946()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_8ca7f842cab041bd84b3d64e440cc15c_W);
         }
         private void tbGComponent_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a946);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a946);
         }
         #region D-Formの縮尺倍率
         /// <summary>
@@ -1051,27 +1051,27 @@ namespace TalroLin
         private void mnuTo25_Click(object sender, EventArgs e)
         {
             mfltZoomRate = 25;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
         }
         private void mnuTo50_Click(object sender, EventArgs e)
         {
             mfltZoomRate = 50;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
         }
         private void mnuTo100_Click(object sender, EventArgs e)
         {
             mfltZoomRate = 100;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
         }
         private void mnuTo150_Click(object sender, EventArgs e)
         {
             mfltZoomRate = 150;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
         }
         private void mnuTo200_Click(object sender, EventArgs e)
         {
             mfltZoomRate = 200;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a947);
         }
         #endregion
 
@@ -1081,7 +1081,7 @@ namespace TalroLin
         }
         private void tbObjCopy_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int) W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a948);
+            ExecuteCommand((int) W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a948);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a949()
         {
@@ -1089,17 +1089,17 @@ namespace TalroLin
         }
         private void tbObjPaste_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a949);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a949);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a950()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_cbc08f8e9dde4e91b550eae04bff11d4_W);
         }
         private void tbGSubModel_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a950);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a950);
         }
         private void Diagram_TableOpened(object sender, W_9db28f9878564daf9b7641fc224677fb_W e)
         {
@@ -1128,7 +1128,7 @@ namespace TalroLin
                     W_be83967322284324bc773338c765eabe_W lfrmFEIGVCSNSO = new W_be83967322284324bc773338c765eabe_W((W_480773f2d05f45ffbfd3010445246d7d_W)
                         lobjDiagramRow.GridAlignKijyun);
                     lfrmFEIGVCSNSO.ShowDialog();
-                    if (lfrmFEIGVCSNSO.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                    if (lfrmFEIGVCSNSO.OptionFlag)
                     {
                         lobjDiagramRow.GridAlignKijyun = (int)lfrmFEIGVCSNSO.ReturnGridAlignmentKijyun;
                     }
@@ -1139,7 +1139,7 @@ namespace TalroLin
         }
         private void tbGridAlignment_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a951);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a951);
         }
         /// <summary>コラムレリジオン表示対象</summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a952()
@@ -1158,16 +1158,16 @@ namespace TalroLin
         }
         private void tbColumnReligion_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a952);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a952);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a953()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_01cc3ca0935c4f9c9f14269fb6a44876_W);
         }
         private void tbGFile_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a953);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a953);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a954()
         {
@@ -1175,17 +1175,17 @@ namespace TalroLin
             // so files can be added.
             if (this.tbLocalImages.DropDownItems.Count == 0)
             {
-                W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_72fff987360c4a7ea544dfa4e2381da5_W);
+                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_72fff987360c4a7ea544dfa4e2381da5_W);
                 System.Diagnostics.Process.Start(W_9a698b2a397e4aae969fed47543a572b_W.GetW_9daac3cf4b424cefac41b1b6d3598491_WPath());
             }
         }
         private void tbLocalImages_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a954);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a954);
         }
         private void testToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a955);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a955);
         }
  
         protected override void Dispose(bool disposing)
@@ -1224,22 +1224,22 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a956()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_92146cefd3e14352951a51a5a265a693_W);
         }
         private void tbBPortletFrame_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a956);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a956);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a957()
         {
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
+            DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_5efc98064dd7403092b2f53ecd58941e_W);
         }
 
         private void tbBPackage_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a957);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a957);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a958()
@@ -1260,7 +1260,7 @@ namespace TalroLin
                         lfrmODSE = new W_298d2890d59d4df4a65729c825310dde_W(mGuideKind,
                             W_b53c424c380a4f1da8a5e0a9af0d2853_W.W_ba5cefb30b8b45c7a1b796b29f9e65d9_W);
                         lfrmODSE.ShowDialog();
-                        if (lfrmODSE.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                        if (lfrmODSE.OptionFlag)
                         {
                             // The confirmed choice is kept so the next opening starts from it.
                             mGuideKind = lfrmODSE.ReturnW_59b657441c1142a1b206608782823c19_W;
@@ -1288,7 +1288,7 @@ namespace TalroLin
                         lfrmODSE = new W_298d2890d59d4df4a65729c825310dde_W(mGuideKind,
                             W_b53c424c380a4f1da8a5e0a9af0d2853_W.W_2cdd630498b3415da790251fb49e13cc_W);
                         lfrmODSE.ShowDialog();
-                        if (lfrmODSE.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                        if (lfrmODSE.OptionFlag)
                         {
                             mGuideKind = lfrmODSE.ReturnW_59b657441c1142a1b206608782823c19_W;
                             switch (mGuideKind)
@@ -1315,7 +1315,7 @@ namespace TalroLin
                         lfrmODSE = new W_298d2890d59d4df4a65729c825310dde_W(mGuideKind,
                             W_b53c424c380a4f1da8a5e0a9af0d2853_W.W_566b87f680894aa2ac0608c9c34aedf2_W);
                         lfrmODSE.ShowDialog();
-                        if (lfrmODSE.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                        if (lfrmODSE.OptionFlag)
                         {
                             mGuideKind = lfrmODSE.ReturnW_59b657441c1142a1b206608782823c19_W;
                             switch (mGuideKind)
@@ -1345,7 +1345,7 @@ namespace TalroLin
 
         private void tbGuide_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a958);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a958);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a959()
         {
@@ -1354,7 +1354,7 @@ namespace TalroLin
 
         private void tbBHelp_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a959);
+            ExecuteCommand((int)W_ebab9ac5440d45f99c6f24e6efdccf62_W.EVVIVAN9fb120489d164d36a3e6ce982b3e48a959);
         }
     }
 }

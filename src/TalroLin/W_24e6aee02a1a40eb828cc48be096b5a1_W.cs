@@ -151,7 +151,7 @@ namespace TalroLin
 			// The grid is prepared before the rows are cleared and refilled from the model's
 			// accessory rows.
 			W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(dgrdMain);
-			W_783088ae2e5e4859b3d6c8dfb3da38d5_W(7);
+			DoAction(7);
 			dgrdMain.Rows.Clear();		
 
 			W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] accessoryRows= W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(modelNumber);
@@ -178,14 +178,14 @@ namespace TalroLin
 		/// </summary>
 		private void Form_Load(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 		/// <summary>
 		/// Resize
 		/// </summary>
 		private void Form_Resize(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+			ExecuteCommand(7);
 		}
 		#endregion
 
@@ -216,13 +216,13 @@ namespace TalroLin
 			}
 
 			// This flag is set before Close so that it is already true when closing handlers run.
-			this.W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			this.OptionFlag = true;
 
 			this.Close();
 		}
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 		#endregion
 
@@ -245,7 +245,7 @@ namespace TalroLin
 		}
 		private void btnTAddColumn_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+			ExecuteCommand(2);
 		}
 		#endregion
 
@@ -285,7 +285,7 @@ namespace TalroLin
 		/// </summary>
 		private void btnTDelColumn_Click(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+			ExecuteCommand(3);
 		}
 		#endregion
 
@@ -299,7 +299,7 @@ namespace TalroLin
 		/// </summary>
 		private void btnTUpColumn_Click(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+			ExecuteCommand(4);
 		}
 		#endregion
 
@@ -313,7 +313,7 @@ namespace TalroLin
 		/// </summary>
 		private void btnTDownColumn_Click(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+			ExecuteCommand(5);
 		}
 		#endregion
 
@@ -337,7 +337,7 @@ namespace TalroLin
 						// confirmation prompt.
 						if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.W_3119ec244b604fe1b614eec5f0a8be28_W(), finfo.Name)))
 						{
-							if (W_9a698b2a397e4aae969fed47543a572b_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_301e917957884f7fb83ebf7ac1621276_W) == System.Windows.Forms.DialogResult.No)
+							if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_301e917957884f7fb83ebf7ac1621276_W) == System.Windows.Forms.DialogResult.No)
 							{
 								// Answering No returns before the copy, so the existing file in
 								// the shared folder is left as is.
@@ -360,7 +360,7 @@ namespace TalroLin
 			// Column 4 is the button column, so clicks in the text cells are ignored.
 			if (columnIndex == W_7561bd2bb1af4515ab8bcc0d159550dd_W)
 			{
-				W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+				ExecuteCommand(6);
 			}
 		}
 		#endregion

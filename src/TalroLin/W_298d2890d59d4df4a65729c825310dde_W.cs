@@ -31,7 +31,7 @@ namespace TalroLin
 
 		private void Form_Load(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 
 		/// <summary>
@@ -53,20 +53,20 @@ namespace TalroLin
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
 		{
 			ReturnW_59b657441c1142a1b206608782823c19_W = (W_59b657441c1142a1b206608782823c19_W)Enum.Parse(typeof(W_59b657441c1142a1b206608782823c19_W), cboGuide.SelectedItem.ToString());
-			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			OptionFlag = true;
 			this.Close();
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 
 		private void Form_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Enter)
 			{
-				W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+				ExecuteCommand(1);
 			}
 		}
 	}

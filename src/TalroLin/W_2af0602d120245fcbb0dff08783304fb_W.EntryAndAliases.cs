@@ -17,7 +17,7 @@ namespace TalroLin
             W_2af0602d120245fcbb0dff08783304fb_W objCreater = new W_2af0602d120245fcbb0dff08783304fb_W();
             objCreater.W_fbb83a68a3e24297b4b1fca17ef39e94_W = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR;
             objCreater.Run();
-            return objCreater.W_f5ea09d39e3c4a978b50aa8101ff668c_W;
+            return objCreater.OptionFlag;
         }
 
         #region 別名で呼ばれるメンバー

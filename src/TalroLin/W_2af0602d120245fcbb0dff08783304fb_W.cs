@@ -208,11 +208,11 @@ namespace TalroLin {
                     return;
                 }
                 // Created flag
-                this.W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+                this.OptionFlag = true;
                 W_ec9c7ff0b4b9477aa63769d8b7f32978_W(W_77ecdd8dd15f40edbee420801f589ce8_W(), W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7cZLfxfET+1Tx33nvTc9P7xV6dyihrtDMaZPz8tWL6n"));
             }
             catch (System.Exception ex) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_63f0cb693ef9488eb365b502850d817f_W(ex);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowException(ex);
             }
             finally {
                 W_e12a0f6f62c24707abd5f57fbddfba77_W();

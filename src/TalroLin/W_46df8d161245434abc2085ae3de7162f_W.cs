@@ -195,14 +195,14 @@ namespace TalroLin
 
         private void W_46df8d161245434abc2085ae3de7162f_W_Load(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
             if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
             {
-                W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
+                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
                 txtName.Focus();
                 return;
             }
@@ -285,7 +285,7 @@ namespace TalroLin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
@@ -300,16 +300,16 @@ namespace TalroLin
             W_f06a2c6b92ec4cc097c2e82c7fd96379_W dialog = new W_f06a2c6b92ec4cc097c2e82c7fd96379_W(giffNames);
             dialog.ShowDialog();
 
-            if (dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (dialog.OptionFlag)
             {
-                W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, dialog.W_a356877cbda94438a91547caabf60c92_W);
+                W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, dialog.OptionText);
                 txtContent.Focus();
             }
         }
 
         private void btnTConst_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a93()
@@ -322,7 +322,7 @@ namespace TalroLin
 
         private void W_46df8d161245434abc2085ae3de7162f_W_FormClosing(object sender, FormClosingEventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+            ExecuteCommand(3);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
@@ -337,9 +337,9 @@ namespace TalroLin
             W_f06a2c6b92ec4cc097c2e82c7fd96379_W dialog = new W_f06a2c6b92ec4cc097c2e82c7fd96379_W(giffNames);
             dialog.ShowDialog();
 
-            if (dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (dialog.OptionFlag)
             {
-                W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, dialog.W_a356877cbda94438a91547caabf60c92_W);
+                W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, dialog.OptionText);
                 txtContent.Focus();
             }
         }
@@ -349,7 +349,7 @@ namespace TalroLin
         /// </summary>
         private void btnTParam_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+            ExecuteCommand(4);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
@@ -370,7 +370,7 @@ namespace TalroLin
                     if (e.Control)
                     {
                         this.partsStr = "#PARAM_1" + ((char)e.KeyCode) + "#";
-                        W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+                        ExecuteCommand(5);
                     }
                     break;
 
@@ -386,14 +386,14 @@ namespace TalroLin
                     if (e.Control)
                     {
                         this.partsStr = "#PARAM_0" + ((char)e.KeyCode) + "#";
-                        W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+                        ExecuteCommand(5);
                     }
                     break;
 
                 case Keys.S:
                     if (e.Control)
                     {
-                        W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                        ExecuteCommand(1);
                     }
                     break;
             }
@@ -411,9 +411,9 @@ namespace TalroLin
             W_f06a2c6b92ec4cc097c2e82c7fd96379_W dialog = new W_f06a2c6b92ec4cc097c2e82c7fd96379_W(giffNames);
             dialog.ShowDialog();
 
-            if (dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (dialog.OptionFlag)
             {
-                this.txtContent.ActiveTextAreaControl.Document.Insert(this.txtContent.ActiveTextAreaControl.Caret.Offset, dialog.W_a356877cbda94438a91547caabf60c92_W);
+                this.txtContent.ActiveTextAreaControl.Document.Insert(this.txtContent.ActiveTextAreaControl.Caret.Offset, dialog.OptionText);
                 txtContent.Focus();
             }
         }
@@ -423,7 +423,7 @@ namespace TalroLin
         /// </summary>
         private void btnTBodyParam_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+            ExecuteCommand(6);
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace TalroLin
 
         private void btnTParamEdit_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+            ExecuteCommand(7);
         }
     }
 }

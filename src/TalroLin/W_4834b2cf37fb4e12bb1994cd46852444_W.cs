@@ -54,7 +54,7 @@ namespace TalroLin
 
         private void Form_Load(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         /// <summary>OK：各項目の特殊項目の指定をモデルに書いて閉じる</summary>
@@ -69,13 +69,13 @@ namespace TalroLin
                     lobjRow.IsSpecialColumn = Convert.ToBoolean(lobjItem.Cells[1].Value);
                 }
             }
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

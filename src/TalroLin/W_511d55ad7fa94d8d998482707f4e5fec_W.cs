@@ -152,22 +152,22 @@ namespace TalroLin
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+            ExecuteCommand(3);
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+            ExecuteCommand(4);
         }
 
         private void InitializeComponent()

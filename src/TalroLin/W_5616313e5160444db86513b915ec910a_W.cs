@@ -54,7 +54,7 @@ namespace TalroLin
 					if (entityId > 0)
 					{
 						// 対象外のDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR
-						if (W_9a698b2a397e4aae969fed47543a572b_W.W_89de26d7380b43e5be5f415f04749ce4_W(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_47c3a1460fcf4a98a19de7cc017be2e8_W, name)) == DialogResult.Yes)
+						if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_47c3a1460fcf4a98a19de7cc017be2e8_W, name)) == DialogResult.Yes)
 						{
 							// 対象外機能DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORから削除 
 							W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(entityId);

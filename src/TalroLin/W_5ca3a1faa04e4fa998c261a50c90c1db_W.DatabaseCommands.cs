@@ -52,7 +52,7 @@ namespace TalroLin
         {
             W_9a698b2a397e4aae969fed47543a572b_W.W_63c51178d2d7439e869f8e017d0b198b_W();
             System.Collections.Generic.List<string> lobjSql = GetDB().Sync();
-            W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(lobjSql.Count == 0 ? "データベースはモデルと同じです。" : string.Join(";" + Environment.NewLine, lobjSql));
+            W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(lobjSql.Count == 0 ? "データベースはモデルと同じです。" : string.Join(";" + Environment.NewLine, lobjSql));
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace TalroLin
             {
                 lobjDB.ReadIntoModel(lobjDB.ReadColumns(lobjConnection));
             }
-            ((W_63206ca152d94e78b62d923d04f0a444_W)pobjForm).W_783088ae2e5e4859b3d6c8dfb3da38d5_W(10);
+            ((W_63206ca152d94e78b62d923d04f0a444_W)pobjForm).DoAction(10);
         }
 
         // 次のコマンドは、何をするかを示すものが無い（呼び出し・コントロール名・コメント・渡されるクラスのどれにも）。

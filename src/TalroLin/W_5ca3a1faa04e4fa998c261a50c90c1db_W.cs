@@ -220,11 +220,11 @@ namespace TalroLin
             W_c723752437544513b78779e5beec9faa_W lfrmEntity = new W_c723752437544513b78779e5beec9faa_W();
             lfrmEntity.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
             lfrmEntity.ShowDialog(pobjForm);
-            if (!lfrmEntity.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (!lfrmEntity.OptionFlag)
             {
                 return;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmEntity.W_142dd203743346cdb71c2710c47979e1_W);
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmEntity.OptionLevel);
             if (lobjRow != null)
             {
                 lobjRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = pintFolderID;
@@ -350,9 +350,9 @@ namespace TalroLin
         {
             FrmDomainEdit lfrmDomain = new FrmDomainEdit(-1, pintGroupID);
             lfrmDomain.ShowDialog(pobjForm);
-            if (lfrmDomain.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (lfrmDomain.OptionFlag)
             {
-                ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(lfrmDomain.W_142dd203743346cdb71c2710c47979e1_W);
+                ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(lfrmDomain.OptionLevel);
             }
         }
 
@@ -380,7 +380,7 @@ namespace TalroLin
         {
             FrmDomainEdit lfrmDomain = new FrmDomainEdit(pintDomainID, -1);
             lfrmDomain.ShowDialog(pobjForm);
-            if (lfrmDomain.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (lfrmDomain.OptionFlag)
             {
                 ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_21b9c433cfbe47fd894474bb18a22843_W();
                 pobjTree.SelectedNode = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_c052eb06d14a453792dbe463a22b4b6a_W, pintDomainID);
@@ -424,11 +424,11 @@ namespace TalroLin
             }
             FrmDiagramEdit lfrmDiagram = new FrmDiagramEdit(-1, lintGroupID);
             lfrmDiagram.ShowDialog(pobjForm);
-            if (!lfrmDiagram.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (!lfrmDiagram.OptionFlag)
             {
                 return;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lfrmDiagram.W_142dd203743346cdb71c2710c47979e1_W);
+            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lfrmDiagram.OptionLevel);
             if (lobjRow.DiagramGroupID != lintGroupID)
             {
                 lobjParent = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.ESER_DiagramGroup, lobjRow.DiagramGroupID) ?? pobjTree.Nodes[2];
@@ -506,7 +506,7 @@ namespace TalroLin
             int lintDiagramID = int.Parse(lobjNode.Name);
             FrmDiagramEdit lfrmDiagram = new FrmDiagramEdit(lintDiagramID, -1);
             lfrmDiagram.ShowDialog(pobjForm);
-            if (lfrmDiagram.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (lfrmDiagram.OptionFlag)
             {
                 ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_1937f9c7379e47e4b076e56129e83bc9_W();
                 pobjTree.SelectedNode = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_a219e90f798846c1a0c75c258a3895a8_W, lintDiagramID);

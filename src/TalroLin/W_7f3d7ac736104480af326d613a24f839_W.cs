@@ -35,18 +35,18 @@ namespace TalroLin
             row.IsAutoMakeDFBody = chkIsAutoMakeDFBody.Checked;
             row.IsFormToFormShowContent = chkIsFormToFormShowContent.Checked;
             row.FormToFormShowContent = txtFormToFormShowContent.Text;
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
 
         private void Form_Load(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         private void InitializeComponent()

@@ -50,8 +50,8 @@ namespace TalroLin
             lobjActionRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtActionName.Text.Trim();
             lobjActionRow.EventName = txtEventName.Text.Trim();
             lobjActionRow.Gaiyo = txtGaiyo.Text;
-            W_142dd203743346cdb71c2710c47979e1_W = lobjActionRow.GamenActionDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR;
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionLevel = lobjActionRow.GamenActionDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR;
+            OptionFlag = true;
             Close();
         }
 
@@ -65,17 +65,17 @@ namespace TalroLin
 
         private void Form_Load(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
     }
 }

@@ -11,7 +11,7 @@ namespace TalroLin
             W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintID);
             if (pobjMain != null)
             {
-                pobjMain.W_783088ae2e5e4859b3d6c8dfb3da38d5_W(10);
+                pobjMain.DoAction(10);
             }
         }
     }

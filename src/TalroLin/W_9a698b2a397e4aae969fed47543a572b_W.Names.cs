@@ -31,11 +31,10 @@ namespace TalroLin
         public static string NewCode() { return W_5799aacf31634e51ae1143704a48b098_W(); }
         public static string AddImage(string pstrPath, string pstrBorder) { return "<img src=\"" + pstrPath + "\" border=\"" + pstrBorder + "\"/>"; }
 
-        public static DialogResult ShowMessage(string message) { return W_63fef57ac64344e1a618bc7da5c6ddf2_W(message); }
-        public static DialogResult MessageBoxShow(string message) { return W_63fef57ac64344e1a618bc7da5c6ddf2_W(message); }
+        public static DialogResult MessageBoxShow(string message) { return ShowMessage(message); }
         public static void ShowWarning(string message) { W_76fffd176b5d4e069e4b932b3ea0adb8_W(message); }
         public static void TransAlert(string message) { W_76fffd176b5d4e069e4b932b3ea0adb8_W(message); }
-        public static DialogResult MsgConfirm(string message) { return W_89de26d7380b43e5be5f415f04749ce4_W(message); }
+        public static DialogResult MsgConfirm(string message) { return ShowYesNo(message); }
         public static Color SelectColor(Color pobjColor) { return W_92bea0c35492441a8b0aacfd33fd1267_W(pobjColor); }
         public static string FileSelectOnly(string pstrFilter) { return W_db768ab2b00944a78e8c7e294ed2db00_W(pstrFilter); }
 

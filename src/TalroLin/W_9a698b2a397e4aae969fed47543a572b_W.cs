@@ -45,19 +45,19 @@ namespace TalroLin
 
         #region メッセージ・ダイアログ（フォーム基底クラスのメッセージボックス）
         /// <summary>情報メッセージ</summary>
-        public static DialogResult W_63fef57ac64344e1a618bc7da5c6ddf2_W(string message)
+        public static DialogResult ShowMessage(string message)
         {
             return W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(message);
         }
 
         /// <summary>例外メッセージ</summary>
-        public static void W_63f0cb693ef9488eb365b502850d817f_W(Exception pobjException)
+        public static void ShowException(Exception pobjException)
         {
             W_63206ca152d94e78b62d923d04f0a444_W.ShowException(pobjException);
         }
 
         /// <summary>はい／いいえ</summary>
-        public static DialogResult W_89de26d7380b43e5be5f415f04749ce4_W(string message)
+        public static DialogResult ShowYesNo(string message)
         {
             return W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(message);
         }

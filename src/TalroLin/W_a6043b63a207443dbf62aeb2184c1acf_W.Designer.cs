@@ -11,7 +11,7 @@ namespace TalroLin
 
 		private void W_27be31e37ecf46bbbbf17bbed3f4f512_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(20);
+			ExecuteCommand(20);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a921()
@@ -21,7 +21,7 @@ namespace TalroLin
 
 		private void W_fcde0f4f61d5425b879506a0a3ba8cb4_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(21);
+			ExecuteCommand(21);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a922()
@@ -31,12 +31,12 @@ namespace TalroLin
 
 		private void W_12e2567e5d634c03bbb31ed29093fb5a_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(22);
+			ExecuteCommand(22);
 		}
 
 		private void W_62dd86187b41469cb7354e0470cd97f0_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(22);
+			ExecuteCommand(22);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a923()
@@ -46,12 +46,12 @@ namespace TalroLin
 
 		private void W_a3045e4792ef4fbbae4afb1dc068152c_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(23);
+			ExecuteCommand(23);
 		}
 
 		private void W_254fafc025e34963ae9fdd5a10c217ab_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(23);
+			ExecuteCommand(23);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a924()
@@ -97,37 +97,37 @@ namespace TalroLin
 		private void W_0dd1aee7786348ddbde95ce690f7983b_W_Click(System.Object sender, System.EventArgs e)
 		{
 			mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum.Entity;
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(24);
+			ExecuteCommand(24);
 		}
 
 		private void W_c9fa020920a84a949c8e4755a0c30bba_W_Click(System.Object sender, System.EventArgs e)
 		{
 			mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum.PrimaryKey;
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(24);
+			ExecuteCommand(24);
 		}
 
 		private void W_3c552eb1e05b47358bbf7538a07f2921_W_Click(System.Object sender, System.EventArgs e)
 		{
 			mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum.Column;
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(24);
+			ExecuteCommand(24);
 		}
 
 		private void W_ca153b59da69453f87139f041c2789d7_W_Click(System.Object sender, System.EventArgs e)
 		{
 			mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum.ColumnDefinition;
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(24);
+			ExecuteCommand(24);
 		}
 
 		private void mnuShowLevelPKSpCol_Click(System.Object sender, System.EventArgs e)
 		{
 			mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum.PKSpCol;
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(24);
+			ExecuteCommand(24);
 		}
 
 		private void mnuShowLevelPKCR_Click(System.Object sender, System.EventArgs e)
 		{
 			mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum.PKCR;
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(24);
+			ExecuteCommand(24);
 		}
 
 		private void W_a6043b63a207443dbf62aeb2184c1acf_W_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
@@ -136,17 +136,17 @@ namespace TalroLin
 			{
 				if (W_d8f7dc7941ef493e9f9ce8cb73cf877d_W)
 				{
-					W_783088ae2e5e4859b3d6c8dfb3da38d5_W(8);
+					DoAction(8);
 				}
-				else if (!W_63206ca152d94e78b62d923d04f0a444_W.W_e0435520e76f4aeb8588e9718f0d62f9_W && 
-					W_63206ca152d94e78b62d923d04f0a444_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_5afb08ceb57545fe8502060d97b63f94_W) != System.Windows.Forms.DialogResult.Yes)
+				else if (!W_63206ca152d94e78b62d923d04f0a444_W.SharedFlag && 
+					W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_5afb08ceb57545fe8502060d97b63f94_W) != System.Windows.Forms.DialogResult.Yes)
 				{
 					e.Cancel = true;
 				}
 			}
 			catch (System.Exception ex)
 			{
-				W_63206ca152d94e78b62d923d04f0a444_W.W_63f0cb693ef9488eb365b502850d817f_W(ex);
+				W_63206ca152d94e78b62d923d04f0a444_W.ShowException(ex);
 				e.Cancel = false;
 			}
 		}
@@ -163,10 +163,10 @@ namespace TalroLin
 					case W_05e7b54d613d4933953b7aaa70279232_W.W_dc6c378726084d88806e70bb80fc0ef3_W:
 						break;
 					case W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W:
-						W_783088ae2e5e4859b3d6c8dfb3da38d5_W(18);
+						DoAction(18);
 						break;
 					case W_05e7b54d613d4933953b7aaa70279232_W.W_c052eb06d14a453792dbe463a22b4b6a_W:
-						W_783088ae2e5e4859b3d6c8dfb3da38d5_W(12);
+						DoAction(12);
 						break;
 					case W_05e7b54d613d4933953b7aaa70279232_W.W_a219e90f798846c1a0c75c258a3895a8_W:
 						mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.W_230a1861b43c4c868a45e4b4a84893a1_W(this, int.Parse(node.Name));
@@ -177,7 +177,7 @@ namespace TalroLin
 
 		private void W_3fdfe7cd39dc452985ee34636e8a8e41_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25);
+			ExecuteCommand(25);
 		}
 
 		private void W_ac196b9d2e6b4325a1f781347fbacf59_W_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
@@ -185,7 +185,7 @@ namespace TalroLin
 			switch (e.KeyCode)
 			{
 				case System.Windows.Forms.Keys.Return:
-					W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25);
+					ExecuteCommand(25);
 					break;
 			}
 		}
@@ -197,7 +197,7 @@ namespace TalroLin
 
 		private void W_0cbd52930a354b779ab0dbcf792c5fa6_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(26);
+			ExecuteCommand(26);
 		}
 
 		private bool W_5887ef8fe92746eda52f80255d4293a6_W(System.Windows.Forms.TreeNode parentNode, int itemId)
@@ -255,7 +255,7 @@ namespace TalroLin
 			}
 			catch (System.Exception ex)
 			{
-				W_63206ca152d94e78b62d923d04f0a444_W.W_63f0cb693ef9488eb365b502850d817f_W(ex);
+				W_63206ca152d94e78b62d923d04f0a444_W.ShowException(ex);
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace TalroLin
 
 		private void W_83c8e8a8cf084d8796b6273de2289654_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(27);
+			ExecuteCommand(27);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a928()
@@ -280,7 +280,7 @@ namespace TalroLin
 
 		private void W_599fbeaf780a45d59c4c48787004bc14_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(28);
+			ExecuteCommand(28);
 		}
 
 		private void W_756cb9df8ae64b12846123e9109e73e9_W(System.Object sender, System.EventArgs e)
@@ -300,12 +300,12 @@ namespace TalroLin
 
 		private void W_bbbe50a9d2134d599301456432a1e96f_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(29);
+			ExecuteCommand(29);
 		}
 
 		private void W_7dcdc9c0862a49a580c4627e818f7003_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(29);
+			ExecuteCommand(29);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a930()
@@ -315,12 +315,12 @@ namespace TalroLin
 
 		private void W_2b94e75cc81440c897af86fd8e2acef2_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(30);
+			ExecuteCommand(30);
 		}
 
 		private void W_b42f315ce46b47c6b2f4f2510a17bdf0_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(30);
+			ExecuteCommand(30);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a931()
@@ -330,7 +330,7 @@ namespace TalroLin
 
 		private void W_59b7afb9261f4dbeb1c3281e27d68df0_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(31);
+			ExecuteCommand(31);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a932()
@@ -340,7 +340,7 @@ namespace TalroLin
 
 		private void W_c0e4c7cfbdbb4d8a99ecf930cfb6979d_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(32);
+			ExecuteCommand(32);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a933()
@@ -367,12 +367,12 @@ namespace TalroLin
 
 		private void W_df52e45a52914abb90cfce7744c293ec_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(33);
+			ExecuteCommand(33);
 		}
 
 		private void W_cdcc6ca4f1e5488a80f2402bef666f28_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(33);
+			ExecuteCommand(33);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a934()
@@ -402,33 +402,33 @@ namespace TalroLin
 
 		private void W_12115b071f5a4d01a423716b5867cc61_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(34);
+			ExecuteCommand(34);
 		}
 
 		private void W_06684774a64b437d8bdb29805b3fa11f_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(34);
+			ExecuteCommand(34);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a935()
 		{
-			W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W("VIP開発協力会員登録記入フォームをご送付いただいた後、ご登録内容の審査次第でVIPキーを発行します。\n\n" + 
+			W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage("VIP開発協力会員登録記入フォームをご送付いただいた後、ご登録内容の審査次第でVIPキーを発行します。\n\n" + 
 				"VIPキーをお持ちいただいたご利用者様にEvviVan最新バージョンをより早く共有でき、" +
 				"DB同期とリバースなどの機能を制限解除でき、それに改良提案も優先対応させていただきます。");
 
 			W_ec9127a6d4494afbb1978561d7fd3614_W form = new W_ec9127a6d4494afbb1978561d7fd3614_W();
 			form.ShowDialog();
-			if (form.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+			if (form.OptionFlag)
 			{
 				System.Diagnostics.Process.Start
 				(
 					W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
 					W_9a698b2a397e4aae969fed47543a572b_W.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
 					"\r\n?subject=EvviVan VIP開発協力会員登録申込_" 
-					+ form.W_a356877cbda94438a91547caabf60c92_W 
+					+ form.OptionText 
 					+ "&body=" +
 					"\r\n★☆★☆★☆EvviVan VIP開発協力会員登録記入フォーム★☆★☆★☆%0D%0A%0D%0A" +
-					"\r\n【名前】(*)%0D%0A" + form.W_a356877cbda94438a91547caabf60c92_W + "%0D%0A" +
+					"\r\n【名前】(*)%0D%0A" + form.OptionText + "%0D%0A" +
 					"\r\n【ニックネーム】%0D%0A%0D%0A" +
 					"\r\n【性別】(*)%0D%0A%0D%0A" +
 					"\r\n【生年月日(西暦)】(*)[入力例：1960年1月(年月だけでいい)]%0D%0A%0D%0A" +
@@ -445,7 +445,7 @@ namespace TalroLin
 					"\r\n【TEL】%0D%0A%0D%0A" +
 					"\r\n【FAX】%0D%0A%0D%0A" +
 					"\r\n【EvviVanバージョンアップ前の内部Beta版を利用しますか？】(会員限定提供)%0D%0A%0D%0A" +
-					"\r\n【SqlEndiaへのご寄付頂いた方ですか？】(*)%0D%0A" + form.W_a356877cbda94438a91547caabf60c92_W01 + "%0D%0A%0D%0A" +
+					"\r\n【SqlEndiaへのご寄付頂いた方ですか？】(*)%0D%0A" + form.OptionText01 + "%0D%0A%0D%0A" +
 					"\r\n記入注意事項：%0D%0A\r\n①(*)項目は必須入力項目となります。%0D%0A" + 
 					"\r\n②ご記入いただいた内容により、訂正していただくこと或はVIP登録を断る場合もあります、予めご了承ください。\r\n%0D%0A%0D%0A" +
 					"\r\n【認証コード】%0D%0A\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_2361cde6905f4094b2b9a3af74e0f481_W(W_9a698b2a397e4aae969fed47543a572b_W.W_089a7f7de4a54a4d9c673be4fd7703be_W())
@@ -455,7 +455,7 @@ namespace TalroLin
 
 		private void W_c216369d89a548bea5003c6aa5fa9f68_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(35);
+			ExecuteCommand(35);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a936()
@@ -466,12 +466,12 @@ namespace TalroLin
 
 		private void W_4666b6beaba64009bb33664512d0d4f0_W_Click(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(36);
+			ExecuteCommand(36);
 		}
 
 		private void W_4a24d450434b40e492de9823fe3dafd9_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(36);
+			ExecuteCommand(36);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a937()
@@ -482,7 +482,7 @@ namespace TalroLin
 
 		private void W_9f27532bfa2840559da641b35aeda81c_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(37);
+			ExecuteCommand(37);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a938()
@@ -492,7 +492,7 @@ namespace TalroLin
 
 		private void W_77f0f5c20a474597b93040f0b3ec43c3_W(System.Object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(38);
+			ExecuteCommand(38);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a939()
@@ -502,12 +502,12 @@ namespace TalroLin
 
 		private void W_b48723bad79049848d938e904f6ead74_W_Click(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(39);
+			ExecuteCommand(39);
 		}
 
 		private void W_0960937b6d7f4eb782dcba271c9ad0de_W(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(39);
+			ExecuteCommand(39);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a940()
@@ -517,12 +517,12 @@ namespace TalroLin
 
 		private void W_25f5317189e947be883e5c308f2cf97f_W(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(40);
+			ExecuteCommand(40);
 		}
 
 		private void W_1f4ae20c0dc44058a78fb7d3dccc4819_W_Click(object sender, System.EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(40);
+			ExecuteCommand(40);
 		}
     }
 }

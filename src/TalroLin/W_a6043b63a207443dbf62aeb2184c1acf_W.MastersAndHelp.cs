@@ -17,12 +17,12 @@ namespace TalroLin
         private void W_d71c5f55737048158664f9c4bc1495db_W(object sender, System.EventArgs e)
         {
             // The menu item and the toolbar button pass the same command number, so both always
-            // run the same action through W_e28b92a3b1ae4da3867d56f17ef3b28b_W.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(41);
+            // run the same action through ExecuteCommand.
+            ExecuteCommand(41);
         }
 
         private void W_1202f641740d4a89aa9c0de7737e0550_W(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(41);
+            ExecuteCommand(41);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a942()
@@ -33,11 +33,11 @@ namespace TalroLin
         private void mnuRW_54f20d492a0a4bbfb47ee775f4722a2a_W_Click(object sender, System.EventArgs e)
         {
             // The menu item and the toolbar button share command 42.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(42);
+            ExecuteCommand(42);
         }
 
         private void tbW_54f20d492a0a4bbfb47ee775f4722a2a_W_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(42);
+            ExecuteCommand(42);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a943()
@@ -48,11 +48,11 @@ namespace TalroLin
         private void mnuRW_32d8637902be48f6bea60b3e22240228_W_Click(object sender, System.EventArgs e)
         {
             // The menu item and the toolbar button share command 43.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(43);
+            ExecuteCommand(43);
         }
 
         private void tbW_32d8637902be48f6bea60b3e22240228_W_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(43);
+            ExecuteCommand(43);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a944()
@@ -62,11 +62,11 @@ namespace TalroLin
 
         private void W_877c1a0f9fe7463d9e236d8edb0f3951_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(44);
+            ExecuteCommand(44);
         }
 
         private void W_0288f75ee53f4127be60d1af494b73e6_W(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(44);
+            ExecuteCommand(44);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a945()
@@ -77,17 +77,17 @@ namespace TalroLin
         private void mnuRW_7506ffcbad504631961e2c195aebdf59_W_Click(object sender, System.EventArgs e)
         {
             // The menu item and the toolbar button share command 45.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(45);
+            ExecuteCommand(45);
         }
 
         private void tbW_7506ffcbad504631961e2c195aebdf59_W_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(45);
+            ExecuteCommand(45);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a946()
         {
             // The notice is modal, so the mail client opens only after the user closes it.
-            W_63fef57ac64344e1a618bc7da5c6ddf2_W("EvviVanを基本設計ツールとして現行開発プロセスに取り込もうとする利用者さんはご連絡ください。（例えば、貴社社内の決まった仕様書規範に合わせるため、EvviVan作成文書への書式変更、成果物追加、コード作成要求など．）\n\nなお、EvviVanは個人開発ソフトのため、製品化納期を保証することができません。予めご了承ください。");
+            ShowMessage("EvviVanを基本設計ツールとして現行開発プロセスに取り込もうとする利用者さんはご連絡ください。（例えば、貴社社内の決まった仕様書規範に合わせるため、EvviVan作成文書への書式変更、成果物追加、コード作成要求など．）\n\nなお、EvviVanは個人開発ソフトのため、製品化納期を保証することができません。予めご了承ください。");
             // In a mailto URI, line breaks inside the subject and body must be written as %0D%0A.
             // The raw \r\n pieces split the literal into readable lines for the person editing it.
             Process.Start(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + W_9a698b2a397e4aae969fed47543a572b_W.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "\r\n?subject=EvviVan 製品化相談_【" + W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W + "：" + W_9a698b2a397e4aae969fed47543a572b_W.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=\r\n★☆★☆★☆EvviVan 製品化要件★☆★☆★☆%0D%0A%0D%0A\r\n【氏名】%0D%0A\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A\r\n【VIP番号】%0D%0A\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W + "%0D%0A%0D%0A\r\n【要件説明】%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A\r\n感謝の言葉：%0D%0A\r\n皆様からの応援こそが私の最大のエネルギー源です。%0D%0A%0D%0A\r\n");
@@ -95,12 +95,12 @@ namespace TalroLin
 
         private void W_de92009c846343b78e05777f8d4b5da0_W(object sender, System.EventArgs e)
          {
-             W_e28b92a3b1ae4da3867d56f17ef3b28b_W(46);
+             ExecuteCommand(46);
          }
 
          private void W_c5d8f493cb3340c19b7dec8a549ab898_W(object sender, System.EventArgs e)
          {
-             W_e28b92a3b1ae4da3867d56f17ef3b28b_W(46);
+             ExecuteCommand(46);
          }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a947()
@@ -112,7 +112,7 @@ namespace TalroLin
 
         private void W_928806367786482c8df64471ea147d43_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(47);
+            ExecuteCommand(47);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a948()
@@ -125,7 +125,7 @@ namespace TalroLin
 
         private void W_71520acea1984ce8adfbedb2dbdc399d_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(48);
+            ExecuteCommand(48);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a949()
@@ -135,7 +135,7 @@ namespace TalroLin
 
         private void W_ae4032987b574f9aba1c75c1f51a0391_W(object sender, System.EventArgs e)
         {
-           W_e28b92a3b1ae4da3867d56f17ef3b28b_W(49);
+           ExecuteCommand(49);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a950()
@@ -146,7 +146,7 @@ namespace TalroLin
 
         private void W_651a6edea43c4e10ad97765deecda58a_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(50);
+            ExecuteCommand(50);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a951()
@@ -157,7 +157,7 @@ namespace TalroLin
 
         private void W_0500e37b2ed6481f8d11f340edf579a0_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(51);
+            ExecuteCommand(51);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a952()
@@ -168,14 +168,14 @@ namespace TalroLin
 
         private void W_853b7328c38b44b4826bbd9628cb64fc_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(52);
+            ExecuteCommand(52);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a953()
         {
             // Only an explicit No cancels. Any other dialog result continues with the copy to the
             // model.
-            if (W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_faa106d3f05e45f0829abb7e583d744e_W) == DialogResult.No)
+            if (ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_faa106d3f05e45f0829abb7e583d744e_W) == DialogResult.No)
             {
                 return;
             }
@@ -189,7 +189,7 @@ namespace TalroLin
 
         private void W_4398d79f602a4c2598d30fd5a32176ad_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(53);
+            ExecuteCommand(53);
         }
         
         /// <summary>
@@ -229,7 +229,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a954()
         {
             // Only an explicit No cancels. Any other dialog result goes on to copy.
-            if (W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_63da8550ac3e49c2b2690f0ec005e7ec_W) == DialogResult.No) {
+            if (ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_63da8550ac3e49c2b2690f0ec005e7ec_W) == DialogResult.No) {
                 return;
             }
 
@@ -269,7 +269,7 @@ namespace TalroLin
 
         private void W_95be9600cdc34db0a6cab0c99fb74e38_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(54);
+            ExecuteCommand(54);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a955()
@@ -279,24 +279,24 @@ namespace TalroLin
 
         private void W_2a033cee4ad046f7b3c6c4134e1657ed_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(55);
+            ExecuteCommand(55);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a956()
         {
             // Here only Yes proceeds, unlike the copy commands, which stop only on No.
-            if (W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_8477bab8d03c492faa3e18ec5ad8122a_W) == DialogResult.Yes)
+            if (ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_8477bab8d03c492faa3e18ec5ad8122a_W) == DialogResult.Yes)
             {
                 // The completion message is shown only after this call returns, so a throw skips
                 // it.
                 W_9a698b2a397e4aae969fed47543a572b_W.W_b63ba63a9f2543e7b5912c2341c17528_W();
-                W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_d026a225c4064ef599a0e8e6157ae0d2_W);
+                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_d026a225c4064ef599a0e8e6157ae0d2_W);
             }
         }
 
         private void mnuDLowVDataFormat_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(56);
+            ExecuteCommand(56);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a957()
@@ -305,7 +305,7 @@ namespace TalroLin
             frm.ShowDialog();
             // The diagram groups are rebuilt only when the dialog sets this flag, so closing it
             // unchanged costs nothing.
-            if (frm.W_f5ea09d39e3c4a978b50aa8101ff668c_W) {
+            if (frm.OptionFlag) {
                 W_1937f9c7379e47e4b076e56129e83bc9_W();
             }
         }
@@ -313,12 +313,12 @@ namespace TalroLin
         private void mnuDiagramGroup_Click(object sender, System.EventArgs e)
         {
             // The menu item and the toolbar button share command 57.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(57);
+            ExecuteCommand(57);
         }
 
         private void tbDiagramGroup_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(57);
+            ExecuteCommand(57);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a958()
@@ -347,18 +347,18 @@ namespace TalroLin
             {
                 // This message is shown when index.htm is not found in the project's system
                 // folder, which usually means the documentation has not been generated yet.
-                W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_09e947312a094266b385e9fec760ec8f_W);
+                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_09e947312a094266b385e9fec760ec8f_W);
             }
         }
 
         private void W_11a20c59465c4313b6926e70ec7bedc4_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(58);
+            ExecuteCommand(58);
         }
         
         private void mnuRDocumentView_Click(object sender, System.EventArgs e) {
             // The context menu item shares command 58 with the main menu entry.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(58);
+            ExecuteCommand(58);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a959()
@@ -388,11 +388,11 @@ namespace TalroLin
 
         private void W_0b6b05e0afab4d74b742c5e5e7a71e48_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(59);
+            ExecuteCommand(59);
         }
 
         private void W_dd92e9d36049419ea904bd3276035ed2_W(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(59);
+            ExecuteCommand(59);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a960()
@@ -411,11 +411,11 @@ namespace TalroLin
 
         private void W_25910a1a4c0d49bcb9918fdff3c511e0_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(60);
+            ExecuteCommand(60);
         }
         
         private void W_d9c6b3510fc04c46a187504439eeed26_W(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(60);
+            ExecuteCommand(60);
         }
 
 
@@ -437,7 +437,7 @@ namespace TalroLin
 
         private void mnuIsColumnDetailShow_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(61);
+            ExecuteCommand(61);
         }
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a962()
@@ -448,7 +448,7 @@ namespace TalroLin
 
         private void mnuBaseOptions_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(62);
+            ExecuteCommand(62);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a963()
@@ -457,7 +457,7 @@ namespace TalroLin
         }
 
         private void tbEvviVanKinoHome_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(63);
+            ExecuteCommand(63);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a964()
@@ -467,11 +467,11 @@ namespace TalroLin
 
         private void W_62df3d4e7f6049bd9dd91aaf2fcf0018_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(64);
+            ExecuteCommand(64);
         }
         
         private void W_43c6d0cc9bab4f82aeaf7a3765b8aab1_W(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(64);
+            ExecuteCommand(64);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a965() {
@@ -489,7 +489,7 @@ namespace TalroLin
 
         private void tbKomaKnowhow_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(65);
+            ExecuteCommand(65);
         }
 
     }

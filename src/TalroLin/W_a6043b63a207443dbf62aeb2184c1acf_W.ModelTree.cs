@@ -18,9 +18,9 @@ namespace TalroLin
         /// <summary>
         /// Only forwards to the base class; the command index is passed through unchanged.
         /// </summary>
-        public override void W_e28b92a3b1ae4da3867d56f17ef3b28b_W(int pintCmdIndex)
+        public override void ExecuteCommand(int pintCmdIndex)
         {
-            base.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(pintCmdIndex);
+            base.ExecuteCommand(pintCmdIndex);
         }
 
         private void W_846279af6e1a4d86bd01e586cd5651d1_W(string content)
@@ -387,9 +387,9 @@ namespace TalroLin
                 {
                     // The message text marks its line breaks with a #ENTERKEY# placeholder, which
                     // is turned into CRLF here.
-                    W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_947508deb9064460beec7728839905de_W.Replace("#ENTERKEY#", "\r\n"));
+                    W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_947508deb9064460beec7728839905de_W.Replace("#ENTERKEY#", "\r\n"));
                     W_9a698b2a397e4aae969fed47543a572b_W.W_b63ba63a9f2543e7b5912c2341c17528_W();
-                    W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_4551f257fbff47878212c87912d010c0_W);
+                    W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_4551f257fbff47878212c87912d010c0_W);
                     lObjConfigRow.ERDBVersion = lobjERDBVersion;
                     W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
                 }

@@ -14,7 +14,7 @@ namespace TalroLin
             System.DateTime now = System.DateTime.Now;
             // The reference time used by the period checks below is taken once here, one second
             // after the current time, so every comparison in this method uses the same moment.
-            W_9f929b050cc24bacae50e25d9bcba4f5_W = now.AddSeconds(1);
+            LastOperationTime = now.AddSeconds(1);
             W_e2e5f9bc937f4ee0b68491d6f94a3e34_W();
 
             // ウィンドウの最大化を可能にするため、ウィンドウサイズを変更可能にする
@@ -155,23 +155,23 @@ namespace TalroLin
                                 // period start of exactly tomorrow already counts as "before the
                                 // period" here and the program is shut down through the same call
                                 // used when the user answers No.
-                                if (W_9f929b050cc24bacae50e25d9bcba4f5_W <= periodRow.DONT_DISASSEMBLE_ME840c3505aa35450f9e4969e2d5026e9fMELVODOR.AddDays(-1))
+                                if (LastOperationTime <= periodRow.DONT_DISASSEMBLE_ME840c3505aa35450f9e4969e2d5026e9fMELVODOR.AddDays(-1))
                                 {
-                                    W_e0435520e76f4aeb8588e9718f0d62f9_W = true;
+                                    SharedFlag = true;
                                     W_9a698b2a397e4aae969fed47543a572b_W.W_f5ec4fa881434af6a17f379d29ddbb67_W();
                                 }
 
                                 // Inside the period only when the check time falls between the
                                 // start and end values inclusive and the flag on the period row is
                                 // still set; any other case clears that flag and asks the user.
-                                if (periodRow.DONT_DISASSEMBLE_ME840c3505aa35450f9e4969e2d5026e9fMELVODOR <= W_9f929b050cc24bacae50e25d9bcba4f5_W &&
-                                    W_9f929b050cc24bacae50e25d9bcba4f5_W <= periodRow.DONT_DISASSEMBLE_ME3696ae2750c04402a05312608cf8fb9fMELVODOR &&
+                                if (periodRow.DONT_DISASSEMBLE_ME840c3505aa35450f9e4969e2d5026e9fMELVODOR <= LastOperationTime &&
+                                    LastOperationTime <= periodRow.DONT_DISASSEMBLE_ME3696ae2750c04402a05312608cf8fb9fMELVODOR &&
                                     periodRow.DONT_DISASSEMBLE_ME55ed231988b64247b8d17d9c2a035613MELVODOR)
                                 {
                                     // Days is the whole-day part of the remaining span, so 10 days
                                     // and 23 hours still counts as 10 and opens the prompt; a span
                                     // under one day counts as 0.
-                                    if (periodRow.DONT_DISASSEMBLE_ME3696ae2750c04402a05312608cf8fb9fMELVODOR.Subtract(W_9f929b050cc24bacae50e25d9bcba4f5_W).Days <= 10)
+                                    if (periodRow.DONT_DISASSEMBLE_ME3696ae2750c04402a05312608cf8fb9fMELVODOR.Subtract(LastOperationTime).Days <= 10)
                                     {
                                         // With an empty stored value the prompt is skipped and the
                                         // online step runs at once; otherwise it runs unless the
@@ -181,15 +181,15 @@ namespace TalroLin
                                             // The flag is raised only around the call and lowered
                                             // after it, so any handler that reads it sees it set
                                             // just while that call runs.
-                                            W_e0435520e76f4aeb8588e9718f0d62f9_W = true;
+                                            SharedFlag = true;
                                             W_9a698b2a397e4aae969fed47543a572b_W.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
-                                            W_e0435520e76f4aeb8588e9718f0d62f9_W = false;
+                                            SharedFlag = false;
                                         }
-                                        else if (W_9a698b2a397e4aae969fed47543a572b_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_bbe0dd3f578d4a5fb084648f22002e19_W) != DialogResult.No)
+                                        else if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_bbe0dd3f578d4a5fb084648f22002e19_W) != DialogResult.No)
                                         {
-                                            W_e0435520e76f4aeb8588e9718f0d62f9_W = true;
+                                            SharedFlag = true;
                                             W_9a698b2a397e4aae969fed47543a572b_W.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
-                                            W_e0435520e76f4aeb8588e9718f0d62f9_W = false;
+                                            SharedFlag = false;
                                         }
                                     }
                                 }
@@ -200,10 +200,10 @@ namespace TalroLin
                                     // even if the program is closed at the prompt.
                                     periodRow.DONT_DISASSEMBLE_ME55ed231988b64247b8d17d9c2a035613MELVODOR = false;
                                     W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
-                                    DialogResult answer = W_9a698b2a397e4aae969fed47543a572b_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_bbe0dd3f578d4a5fb084648f22002e19_W);
+                                    DialogResult answer = W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_bbe0dd3f578d4a5fb084648f22002e19_W);
                                     if (answer == DialogResult.No)
                                     {
-                                        W_e0435520e76f4aeb8588e9718f0d62f9_W = true;
+                                        SharedFlag = true;
                                         W_9a698b2a397e4aae969fed47543a572b_W.W_f5ec4fa881434af6a17f379d29ddbb67_W();
                                         // Returning here skips the first-run page and the closing
                                         // status message.
@@ -211,9 +211,9 @@ namespace TalroLin
                                     }
                                     else
                                     {
-                                        W_e0435520e76f4aeb8588e9718f0d62f9_W = true;
+                                        SharedFlag = true;
                                         W_9a698b2a397e4aae969fed47543a572b_W.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
-                                        W_e0435520e76f4aeb8588e9718f0d62f9_W = false;
+                                        SharedFlag = false;
                                     }
                                 }
 
@@ -272,7 +272,7 @@ namespace TalroLin
             // Every command goes through this dispatcher with a number; the number picks the
             // action, so the handlers below share numbers in pairs for a menu item and a toolbar
             // button.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
             try
             {
                 // When the table has no rows the tree is filled at load time; any exception is
@@ -284,7 +284,7 @@ namespace TalroLin
             }
             catch (Exception ex)
             {
-                W_63f0cb693ef9488eb365b502850d817f_W(ex);
+                ShowException(ex);
             }
         }
 
@@ -295,11 +295,11 @@ namespace TalroLin
 
         private void W_6793f29df1094b36ac7669de0f65678c_W_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
         private void W_3648e047847742bf80e4308c016bc382_W_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
@@ -309,12 +309,12 @@ namespace TalroLin
 
         private void W_c679f7725aaf4b10942845c9427c3738_W_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         private void W_0e1f629256bd42a09341d14163c3dba6_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a93()
@@ -325,7 +325,7 @@ namespace TalroLin
         }
         private void W_0f7d6743fca74d7bb7409f60018be35f_W_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+            ExecuteCommand(3);
         }
 
 
@@ -336,7 +336,7 @@ namespace TalroLin
 
         private void W_842ff5d033e04c6895df8347dd39362d_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+            ExecuteCommand(4);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
@@ -346,12 +346,12 @@ namespace TalroLin
 
         private void W_6b72a5e776d24467a74fd6097ab176d1_W_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+            ExecuteCommand(5);
         }
 
         private void W_e57c99173f34487e940cda15feca6cf3_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+            ExecuteCommand(5);
         }
 
 
@@ -367,18 +367,18 @@ namespace TalroLin
                 W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
                 W_9a698b2a397e4aae969fed47543a572b_W.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
                 W_91837a828d9642488553c368f859775d_W.W_51d167a8bc5d41d985a2bac905bd9d69_W();
-                W_783088ae2e5e4859b3d6c8dfb3da38d5_W(0);
+                DoAction(0);
                 W_846279af6e1a4d86bd01e586cd5651d1_W(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_18ae6abb5e264233ba68054fdd8582a3_W, W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W));
             }
         }
 
         private void W_808a6dc24b5d4261b54f5296d7166fe1_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+            ExecuteCommand(6);
         }
         private void W_8c696522734441a195af4d9af888f6ba_W(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+            ExecuteCommand(6);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a97()
         {
@@ -389,7 +389,7 @@ namespace TalroLin
                 W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
                 W_9a698b2a397e4aae969fed47543a572b_W.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
                 W_91837a828d9642488553c368f859775d_W.W_51d167a8bc5d41d985a2bac905bd9d69_W();
-                W_783088ae2e5e4859b3d6c8dfb3da38d5_W(0);
+                DoAction(0);
             }
             // The status text is cleared even when the user cancels.
             W_846279af6e1a4d86bd01e586cd5651d1_W("");
@@ -398,11 +398,11 @@ namespace TalroLin
 
         private void W_495bcbf2db934c35ba064e86160c4fc0_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+            ExecuteCommand(7);
         }
         private void W_a28b5f5be9444a80a87357766fa0ad8a_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+            ExecuteCommand(7);
         }
 
         /// <summary>
@@ -435,11 +435,11 @@ namespace TalroLin
 
         private void W_40437dafac2b470db89818c27a7dc7d0_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(8);
+            ExecuteCommand(8);
         }
         private void W_d36b1ee084964753b45ba7bdcfaa9aa9_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(8);
+            ExecuteCommand(8);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a99()
@@ -448,18 +448,18 @@ namespace TalroLin
             if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(path))
             {
                 W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
-                W_783088ae2e5e4859b3d6c8dfb3da38d5_W(8);
+                DoAction(8);
             }
         }
 
         private void W_b743eae9cf6242e89844ccd820ed0cef_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(9);
+            ExecuteCommand(9);
         }
 
         private void W_6c3ce64dbb5c42d1ac952f66429d5b55_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(9);
+            ExecuteCommand(9);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a910()
@@ -469,11 +469,11 @@ namespace TalroLin
 
         private void W_e4602a971f9140fcaf94960549562f9b_W_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(10);
+            ExecuteCommand(10);
         }
         private void W_af3ab141fe284f52a5aa7f4ffe9e46f6_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(10);
+            ExecuteCommand(10);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a911()
@@ -486,25 +486,25 @@ namespace TalroLin
             // The flag picks whether exit saves first; both exit variants share command 11 and
             // differ only in this value, so it must be set before the dispatch.
             W_d8f7dc7941ef493e9f9ce8cb73cf877d_W = true;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(11);
+            ExecuteCommand(11);
         }
         private void W_f5c2411ada1d4a69be8e1792aaef59ec_W(object sender, EventArgs e)
         {
             W_d8f7dc7941ef493e9f9ce8cb73cf877d_W = true;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(11);
+            ExecuteCommand(11);
         }
 
         private void tbExitNoSave_Click(object sender, EventArgs e)
         {
             W_d8f7dc7941ef493e9f9ce8cb73cf877d_W = false;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(11);
+            ExecuteCommand(11);
         }
 
 
         private void mnuExitNoSave_Click(object sender, EventArgs e)
         {
             W_d8f7dc7941ef493e9f9ce8cb73cf877d_W = false;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(11);
+            ExecuteCommand(11);
         }
 
 
@@ -517,7 +517,7 @@ namespace TalroLin
 
         private void W_cee02a472ab045aeae1fdf0b4d001205_W_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(12);
+            ExecuteCommand(12);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a913()
@@ -527,7 +527,7 @@ namespace TalroLin
 
         private void W_0aa273f3300147a094a032e9324e7da3_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(13);
+            ExecuteCommand(13);
         }
 
 
@@ -550,7 +550,7 @@ namespace TalroLin
 
         private void W_4553d10d677942a88dae0df47848818f_W(object sender, MouseEventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14);
+            ExecuteCommand(14);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a915()
@@ -561,7 +561,7 @@ namespace TalroLin
 
         private void W_3c2eed46fb4e40d9bddef35128d9495d_W_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(15);
+            ExecuteCommand(15);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a916()
@@ -572,7 +572,7 @@ namespace TalroLin
 
         private void W_6747ff1ffbce4fa896da6055a0fa9d05_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(16);
+            ExecuteCommand(16);
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a917()
         {
@@ -581,7 +581,7 @@ namespace TalroLin
 
         private void W_71409a1aeb8149ffa91001f994dea81f_W_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(17);
+            ExecuteCommand(17);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a918()
@@ -591,7 +591,7 @@ namespace TalroLin
 
         private void W_bfa7f070191a448b9a874d3ddd8e9c12_W_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(18);
+            ExecuteCommand(18);
         }
 
         
@@ -605,11 +605,11 @@ namespace TalroLin
 
         private void W_be7a5941f2f2475db9c56ad6de01814a_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(19);
+            ExecuteCommand(19);
         }
         private void W_4d3e9cca8c0348439981137cffbb3bd7_W(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(19);
+            ExecuteCommand(19);
         }
 
         //ディレクトリの表示方法
@@ -644,7 +644,7 @@ namespace TalroLin
             // class with one-letter-style name, and the tree is redrawn, in that order so the
             // redraw sees the new mode.
             mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.SetDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR(pobjDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR);
-            W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_f452854f7df64e6db1035adbaacdb5c0_W);
+            W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_f452854f7df64e6db1035adbaacdb5c0_W);
             mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.W_cb24b3e36e3a43088bfabb5e1098f566_W(this);
         }
     }

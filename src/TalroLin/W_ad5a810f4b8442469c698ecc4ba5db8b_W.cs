@@ -56,7 +56,7 @@ namespace TalroLin
 		protected override void OnLoad(System.EventArgs e)
 		{
 			//[書式設定]から登録したイベント処理
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 
 		/// <summary>
@@ -135,7 +135,7 @@ namespace TalroLin
 				W_9a698b2a397e4aae969fed47543a572b_W.W_b7a98a1d449343ef826e86c5b76522e1_W();
 
 				//変更保持
-				W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+				OptionFlag = true;
 
 				//終了
 				Close();

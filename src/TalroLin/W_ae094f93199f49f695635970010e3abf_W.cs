@@ -96,7 +96,7 @@ namespace TalroLin
 
 		private void Form_Load(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 
 		#region メソッド
@@ -126,21 +126,21 @@ namespace TalroLin
 
 			this.W_15d314f77edd4653abd520729f909944_W(this.W_bc143d8b5e3d46d488dadd5c055896cd_W);
 
-			this.W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			this.OptionFlag = true;
 
 			this.Close();
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 
 		private void Form_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Enter)
 			{
-				W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+				ExecuteCommand(1);
 			}
 		}
 
@@ -155,7 +155,7 @@ namespace TalroLin
 
 		private void cmbMultiplicity_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+			this.ExecuteCommand(2);
 		}
 
 	}

@@ -37,7 +37,7 @@ namespace TalroLin
 
 		private void Form_Load(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace TalroLin
 					mobjTimingIDList, larrColumns[3], mobjSystemUserIDList, larrColumns[4],
 					mobjMessageIDList, larrColumns[1], mobjKanrenSyoriIDList, larrColumns[2]);
 			}
-			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			OptionFlag = true;
 			this.Close();
 		}
 
@@ -189,27 +189,27 @@ namespace TalroLin
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 
 		private void btnAdd_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+			ExecuteCommand(2);
 		}
 
 		private void btnRemove_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+			ExecuteCommand(3);
 		}
 
 		private void btnUp_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+			ExecuteCommand(4);
 		}
 
 		private void btnDown_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+			ExecuteCommand(5);
 		}
 	}
 }

@@ -57,13 +57,13 @@ namespace TalroLin
             ReturnPhysicalColumns = txtPhysicalColumns.Text;
             ReturnIsLogicToPhysics = rdoLogicToPhysics.Checked;
             ReturnIsMojiCaseDistinction = chkMojiCaseDistinction.Checked;
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

@@ -32,15 +32,15 @@ namespace TalroLin
         // 戻り値
         public string ReturnEntityName = "";
         string strEntityName { set { ReturnEntityName = value; } }
-        public int ReturnDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR { get { return W_142dd203743346cdb71c2710c47979e1_W; } set { W_142dd203743346cdb71c2710c47979e1_W = value; } }
-        int ReturnEntityID { set { W_142dd203743346cdb71c2710c47979e1_W = value; } }
+        public int ReturnDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR { get { return OptionLevel; } set { OptionLevel = value; } }
+        int ReturnEntityID { set { OptionLevel = value; } }
         int ReturnParentEntityID { set { ReturnDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = value; } }
         bool ReturnIsOutput { set { W_5aae09e380f04478ad5c185291454507_W = value; } }
         bool ReturnDontUse { set { W_5aae09e380f04478ad5c185291454507_W = value; } }
         string ReturnNoOutputRiyu { set { W_b466652bdec64d8ca0e68ec8969f0765_W = value; } }
         string ReturnDontUseRiyu { set { W_b466652bdec64d8ca0e68ec8969f0765_W = value; } }
-        bool Saved { set { W_f5ea09d39e3c4a978b50aa8101ff668c_W = value; } }
-        bool blnUpdate { set { W_f5ea09d39e3c4a978b50aa8101ff668c_W = value; } }
+        bool Saved { set { OptionFlag = value; } }
+        bool blnUpdate { set { OptionFlag = value; } }
 
         // 一覧
         List<int> mobjParentEntityIDList { get { return mobjDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODORList; } }
@@ -96,8 +96,8 @@ namespace TalroLin
         DataGridViewComboBoxColumn cboEntityType { get { return W_969e286485d0400ab532c11d94fbbc01_W; } }
 
         // メソッドの別名
-        void DataAction(int pintCmdIndex) { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(pintCmdIndex); }
-        void setWindowMaximize(int pintCmdIndex) { W_e28b92a3b1ae4da3867d56f17ef3b28b_W(pintCmdIndex); }
+        void DataAction(int pintCmdIndex) { ExecuteCommand(pintCmdIndex); }
+        void setWindowMaximize(int pintCmdIndex) { ExecuteCommand(pintCmdIndex); }
         void SetButtonEnabled(bool pblnSaved) { SetSaveFlag(pblnSaved); }
         void W_7022f2bc441243f987be59e93f9c975b_W(bool pblnSaved) { SetSaveFlag(pblnSaved); }
         void dgvColor(bool pblnSaved) { SetSaveFlag(pblnSaved); }
@@ -110,7 +110,7 @@ namespace TalroLin
         /// <summary>送り先の選択欄に続けて、保存済みの項目リレーションをグリッドに読み込む</summary>
         void init_cboDesTable() { W_10dc213ef0bc451196d1de6bb29bdab0_W(); }
 
-        static DialogResult ShowMessageBoxWarningYesNo(string pstrMessage) { return W_89de26d7380b43e5be5f415f04749ce4_W(pstrMessage); }
+        static DialogResult ShowMessageBoxWarningYesNo(string pstrMessage) { return ShowYesNo(pstrMessage); }
 
         /// <summary>
         /// 開いているダイアグラム画面を描き直し、保存した内容を表示させる

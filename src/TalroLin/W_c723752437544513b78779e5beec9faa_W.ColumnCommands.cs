@@ -11,7 +11,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a925()
         {
-            if (W_63206ca152d94e78b62d923d04f0a444_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_ca4f0938789c4b72af53c567d9fd2895_W) != System.Windows.Forms.DialogResult.Yes)
+            if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_ca4f0938789c4b72af53c567d9fd2895_W) != System.Windows.Forms.DialogResult.Yes)
             {
                 return;
             }
@@ -62,7 +62,7 @@ namespace TalroLin
                          if (checkMessageFlg)
                          {
                              checkMessageFlg = false;
-                             if (W_63206ca152d94e78b62d923d04f0a444_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_c2710b4139dd496aac388c48f66e016e_W)== System.Windows.Forms.DialogResult.Yes)
+                             if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_c2710b4139dd496aac388c48f66e016e_W)== System.Windows.Forms.DialogResult.Yes)
                              {
                                  isAppendMessageReturn = true;
                              }
@@ -178,17 +178,17 @@ namespace TalroLin
 
                 // The success message and the follow-up call run only when the workbook produced
                 // at least one table.
-                W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_88e9b1ddd2c445879aa213e5c025b59f_W);
+                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_88e9b1ddd2c445879aa213e5c025b59f_W);
                 this.W_7022f2bc441243f987be59e93f9c975b_W(false);
             }
             else
             {
-                W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_18fc714dbcf443ca8a3a901d6a7616dd_W);
+                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_18fc714dbcf443ca8a3a901d6a7616dd_W);
             }
         }
         private void W_ea80161bdc90425faae9088f234c0e7c_W(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25);
+            this.ExecuteCommand(25);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a926()
@@ -198,7 +198,7 @@ namespace TalroLin
         }
         private void W_5f07a167427648b38ba34278182336f6_W_Leave(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(26);
+            this.ExecuteCommand(26);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a927()
@@ -207,7 +207,7 @@ namespace TalroLin
         }
         private void W_e1fea51389ae48b882171c0a70ef722b_W_Leave(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(27);
+            this.ExecuteCommand(27);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a928()
@@ -225,7 +225,7 @@ namespace TalroLin
         }
         private void btnSpecailColumn_Click(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(28);
+            this.ExecuteCommand(28);
         }
 
         private void W_7200e5fced894fe59921cb3c0b2dfbb4_W_PreviewKeyDown(object sender, System.Windows.Forms.PreviewKeyDownEventArgs e)
@@ -238,7 +238,7 @@ namespace TalroLin
 
         private void W_5ba1a4b5a43e4c56ba18b6a81979d5df_W(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(29);
+            this.ExecuteCommand(29);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a930()
@@ -248,7 +248,7 @@ namespace TalroLin
 
         private void W_7b457b87cdb2449cba177a0a79800206_W_CheckedChanged(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(30);
+            this.ExecuteCommand(30);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a931()
@@ -263,7 +263,7 @@ namespace TalroLin
             // column type. New rows (empty cell 0) are skipped.
             W_e6f95e5bc83d4061819edf8fdf96ae7a_W form = new W_e6f95e5bc83d4061819edf8fdf96ae7a_W(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
             form.ShowDialog();
-            if (form.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (form.OptionFlag)
             {
                 foreach (System.Windows.Forms.DataGridViewRow row in this.W_7200e5fced894fe59921cb3c0b2dfbb4_W.Rows)
                 {
@@ -282,7 +282,7 @@ namespace TalroLin
         }
         private void btnColumnColor_Click(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(31);
+            this.ExecuteCommand(31);
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ namespace TalroLin
         {
             W_b39b2275432a4a239be0d9078836e7be_W form = new W_b39b2275432a4a239be0d9078836e7be_W();
             form.ShowDialog();
-            if (form.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+            if (form.OptionFlag)
             {
                 string strLogicColumns = form.ReturnLogicColumns;
                 string strPhysicalColumns = form.ReturnPhysicalColumns;
@@ -363,7 +363,7 @@ namespace TalroLin
         }
         private void W_65e0951bb04344c9a1f0205b8060fe90_W(object sender, System.EventArgs e)
         {
-            this.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(32);
+            this.ExecuteCommand(32);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace TalroLin {
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a914() {
-            if (W_63206ca152d94e78b62d923d04f0a444_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_c3fe856c9ef74f589dccb71d692889c5_W) != System.Windows.Forms.DialogResult.Yes) {
+            if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_c3fe856c9ef74f589dccb71d692889c5_W) != System.Windows.Forms.DialogResult.Yes) {
                 return;
             }
 
@@ -71,7 +71,7 @@ namespace TalroLin {
 
 
         private void btnImport_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(W_af179b4d3e714b09a9d411b6a5c18d55_W);
+            ExecuteCommand(W_af179b4d3e714b09a9d411b6a5c18d55_W);
         }
 
         private void SetSaveFlag(bool saveFlag) {
@@ -80,10 +80,10 @@ namespace TalroLin {
 
         private void W_c723752437544513b78779e5beec9faa_W_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
             if (mblnSaveFlg == false) {
-                if (W_63206ca152d94e78b62d923d04f0a444_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_abdb027c93fc491393d8f17f3cc89b2e_W) == System.Windows.Forms.DialogResult.Yes) {
+                if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_abdb027c93fc491393d8f17f3cc89b2e_W) == System.Windows.Forms.DialogResult.Yes) {
 
                     if (W_2801df5364464d76907aea40ed8efbcf_W()) {
-                        W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+                        ExecuteCommand(6);
                     } else {
                         e.Cancel = true;
                     }
@@ -147,7 +147,7 @@ namespace TalroLin {
         }
 
         private void btnLoadSample_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(W_1893d6cab3e546a1acd595eb5d6a09b3_W);
+            ExecuteCommand(W_1893d6cab3e546a1acd595eb5d6a09b3_W);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a916() {
@@ -167,7 +167,7 @@ namespace TalroLin {
         }
 
         private void btnAddSampleRow_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(Column_SampleData);
+            ExecuteCommand(Column_SampleData);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a917() {
@@ -185,7 +185,7 @@ namespace TalroLin {
         }
 
         private void btnDelSampleRow_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(17);
+            ExecuteCommand(17);
         }
 
         void MoveRow(System.Windows.Forms.DataGridView dgv, int pintSrcRowIndex, int pintDesRowIndex) {
@@ -221,7 +221,7 @@ namespace TalroLin {
         }
 
         private void btnUp_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(18);
+            ExecuteCommand(18);
         }
 
 
@@ -239,7 +239,7 @@ namespace TalroLin {
         }
 
         private void btnDown_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(19);
+            ExecuteCommand(19);
         }
 
         private void pnlButton_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
@@ -291,7 +291,7 @@ namespace TalroLin {
         }
 
         private void btnAddCR_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(20);
+            ExecuteCommand(20);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a921() {
@@ -301,7 +301,7 @@ namespace TalroLin {
             }
 
             if (W_dac6d322e6744a6b869efa855e0a96ee_W.CurrentRow != null && W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.Count > 0) {
-                if (W_63206ca152d94e78b62d923d04f0a444_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_cc86481259c048b193a3d7a43348f3c2_W) == System.Windows.Forms.DialogResult.Yes) {
+                if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_cc86481259c048b193a3d7a43348f3c2_W) == System.Windows.Forms.DialogResult.Yes) {
                     W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.RemoveAt(W_dac6d322e6744a6b869efa855e0a96ee_W.CurrentRow.Index);
                
                     SetSaveFlag(false);
@@ -312,7 +312,7 @@ namespace TalroLin {
         }
 
         private void btnDelCR_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(21);
+            ExecuteCommand(21);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a922() {
@@ -322,7 +322,7 @@ namespace TalroLin {
             }
 
             //削除してもいいですか???
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_8fa8fd1f9e6944a5b62b55509b2b2727_W) == System.Windows.Forms.DialogResult.Yes) {
+            if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_8fa8fd1f9e6944a5b62b55509b2b2727_W) == System.Windows.Forms.DialogResult.Yes) {
                 W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.Clear();
                 
                 SetSaveFlag(false);
@@ -330,7 +330,7 @@ namespace TalroLin {
         }
 
         private void btnClearCR_Click(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(22);
+            ExecuteCommand(22);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a923() {
@@ -351,7 +351,7 @@ namespace TalroLin {
         }
 
         private void cboDesTable_SelectedIndexChanged(object sender, System.EventArgs e) {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(23);
+            ExecuteCommand(23);
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a924() {
@@ -371,7 +371,7 @@ namespace TalroLin {
         private void dgvColumnRelation_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {
             mW_f51ee1ea405b4993bbb8a1691d00b226_WCR = e.ColumnIndex;
             mW_67d566d58b4e455b93124b385e579acd_WCR = e.RowIndex;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(24);
+            ExecuteCommand(24);
         }
     }
 }

@@ -215,7 +215,7 @@ namespace TalroLin
                 cboDesTable.SelectedIndex = 0;
             }
 
-            W_783088ae2e5e4859b3d6c8dfb3da38d5_W(23);
+            DoAction(23);
         }
     
         /// <summary>

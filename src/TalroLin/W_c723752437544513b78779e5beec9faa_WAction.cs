@@ -115,7 +115,7 @@ namespace TalroLin
                     {
                         lobjTable.Load(lobjReader);
                         int lintCount = lobjTable.Columns.Count > 0 ? lobjTable.Rows.Count : lobjReader.RecordsAffected;
-                        W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(pstrTableName + " : " + lintCount);
+                        W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(pstrTableName + " : " + lintCount);
                     }
                 }
             }

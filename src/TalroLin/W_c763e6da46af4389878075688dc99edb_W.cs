@@ -45,7 +45,7 @@ namespace TalroLin
                 return;
             }
             mobjGridAction.UpdateESCode(dgrdMain, mintESId);
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
 
@@ -75,32 +75,32 @@ namespace TalroLin
 
         private void Form_Load(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+            ExecuteCommand(3);
         }
 
         private void btnUp_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+            ExecuteCommand(4);
         }
 
         private void btnDown_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+            ExecuteCommand(5);
         }
 
         private void InitializeComponent()

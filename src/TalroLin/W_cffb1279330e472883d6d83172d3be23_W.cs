@@ -49,7 +49,7 @@ namespace TalroLin
 
 		private void Form_Load(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 
 		/// <summary>
@@ -69,12 +69,12 @@ namespace TalroLin
 			{
 				int lintItemID = mintItemID;
 				cboMenuType.SelectedIndex = mintKbn;
-				W_783088ae2e5e4859b3d6c8dfb3da38d5_W(1);
+				DoAction(1);
 				int lintIndex = W_5c6695a42fb1463d83ad3920e38dd42a_W.IndexOf(lintItemID);
 				if (lintIndex >= 0)
 				{
 					cboMenu.SelectedIndex = lintIndex;
-					W_783088ae2e5e4859b3d6c8dfb3da38d5_W(2);
+					DoAction(2);
 				}
 			}
 		}
@@ -155,43 +155,43 @@ namespace TalroLin
 			}
 			mobjRemovedIDList.Clear();
 			mobjAction.SavePermissions(this, mDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, mintItemID, dgvCRUD);
-			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			OptionFlag = true;
 			this.Close();
 		}
 
 		private void cboMenuType_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 
 		private void cboMenu_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+			ExecuteCommand(2);
 		}
 
 		private void btnAdd_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+			ExecuteCommand(3);
 		}
 
 		private void btnRemove_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+			ExecuteCommand(4);
 		}
 
 		private void btnUp_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+			ExecuteCommand(5);
 		}
 
 		private void btnDown_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+			ExecuteCommand(6);
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+			ExecuteCommand(7);
 		}
 	}
 }

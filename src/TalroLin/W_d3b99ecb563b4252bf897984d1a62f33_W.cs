@@ -29,7 +29,7 @@ namespace TalroLin
         {
             if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
             {
-                W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
+                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
                 txtName.Focus();
                 return;
             }
@@ -39,8 +39,8 @@ namespace TalroLin
                 txtName.Focus();
                 return;
             }
-            W_a356877cbda94438a91547caabf60c92_W = txtName.Text;
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionText = txtName.Text;
+            OptionFlag = true;
             Close();
         }
 
@@ -54,12 +54,12 @@ namespace TalroLin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
     }
 }

@@ -55,7 +55,7 @@ namespace TalroLin
 
         private void Form_Load(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         /// <summary>選んだ行の色を色の選択で変える</summary>
@@ -72,7 +72,7 @@ namespace TalroLin
         private void dgvColumns_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             mintRowIndex = e.RowIndex;
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         /// <summary>OK：各項目の描画色をモデルに書いて閉じる</summary>
@@ -86,13 +86,13 @@ namespace TalroLin
                     lobjRow.TCDrawColor = ColorTranslator.ToHtml(lobjItem.Cells[3].Style.BackColor);
                 }
             }
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

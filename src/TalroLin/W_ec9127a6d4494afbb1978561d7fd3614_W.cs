@@ -10,7 +10,7 @@ namespace TalroLin
     public sealed class W_ec9127a6d4494afbb1978561d7fd3614_W : W_63206ca152d94e78b62d923d04f0a444_W
     {
         /// <summary>寄付の回答</summary>
-        public string W_a356877cbda94438a91547caabf60c92_W01 = "";
+        public string OptionText01 = "";
 
         private Label lblName;
         private TextBox txtName;
@@ -34,15 +34,15 @@ namespace TalroLin
                 txtName.Focus();
                 return;
             }
-            W_a356877cbda94438a91547caabf60c92_W = txtName.Text.Trim();
-            W_a356877cbda94438a91547caabf60c92_W01 = cboDonor.Text;
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionText = txtName.Text.Trim();
+            OptionText01 = cboDonor.Text;
+            OptionFlag = true;
             Close();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         private void InitializeComponent()

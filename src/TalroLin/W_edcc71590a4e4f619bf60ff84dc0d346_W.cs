@@ -92,7 +92,7 @@ namespace TalroLin
 			if (pDataGridView.Rows.Count > 0)
 			{
 				W_9a698b2a397e4aae969fed47543a572b_W.W_e1a635a9f80746649b5b944a1d7cc308_W();
-				W_9a698b2a397e4aae969fed47543a572b_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_5cf616951c53449d8db24d8d802591da_W);
+				W_9a698b2a397e4aae969fed47543a572b_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_5cf616951c53449d8db24d8d802591da_W);
 			}
 		} 
 		#endregion

@@ -27,8 +27,8 @@ namespace TalroLin
                 W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
                 return;
             }
-            W_a356877cbda94438a91547caabf60c92_W = lstName.SelectedItem.ToString();
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionText = lstName.SelectedItem.ToString();
+            OptionFlag = true;
             Close();
         }
 
@@ -42,12 +42,12 @@ namespace TalroLin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
     }
 }

@@ -64,7 +64,7 @@ namespace TalroLin {
         #region Event Procedure
         private void W_f2c910589b844201a75d555d00ec4a0b_W_Load(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
         /// <summary>
         /// TreeViewクリック時の処理
@@ -76,7 +76,7 @@ namespace TalroLin {
             // Each event handler only forwards a numeric action code to the base-class dispatcher:
             // 0 load, 1 save, 2 select, 3 new, 4 edit, 5 delete, 6 close all, 7 shared variables,
             // 8 body groups, 9 save and quit.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         //<summary>
@@ -84,7 +84,7 @@ namespace TalroLin {
         //</summary>
         private void tbEdit_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+            ExecuteCommand(4);
         }
 
         #endregion
@@ -121,7 +121,7 @@ namespace TalroLin {
             foreach (Form childForm in this.MdiChildren) {
                 if (childForm is W_46df8d161245434abc2085ae3de7162f_W) {
                     frmEdit = (childForm as W_46df8d161245434abc2085ae3de7162f_W);
-                    frmEdit.W_783088ae2e5e4859b3d6c8dfb3da38d5_W(1);
+                    frmEdit.DoAction(1);
                 }
             }
             //BodyGroup保存
@@ -134,7 +134,7 @@ namespace TalroLin {
         /// </summary>
         private void ETTree_DoubleClick(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+            ExecuteCommand(4);
         }
 
         //<summary>
@@ -199,9 +199,9 @@ namespace TalroLin {
                     frmHeader.ShowDialog();
 
                     // OKボタンが押下される
-                    if (frmHeader.W_f5ea09d39e3c4a978b50aa8101ff668c_W) {
+                    if (frmHeader.OptionFlag) {
                         DsESTemplate.THeaderRow rowNewHeader = W_9a698b2a397e4aae969fed47543a572b_W.W_3ba00afcdf364815b94dc5f0ca15c2b7_W();
-                        rowNewHeader.Name = frmHeader.W_a356877cbda94438a91547caabf60c92_W;
+                        rowNewHeader.Name = frmHeader.OptionText;
                         ResetHeaderTree();
                     }
                     break;
@@ -217,9 +217,9 @@ namespace TalroLin {
                     frmFooter.ShowDialog();
 
                     // OKボタンが押下される
-                    if (frmFooter.W_f5ea09d39e3c4a978b50aa8101ff668c_W) {
+                    if (frmFooter.OptionFlag) {
                         DsESTemplate.TFooterRow rowNewFooter = W_9a698b2a397e4aae969fed47543a572b_W.W_d7d62ebb62624e7286f5d429d32950ff_W();
-                        rowNewFooter.Name = frmFooter.W_a356877cbda94438a91547caabf60c92_W;
+                        rowNewFooter.Name = frmFooter.OptionText;
                         ResetFooterTree();
                     }
                     break;
@@ -238,9 +238,9 @@ namespace TalroLin {
                     frmBody.ShowDialog();
 
                     // OKボタンが押下される
-                    if (frmBody.W_f5ea09d39e3c4a978b50aa8101ff668c_W) {
+                    if (frmBody.OptionFlag) {
                         DsESTemplate.TBodyRow rowNewBody = W_9a698b2a397e4aae969fed47543a572b_W.W_93b6dfaf2de14fc48386c19e6681aa56_W();
-                        rowNewBody.Name = frmBody.W_a356877cbda94438a91547caabf60c92_W;
+                        rowNewBody.Name = frmBody.OptionText;
                         //TBodyGroup指定
                         if (nColumn == COLUMN_BodyGroup) {
                             rowNewBody.TBodyGroupID = NodeName;
@@ -267,7 +267,7 @@ namespace TalroLin {
 
             // The row is removed from the data first and then from the tree; an editor still open
             // on the same item is closed afterwards.
-            if (W_63206ca152d94e78b62d923d04f0a444_W.W_89de26d7380b43e5be5f415f04749ce4_W(W_9a698b2a397e4aae969fed47543a572b_W.W_7a6ff5f2e1324066b4822d3b0a2286c3_W) == DialogResult.Yes) {
+            if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_7a6ff5f2e1324066b4822d3b0a2286c3_W) == DialogResult.Yes) {
                 switch (nColumn) {
                     case COLUMN_Header:
                         W_9a698b2a397e4aae969fed47543a572b_W.W_c587d9d762b24d4b92233dfb96bb8d48_W(nItemID);
@@ -311,7 +311,7 @@ namespace TalroLin {
                     frmEdit = childForm as W_46df8d161245434abc2085ae3de7162f_W;
                     // Each editor's save routine is called with 1 before it closes, the same call
                     // used by save-all, so closing all editors keeps their changes.
-                    frmEdit.W_783088ae2e5e4859b3d6c8dfb3da38d5_W(1);
+                    frmEdit.DoAction(1);
                     frmEdit.Close();
                 }
             }
@@ -335,7 +335,7 @@ namespace TalroLin {
             //ボディグループ編集処理はこちら
             W_1db5ef866e3645e8a7af0e9c347aa115_W frmBodyGroup = new W_1db5ef866e3645e8a7af0e9c347aa115_W();
             frmBodyGroup.ShowDialog();
-            if (frmBodyGroup.W_f5ea09d39e3c4a978b50aa8101ff668c_W) {
+            if (frmBodyGroup.OptionFlag) {
                 this.ResetBodyTree();
             }
 
@@ -349,7 +349,7 @@ namespace TalroLin {
             W_1275bf22154e457390f8cb6488d38eed_W.W_ca4c9a5d873c45db99e6c108a62010af_W();
             // This flag is set before Close so anything reading it after the form closes can tell
             // it was closed through save and quit.
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             //フォームの*.CSに記載した．Closeによりフォームを閉じる（prjフォームロード先のフォームではない）
             Close();
         }
@@ -360,7 +360,7 @@ namespace TalroLin {
         //<remarks>Key:tbQuit_Click</remarks>
         private void tbQuit_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(9);
+            ExecuteCommand(9);
         }
 
 
@@ -918,17 +918,17 @@ namespace TalroLin {
 
         private void tbTParam_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+            ExecuteCommand(7);
         }
 
         private void tbBodyGroup_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(8);
+            ExecuteCommand(8);
         }
 
         private void tbCloseAll_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+            ExecuteCommand(6);
         }
 
         //<summary>
@@ -950,15 +950,15 @@ namespace TalroLin {
                 nColumn = -1;
                 nItemID = -1;
             }
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+            ExecuteCommand(5);
         }
         private void tbSave_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
         private void tbNew_Click(object sender, System.EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+            ExecuteCommand(3);
         }
     }
 }

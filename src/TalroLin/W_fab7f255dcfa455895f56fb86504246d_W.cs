@@ -116,7 +116,7 @@ namespace TalroLin
         {
             // Each form event forwards a number: 0 load, 1 close, 2 add, 3 delete, 4 up, 5 down, 6
             // double-click.
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+            ExecuteCommand(0);
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace TalroLin
                 ercSortNo += 1;
             }
             // The flag is set only on this path, just before closing.
-            W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+            OptionFlag = true;
             Close();
         }
 
@@ -148,7 +148,7 @@ namespace TalroLin
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+            ExecuteCommand(1);
         }
 
         /// <summary>
@@ -165,14 +165,14 @@ namespace TalroLin
                 ercEditForm.ShowDialog();
                 // The grid is touched only when the edit form sets its flag; cancelling leaves the
                 // list as it was.
-                if (ercEditForm.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                if (ercEditForm.OptionFlag)
                 {
                     var ercNewGridRow =
                         W_9a698b2a397e4aae969fed47543a572b_W.W_a6debda43c5b48a49f35f8968159bcfe_W(dgvActionList);
                     W_55b204ce908342fbb8b6c8eec0109970_W.
                         DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow
                         ercobjUpdatedRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(
-                                ercEditForm.W_142dd203743346cdb71c2710c47979e1_W
+                                ercEditForm.OptionLevel
                                 );
                     SetActionRowValues(ercNewGridRow,
                         ercobjUpdatedRow);
@@ -185,7 +185,7 @@ namespace TalroLin
         /// </summary>
         private void btnTAddColumn_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+            ExecuteCommand(2);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace TalroLin
         /// </summary>
         private void btnTDelColumn_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+            ExecuteCommand(3);
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace TalroLin
         /// </summary>
         private void btnTUpColumn_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+            ExecuteCommand(4);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace TalroLin
         /// </summary>
         private void btnTDownColumn_Click(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(5);
+            ExecuteCommand(5);
         }
 
         /// <summary>
@@ -263,12 +263,12 @@ namespace TalroLin
                 // The edit form receives the ID parsed from the hidden cell of the selected row.
                 W_8da6fa2cb1784ba09f9a114d3402e5bf_W ercEditForm = new W_8da6fa2cb1784ba09f9a114d3402e5bf_W(gamenNo, int.Parse(ercGridRow.Cells[0].Value.ToString()));
                 ercEditForm.ShowDialog();
-                if (ercEditForm.W_f5ea09d39e3c4a978b50aa8101ff668c_W)
+                if (ercEditForm.OptionFlag)
                 {
                     W_55b204ce908342fbb8b6c8eec0109970_W.
                         DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow
                         ercobjUpdatedRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(
-                                ercEditForm.W_142dd203743346cdb71c2710c47979e1_W
+                                ercEditForm.OptionLevel
                                 );
                     // The same grid row is refilled in place, so its position and the pending sort
                     // order stay as they were.
@@ -283,7 +283,7 @@ namespace TalroLin
         /// </summary>
         private void dgvActionList_DoubleClick(object sender, EventArgs e)
         {
-            W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+            ExecuteCommand(6);
         }
 
         protected override void Dispose(bool disposing)

@@ -185,7 +185,7 @@ namespace TalroLin
 		private void W_fe873fcf3b944aadb9e87a344724d65e_W_Load(object sender, System.EventArgs e)
 		{
 			//[書式設定]から登録したイベント処理
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
@@ -196,7 +196,7 @@ namespace TalroLin
 			if (lsvObject.SelectedIndices.Count == 0)
 			{
 				//[メッセージボックスの表示]から登録したメッセージの表示
-				W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
+				W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
 				lsvObject.Focus();
 				return;
 			}
@@ -204,7 +204,7 @@ namespace TalroLin
 			if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
 			{
 				//[メッセージボックスの表示]から登録したメッセージの表示
-				W_63206ca152d94e78b62d923d04f0a444_W.W_63fef57ac64344e1a618bc7da5c6ddf2_W(W_9a698b2a397e4aae969fed47543a572b_W.W_1ffacfc6f60343bb8c09d9b4f7206618_W);
+				W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_1ffacfc6f60343bb8c09d9b4f7206618_W);
 				txtName.Focus();
 				return;
 			}
@@ -271,13 +271,13 @@ namespace TalroLin
 			}
 
 			//名前を保存
-			W_a356877cbda94438a91547caabf60c92_W = txtName.Text.Trim();
+			OptionText = txtName.Text.Trim();
 			// The stored type is the ListView index 0 to 4, so reordering the items changes its
 			// meaning to callers.
-			W_142dd203743346cdb71c2710c47979e1_W = lsvObject.SelectedIndices[0];
+			OptionLevel = lsvObject.SelectedIndices[0];
 
 			//変更保持
-			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			OptionFlag = true;
 
 			//終了
 			Close();
@@ -287,7 +287,7 @@ namespace TalroLin
 		{
 			// Both the OK button and Return go through the same registered handler with code 1,
 			// rather than calling the OK logic directly.
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 
 		private void W_fe873fcf3b944aadb9e87a344724d65e_W_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -297,7 +297,7 @@ namespace TalroLin
 			{
 				case System.Windows.Forms.Keys.Return:
 				{
-					W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+					ExecuteCommand(1);
 					return;
 				}
 			}

@@ -117,7 +117,7 @@ namespace BrabeNia.Tests
                 lobjRelation.SetIZon(lobjDialog.IZon);
                 lobjRelation.SetRelationKind(lobjDialog.RelationKind);
 
-                Assert.True(lobjDialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                Assert.True(lobjDialog.OptionFlag);
                 Assert.Equal(System.Drawing.Drawing2D.DashStyle.Dot, lobjRelation.GetPen().DashStyle);
                 Assert.Equal("依存しない", lobjRelation.Name());
                 Assert.Equal("1", lobjRelation.GetSourceText());

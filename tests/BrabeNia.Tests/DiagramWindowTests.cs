@@ -96,7 +96,7 @@ namespace BrabeNia.Tests
                     {
                         Field<TextBox>(f, "W_5f07a167427648b38ba34278182336f6_W").Text = "Invoice";
                         Field<TextBox>(f, "W_e1fea51389ae48b882171c0a70ef722b_W").Text = "T_INVOICE";
-                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+                        f.ExecuteCommand(6);
                     });
                     Field<ToolStripButton>(lobjWindow, "tbTableNew").PerformClick();
                 }
@@ -123,7 +123,7 @@ namespace BrabeNia.Tests
                 int lintID = lobjWindow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
                 using (Window lobjAgain = new Window(lintID, null))
                 {
-                    lobjAgain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                    lobjAgain.ExecuteCommand(0);
                     Assert.Contains(CanvasOf(lobjAgain).mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList,
                         s => s is TableShape t && t.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR() == lintTable);
                 }
@@ -148,9 +148,9 @@ namespace BrabeNia.Tests
                 lobjPolyline.PerformClick();
                 Assert.Equal(Process.W_336e66c9dd454c28814878c7b15a293b_W, lobjCanvas.GetDONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcess());
 
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14);
+                lobjWindow.ExecuteCommand(14);
                 Shape lobjFrom = Last(lobjWindow);
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(29);
+                lobjWindow.ExecuteCommand(29);
                 Shape lobjTo = Last(lobjWindow);
                 lobjTo.Left += 300;
                 lobjLine.PerformClick();
@@ -184,7 +184,7 @@ namespace BrabeNia.Tests
                 {
                     foreach (var lobjPair in lobjExpected)
                     {
-                        lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(lobjPair.Key);
+                        lobjWindow.ExecuteCommand(lobjPair.Key);
                         Assert.True(lobjPair.Value == Last(lobjWindow).GetShapeType(), "command " + lobjPair.Key);
                     }
                     Assert.Equal(lobjExpected.Count, CanvasOf(lobjWindow).mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.Count);
@@ -211,9 +211,9 @@ namespace BrabeNia.Tests
             using (DialogDriver lobjDriver = new DialogDriver())
             {
                 Canvas lobjCanvas = CanvasOf(lobjWindow);
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14);
+                lobjWindow.ExecuteCommand(14);
                 Shape lobjFirst = Last(lobjWindow);
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14);
+                lobjWindow.ExecuteCommand(14);
                 Shape lobjSecond = Last(lobjWindow);
                 lobjFirst.Location = new Point(40, 40);
                 lobjSecond.Location = new Point(300, 200);
@@ -230,13 +230,13 @@ namespace BrabeNia.Tests
                 Field<ToolStripMenuItem>(lobjWindow, "mnuBringToFront").PerformClick();
                 Assert.Equal(0, lobjCanvas.Controls.GetChildIndex(lobjSecond));
 
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(48);
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(49);
+                lobjWindow.ExecuteCommand(48);
+                lobjWindow.ExecuteCommand(49);
                 Assert.Equal(3, lobjCanvas.mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.Count);
 
                 Field<ToolStripButton>(lobjWindow, "tbLock").PerformClick();
                 Assert.True(Row(lobjWindow).IsLock);
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14);
+                lobjWindow.ExecuteCommand(14);
                 Assert.Equal(3, lobjCanvas.mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.Count);
                 Field<ToolStripButton>(lobjWindow, "tbLock").PerformClick();
                 Assert.False(Row(lobjWindow).IsLock);
@@ -244,7 +244,7 @@ namespace BrabeNia.Tests
                 lobjDriver.On<W_be83967322284324bc773338c765eabe_W>(f =>
                 {
                     Find<ComboBox>(f, "cboGridAlignmentKijyun").SelectedItem = "Center";
-                    f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    f.ExecuteCommand(1);
                 });
                 Field<ToolStripButton>(lobjWindow, "tbGridAlignment").PerformClick();
                 Assert.True(Row(lobjWindow).IsGridAlignment);
@@ -272,7 +272,7 @@ namespace BrabeNia.Tests
             using (Window lobjWindow = Open(DiagramKind.W_2cdd630498b3415da790251fb49e13cc_W))
             using (DialogDriver lobjDriver = new DialogDriver())
             {
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14);
+                lobjWindow.ExecuteCommand(14);
                 lobjDriver.OnSaveFile = lstrFile;
                 Field<ToolStripButton>(lobjWindow, "tbSaveImage").PerformClick();
                 using (Image lobjImage = Image.FromFile(lstrFile))
@@ -287,7 +287,7 @@ namespace BrabeNia.Tests
                 {
                     lblnOptions = true;
                     Find<RadioButton>(f, "W_8626e0d3cefc45d9ad37bda7e1335b00_W").Checked = true;
-                    f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    f.ExecuteCommand(1);
                 });
                 Field<ToolStripButton>(lobjWindow, "tbPrint").PerformClick();
                 Assert.True(lblnOptions);
@@ -307,7 +307,7 @@ namespace BrabeNia.Tests
             using (Window lobjWindow = Open(DiagramKind.W_2cdd630498b3415da790251fb49e13cc_W))
             {
                 lobjWindow.Size = new Size(500, 400);
-                lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14);
+                lobjWindow.ExecuteCommand(14);
                 Field<ToolStripButton>(lobjWindow, "tbPreviewWindow").PerformClick();
                 W_080ca6f6b948499a87875a3688ad4255_W lobjImage = Application.OpenForms.OfType<W_080ca6f6b948499a87875a3688ad4255_W>().Single();
                 try
@@ -355,9 +355,9 @@ namespace BrabeNia.Tests
                         Find<ComboBox>(lobjDialog, "W_ece5d7ddba904f26b322d0d02afd0e3c_W").SelectedItem = "Dash";
                         Find<NumericUpDown>(lobjDialog, "W_6390d5f841f3494bb746eb1fa9410677_W").Value = 25;
                         Find<RadioButton>(lobjDialog, "W_dc168a83d239460ca1b3e1c1804df26d_W").Checked = true;
-                        lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                        lobjDialog.ExecuteCommand(1);
                         Assert.Empty(lobjDriver.Messages);
-                        lblnSaved = lobjDialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W;
+                        lblnSaved = lobjDialog.OptionFlag;
                     });
                     Call(lobjCanvas, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, lptMiddle.X, lptMiddle.Y, 0));
                 }
@@ -385,7 +385,7 @@ namespace BrabeNia.Tests
                 using (Window lobjCopy = Main.MdiChildren.OfType<Window>().Single(w => w.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR == int.Parse(lobjTree.SelectedNode.Name)))
                 {
                     Assert.Equal("Test", lobjCopy.Text);
-                    lobjCopy.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                    lobjCopy.ExecuteCommand(0);
                     Assert.Equal(2, CanvasOf(lobjCopy).mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.Count);
                     Assert.Single(CanvasOf(lobjCopy).mobjLineList);
                 }
@@ -442,9 +442,9 @@ namespace BrabeNia.Tests
                     }
                 };
                 string lstrBefore = Drawn();
-                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(61);
+                lobjMain.ExecuteCommand(61);
                 string lstrAfter = Drawn();
-                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(61);
+                lobjMain.ExecuteCommand(61);
                 Assert.NotEqual(lstrBefore, lstrAfter);
             }
         }
@@ -462,19 +462,19 @@ namespace BrabeNia.Tests
                 using (Window lobjWindow = Open(DiagramKind.W_2cdd630498b3415da790251fb49e13cc_W))
                 using (DialogDriver lobjDriver = new DialogDriver())
                 {
-                    lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(31);
+                    lobjWindow.ExecuteCommand(31);
                     int lintItem = Last(lobjWindow).DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
                     lobjDriver.On<W_cffb1279330e472883d6d83172d3be23_W>(f =>
                     {
                         Assert.Equal(0, Find<ComboBox>(f, "cboMenuType").SelectedIndex);
                         Assert.Equal(0, Find<ComboBox>(f, "cboMenu").SelectedIndex);
                         Find<ComboBox>(f, "cboEntity").SelectedItem = "CrudTarget";
-                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
-                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                        f.ExecuteCommand(3);
+                        f.ExecuteCommand(3);
                         DataGridView lobjGrid = Find<DataGridView>(f, "dgvCRUD");
                         Assert.Equal(1, lobjGrid.Rows.Count);
                         lobjGrid.Rows[0].Cells[5].Value = true;
-                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7);
+                        f.ExecuteCommand(7);
                     });
                     Call(lobjWindow, "Diagram_CRUDRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
                     var lobjCRUD = Assert.Single(H.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(lintItem));
@@ -486,9 +486,9 @@ namespace BrabeNia.Tests
                     lobjDriver.On<W_b0ba1619b1cc4fb3b3079517a0f82b79_W>(f =>
                     {
                         Find<TextBox>(f, "txtGyoMuMeiSyo").Text = "受注";
-                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
-                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
-                        f.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                        f.ExecuteCommand(2);
+                        f.ExecuteCommand(2);
+                        f.ExecuteCommand(1);
                     });
                     Call(lobjWindow, "Diagram_SetumeisyoEditRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
                     Assert.Equal("受注", H.GetGMSpecificRow(lintItem).GyoMuMeiSyo);
@@ -527,7 +527,7 @@ namespace BrabeNia.Tests
                 {
                     int lintForms = H.ProjectModel.TDesignForm.Count;
                     lobjDriver.Answer = DialogResult.Yes;
-                    lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25);
+                    lobjWindow.ExecuteCommand(25);
                     Shape lobjScreen = Last(lobjWindow);
                     Assert.Single(lobjDriver.Messages);
                     var lobjForm = H.ProjectModel.TDesignForm.Last();
@@ -543,7 +543,7 @@ namespace BrabeNia.Tests
                     lobjOpened.Close();
 
                     lobjDriver.Answer = DialogResult.No;
-                    lobjWindow.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(15);
+                    lobjWindow.ExecuteCommand(15);
                     Assert.Equal(lintForms + 1, H.ProjectModel.TDesignForm.Count);
                 }
             }

@@ -99,7 +99,7 @@ namespace BrabeNia.Tests
         /// <summary>Runs the dialog's command n; no message may appear.</summary>
         private static void Run(Dialog pobjDialog, int pintCommand)
         {
-            Assert.Empty(Answering(() => pobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(pintCommand)));
+            Assert.Empty(Answering(() => pobjDialog.ExecuteCommand(pintCommand)));
         }
 
         internal static Dialog Open(int pintEntityID)
@@ -200,8 +200,8 @@ namespace BrabeNia.Tests
 
                 Run(lobjDialog, 6);
 
-                Assert.True(lobjDialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
-                int lintID = lobjDialog.W_142dd203743346cdb71c2710c47979e1_W;
+                Assert.True(lobjDialog.OptionFlag);
+                int lintID = lobjDialog.OptionLevel;
                 ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lintID);
                 Assert.Equal("T_ORDER", lobjRow.TableName);
                 ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[] larrColumns = StoredColumns(lintID);
@@ -244,12 +244,12 @@ namespace BrabeNia.Tests
             int lintID = lobjEntity.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR;
             using (Dialog lobjDialog = Open(lintID))
             {
-                Assert.Equal(new[] { H.MSG_DELETE_CONFIRM }, Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(7)));
+                Assert.Equal(new[] { H.MSG_DELETE_CONFIRM }, Answering(() => lobjDialog.ExecuteCommand(7)));
 
                 Assert.Null(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lintID));
                 Assert.Empty(StoredColumns(lintID));
-                Assert.Equal(-1, lobjDialog.W_142dd203743346cdb71c2710c47979e1_W);
-                Assert.True(lobjDialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                Assert.Equal(-1, lobjDialog.OptionLevel);
+                Assert.True(lobjDialog.OptionFlag);
             }
         }
 
@@ -259,24 +259,24 @@ namespace BrabeNia.Tests
             AddEntity("User", "T_USER", "ID/USER_ID");
             using (Dialog lobjDialog = Open(0))
             {
-                Assert.Equal(new[] { H.MSG_ENTITY_NAME_EMPTY }, Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6)));
+                Assert.Equal(new[] { H.MSG_ENTITY_NAME_EMPTY }, Answering(() => lobjDialog.ExecuteCommand(6)));
 
                 Get<TextBox>(lobjDialog, "txtEntityName").Text = "User2";
                 Get<TextBox>(lobjDialog, "txtTableName").Text = "T_USER";
-                Assert.Equal(new[] { H.MSG_TABLE_EXISTS }, Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6)));
+                Assert.Equal(new[] { H.MSG_TABLE_EXISTS }, Answering(() => lobjDialog.ExecuteCommand(6)));
 
                 Get<TextBox>(lobjDialog, "txtTableName").Text = "T_USER2";
                 Run(lobjDialog, 1);
                 Run(lobjDialog, 1);
                 DataGridView lobjGrid = Columns(lobjDialog);
                 SetColumn(lobjGrid.Rows[0], "ID", "USER_ID");
-                Assert.Equal(new[] { H.MSG_COLUMN_NAME_EMPTY }, Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6)));
+                Assert.Equal(new[] { H.MSG_COLUMN_NAME_EMPTY }, Answering(() => lobjDialog.ExecuteCommand(6)));
                 SetColumn(lobjGrid.Rows[1], "ID", "USER_ID2");
-                Assert.Equal(new[] { H.MSG_COLUMN_DUPLICATE }, Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6)));
+                Assert.Equal(new[] { H.MSG_COLUMN_DUPLICATE }, Answering(() => lobjDialog.ExecuteCommand(6)));
                 Assert.Equal(1, lobjGrid.CurrentCell.RowIndex);
 
                 Assert.Equal(1, H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Count);
-                Assert.False(lobjDialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                Assert.False(lobjDialog.OptionFlag);
             }
         }
 
@@ -316,7 +316,7 @@ namespace BrabeNia.Tests
             File.WriteAllText(lstrCsv, "Code,CODE,char,3\nAmount,AMOUNT,DECIMAL,10,2\n");
             using (Dialog lobjDialog = Open(0))
             {
-                Assert.Equal(new[] { H.W_c3fe856c9ef74f589dccb71d692889c5_W }, Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(14), DialogResult.Yes, lstrCsv));
+                Assert.Equal(new[] { H.W_c3fe856c9ef74f589dccb71d692889c5_W }, Answering(() => lobjDialog.ExecuteCommand(14), DialogResult.Yes, lstrCsv));
                 DataGridView lobjGrid = Columns(lobjDialog);
                 Assert.Equal(new[] { "CODE", "AMOUNT" }, lobjGrid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[4].Value));
                 Assert.Equal("CHAR", lobjGrid.Rows[0].Cells[5].Value);
@@ -325,7 +325,7 @@ namespace BrabeNia.Tests
                 // the Excel template: a new column is appended, a column already in the grid is overwritten after one question
                 string lstrXls = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "entity-import.xls");
                 Assert.Equal(new[] { H.W_ca4f0938789c4b72af53c567d9fd2895_W, H.W_c2710b4139dd496aac388c48f66e016e_W, H.W_88e9b1ddd2c445879aa213e5c025b59f_W },
-                    Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25), DialogResult.Yes, lstrXls));
+                    Answering(() => lobjDialog.ExecuteCommand(25), DialogResult.Yes, lstrXls));
                 Assert.Equal(new[] { "Code", "Amount", "User" }, lobjGrid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
                 Assert.Equal("VARCHAR", lobjGrid.Rows[0].Cells[5].Value);
                 Assert.Equal("5", lobjGrid.Rows[0].Cells[6].Value);
@@ -335,7 +335,7 @@ namespace BrabeNia.Tests
                 // overwriting from the first row on still appends a later row that matches no column
                 lobjGrid.CurrentCell = lobjGrid[3, 0];
                 Run(lobjDialog, 2);
-                Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(25), DialogResult.Yes, lstrXls);
+                Answering(() => lobjDialog.ExecuteCommand(25), DialogResult.Yes, lstrXls);
                 Assert.Equal(new[] { "Amount", "User", "Code" }, lobjGrid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[3].Value));
             }
         }
@@ -380,7 +380,7 @@ namespace BrabeNia.Tests
                 Get<ListBox>(lobjDialog, "lstSrcColumns").SelectedIndex = 1;
                 Assert.Equal("User", Get<ComboBox>(lobjDialog, "cboDesTable").SelectedItem);
                 Run(lobjDialog, 20);
-                Assert.Equal(new[] { H.W_52e5deed269b4284bd34b84c4c133d63_W }, Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(20)));
+                Assert.Equal(new[] { H.W_52e5deed269b4284bd34b84c4c133d63_W }, Answering(() => lobjDialog.ExecuteCommand(20)));
                 Run(lobjDialog, 6);
 
                 ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow lobjRelation = Assert.Single(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRows(lintID));
@@ -389,7 +389,7 @@ namespace BrabeNia.Tests
 
                 DataGridView lobjRelations = Get<DataGridView>(lobjDialog, "W_dac6d322e6744a6b869efa855e0a96ee_W");
                 lobjRelations.CurrentCell = lobjRelations[4, 0];
-                Answering(() => lobjDialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(21));
+                Answering(() => lobjDialog.ExecuteCommand(21));
                 Run(lobjDialog, 6);
                 Assert.Empty(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRows(lintID));
             }

@@ -177,14 +177,14 @@ namespace BrabeNia.Tests
         {
             using (FrmProjectInfo lobjForm = new FrmProjectInfo())
             {
-                lobjForm.W_783088ae2e5e4859b3d6c8dfb3da38d5_W(0);
+                lobjForm.DoAction(0);
                 TextBox[] lobjBoxes = lobjForm.Controls.OfType<TextBox>().ToArray();
                 Assert.Equal("1.0", lobjBoxes[3].Text);
                 lobjBoxes[0].Text = " Sales ";
                 lobjBoxes[2].Text = "Ann";
-                lobjForm.W_783088ae2e5e4859b3d6c8dfb3da38d5_W(1);
+                lobjForm.DoAction(1);
 
-                Assert.True(lobjForm.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                Assert.True(lobjForm.OptionFlag);
             }
             W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = H.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
             Assert.Equal("Sales", lobjProject.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR);

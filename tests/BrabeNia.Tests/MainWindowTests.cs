@@ -160,37 +160,37 @@ class P {
                 // the tree that command 0 builds before its licence check
                 lobjController.W_99da429d2bc1464cbef8f56cdc6fdc80_W(lobjTree);
 
-                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+                lobjMain.ExecuteCommand(2);
                 TreeNode lobjFolder = lobjTree.Nodes[1].Nodes[0];
                 lobjTree.SelectedNode = lobjFolder;
-                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(16), mstrFolder, delegate (Form pobjForm)
+                Answering(() => lobjMain.ExecuteCommand(16), mstrFolder, delegate (Form pobjForm)
                 {
                     Entity lobjEntity = (Entity)pobjForm;
                     Field<TextBox>(lobjEntity, "txtEntityName").Text = "Order";
                     Field<TextBox>(lobjEntity, "txtTableName").Text = "T_ORDER";
-                    lobjEntity.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    lobjEntity.ExecuteCommand(1);
                     DataGridView lobjGrid = Field<DataGridView>(lobjEntity, "W_7200e5fced894fe59921cb3c0b2dfbb4_W");
                     lobjGrid.Rows[0].Cells[3].Value = "No";
                     lobjGrid.Rows[0].Cells[4].Value = "ORDER_NO";
-                    lobjEntity.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(6);
+                    lobjEntity.ExecuteCommand(6);
                     lobjEntity.Close();
                 });
-                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1), mstrFolder, delegate (Form pobjForm)
+                Answering(() => lobjMain.ExecuteCommand(1), mstrFolder, delegate (Form pobjForm)
                 {
                     Field<TextBox>(pobjForm, "txtName").Text = "Orders";
-                    ((FrmDiagramEdit)pobjForm).W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    ((FrmDiagramEdit)pobjForm).ExecuteCommand(1);
                 });
                 Assert.Single(lobjMain.MdiChildren);
                 // save as (command 9) into the picked folder
                 Directory.CreateDirectory(mstrFolder);
-                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(9), mstrFolder, pobjForm => { });
+                Answering(() => lobjMain.ExecuteCommand(9), mstrFolder, pobjForm => { });
                 Assert.True(File.Exists(Path.Combine(mstrFolder, "ERModel.xml")));
 
                 // open it again (what commands 6/7 do before they restart the window) and refresh the tree (command 10)
                 H.ERModel.Clear();
                 H.W_96caa683df7341a7827ff358e51a440b_W = mstrFolder;
                 H.W_dc374dc0788944e88f4e196fc278cd39_W("1.0");
-                lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(10);
+                lobjMain.ExecuteCommand(10);
 
                 Assert.Equal("Order", lobjTree.Nodes[1].Nodes[0].Nodes[0].Text);
                 Assert.Equal("Orders", lobjTree.Nodes[2].Nodes[0].Text);
@@ -206,11 +206,11 @@ class P {
             {
                 IntPtr lobjHandle = lobjMain.Handle;
                 // no project: viewing the document (command 58) says it has not been made
-                Assert.Equal(new[] { H.W_09e947312a094266b385e9fec760ec8f_W }, Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(58), mstrFolder, pobjForm => { }));
+                Assert.Equal(new[] { H.W_09e947312a094266b385e9fec760ec8f_W }, Answering(() => lobjMain.ExecuteCommand(58), mstrFolder, pobjForm => { }));
                 // save as (command 9) into a new folder, then the design document (command 19) is written there
                 Directory.CreateDirectory(mstrFolder);
-                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(9), mstrFolder, pobjForm => { });
-                Assert.Empty(Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(19), mstrFolder, pobjForm => { }));
+                Answering(() => lobjMain.ExecuteCommand(9), mstrFolder, pobjForm => { });
+                Assert.Empty(Answering(() => lobjMain.ExecuteCommand(19), mstrFolder, pobjForm => { }));
                 Assert.True(File.Exists(Path.Combine(mstrFolder, "index.htm")));
                 Assert.NotEmpty(Directory.GetFiles(Path.Combine(mstrFolder, "pages"), "*", SearchOption.AllDirectories));
             }
@@ -307,7 +307,7 @@ class P {
                 using (Main lobjMain = new Main())
                 {
                     mstrStarted = null;
-                    lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(33);
+                    lobjMain.ExecuteCommand(33);
                 }
                 Assert.Contains(H.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "\r\n?subject=", mstrStarted);
                 Assert.Contains("_【V-2041：", mstrStarted);
@@ -336,7 +336,7 @@ class P {
             lobjOld["DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR"] = DBNull.Value;
             using (Main lobjMain = new Main())
             {
-                Answering(() => lobjMain.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(56), mstrFolder, pobjForm => { });
+                Answering(() => lobjMain.ExecuteCommand(56), mstrFolder, pobjForm => { });
             }
             Assert.True(lobjOld.IsOutput);
             Assert.Equal(-1, lobjOld.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);

@@ -66,9 +66,9 @@ namespace BrabeNia.Tests
                 editor.Show();
                 Find<TextBox>(editor, "txtActionID").Text = "A02";
                 Find<TextBox>(editor, "txtActionName").Text = "Save";
-                editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
-                Assert.True(editor.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
-                Keep(H.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(editor.W_142dd203743346cdb71c2710c47979e1_W));
+                editor.ExecuteCommand(1);
+                Assert.True(editor.OptionFlag);
+                Keep(H.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(editor.OptionLevel));
             }
             using (W_fab7f255dcfa455895f56fb86504246d_W list = new W_fab7f255dcfa455895f56fb86504246d_W(Item))
             {
@@ -76,9 +76,9 @@ namespace BrabeNia.Tests
                 DataGridView grid = Find<DataGridView>(list, "W_fc3fed1eade2432f86719f2b66bd04ae_W");
                 Assert.Equal(new[] { "Open", "Save" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value));
                 grid.CurrentCell = grid[1, 1];
-                list.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
-                list.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
-                Assert.True(list.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                list.ExecuteCommand(4);
+                list.ExecuteCommand(1);
+                Assert.True(list.OptionFlag);
             }
             Assert.Equal(new[] { "A02", "" }, H.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRows(Item).Select(r => r.ActionID));
         }
@@ -95,10 +95,10 @@ namespace BrabeNia.Tests
                 kinds.SelectedIndices.Clear();
                 kinds.SelectedIndices.Add(3);
                 Find<TextBox>(dialog, "W_592afb1abe4d40de955e71a008be12f0_W").Text = " Order ";
-                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
-                Assert.True(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
-                Assert.Equal(3, dialog.W_142dd203743346cdb71c2710c47979e1_W);
-                Assert.Equal("Order", dialog.W_a356877cbda94438a91547caabf60c92_W);
+                dialog.ExecuteCommand(1);
+                Assert.True(dialog.OptionFlag);
+                Assert.Equal(3, dialog.OptionLevel);
+                Assert.Equal("Order", dialog.OptionText);
             }
         }
 
@@ -118,19 +118,19 @@ namespace BrabeNia.Tests
                     DataGridView grid = Find<DataGridView>(dialog, "W_9440ef7991044acd849b9ebeb65b2dc9_W");
                     foreach (string name in new[] { "Spec", "Memo", "Old", "NoFile" })
                     {
-                        dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(2);
+                        dialog.ExecuteCommand(2);
                         grid.Rows[grid.Rows.Count - 1].Cells[1].Value = name;
                     }
                     mobjRows.AddRange(H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(Item));
                     // a row deleted before a file was chosen takes its record with it
                     grid.CurrentCell = grid[1, 3];
-                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                    dialog.ExecuteCommand(3);
                     grid.Rows[2].Cells[3].Value = "../" + H.W_8c36116f6e564d949ee0ef9bcbdeddc2_W + "/spec.txt";
                     grid.CurrentCell = grid[1, 2];
-                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                    dialog.ExecuteCommand(3);
                     grid.CurrentCell = grid[1, 1];
-                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
-                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    dialog.ExecuteCommand(4);
+                    dialog.ExecuteCommand(1);
                 }
                 Assert.False(File.Exists(file));
                 Assert.Equal(new[] { "Memo", "Spec" }, H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(Item).Select(r => r.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));

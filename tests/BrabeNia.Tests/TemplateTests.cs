@@ -44,30 +44,30 @@ namespace BrabeNia.Tests
                 driver.On<W_d3b99ecb563b4252bf897984d1a62f33_W>(dialog =>
                 {
                     Find<TextBox>(dialog, "txtName").Text = "Body1";
-                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                    dialog.ExecuteCommand(0);
                 });
                 driver.On<W_f06a2c6b92ec4cc097c2e82c7fd96379_W>(dialog =>
                 {
                     Find<ListBox>(dialog, "lstName").SelectedItem = "#PARAM_01#";
-                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                    dialog.ExecuteCommand(0);
                 });
                 using (W_f2c910589b844201a75d555d00ec4a0b_W window = new W_f2c910589b844201a75d555d00ec4a0b_W())
                 {
                     window.Show();
                     TreeView tree = Find<TreeView>(window, "ETTree");
                     tree.SelectedNode = tree.Nodes[2];
-                    window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(3);
+                    window.ExecuteCommand(3);
                     tree.SelectedNode = tree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Text == "Body1");
-                    window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+                    window.ExecuteCommand(4);
 
                     W_46df8d161245434abc2085ae3de7162f_W editor = (W_46df8d161245434abc2085ae3de7162f_W)window.MdiChildren.Single();
                     TextEditorControl content = Find<TextEditorControl>(editor, "txtContent");
                     content.Text = "<p></p>";
                     content.ActiveTextAreaControl.Caret.Offset = 3;
-                    editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+                    editor.ExecuteCommand(4);
                     Assert.Equal("<p>#PARAM_01#</p>", content.Text);
 
-                    window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    window.ExecuteCommand(1);
                 }
                 Assert.Empty(driver.Messages);
             }
@@ -93,15 +93,15 @@ namespace BrabeNia.Tests
                 foreach (string refused in new[] { "", "Used" })
                 {
                     name.Text = refused;
-                    dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
-                    Assert.False(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                    dialog.ExecuteCommand(0);
+                    Assert.False(dialog.OptionFlag);
                 }
                 Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
 
                 name.Text = "New";
-                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
-                Assert.True(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
-                Assert.Equal("New", dialog.W_a356877cbda94438a91547caabf60c92_W);
+                dialog.ExecuteCommand(0);
+                Assert.True(dialog.OptionFlag);
+                Assert.Equal("New", dialog.OptionText);
                 Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
             }
         }
@@ -120,21 +120,21 @@ namespace BrabeNia.Tests
                 window.Show();
                 TreeView tree = Find<TreeView>(window, "ETTree");
                 tree.SelectedNode = tree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Text == "First");
-                window.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(4);
+                window.ExecuteCommand(4);
                 W_46df8d161245434abc2085ae3de7162f_W editor = (W_46df8d161245434abc2085ae3de7162f_W)window.MdiChildren.Single();
                 TextBox name = Find<TextBox>(editor, "txtName");
 
                 foreach (string refused in new[] { "", "Second" })
                 {
                     name.Text = refused;
-                    editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                    editor.ExecuteCommand(1);
                 }
                 Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
                 DsESTemplate.TBodyRow firstRow = Helper.W_0fc9f9cf01be4706a100c910d262718e_W(editor.InstrTParentID);
                 Assert.Equal("First", firstRow.Name);
 
                 name.Text = "Renamed";
-                editor.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                editor.ExecuteCommand(1);
                 Assert.Equal("Renamed", firstRow.Name);
                 Assert.Contains("Renamed", tree.Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { string.Format(Helper.W_45d742df07b84d7f9868af919276b3ad_W, "名称"), Helper.W_243d740dfb74444db92d327df32a9307_W }, driver.Messages);
@@ -167,10 +167,10 @@ namespace BrabeNia.Tests
             using (W_1db5ef866e3645e8a7af0e9c347aa115_W dialog = new W_1db5ef866e3645e8a7af0e9c347aa115_W())
             {
                 rows = Find<DataGridView>(dialog, "dgvName").Rows;
-                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                dialog.ExecuteCommand(0);
                 rows.Add("Group");
-                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
-                Assert.True(dialog.W_f5ea09d39e3c4a978b50aa8101ff668c_W);
+                dialog.ExecuteCommand(1);
+                Assert.True(dialog.OptionFlag);
             }
             DsESTemplate.TBodyGroupRow group = Helper.W_87bb39a9c23e40d1a25923910d2f7738_W().Single();
             Assert.Equal("Group", group.Name);
@@ -180,9 +180,9 @@ namespace BrabeNia.Tests
             using (W_1db5ef866e3645e8a7af0e9c347aa115_W dialog = new W_1db5ef866e3645e8a7af0e9c347aa115_W())
             {
                 rows = Find<DataGridView>(dialog, "dgvName").Rows;
-                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+                dialog.ExecuteCommand(0);
                 rows.RemoveAt(0);
-                dialog.W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+                dialog.ExecuteCommand(1);
             }
             Assert.Empty(Helper.W_87bb39a9c23e40d1a25923910d2f7738_W());
             Assert.Equal(-1, body.TBodyGroupID);

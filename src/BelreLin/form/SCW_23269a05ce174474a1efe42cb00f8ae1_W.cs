@@ -445,7 +445,7 @@ namespace BelreLin.form
 		private void PrintOption_Load(object sender, System.EventArgs e)
 		{
 			//1は印刷、それ以外は取消
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(0);
+			ExecuteCommand(0);
 		}
 		/// <summary>
 		/// Stores the selected layout and percentage in static fields, so both the next print and
@@ -469,13 +469,13 @@ namespace BelreLin.form
 
 			// The same spin box value is written to this field and also to the static scale field
 			// below.
-			W_142dd203743346cdb71c2710c47979e1_W
+			OptionLevel
 				= (int)numPrintWariai.Value;
 
 			//画面値を変数に格納
 			W_90e5a379e86d4ddaab3f1822894fe66d_W = (int)numPrintWariai.Value;
 
-			W_f5ea09d39e3c4a978b50aa8101ff668c_W = true;
+			OptionFlag = true;
 			//画面を閉じる
 			this.Close();
 		}
@@ -483,7 +483,7 @@ namespace BelreLin.form
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
 			// Passes 1, the print path, the same as pressing Enter.
-			W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+			ExecuteCommand(1);
 		}
 
 		private void PrintOption_KeyDown(object sender, KeyEventArgs e)
@@ -493,7 +493,7 @@ namespace BelreLin.form
 			if (keyData == Keys.Enter)
 			{
 				// Enter confirms the dialog in the same way as the OK button.
-				W_e28b92a3b1ae4da3867d56f17ef3b28b_W(1);
+				ExecuteCommand(1);
 			}
 		}
 

@@ -31,16 +31,6 @@ namespace BelreLin.form
 
 		public bool OptionFlag { get; set; }
 
-		public static DateTime W_9f929b050cc24bacae50e25d9bcba4f5_W { get { return LastOperationTime; } set { LastOperationTime = value; } }
-		public static bool W_e0435520e76f4aeb8588e9718f0d62f9_W { get { return SharedFlag; } set { SharedFlag = value; } }
-		public string W_a356877cbda94438a91547caabf60c92_W { get { return OptionText; } set { OptionText = value; } }
-		public int W_142dd203743346cdb71c2710c47979e1_W { get { return OptionLevel; } set { OptionLevel = value; } }
-		public bool W_f5ea09d39e3c4a978b50aa8101ff668c_W { get { return OptionFlag; } set { OptionFlag = value; } }
-		public virtual void W_e28b92a3b1ae4da3867d56f17ef3b28b_W(int pintCmdIndex) { ExecuteCommand(pintCmdIndex); }
-		public virtual void W_783088ae2e5e4859b3d6c8dfb3da38d5_W(int ea機能区分ID) { DoAction(ea機能区分ID); }
-		public static DialogResult W_63fef57ac64344e1a618bc7da5c6ddf2_W(string message) { return ShowMessage(message); }
-		public static void W_63f0cb693ef9488eb365b502850d817f_W(Exception pobjException) { ShowException(pobjException); }
-		public static DialogResult W_89de26d7380b43e5be5f415f04749ce4_W(string message) { return ShowYesNo(message); }
 
 		private System.ComponentModel.IContainer components;
 
@@ -248,7 +238,7 @@ namespace BelreLin.form
 		/// </summary>
 		public static DialogResult ShowMessage(string message) 
 		{
-			return GSCAlert.W_63fef57ac64344e1a618bc7da5c6ddf2_W(message);
+			return GSCAlert.ShowMessage(message);
 		}
 
 
@@ -257,7 +247,7 @@ namespace BelreLin.form
 		/// </summary>
 		public static void ShowException(System.Exception pobjException) 
 		{
-			GSCAlert.W_63f0cb693ef9488eb365b502850d817f_W(pobjException);	
+			GSCAlert.ShowException(pobjException);	
 		}
 
 
@@ -266,7 +256,7 @@ namespace BelreLin.form
 		/// </summary>
 		public static System.Windows.Forms.DialogResult ShowYesNo(System.String message) 
 		{
-			return GSCAlert.W_89de26d7380b43e5be5f415f04749ce4_W(message);
+			return GSCAlert.ShowYesNo(message);
 		}
 
 		/// <summary>
