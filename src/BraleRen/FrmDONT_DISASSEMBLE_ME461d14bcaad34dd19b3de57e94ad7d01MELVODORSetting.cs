@@ -62,7 +62,7 @@ namespace BraleRen
 		private void ColorPanel_Click(object sender, EventArgs e)
 		{
 			Control lobjPanel = (Control)sender;
-			lobjPanel.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.W_92bea0c35492441a8b0aacfd33fd1267_W(lobjPanel.BackColor);
+			lobjPanel.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.SelectColor(lobjPanel.BackColor);
 		}
 	}
 }

@@ -10,7 +10,7 @@ namespace ERDiagram
         }
 
         /// <summary>両端（図形 ID とテーブルかどうか）とダイヤグラム ID を行へ書く</summary>
-        public override void W_a91e23d0dc9a47e4bcc338a8055ed4b7_W()
+        public override void Save()
         {
             ERDataSet.ERRelationRow objRow = ERManager.GetERRelationRow(this.ID);
             if (objRow == null) throw new System.Exception(ERManager.MsgNotRegistered);

@@ -30,21 +30,12 @@ namespace ERDiagram
         public ref Point SourcePointNear { get { return ref W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear; } }
         public ref Point TargetPointNear { get { return ref W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear; } }
         protected ref W_a6f9ffe34dd542d0a327530c80aa9b1e_W _ePatarn { get { return ref W_3611dc7205cf483392a004d27087e9aa_W; } }
-        protected void RefreshPoints() { W_839134759ed1446b8ab742645d0d0523_W(); }
 
         // 経路
         protected override void W_da55b72d357445cb8b75393fdb4e7872_W(ref Point source, ref Point target) { CalcLinePoints(ref source, ref target); }
         protected virtual void CalcLinePoints(ref Point source, ref Point target) { base.W_da55b72d357445cb8b75393fdb4e7872_W(ref source, ref target); }
 
         // 折れ点
-        public override void W_3377e6df268e492d8def528ca83327d1_W(int pintValue) { SetMiddleLineX(pintValue); }
-        public virtual void SetMiddleLineX(int pintValue) { base.W_3377e6df268e492d8def528ca83327d1_W(pintValue); }
-        public override void W_b6d6c693f36249d2acfda372fc0bb274_W(int pintValue) { SetMiddleLineY(pintValue); }
-        public virtual void SetMiddleLineY(int pintValue) { base.W_b6d6c693f36249d2acfda372fc0bb274_W(pintValue); }
-        public override int W_af581e741b8f49859bf9a52418b0d37a_W() { return GetMiddleLineX(); }
-        public virtual int GetMiddleLineX() { return base.W_af581e741b8f49859bf9a52418b0d37a_W(); }
-        public override int W_21d8218b22a449e78f322ab5a1dc5f65_W() { return GetMiddleLineY(); }
-        public virtual int GetMiddleLineY() { return base.W_21d8218b22a449e78f322ab5a1dc5f65_W(); }
 
         // 端の位置のずれ（行の列順で対応）
         public override void SetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR(int pintY) { SetSourceOffsetY(pintY); }
@@ -91,30 +82,6 @@ namespace ERDiagram
         public new virtual string GetText() { return base.W_35f5701beeee40d085c9ee38131917c6_W(); }
 
         // 文字の色・書体・向き（元、先、真ん中）
-        public override Color W_ba38dbc603304eda89be893d6f499107_W() { return GetSourceFontColor(); }
-        public virtual Color GetSourceFontColor() { return base.W_ba38dbc603304eda89be893d6f499107_W(); }
-        public override Color W_6337806e32d34617a19479dc0f458ee9_W() { return GetTargetFontColor(); }
-        public virtual Color GetTargetFontColor() { return base.W_6337806e32d34617a19479dc0f458ee9_W(); }
-        public override Color W_867b25c24e2a4042b168e5ac0c396b78_W() { return GetCenterFontColor(); }
-        public virtual Color GetCenterFontColor() { return base.W_867b25c24e2a4042b168e5ac0c396b78_W(); }
-        public override Font W_5c5633eb34c148bcbb0ca69bae72bd36_W() { return GetSourceFont(); }
-        public virtual Font GetSourceFont() { return base.W_5c5633eb34c148bcbb0ca69bae72bd36_W(); }
-        public override Font W_6296be7493f5461dbb3aabfe8d880d28_W() { return GetTargetFont(); }
-        public virtual Font GetTargetFont() { return base.W_6296be7493f5461dbb3aabfe8d880d28_W(); }
-        public override Font W_83e903c610914bf483962e6d621967f2_W() { return GetCenterFont(); }
-        public virtual Font GetCenterFont() { return base.W_83e903c610914bf483962e6d621967f2_W(); }
-        public override bool W_77b8dca0748240089cdd1a0593de060d_W() { return GetSourceIsYokokaki(); }
-        public virtual bool GetSourceIsYokokaki() { return base.W_77b8dca0748240089cdd1a0593de060d_W(); }
-        public override bool W_6e96dcdd19a94acc8b91312645096b99_W() { return GetTargetIsYokokaki(); }
-        public virtual bool GetTargetIsYokokaki() { return base.W_6e96dcdd19a94acc8b91312645096b99_W(); }
-        public override bool W_8e676aa733804020896eea051486952e_W() { return GetCenterIsYokokaki(); }
-        public virtual bool GetCenterIsYokokaki() { return base.W_8e676aa733804020896eea051486952e_W(); }
-        public override StringFormat W_2848abaf909f427c86294a01e8af13a6_W() { return GetSourceStringFormat(); }
-        public virtual StringFormat GetSourceStringFormat() { return base.W_2848abaf909f427c86294a01e8af13a6_W(); }
-        public override StringFormat W_f75ffa9e7430402d99c91d47a1382e4d_W() { return GetTargetStringFormat(); }
-        public virtual StringFormat GetTargetStringFormat() { return base.W_f75ffa9e7430402d99c91d47a1382e4d_W(); }
-        public override StringFormat W_4b2e1036c78440c6901474cc02350819_W() { return GetCenterStringFormat(); }
-        public virtual StringFormat GetCenterStringFormat() { return base.W_4b2e1036c78440c6901474cc02350819_W(); }
 
         // 種類・端の形・線種・ペン
         public override DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum GetDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR() { return GetRelationKind(); }

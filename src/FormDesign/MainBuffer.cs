@@ -11,8 +11,8 @@ namespace FormDesign
     {
         public static string UnknownControlTypeMessage => W_9a698b2a397e4aae969fed47543a572b_W.UnknownControlTypeMessage;
         public static readonly Color clLightYellow = W_9a698b2a397e4aae969fed47543a572b_W.clLightYellow;
-        public static bool IsEmptyString(string pstrText) => W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(pstrText);
-        public static bool FileExists(string pstrPath) => W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(pstrPath);
+        public static bool IsEmptyString(string pstrText) => W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(pstrText);
+        public static bool FileExists(string pstrPath) => W_9a698b2a397e4aae969fed47543a572b_W.Exists(pstrPath);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TCtlTableColumnObjRow[] GetTableColumnRows(int pintObjectID) => W_9a698b2a397e4aae969fed47543a572b_W.GetTCtlTableColumnObjRows(pintObjectID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TCtlTableRowObjRow[] GetTableRowRows(int pintObjectID) => W_9a698b2a397e4aae969fed47543a572b_W.GetTableRowRows(pintObjectID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow GetImageObjRow(int pintItemID) => W_9a698b2a397e4aae969fed47543a572b_W.GetImageObjRow(pintItemID);

@@ -148,10 +148,8 @@ namespace SelnoMex {
         public List<TParam> Params = new List<TParam>();
 
         #region 別名（呼叫端使用的名稱）
-        public void W_c90526f56c3b427691d11ae72e454ffa_W(string pstrName, string pstrContent) { Add(pstrName, pstrContent); }
         public void AddHeaderParam(string pstrName, string pstrContent) { Add(pstrName, pstrContent); }
         public void AddTagValue(string pstrName, string pstrContent) { Add(pstrName, pstrContent); }
-        public void W_20f6c15dc7ef4559b68b5528674a934f_W(int id, string pstrContent) { AddParamXX(id, pstrContent); }
         public void SetItem(int id, string pstrContent) { AddParamXX(id, pstrContent); }
         public void SetParam(int id, string pstrContent) { AddParamXX(id, pstrContent); }
         public void AddValue(int id, string pstrContent) { AddParamXX(id, pstrContent); }
@@ -270,7 +268,6 @@ namespace SelnoMex {
             pCt.ActiveTextAreaControl.TextArea.InsertString(pstrContent);
         }
 
-        public static void W_e58a555430d64849add7b535f0653796_W(TextEditorControl oCt) { TEInit(oCt); }
 
         #endregion TextEditor相關
 
@@ -293,7 +290,6 @@ namespace SelnoMex {
             ESLibMgr.Connect(TemplateLocation);
         }
 
-        public static void W_68a149bf072948feaee670e44ebe7078_W() { Connect(); }
 
         /// <summary>
         /// 保存樣板資料（寫入TemplateLocation）

@@ -65,25 +65,23 @@ namespace TalroLin
         public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum GetRelationLineTypeEnum() { return GetDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum(); }
         public W_5637f2f37df0434b927a701a24c9c459_W GetStartCap() { return GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(); }
         public W_5637f2f37df0434b927a701a24c9c459_W GetEndCap() { return GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(); }
-        public Point[] GetPoints() { return W_0d8a8224059144d9873e4b3f7eb8d8f3_W(); }
         public string Name() { return W_35f5701beeee40d085c9ee38131917c6_W(); }
-        public Font NameFont() { return W_83e903c610914bf483962e6d621967f2_W() ?? ErDiagram.DiagramStyles.DiagramFont; }
-        public Color NameColor() { return W_867b25c24e2a4042b168e5ac0c396b78_W(); }
-        public StringFormat NameFormat() { return W_4b2e1036c78440c6901474cc02350819_W() ?? new StringFormat(); }
-        public Point NameDrawCenter() { return W_35f5701beeee40d085c9ee38131917c6_WDrawW_5dedcbed08fe42ab826559c40cbc51f2_W(); }
-        public bool IsNameHorizontal() { return W_8e676aa733804020896eea051486952e_W(); }
+        public Font NameFont() { return GetCenterFont() ?? ErDiagram.DiagramStyles.DiagramFont; }
+        public Color NameColor() { return GetCenterFontColor(); }
+        public StringFormat NameFormat() { return GetCenterStringFormat() ?? new StringFormat(); }
+        public bool IsNameHorizontal() { return GetCenterIsYokokaki(); }
         public int GetOffsetX() { return GetDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR(); }
         public int GetOffsetY() { return GetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(); }
         public string GetSourceText() { return GetDONT_DISASSEMBLE_ME0fc2af0a899142beb994e0d6c27f6e75MELVODOR(); }
         public string GetTargetText() { return GetDONT_DISASSEMBLE_MEa799531a63574fbea7c352609b9f38e7MELVODOR(); }
-        public Font SourceTextFont() { return W_5c5633eb34c148bcbb0ca69bae72bd36_W() ?? ErDiagram.DiagramStyles.DiagramFont; }
-        public Font TargetTextFont() { return W_6296be7493f5461dbb3aabfe8d880d28_W() ?? ErDiagram.DiagramStyles.DiagramFont; }
-        public Color SourceTextColor() { return W_ba38dbc603304eda89be893d6f499107_W(); }
-        public Color TargetTextColor() { return W_6337806e32d34617a19479dc0f458ee9_W(); }
-        public StringFormat SourceTextFormat() { return W_2848abaf909f427c86294a01e8af13a6_W() ?? new StringFormat(); }
-        public StringFormat TargetTextFormat() { return W_f75ffa9e7430402d99c91d47a1382e4d_W() ?? new StringFormat(); }
-        public bool IsSourceTextHorizontal() { return W_77b8dca0748240089cdd1a0593de060d_W(); }
-        public bool IsTargetTextHorizontal() { return W_6e96dcdd19a94acc8b91312645096b99_W(); }
+        public Font SourceTextFont() { return GetSourceFont() ?? ErDiagram.DiagramStyles.DiagramFont; }
+        public Font TargetTextFont() { return GetTargetFont() ?? ErDiagram.DiagramStyles.DiagramFont; }
+        public Color SourceTextColor() { return GetSourceFontColor(); }
+        public Color TargetTextColor() { return GetTargetFontColor(); }
+        public StringFormat SourceTextFormat() { return GetSourceStringFormat() ?? new StringFormat(); }
+        public StringFormat TargetTextFormat() { return GetTargetStringFormat() ?? new StringFormat(); }
+        public bool IsSourceTextHorizontal() { return GetSourceIsYokokaki(); }
+        public bool IsTargetTextHorizontal() { return GetTargetIsYokokaki(); }
         public Point GetSourceTextDrawCenter() { return GetDONT_DISASSEMBLE_ME0fc2af0a899142beb994e0d6c27f6e75MELVODORDrawW_5dedcbed08fe42ab826559c40cbc51f2_W(); }
         public Point GetTargetTextDrawCenter() { return GetDONT_DISASSEMBLE_MEa799531a63574fbea7c352609b9f38e7MELVODORDrawW_5dedcbed08fe42ab826559c40cbc51f2_W(); }
         public Point GetSourceNear() { return GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear(); }
@@ -102,14 +100,9 @@ namespace TalroLin
         public int LineID { get { return DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR; } }
         public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum LineType { get { return GetDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR(); } }
         public void Detach() { W_42985a6927f640b7ae792e43ac581b91_W(); }
-        public void DetachFromSource() { W_17422b2787dc42849e76d59c963bd070_W(); }
-        public void DetachFromDestination() { W_1d33b11b486540f297cdfd542e9c5457_W(); }
         public void Destroy() { W_42985a6927f640b7ae792e43ac581b91_W(); }
         public void DisposeLine() { W_42985a6927f640b7ae792e43ac581b91_W(); }
         public void DisposeVariable() { W_42985a6927f640b7ae792e43ac581b91_W(); }
-        public void MarkSelected() { W_84a9692c5f8044cba7fe9688b9c2d086_W(); }
-        public void Save() { W_a91e23d0dc9a47e4bcc338a8055ed4b7_W(); }
-        public bool IsSameEnds(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSource, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTarget) { return W_11beea9b2c6f4d819300d24dd4beb20e_W(pobjSource, pobjTarget); }
         public string GetText() { return W_35f5701beeee40d085c9ee38131917c6_W(); }
         public void SetTextOffset(int pintOffset) { SetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(pintOffset); }
         public void SetStartCap(W_5637f2f37df0434b927a701a24c9c459_W pobjCap) { SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(pobjCap); }

@@ -200,7 +200,7 @@ namespace TalroLin
 		{
 			// End points are recomputed first so that box moves and resizes made since the last
 			// pass are picked up.
-			W_839134759ed1446b8ab742645d0d0523_W();
+			RefreshPoints();
 
 			double num = 0.0;
 			double num2 = 0.0;
@@ -251,9 +251,9 @@ namespace TalroLin
 			}
 
 			// Inset of each box. Attachment points sit this far inside the box edge, not on it.
-			int num8 = this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W();
+			int num8 = this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin();
 
-			int num9 = this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W();
+			int num9 = this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin();
 
 			// Quadrant test on the two end points. Equal coordinates satisfy both sides of a
 			// comparison, so ties fall into the first matching branch.
@@ -555,9 +555,9 @@ namespace TalroLin
 		/// Midpoint of the middle segment. End points are recomputed but the bends are not, so the
 		/// result follows the last routing pass.
 		/// </summary>
-		public virtual Point W_35f5701beeee40d085c9ee38131917c6_WDrawW_5dedcbed08fe42ab826559c40cbc51f2_W()
+		public virtual Point NameDrawCenter()
 		{
-			this.W_839134759ed1446b8ab742645d0d0523_W();
+			this.RefreshPoints();
 
 			int num = Math.Min(this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear.X, this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear.X);
 
@@ -611,7 +611,7 @@ namespace TalroLin
 		/// <summary>
 		/// Virtual hook, so a subclass can change when end points are recomputed.
 		/// </summary>
-		protected virtual void W_839134759ed1446b8ab742645d0d0523_W()
+		protected virtual void RefreshPoints()
 		{
 			this.W_839134759ed1446b8ab742645d0d0523_WForce();
 		}
@@ -626,7 +626,7 @@ namespace TalroLin
 			// Offset magnitude is capped at half the width minus the inset, so the end point stays
 			// inside the attachment band. Example: width 100, inset 5 and a stored offset of -70
 			// give min(70, 45) = 45, signed back to -45.
-			int num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR()), this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Width / 2 - this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W());
+			int num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR()), this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Width / 2 - this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin());
 
 			// If the inset is larger than half the box, the cap is negative and is raised to 0, so
 			// the offset collapses to the centre.
@@ -643,7 +643,7 @@ namespace TalroLin
 			this.SetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR(num);
 
 			// Same clamp for y, using half the height.
-			num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR()), this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Height / 2 - this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W());
+			num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR()), this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Height / 2 - this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin());
 			num = Math.Max(0, num);
 
 			if (this.GetDONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR() < 0)
@@ -661,7 +661,7 @@ namespace TalroLin
 
 			// Same clamp for the target end, using the target box and its own pair of offset
 			// fields.
-			int num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR()), this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Width / 2 - this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W());
+			int num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR()), this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Width / 2 - this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin());
 
 			num = Math.Max(0, num);
 			if (this.GetDONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR() < 0)
@@ -672,7 +672,7 @@ namespace TalroLin
 
 			this.SetDONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR(num);
 
-			num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR()), this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Height / 2 - this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W());
+			num = Math.Min(Math.Abs(this.GetDONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR()), this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Height / 2 - this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin());
 
 			num = Math.Max(0, num);
 			if (this.GetDONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR() < 0)
@@ -689,30 +689,30 @@ namespace TalroLin
 		/// </summary>
 		public Point GetW_01fb3c1e7d304b6daa7cf9f91f2de160_W()
 		{
-			this.W_839134759ed1446b8ab742645d0d0523_W();
+			this.RefreshPoints();
 			return this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W;
 		}
 
 		public Point GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_W()
 		{
-			this.W_839134759ed1446b8ab742645d0d0523_W();
+			this.RefreshPoints();
 			return this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W;
 		}
 
-		public void W_17422b2787dc42849e76d59c963bd070_W()
+		public void DetachFromSource()
 		{
 			// Removes this line only from the source box's collection, and leaves the target side
 			// registered.
-			this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_52d0329408624836aee463a10d024883_W.Remove(this);
+			this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.SourceConnectors.Remove(this);
 		}
 
 		/// <summary>
 		/// 将自己从target中移除
 		/// </summary>
-		public void W_1d33b11b486540f297cdfd542e9c5457_W()
+		public void DetachFromDestination()
 		{
 			// Removes this line only from the target box's collection.
-			this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0bb96783452b4250aa1333ac61e766b5_W.Remove(this);
+			this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.DestinationConnectors.Remove(this);
 		}
 
 		/// <summary>
@@ -721,9 +721,9 @@ namespace TalroLin
 		public void W_42985a6927f640b7ae792e43ac581b91_W()
 		{
 			// Unregisters from both boxes. The row stays in the table.
-			this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_52d0329408624836aee463a10d024883_W.Remove(this);
+			this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.SourceConnectors.Remove(this);
 
-			this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0bb96783452b4250aa1333ac61e766b5_W.Remove(this);
+			this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.DestinationConnectors.Remove(this);
 		}
 
 		public void SetSourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR)
@@ -771,7 +771,7 @@ namespace TalroLin
 		/// <summary>
 		/// Direction is ignored: the line matches the two boxes in either order.
 		/// </summary>
-		public bool W_11beea9b2c6f4d819300d24dd4beb20e_W(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR)
+		public bool IsSameEnds(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjTargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR)
 		{
 			return (this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR == pobjSourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR && this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR == pobjTargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR) || (this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR == pobjTargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR && this.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR == pobjSourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR);
 		}
@@ -783,7 +783,7 @@ namespace TalroLin
 			this.W_bcf5e48322fe48acadd2172144d2fb94_W = false;
 		}
 
-		public void W_84a9692c5f8044cba7fe9688b9c2d086_W()
+		public void MarkSelected()
 		{
 			this.W_bcf5e48322fe48acadd2172144d2fb94_W = true;
 		}
@@ -791,23 +791,23 @@ namespace TalroLin
 		/// <summary>
 		/// Empty virtual hooks. The base class stores nothing for them.
 		/// </summary>
-		public virtual void W_3377e6df268e492d8def528ca83327d1_W(int pintValue)
+		public virtual void SetMiddleLineX(int pintValue)
 		{
 		}
 
-		public virtual void W_b6d6c693f36249d2acfda372fc0bb274_W(int pintValue)
+		public virtual void SetMiddleLineY(int pintValue)
 		{
 		}
 
 		/// <summary>
 		/// The base returns -1 for both of these. Subclasses override them.
 		/// </summary>
-		public virtual int W_af581e741b8f49859bf9a52418b0d37a_W()
+		public virtual int GetMiddleLineX()
 		{
 			return -1;
 		}
 
-		public virtual int W_21d8218b22a449e78f322ab5a1dc5f65_W()
+		public virtual int GetMiddleLineY()
 		{
 			return -1;
 		}
@@ -958,62 +958,62 @@ namespace TalroLin
 		/// Base defaults. These virtuals return true, null or black unless a subclass overrides
 		/// them.
 		/// </summary>
-		public virtual bool W_77b8dca0748240089cdd1a0593de060d_W()
+		public virtual bool GetSourceIsYokokaki()
 		{
 			return true;
 		}
 
-		public virtual bool W_6e96dcdd19a94acc8b91312645096b99_W()
+		public virtual bool GetTargetIsYokokaki()
 		{
 			return true;
 		}
 
-		public virtual bool W_8e676aa733804020896eea051486952e_W()
+		public virtual bool GetCenterIsYokokaki()
 		{
 			return true;
 		}
 
-		public virtual StringFormat W_2848abaf909f427c86294a01e8af13a6_W()
+		public virtual StringFormat GetSourceStringFormat()
 		{
 			return null;
 		}
 
-		public virtual StringFormat W_f75ffa9e7430402d99c91d47a1382e4d_W()
+		public virtual StringFormat GetTargetStringFormat()
 		{
 			return null;
 		}
 
-		public virtual StringFormat W_4b2e1036c78440c6901474cc02350819_W()
+		public virtual StringFormat GetCenterStringFormat()
 		{
 			return null;
 		}
 
-		public virtual Color W_ba38dbc603304eda89be893d6f499107_W()
+		public virtual Color GetSourceFontColor()
 		{
 			return Color.Black;
 		}
 
-		public virtual Color W_6337806e32d34617a19479dc0f458ee9_W()
+		public virtual Color GetTargetFontColor()
 		{
 			return Color.Black;
 		}
 
-		public virtual Color W_867b25c24e2a4042b168e5ac0c396b78_W()
+		public virtual Color GetCenterFontColor()
 		{
 			return Color.Black;
 		}
 
-		public virtual Font W_5c5633eb34c148bcbb0ca69bae72bd36_W()
+		public virtual Font GetSourceFont()
 		{
 			return null;
 		}
 
-		public virtual Font W_6296be7493f5461dbb3aabfe8d880d28_W()
+		public virtual Font GetTargetFont()
 		{
 			return null;
 		}
 
-		public virtual Font W_83e903c610914bf483962e6d621967f2_W()
+		public virtual Font GetCenterFont()
 		{
 			return null;
 		}
@@ -1116,7 +1116,7 @@ namespace TalroLin
 		/// Polyline in draw order: source, first bend, second bend, target. A routing pass runs
 		/// first.
 		/// </summary>
-		public virtual System.Drawing.Point[] W_0d8a8224059144d9873e4b3f7eb8d8f3_W()
+		public virtual System.Drawing.Point[] GetPoints()
 		{
 			List<System.Drawing.Point> list = new List<Point>();
 
@@ -1328,7 +1328,7 @@ namespace TalroLin
 		/// <summary>
 		/// 更新这个对象在数据行里的两端和关联信息
 		/// </summary>
-		public virtual void W_a91e23d0dc9a47e4bcc338a8055ed4b7_W()
+		public virtual void Save()
 		{
 			// The id is concatenated into a DataTable filter expression. It is an int, so it forms
 			// a plain equality test.

@@ -16,10 +16,6 @@ namespace TalroLin
         public int ShapeID { get { return DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR; } }
         public int ControlID { get { return DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR; } }
         public int ObjectId { get { return DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR; } }
-        public int GetMargin() { return W_0d1a4205854e4e07b299ff6290ae2a1b_W(); }
-        public List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> SourceConnectors { get { return W_52d0329408624836aee463a10d024883_W; } }
-        public List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> DestinationConnectors { get { return W_0bb96783452b4250aa1333ac61e766b5_W; } }
-        public void Save() { W_a91e23d0dc9a47e4bcc338a8055ed4b7_W(); }
         public void MarkSelected() { IsSelected = true; }
         public DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum GetControlType() { return GetShapeType(); }
         public DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum GetDesignControlType() { return GetShapeType(); }
@@ -29,8 +25,8 @@ namespace TalroLin
         {
             get
             {
-                List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> llstLines = new List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR>(W_52d0329408624836aee463a10d024883_W);
-                foreach (DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR lobjLine in W_0bb96783452b4250aa1333ac61e766b5_W)
+                List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> llstLines = new List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR>(SourceConnectors);
+                foreach (DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR lobjLine in DestinationConnectors)
                 {
                     if (!llstLines.Contains(lobjLine)) llstLines.Add(lobjLine);
                 }

@@ -16,10 +16,10 @@ namespace TalroLin
         public int DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = -1;
 
         /// <summary>この図形から出る線</summary>
-        public List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> W_52d0329408624836aee463a10d024883_W = new List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR>();
+        public List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> SourceConnectors = new List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR>();
 
         /// <summary>この図形に入る線</summary>
-        public List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> W_0bb96783452b4250aa1333ac61e766b5_W = new List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR>();
+        public List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR> DestinationConnectors = new List<DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR>();
 
         protected DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum mobjKind = DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.None;
         private bool mblnSelected;
@@ -41,17 +41,17 @@ namespace TalroLin
         /// <summary>出る線を登録する</summary>
         public void W_5cee1d215b5e4783bb0cd1c57a974cec_W(DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR pobjLine)
         {
-            if (!W_52d0329408624836aee463a10d024883_W.Contains(pobjLine)) W_52d0329408624836aee463a10d024883_W.Add(pobjLine);
+            if (!SourceConnectors.Contains(pobjLine)) SourceConnectors.Add(pobjLine);
         }
 
         /// <summary>入る線を登録する</summary>
         public void W_07e5d572ae264e0999b177793c4958af_W(DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR pobjLine)
         {
-            if (!W_0bb96783452b4250aa1333ac61e766b5_W.Contains(pobjLine)) W_0bb96783452b4250aa1333ac61e766b5_W.Add(pobjLine);
+            if (!DestinationConnectors.Contains(pobjLine)) DestinationConnectors.Add(pobjLine);
         }
 
         /// <summary>線の端を枠の内側へ入れる量</summary>
-        public virtual int W_0d1a4205854e4e07b299ff6290ae2a1b_W()
+        public virtual int GetMargin()
         {
             return ErDiagram.DiagramStyles.MarginWidth;
         }
@@ -109,7 +109,7 @@ namespace TalroLin
         }
 
         /// <summary>行へ保存する</summary>
-        public virtual void W_a91e23d0dc9a47e4bcc338a8055ed4b7_W()
+        public virtual void Save()
         {
             SaveLayout();
         }

@@ -114,7 +114,7 @@ namespace TalroLin
             foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDragBounds.Keys)
             {
                 if (!mblnResizing) lobjShape.Location = SnapToGrid(lobjShape.Bounds);
-                lobjShape.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjShape.Save();
                 if (lobjShape is ErdEditor.Diagram.ERObject) ((ErdEditor.Diagram.ERObject)lobjShape).NotifyModelChanged();
             }
             mobjDragShape = null;
@@ -234,7 +234,7 @@ namespace TalroLin
             lobjLine = HitTestLine(e.Location);
             if (lobjLine != null)
             {
-                lobjLine.W_84a9692c5f8044cba7fe9688b9c2d086_W();
+                lobjLine.MarkSelected();
                 Invalidate();
                 return;
             }
@@ -248,7 +248,7 @@ namespace TalroLin
             base.OnMouseDoubleClick(e);
             ERDiagram.ERRelation lobjRelation = HitTestLine(e.Location) as ERDiagram.ERRelation;
             if (lobjRelation == null || IsLock) return;
-            W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+            Save();
             using (BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting lfrmSetting = new BraleRen.FrmERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting(lobjRelation.ID))
             {
                 lfrmSetting.ShowDialog(FindForm());
@@ -292,8 +292,8 @@ namespace TalroLin
                 }
                 foreach (DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR lobjLine in mobjLineList)
                 {
-                    lobjLine.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
-                    if (lobjLine.W_466e541613fd46558795cbdbba1885f6_W(mrctRubberBand)) lobjLine.W_84a9692c5f8044cba7fe9688b9c2d086_W();
+                    lobjLine.GetPoints();
+                    if (lobjLine.W_466e541613fd46558795cbdbba1885f6_W(mrctRubberBand)) lobjLine.MarkSelected();
                 }
             }
             mrctRubberBand = Rectangle.Empty;
@@ -307,8 +307,8 @@ namespace TalroLin
             switch (pobjLine.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition)
             {
                 case W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_5dedcbed08fe42ab826559c40cbc51f2_W:
-                    pobjLine.W_3377e6df268e492d8def528ca83327d1_W(pobjLine.W_af581e741b8f49859bf9a52418b0d37a_W() + dx);
-                    pobjLine.W_b6d6c693f36249d2acfda372fc0bb274_W(pobjLine.W_21d8218b22a449e78f322ab5a1dc5f65_W() + dy);
+                    pobjLine.SetMiddleLineX(pobjLine.GetMiddleLineX() + dx);
+                    pobjLine.SetMiddleLineY(pobjLine.GetMiddleLineY() + dy);
                     break;
                 case W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_01fb3c1e7d304b6daa7cf9f91f2de160_W:
                     pobjLine.SetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR(pobjLine.GetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR() + dx);
@@ -493,7 +493,7 @@ namespace TalroLin
                 }
             }
             llstSelected.ForEach(s => s.IsSelected = true);
-            llstSelectedLines.ForEach(l => l.W_84a9692c5f8044cba7fe9688b9c2d086_W());
+            llstSelectedLines.ForEach(l => l.MarkSelected());
             return lobjImage;
         }
 
@@ -539,7 +539,7 @@ namespace TalroLin
             mlstClipboard.Clear();
             foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in llstShapes)
             {
-                lobjShape.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjShape.Save();
                 mlstClipboard.Add(lobjShape);
             }
             foreach (DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR lobjLine in mobjLineList)
@@ -576,7 +576,7 @@ namespace TalroLin
                 lobjCopy.Location = new Point(lobjShape.Left + 20, lobjShape.Top + 20);
                 lobjCopy.BringToFront();
                 lobjCopy.IsSelected = true;
-                lobjCopy.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjCopy.Save();
                 lobjCopies[lobjShape] = lobjCopy;
             }
             foreach (object lobjItem in mlstClipboard)
@@ -608,7 +608,7 @@ namespace TalroLin
                         (NoteNode)lobjSource, (NoteNode)lobjTarget, this);
                 }
                 lobjCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
-                lobjCopy.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjCopy.Save();
             }
             Invalidate();
         }

@@ -222,15 +222,15 @@ namespace TalroLin
         }
 
         /// <summary>図形の位置と線を行へ書き出す</summary>
-        public void W_a91e23d0dc9a47e4bcc338a8055ed4b7_W()
+        public void Save()
         {
             foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList)
             {
-                lobjShape.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjShape.Save();
             }
             foreach (DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR lobjLine in mobjLineList)
             {
-                lobjLine.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjLine.Save();
             }
         }
 
@@ -277,7 +277,7 @@ namespace TalroLin
             pobjShape.BringToFront();
             ClearSelection();
             pobjShape.IsSelected = true;
-            pobjShape.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+            pobjShape.Save();
             Invalidate();
         }
 
@@ -421,7 +421,7 @@ namespace TalroLin
                 DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum lobjKind = mobjProcess == DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_9b994e0aedb84bfa995adf46e258f658_W ?
                     DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_DesignLineTypeB : DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_DesignLine;
                 lobjLine = FlowDesigner.ControlFactory.CreateLine(lobjKind, (NoteNode)pobjSource, (NoteNode)pobjTarget, mobjLineList, this);
-                if (lobjLine != null) lobjLine.W_84a9692c5f8044cba7fe9688b9c2d086_W();
+                if (lobjLine != null) lobjLine.MarkSelected();
             }
             Invalidate();
             return lobjLine;
@@ -442,7 +442,7 @@ namespace TalroLin
             {
                 try
                 {
-                    mobjLineList[i].W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+                    mobjLineList[i].GetPoints();
                     if (mobjLineList[i].W_466e541613fd46558795cbdbba1885f6_W(pptLocation)) return mobjLineList[i];
                 }
                 catch (Exception ex)
@@ -523,7 +523,7 @@ namespace TalroLin
                         lobjShape.Top = lobjBase.Bottom - lobjShape.Height;
                         break;
                 }
-                lobjShape.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjShape.Save();
             }
             Invalidate();
         }
@@ -544,7 +544,7 @@ namespace TalroLin
 
         private void SaveZOrder()
         {
-            foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList) lobjShape.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+            foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList) lobjShape.Save();
             Invalidate();
         }
 
@@ -555,7 +555,7 @@ namespace TalroLin
             if (lobjLane != null)
             {
                 lobjLane.Size = new Size(250, Math.Max(400, ClientSize.Height - 40));
-                lobjLane.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjLane.Save();
             }
             return lobjLane;
         }

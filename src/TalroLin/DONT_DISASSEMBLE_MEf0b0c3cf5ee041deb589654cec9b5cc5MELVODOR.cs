@@ -40,7 +40,7 @@ namespace TalroLin
         /// Returns exactly two points, start then end, and the hit-test code relies on indexes 0
         /// and 1.
         /// </summary>
-        public override Point[] W_0d8a8224059144d9873e4b3f7eb8d8f3_W()
+        public override Point[] GetPoints()
         {
             List<Point> aList = new List<Point>();
             Point objStartPoint = Point.Empty;
@@ -59,7 +59,7 @@ namespace TalroLin
         /// Finds every row whose key column equals this element's key value. The number is joined
         /// straight into the filter text, so a row must already exist for it.
         /// </summary>
-        public override void W_a91e23d0dc9a47e4bcc338a8055ed4b7_W()
+        public override void Save()
         {
             W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow[] objRows =
                 (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow[])
@@ -90,7 +90,7 @@ namespace TalroLin
         {
             #region 变量
             float fltDelta = 5;
-            Point[] objLocations = this.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+            Point[] objLocations = this.GetPoints();
             Point objStartPoint = objLocations[0];
             Point objEndPoint = objLocations[1];
             List<RectangleF> aList = new List<RectangleF>();

@@ -37,7 +37,7 @@ namespace TalroLin
 		private void CalculateConnectorPoints(ref System.Drawing.Point source, ref System.Drawing.Point middle, ref System.Drawing.Point target)
 		{
 			
-			W_839134759ed1446b8ab742645d0d0523_W();
+			RefreshPoints();
 			
 			double middleX = 0;
 			double middleY = 0;
@@ -57,8 +57,8 @@ namespace TalroLin
 			int anchorWidth = 0;
 			int anchorHeight = 0;
 			
-			int anchorWidthTarget = SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W();
-			int anchorHeightSource = TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.W_0d1a4205854e4e07b299ff6290ae2a1b_W();
+			int anchorWidthTarget = SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin();
+			int anchorHeightSource = TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.GetMargin();
 			
 			System.Drawing.Point p1 = System.Drawing.Point.Empty;
 			System.Drawing.Point p2 = System.Drawing.Point.Empty;
@@ -255,7 +255,7 @@ namespace TalroLin
 		/// <summary>
 		/// Returns the route as exactly three points in order: source, bend, target.
 		/// </summary>
-		public override System.Drawing.Point[] W_0d8a8224059144d9873e4b3f7eb8d8f3_W()
+		public override System.Drawing.Point[] GetPoints()
 		{
 			System.Collections.Generic.List<System.Drawing.Point> l = new System.Collections.Generic.List<System.Drawing.Point>();
 			
@@ -630,7 +630,7 @@ namespace TalroLin
 		/// route uses the horizontal midpoint, with the Y taken from the source or the target by
 		/// type. Routes that run vertically at the source instead use the vertical midpoint.
 		/// </summary>
-		public override System.Drawing.Point W_35f5701beeee40d085c9ee38131917c6_WDrawW_5dedcbed08fe42ab826559c40cbc51f2_W()
+		public override System.Drawing.Point NameDrawCenter()
 		{
 			System.Drawing.Point p1 = System.Drawing.Point.Empty;
 			System.Drawing.Point p2 = System.Drawing.Point.Empty;

@@ -44,7 +44,7 @@ namespace TalroLin{
         /// gives X 96, Y 36.
         /// </summary>
         public override Rectangle GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WSelectRectangle() {
-            Point[] Points = this.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+            Point[] Points = this.GetPoints();
 
             Rectangle rect = new Rectangle();
 
@@ -61,7 +61,7 @@ namespace TalroLin{
         /// handle.
         /// </summary>
         public override Rectangle GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WSelectRectangle() {
-            Point[] Points = this.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+            Point[] Points = this.GetPoints();
 
             Rectangle rect = new Rectangle();
             rect.X = Points[1].X - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2;
@@ -75,7 +75,7 @@ namespace TalroLin{
 		/// Returns exactly two points, source first and destination second; the handle and hit code
 		/// index them as [0] and [1].
 		/// </summary>
-		public override Point[] W_0d8a8224059144d9873e4b3f7eb8d8f3_W() {
+		public override Point[] GetPoints() {
 			List<Point> points = new List<Point>();
 
 			Point SrcP = Point.Empty;
@@ -90,7 +90,7 @@ namespace TalroLin{
 		}
 
 
-		public override void W_a91e23d0dc9a47e4bcc338a8055ed4b7_W() {
+		public override void Save() {
 
         }
 
@@ -103,7 +103,7 @@ namespace TalroLin{
 
             float dotWidth = 5;
 
-            Point[] PointArray = this.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+            Point[] PointArray = this.GetPoints();
             Point SrcP = PointArray[0];
             Point DesP = PointArray[1];
 

@@ -44,9 +44,9 @@ namespace TalroLin
             W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             txtHost.Text = lobjSetting.IsNull("DBHost") ? "localhost" : lobjSetting.DBHost;
             txtPort.Text = (lobjSetting.IsNull("DBPort") ? W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).DefaultPort : lobjSetting.DBPort).ToString();
-            txtName.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjSetting["DBName"]);
-            txtUser.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjSetting["DBUser"]);
-            txtPassword.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjSetting["DBPassword"]);
+            txtName.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjSetting["DBName"]);
+            txtUser.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjSetting["DBUser"]);
+            txtPassword.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjSetting["DBPassword"]);
         }
 
         /// <summary>接続先を設定行に記録して保存し、接続できることを確かめる</summary>

@@ -6,7 +6,7 @@ namespace TalroLin
 {
     /// <summary>
     /// ダイアグラムの新規・編集（名前、分類、グループ、出力対象）。
-    /// 保存すると W_f5ea09d3… を立て、ダイアグラム ID を W_142dd203… に返す。
+    /// 保存すると OptionFlag を立て、ダイアグラム ID を OptionLevel に返す。
     /// </summary>
     public sealed class FrmDiagramEdit : W_63206ca152d94e78b62d923d04f0a444_W
     {
@@ -74,7 +74,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
             {
                 ShowMessage("名前を入力してください。");
                 txtName.Focus();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace TalroLin
 {
     /// <summary>
-    /// ダイアグラムグループの編集。更新すると W_f5ea09d3… を立てる（メイン画面が図のツリーを作り直す）。
+    /// ダイアグラムグループの編集。更新すると OptionFlag を立てる（メイン画面が図のツリーを作り直す）。
     /// </summary>
     public class FrmDiagramGroup : W_511d55ad7fa94d8d998482707f4e5fec_W
     {
@@ -24,8 +24,8 @@ namespace TalroLin
             Text = "ダイアグラムグループ";
             W_11c1516a039c408b8c4eba2a927983f4_W.Text = "ダイアグラムグループ編集";
             W_c042ab6cc3864996879f63af2d724b28_W.HeaderText = "グループ名称";
-            W_9a698b2a397e4aae969fed47543a572b_W.W_3d9bbc138e87451d887e54e6e8c39327_W(W_11c1516a039c408b8c4eba2a927983f4_W);
-            W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(W_fc3fed1eade2432f86719f2b66bd04ae_W);
+            W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(W_11c1516a039c408b8c4eba2a927983f4_W);
+            W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(W_fc3fed1eade2432f86719f2b66bd04ae_W);
             W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Clear();
             foreach (DataRow dr in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
             {
@@ -57,10 +57,10 @@ namespace TalroLin
             foreach (DataGridViewRow row in W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows)
             {
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow group;
-                if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row.Cells[0].Value))
+                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
                 {
                     group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)model.ESDiagramGroup.NewRow();
-                    group.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+                    group.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
                     model.ESDiagramGroup.Rows.Add(group);
                 }
                 else

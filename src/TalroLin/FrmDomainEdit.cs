@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace TalroLin
 {
     /// <summary>
-    /// ドメインの新規・編集。保存すると W_f5ea09d3… を立て、ドメイン ID を W_142dd203… に返す。
+    /// ドメインの新規・編集。保存すると OptionFlag を立て、ドメイン ID を OptionLevel に返す。
     /// 名前が空のもの、他のドメインと同じ名前のものは保存しない。
     /// </summary>
     public sealed class FrmDomainEdit : W_63206ca152d94e78b62d923d04f0a444_W

@@ -46,23 +46,23 @@ namespace TalroLin
             W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
             if (lobjProject == null)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
                 Close();
                 return;
             }
-            txtName.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjProject["DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR"]);
-            txtDescription.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjProject["DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR"]);
-            txtAuthor.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjProject["DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR"]);
-            txtVersion.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjProject["DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR"]);
-            txtCreateDate.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjProject["CreateDate"]);
-            txtUpdateDate.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjProject["UpdateDate"]);
-            txtFolder.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjProject["DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR"]);
+            txtName.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR"]);
+            txtDescription.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR"]);
+            txtAuthor.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR"]);
+            txtVersion.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR"]);
+            txtCreateDate.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["CreateDate"]);
+            txtUpdateDate.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["UpdateDate"]);
+            txtFolder.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR"]);
         }
 
         /// <summary>名称・説明・作成者をプロジェクト行に入れて設定を保存する（名称は必須）</summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
             {
                 txtName.Focus();
                 return;

@@ -105,13 +105,12 @@ namespace TalroLin
         }
 
         /// <summary>処理中の区分（振舞い、画面設計…）を表示する</summary>
-        protected void W_d4617ce2b9c44b8f86b53c9bd6e11457_W(string pstrCategory)
+        protected void SetCategory(string pstrCategory)
         {
             mobjCategoryLabel.Text = pstrCategory;
             W_4fee939ca2fa4573ad516659ba02ad33_W.Refresh();
         }
 
-        protected void SetCategory(string pstrCategory) { W_d4617ce2b9c44b8f86b53c9bd6e11457_W(pstrCategory); }
 
         /// <summary>終了処理：進捗ウィンドウを閉じる</summary>
         protected void W_e12a0f6f62c24707abd5f57fbddfba77_W()

@@ -59,7 +59,7 @@ namespace TalroLin
         {
             // Reloads the picture only when a path has been stored, so calling this before
             // SetImage does nothing.
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(mW_29a122c7875c4f3fa89fa357cdaf7293_W))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(mW_29a122c7875c4f3fa89fa357cdaf7293_W))
             {
                 SetImage(mW_29a122c7875c4f3fa89fa357cdaf7293_W);
             }

@@ -57,9 +57,9 @@ namespace TalroLin
         {
             InitializeComponent();
         }
-        public void W_a91e23d0dc9a47e4bcc338a8055ed4b7_W()
+        public void Save()
         {
-            W_5a208e5ed1824e288ecde83047aa8300_W.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+            W_5a208e5ed1824e288ecde83047aa8300_W.Save();
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace TalroLin
                 ToolStripMenuItem lobjToolStripMenuItem = new ToolStripMenuItem();
                 System.IO.FileInfo lobjFileInfo = new FileInfo(lstrLocalImage);
                 // An extra value is appended to the file name so that item names stay distinct.
-                lobjToolStripMenuItem.Name = lobjFileInfo.Name+W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+                lobjToolStripMenuItem.Name = lobjFileInfo.Name+W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
                 lobjToolStripMenuItem.Text = lobjFileInfo.Name;
                 lobjToolStripMenuItem.Click += new EventHandler(LocalImageToolStripMenuItem_Click);
                 // Image.FromFile keeps the file open for as long as the image lives.
@@ -173,7 +173,7 @@ namespace TalroLin
         {
             // The image is placed only when the stored path passes this check; otherwise nothing
             // happens.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(mstrLocalImagePath))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(mstrLocalImagePath))
             {
                 // Each placement command first puts the canvas into the same process state before
                 // adding its shape.
@@ -208,7 +208,7 @@ namespace TalroLin
                 {
                     // A blank stored background falls back to white before it is parsed as an HTML
                     // colour.
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lobjDiagramRow.BackColor))
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjDiagramRow.BackColor))
                     {
                         lobjDiagramRow.BackColor = ColorTranslator.ToHtml(Color.White);
                     }
@@ -217,7 +217,7 @@ namespace TalroLin
                 catch (Exception ex) { lobjDiagramRow.BackColor = ColorTranslator.ToHtml(Color.White); }
                 // The call only exercises the read of the group ID. An unreadable value is
                 // replaced with -1.
-                try { W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lobjDiagramRow.DiagramGroupID); }
+                try { W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjDiagramRow.DiagramGroupID); }
                 catch (Exception ex) { lobjDiagramRow.DiagramGroupID = -1; }
             }
             // The zoom is applied only after the row defaults above are in place, and the local
@@ -318,7 +318,7 @@ namespace TalroLin
         private void Diagram_DragEnter(object sender, DragEventArgs e)
         {
             string lstrDragData = Convert.ToString(e.Data.GetData(typeof(string)));
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrDragData))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrDragData))
             {
                 // Only string payloads starting with "ES:T" get the Copy effect. Anything else
                 // leaves the effect unset, so the drop is refused.
@@ -338,7 +338,7 @@ namespace TalroLin
             try
             {
                 string lstrDragData = Convert.ToString(e.Data.GetData(typeof(string)));
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrDragData))
+                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrDragData))
                 {
                     if (lstrDragData.StartsWith("ES:T"))
                     {
@@ -502,7 +502,7 @@ namespace TalroLin
                   W_9a698b2a397e4aae969fed47543a572b_W.W_17d8443a39ef4a95a85364ca60a2f612_W, "");
             // A blank file name means the save was cancelled, so nothing is written and no message
             // is shown.
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrEMXMLFile))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrEMXMLFile))
             {
                 W_5a208e5ed1824e288ecde83047aa8300_W.W_2669819b492b45258f17a8e3d4e8420b_W(
                     lstrEMXMLFile);
@@ -552,7 +552,7 @@ namespace TalroLin
                             W_9a698b2a397e4aae969fed47543a572b_W.W_e76478bb60324aaea066850a4d2078ff_W.
                                 Replace("画面", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="))) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        string ltxtLogicalName = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(item.W_35f5701beeee40d085c9ee38131917c6_W());
+                        string ltxtLogicalName = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(item.W_35f5701beeee40d085c9ee38131917c6_W());
                         AddDFormBody(ltxtLogicalName, item.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, W_ebe6c35735364fdcb2f8a8c8fd0953e3_W.W_5ea3ccc470294e9b9b9bb7f294380e8c_W);
                     }
                 }
@@ -679,7 +679,7 @@ namespace TalroLin
             lobjTDesignFormRow.BodyDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = lobjDiagramRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
             lobjTDesignFormRow.FooterDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = -1;
             lobjTDesignFormRow.DONT_DISASSEMBLE_MEc6735350e0584da795a48050f1aa7c0dMELVODOR = 50;
-            lobjTDesignFormRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+            lobjTDesignFormRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
             lobjTDesignFormRow.DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR = "";
             lobjTDesignFormRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = pstrLogicalName;
             lobjTDesignFormRow.Description = "";
@@ -708,7 +708,7 @@ namespace TalroLin
                     if (
                         ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_e76478bb60324aaea066850a4d2078ff_W) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        string ltxtLogicalName = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(litem.W_35f5701beeee40d085c9ee38131917c6_W());
+                        string ltxtLogicalName = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(litem.W_35f5701beeee40d085c9ee38131917c6_W());
                         AddDFormBody(ltxtLogicalName, litem.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR,W_ebe6c35735364fdcb2f8a8c8fd0953e3_W.W_be1ace089003454da3a78191e2a8f05b_W);
                     }
                 }
@@ -871,7 +871,7 @@ namespace TalroLin
             {
                 // No row was found for the requested item, so a message is shown instead of the
                 // dialog.
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_06a1cf0350454be9b57ffab38fb31abe_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_06a1cf0350454be9b57ffab38fb31abe_W);
             }
         }
         private void Diagram_CRUDRequested(object sender, W_9db28f9878564daf9b7641fc224677fb_W e)

@@ -112,7 +112,7 @@ namespace TalroLin
                 {
                     continue;
                 }
-                if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(r.Cells[0].Value))
+                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(r.Cells[0].Value))
                 {
                     W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
                     dgv.CurrentCell = r.Cells[0];
@@ -120,7 +120,7 @@ namespace TalroLin
                 }
                 if (names.Contains(r.Cells[0].Value.ToString()))
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
                     dgv.CurrentCell = r.Cells[0];
                     return null;
                 }

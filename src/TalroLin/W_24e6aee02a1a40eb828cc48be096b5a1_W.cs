@@ -150,7 +150,7 @@ namespace TalroLin
 		{
 			// The grid is prepared before the rows are cleared and refilled from the model's
 			// accessory rows.
-			W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(dgrdMain);
+			W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(dgrdMain);
 			DoAction(7);
 			dgrdMain.Rows.Clear();		
 
@@ -264,8 +264,8 @@ namespace TalroLin
 					if (urlPath.Length > 0)
 					{
 						System.IO.FileInfo f = new System.IO.FileInfo(urlPath);
-						string filePath = System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.W_3119ec244b604fe1b614eec5f0a8be28_W(), f.Name);
-						if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(filePath))
+						string filePath = System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), f.Name);
+						if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(filePath))
 						{
 							File.Delete(filePath) ;
 						}
@@ -292,7 +292,7 @@ namespace TalroLin
 		#region EVVIVAN9fb120489d164d36a3e6ce982b3e48a94(上へボタン)
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
 		{
-			W_9a698b2a397e4aae969fed47543a572b_W.W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToUp(this.dgrdMain);
+			W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToUp(this.dgrdMain);
 		}
 		/// <summary>
 		/// btnTUpColumn Click
@@ -306,7 +306,7 @@ namespace TalroLin
 		#region EVVIVAN9fb120489d164d36a3e6ce982b3e48a95(下へボタン)
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
 		{
-			W_9a698b2a397e4aae969fed47543a572b_W.W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToDown(this.dgrdMain);
+			W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToDown(this.dgrdMain);
 		}
 		/// <summary>
 		/// btnTDownColumn Click
@@ -320,10 +320,10 @@ namespace TalroLin
 		#region EVVIVAN9fb120489d164d36a3e6ce982b3e48a96(持出)
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a96()
 		{
-			string sourcePath = W_9a698b2a397e4aae969fed47543a572b_W.W_db768ab2b00944a78e8c7e294ed2db00_W( W_9a698b2a397e4aae969fed47543a572b_W.W_d89d8c64cfbb47debf1b8d5d126bae2b_W) ;
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(sourcePath))
+			string sourcePath = W_9a698b2a397e4aae969fed47543a572b_W.FileSelectOnly( W_9a698b2a397e4aae969fed47543a572b_W.W_d89d8c64cfbb47debf1b8d5d126bae2b_W) ;
+			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(sourcePath))
 			{
-				if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(sourcePath))
+				if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(sourcePath))
 				{
 					if (dgrdMain.CurrentRow != null)
 					{
@@ -335,7 +335,7 @@ namespace TalroLin
 						drCurrent.Cells[3].Value = "../" + W_9a698b2a397e4aae969fed47543a572b_W.W_8c36116f6e564d949ee0ef9bcbdeddc2_W + "/"+ finfo.Name;
 						// Only a file with the same name already in the shared folder triggers the
 						// confirmation prompt.
-						if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.W_3119ec244b604fe1b614eec5f0a8be28_W(), finfo.Name)))
+						if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), finfo.Name)))
 						{
 							if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_301e917957884f7fb83ebf7ac1621276_W) == System.Windows.Forms.DialogResult.No)
 							{
@@ -346,7 +346,7 @@ namespace TalroLin
 						}
 						// The overwrite flag is true, so a confirmed copy replaces a same-named
 						// file. Files are matched by name only.
-						System.IO.File.Copy(sourcePath, System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.W_3119ec244b604fe1b614eec5f0a8be28_W(), finfo.Name), true);
+						System.IO.File.Copy(sourcePath, System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), finfo.Name), true);
 					}
 				}
 			}

@@ -24,7 +24,7 @@ namespace TalroLin
             // afterwards.
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow tempRow in pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)
             {
-                W_1baf8e6e093743da8b47a899f9cc1699_W(tempRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
+                ShowProgress(tempRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 // The count is reset per classification, because it becomes that classification's
                 // own line count at key 2 below.
                 intGyomuCount = 0;
@@ -56,7 +56,7 @@ namespace TalroLin
                     string strDaiGyomuRow;
                     foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow tempDetail in tempRows)
                     {
-                        W_1baf8e6e093743da8b47a899f9cc1699_W(tempDetail.GMGaiyo);
+                        ShowProgress(tempDetail.GMGaiyo);
                         string strChack = "";
                         W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow objDetailRow = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(tempDetail.GMFlowTimingID);
                         // When no timing row is found, the cell stays empty rather than failing.
@@ -86,7 +86,7 @@ namespace TalroLin
 
                                     // The comma goes in front of every entry but the first, so the
                                     // text never starts with a comma.
-                                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(stbTantousha.ToString()))
+                                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(stbTantousha.ToString()))
                                     {
                                         stbTantousha.Append(strtemp.Trim());
                                     }
@@ -105,12 +105,12 @@ namespace TalroLin
                         // A fresh dictionary per detail row stops values of one row leaking into
                         // the next.
                         objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
-                        objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(tempDetail.GMGaiyo));
-                        objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(tempDetail.DesignID));
-                        objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(strChack));
-                        objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(strTantousha));
-                        objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(tempDetail.GMDescription));
-                        objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(tempDetail.GMBunRui));
+                        objDictionary.AddParamXX(1, FormatHtmlText(tempDetail.GMGaiyo));
+                        objDictionary.AddParamXX(2, FormatHtmlText(tempDetail.DesignID));
+                        objDictionary.AddParamXX(3, FormatHtmlText(strChack));
+                        objDictionary.AddParamXX(4, FormatHtmlText(strTantousha));
+                        objDictionary.AddParamXX(5, FormatHtmlText(tempDetail.GMDescription));
+                        objDictionary.AddParamXX(6, FormatHtmlText(tempDetail.GMBunRui));
                         strDaiGyomuRow = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineSyo", objDictionary);
                         lstDaiGyomuRow.Add(strDaiGyomuRow);
                     }
@@ -121,21 +121,21 @@ namespace TalroLin
                     W_a89352d341ed48499b3271bce00998e7_W objCountDictionary = objDictionary;
                     int intKey = 1;
                     int tempInt = tempRows.Length;
-                    objCountDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(intKey, W_46c5e91bf3fe479aa16507442a9b5075_W(tempInt.ToString()));
+                    objCountDictionary.AddParamXX(intKey, FormatHtmlText(tempInt.ToString()));
                     {
                         // A flow that has a specification row gets a link to it; one without gets
                         // plain text.
                         W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow tempGMRRow = W_9a698b2a397e4aae969fed47543a572b_W.W_306a440b9f3f45ddbd721639fb600e56_W(tTRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
                         if (tempGMRRow != null)
                         {
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempGMRRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, W_46c5e91bf3fe479aa16507442a9b5075_W(W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(tTRow.Text))));
+                            objDictionary.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempGMRRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(tTRow.Text))));
                             // The specification page is written while the list is being built, so
                             // each flow with a specification gets its page in this same pass.
                             W_070a2a407cb04f9993eefe8b7fb4f230_W(tempGMRRow);
                         }
                         else
                         {
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(tTRow.Text)));
+                            objDictionary.AddParamXX(2, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(tTRow.Text)));
                         }
 
                         strSyoGyomuRow = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineTyu", objDictionary);
@@ -167,12 +167,12 @@ namespace TalroLin
                             // The placeholder line uses empty values, so the flow header still has
                             // a row to sit on.
                             objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
-                            objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
+                            objDictionary.AddParamXX(1, FormatHtmlText(""));
+                            objDictionary.AddParamXX(2, FormatHtmlText(""));
+                            objDictionary.AddParamXX(3, FormatHtmlText(""));
+                            objDictionary.AddParamXX(4, FormatHtmlText(""));
+                            objDictionary.AddParamXX(5, FormatHtmlText(""));
+                            objDictionary.AddParamXX(6, FormatHtmlText(""));
                             lstSyoGyomuRow.Add(strSyoGyomuRow + W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineSyo", objDictionary));
                         }
                     }
@@ -181,9 +181,9 @@ namespace TalroLin
                 objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
                 // intIndex here is the classification's number. The line numbering at line 176 is
                 // separate.
-                objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(1, intIndex.ToString());
-                objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(2, intGyomuCount.ToString());
-                objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(tempRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                objDictionary.AddParamXX(1, intIndex.ToString());
+                objDictionary.AddParamXX(2, intGyomuCount.ToString());
+                objDictionary.AddParamXX(3, FormatHtmlText(tempRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
 
                 // As with flows, the classification header goes only onto the first of its lines.
                 if (lstSyoGyomuRow.Count > 0)
@@ -220,10 +220,10 @@ namespace TalroLin
             foreach (string tempRow in lstGyomuTan)
             {
                 objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
-                objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(1, intIndex.ToString());
+                objDictionary.AddParamXX(1, intIndex.ToString());
                 // The already built line HTML is dropped in by a named placeholder, not by a
                 // numbered key.
-                objDictionary.W_c90526f56c3b427691d11ae72e454ffa_W("#BUNRUIGYOMULIST_TR#", tempRow);
+                objDictionary.Add("#BUNRUIGYOMULIST_TR#", tempRow);
                 lstDictionary.Add(objDictionary);
 
                 intIndex += 1;
@@ -231,7 +231,7 @@ namespace TalroLin
             strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLine", lstDictionary);
             // The rendered lines replace DETAILPARAM_EACHPAGE inside the outer page template.
             strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuList").Replace(DETAILPARAM_EACHPAGE, strTitle);
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", W_b299807ca5ca4874bb1af61272e0593d_W(W_dab381ad59d2485cacbe95303b795fb8_W.GyomuList), "業務一覧", htmlsystemfurumaiheader, "");
+            CreateHtmlPage(pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.GyomuList), "業務一覧", htmlsystemfurumaiheader, "");
         
             // The caller gets one link per classification, in input order.
             return strLinkString;
@@ -276,21 +276,21 @@ namespace TalroLin
                     // the call at line 236.
                     strTemp = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuSpecificLine");
                     objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjGMSpecificRow.GyoMuID));
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjGMSpecificRow.GyoMuMeiSyo));
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjGMSpecificRow.JizenJyoken));
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjGMSpecificRow.JigoJyoken));
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjGMSpecificRow.InputData));
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(7, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjGMSpecificRow.OutputData));
-                    objDictionary.W_20f6c15dc7ef4559b68b5528674a934f_W(8, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjGMSpecificRow.GyoMuGaiyo));
+                    objDictionary.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                    objDictionary.AddParamXX(2, FormatHtmlText(pobjGMSpecificRow.GyoMuID));
+                    objDictionary.AddParamXX(3, FormatHtmlText(pobjGMSpecificRow.GyoMuMeiSyo));
+                    objDictionary.AddParamXX(4, FormatHtmlText(pobjGMSpecificRow.JizenJyoken));
+                    objDictionary.AddParamXX(5, FormatHtmlText(pobjGMSpecificRow.JigoJyoken));
+                    objDictionary.AddParamXX(6, FormatHtmlText(pobjGMSpecificRow.InputData));
+                    objDictionary.AddParamXX(7, FormatHtmlText(pobjGMSpecificRow.OutputData));
+                    objDictionary.AddParamXX(8, FormatHtmlText(pobjGMSpecificRow.GyoMuGaiyo));
                     // The three step sections are filled through named placeholders. An empty
                     // section is filled with an empty string, not left as a placeholder.
-                    objDictionary.W_c90526f56c3b427691d11ae72e454ffa_W("#DETAILPARAM_EACHPAGE_Base#", stbTemp.ToString());
-                    objDictionary.W_c90526f56c3b427691d11ae72e454ffa_W("#DETAILPARAM_EACHPAGE_Daitai#", stbTsuujou.ToString());
-                    objDictionary.W_c90526f56c3b427691d11ae72e454ffa_W("#DETAILPARAM_EACHPAGE_Reigai#", stbReiGai.ToString());
+                    objDictionary.Add("#DETAILPARAM_EACHPAGE_Base#", stbTemp.ToString());
+                    objDictionary.Add("#DETAILPARAM_EACHPAGE_Daitai#", stbTsuujou.ToString());
+                    objDictionary.Add("#DETAILPARAM_EACHPAGE_Reigai#", stbReiGai.ToString());
                     strTemp = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuSpecific", objDictionary).Replace(DETAILPARAM_EACHPAGE, strTemp);
-                    W_d2520d72f7be4a0b95c5090b49623b0d_W(pobjGMSpecificRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTemp, "#SYSTEMFURUMAI_NAVIGATOR#", "", "業務説明書出力", htmlemptyheader, "");
+                    CreateHtmlPage(pobjGMSpecificRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTemp, "#SYSTEMFURUMAI_NAVIGATOR#", "", "業務説明書出力", htmlemptyheader, "");
                 }
             }
         }
@@ -368,7 +368,7 @@ namespace TalroLin
                         {
                             // For a flow diagram the name is taken through the same text
                             // conversion used for flow titles in the list.
-                            rensaOrihamiName = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(tempRow.Text);
+                            rensaOrihamiName = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(tempRow.Text);
                         }
                     }
                     break;
@@ -399,12 +399,12 @@ namespace TalroLin
             // Key order matters: columns 1 to 6 are both statuses, message, related item, timing
             // and user.
             W_a89352d341ed48499b3271bce00998e7_W objTemp = new W_a89352d341ed48499b3271bce00998e7_W();
-            objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(status1));
-            objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(status2));
-            objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(mssage));
-            objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(rensaOrihamiName));
-            objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(strChack));
-            objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(strTantousha));
+            objTemp.AddParamXX(1, FormatHtmlText(status1));
+            objTemp.AddParamXX(2, FormatHtmlText(status2));
+            objTemp.AddParamXX(3, FormatHtmlText(mssage));
+            objTemp.AddParamXX(4, FormatHtmlText(rensaOrihamiName));
+            objTemp.AddParamXX(5, FormatHtmlText(strChack));
+            objTemp.AddParamXX(6, FormatHtmlText(strTantousha));
             return W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuSpecificLine", objTemp);
         }
 
@@ -419,24 +419,24 @@ namespace TalroLin
             List<W_a89352d341ed48499b3271bce00998e7_W> lstDictionary = new List<W_a89352d341ed48499b3271bce00998e7_W>();
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objFurumaiRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai)
             {
-                W_1baf8e6e093743da8b47a899f9cc1699_W(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
+                ShowProgress(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 //詳細
                 W_2669819b492b45258f17a8e3d4e8420b_W(objFurumaiRow);
                 //一覧
                 W_a89352d341ed48499b3271bce00998e7_W objTemp = new W_a89352d341ed48499b3271bce00998e7_W();
-                objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(1, intIndex.ToString());
+                objTemp.AddParamXX(1, intIndex.ToString());
                 // The list entry links to the flow's own page by its file name.
-                objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, W_46c5e91bf3fe479aa16507442a9b5075_W(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
-                objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(objFurumaiRow.Description.ToString()));
+                objTemp.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
+                objTemp.AddParamXX(3, FormatHtmlText(objFurumaiRow.Description.ToString()));
                 lstDictionary.Add(objTemp);
 
                 objTemp = new W_a89352d341ed48499b3271bce00998e7_W();
                 // This dictionary feeds the flow's own page, separate from the list entry added
                 // above.
-                objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
-                objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
-                objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(objFurumaiRow.Description));
-                objTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
+                objTemp.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                objTemp.AddParamXX(2, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                objTemp.AddParamXX(3, FormatHtmlText(objFurumaiRow.Description));
+                objTemp.AddParamXX(4, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
                 List<W_a89352d341ed48499b3271bce00998e7_W> lstAccessoryRow = new List<W_a89352d341ed48499b3271bce00998e7_W>();
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] tempAccessoryRows = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(objFurumaiRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 // With no attachments, the line template is rendered with an empty list and the
@@ -448,11 +448,11 @@ namespace TalroLin
                     foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objAccessoriRow in tempAccessoryRows)
                     {
                         W_a89352d341ed48499b3271bce00998e7_W objAccessoryTemp = new W_a89352d341ed48499b3271bce00998e7_W();
-                        objAccessoryTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(1, accessoryIndex.ToString());
+                        objAccessoryTemp.AddParamXX(1, accessoryIndex.ToString());
                         // Attachments open in a new window through the "_blank" target. Both the
                         // path and the name pass through the same conversion as other cell text.
-                        objAccessoryTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(W_46c5e91bf3fe479aa16507442a9b5075_W(objAccessoriRow.URLPath), W_46c5e91bf3fe479aa16507442a9b5075_W(objAccessoriRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
-                        objAccessoryTemp.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(objAccessoriRow.Description));
+                        objAccessoryTemp.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(FormatHtmlText(objAccessoriRow.URLPath), FormatHtmlText(objAccessoriRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+                        objAccessoryTemp.AddParamXX(3, FormatHtmlText(objAccessoriRow.Description));
                         lstAccessoryRow.Add(objAccessoryTemp);
                         accessoryIndex += 1;
                     }
@@ -460,7 +460,7 @@ namespace TalroLin
                 // strTitle is reused as a scratch string. Its starting value is never written out.
                 strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageFurumaiAccessoryLine", lstAccessoryRow);
                 strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageFurumai", objTemp).Replace(DETAILPARAM_EACHPAGE, strTitle);
-                W_d2520d72f7be4a0b95c5090b49623b0d_W(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", "", objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
+                CreateHtmlPage(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", "", objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
                 // The list numbers follow the order of
                 // mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai.
                 intIndex += 1;
@@ -468,7 +468,7 @@ namespace TalroLin
 
             strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuFlowListLine", lstDictionary);
             strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuFlowList").Replace(DETAILPARAM_EACHPAGE, strTitle);
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_0e62f60f2bee4a3ca0ea4d4f6b00533e_W, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", W_b299807ca5ca4874bb1af61272e0593d_W(W_dab381ad59d2485cacbe95303b795fb8_W.GyomuFlowList), "業務フロー一覧", htmlsystemfurumaiheader, "");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_0e62f60f2bee4a3ca0ea4d4f6b00533e_W, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.GyomuFlowList), "業務フロー一覧", htmlsystemfurumaiheader, "");
         }
 
         /// <summary>
@@ -477,8 +477,8 @@ namespace TalroLin
         /// </summary>
         private void W_95927faf33894e9f9aa88a96b59034e5_W()
         {
-            W_1baf8e6e093743da8b47a899f9cc1699_W("画面設計");
-            base.W_d4617ce2b9c44b8f86b53c9bd6e11457_W("画面設計");
+            ShowProgress("画面設計");
+            base.SetCategory("画面設計");
             OutputFormList();
             OutputReportList();
             OutGamenFlowList();

@@ -66,8 +66,8 @@ namespace TalroLin {
                         // Slot 1 carries the item count, which the template uses as the header
                         // span over this category's columns; for example 4 items give a header
                         // spanning 4 columns.
-                        objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, objItemRowStoreList.Count.ToString());
-                        objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(objGroupRow.Name));
+                        objLine.AddParamXX(1, objItemRowStoreList.Count.ToString());
+                        objLine.AddParamXX(2, FormatHtmlText(objGroupRow.Name));
                         bool IsNoBorder = false;
                         // Only the last category that actually has items can be drawn without a
                         // right border, and only when no uncategorised items follow it; otherwise
@@ -106,8 +106,8 @@ namespace TalroLin {
                 }
                 if (objItemRowStoreList.Count > 0) {
                     objLine = new W_a89352d341ed48499b3271bce00998e7_W();
-                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, objItemRowStoreList.Count.ToString());
-                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W));
+                    objLine.AddParamXX(1, objItemRowStoreList.Count.ToString());
+                    objLine.AddParamXX(2, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W));
                     objMapHeaderHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), "#FFFFFF"));
                     objMapBoardItemHTML.Append(W_89e5c741c8b14adcb81ff7f37bf3278b_W(objItemRowStoreList, true));
                 }
@@ -120,10 +120,10 @@ namespace TalroLin {
                     // empty label for any other type.
                     switch ((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)objObjectRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType) {
                         case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_c1985ac90bba446ca5c3fce77b983f05_W:
-                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(objObjectRow.Text) + "(作)";
+                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(objObjectRow.Text) + "(作)";
                             break;
                         case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_81b6b59e1e6646d6bddb83073f75c813_W:
-                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(objObjectRow.Text) + "(機)";
+                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(objObjectRow.Text) + "(機)";
                             break;
                         case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_93be9c7a35df440bb82d80db521c50a2_W:
                             strColor = W_9a698b2a397e4aae969fed47543a572b_W.GetSystemFormDONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR(objObjectRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR) + "(画)";
@@ -138,31 +138,31 @@ namespace TalroLin {
                     }
                     objLine = new W_a89352d341ed48499b3271bce00998e7_W();
                     // Row numbers start at 1 and follow the order of the detail rows.
-                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, (i + 1).ToString());
-                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(objOwnerRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
-                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(strColor));
+                    objLine.AddParamXX(1, (i + 1).ToString());
+                    objLine.AddParamXX(2, FormatHtmlText(objOwnerRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                    objLine.AddParamXX(3, FormatHtmlText(strColor));
                     // The cell list passed here is the same list that produced the columns, so
                     // each row has exactly one cell per column.
-                    objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(Get未登録CRUDCellHTML(objItemRowListSort, objDetailRowList[i])));
+                    objLine.AddParamXX(4, FormatHtmlText(Get未登録CRUDCellHTML(objItemRowListSort, objDetailRowList[i])));
                     objLineList.Add(objLine);
                 }
 
             }
             objLine = new W_a89352d341ed48499b3271bce00998e7_W();
-            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
-            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(pOutputRow.Name));
-            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(pOutputRow.Description));
+            objLine.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+            objLine.AddParamXX(2, FormatHtmlText(pOutputRow.Name));
+            objLine.AddParamXX(3, FormatHtmlText(pOutputRow.Description));
             // The count is the number of distinct qualifying item ids, which equals the number of
             // matrix columns; for example 3 items in one category plus 2 uncategorised gives 5.
-            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(4, intItemIdList.Count.ToString());
-            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(objMapHeaderHTML.ToString()));
-            objLine.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(objMapBoardItemHTML.ToString()));
+            objLine.AddParamXX(4, intItemIdList.Count.ToString());
+            objLine.AddParamXX(5, FormatHtmlText(objMapHeaderHTML.ToString()));
+            objLine.AddParamXX(6, FormatHtmlText(objMapBoardItemHTML.ToString()));
             // The per-function rows are rendered first and then placed into the page template at
             // DETAILPARAM_EACHPAGE, so that placeholder must appear in the "EachCRUDDetail"
             // template.
             strMapHTML = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLine", objLineList);
             strMapHTML = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetail", objLine).Replace(DETAILPARAM_EACHPAGE, strMapHTML);
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(pOutputRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strMapHTML, "#DATAMODELLING_NAVIGATOR#", "", pOutputRow.Name, htmlemptyheader, "");
+            CreateHtmlPage(pOutputRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strMapHTML, "#DATAMODELLING_NAVIGATOR#", "", pOutputRow.Name, htmlemptyheader, "");
         }
         /// <summary>
         /// Renders one business function's cells, one per item in pobjItemRowList and in the same
@@ -224,7 +224,7 @@ namespace TalroLin {
                     strCellHTML = objCrudHTML.ToString();
                 }
                 objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
-                objCellLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, strCellHTML);
+                objCellLine.AddParamXX(1, strCellHTML);
                 // The last cell uses the borderless template so the row ends without a trailing
                 // right border, matching the column headers.
                 if (intIndex == pobjItemRowList.Count - 1) {
@@ -238,7 +238,7 @@ namespace TalroLin {
             // cell.
             if (pobjItemRowList.Count == 0) {
                 objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
-                objCellLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
+                objCellLine.AddParamXX(1, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
                 objCellLineHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
             }
             return objCellLineHTML.ToString();

@@ -25,25 +25,25 @@ namespace TalroLin
                 dataTypeName = dataTypeRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
             }
             W_a89352d341ed48499b3271bce00998e7_W content = new W_a89352d341ed48499b3271bce00998e7_W();
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(1,rowNumber.ToString());
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(2,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DomainName));
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(3,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.ColumnName));
+            content.AddParamXX(1,rowNumber.ToString());
+            content.AddParamXX(2,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DomainName));
+            content.AddParamXX(3,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.ColumnName));
             // Without a group link the group name is shown as plain text; with one it is wrapped
             // in an anchor. The name is escaped in both cases before it reaches the HTML.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(groupLink)) {
-                content.W_20f6c15dc7ef4559b68b5528674a934f_W(4,W_46c5e91bf3fe479aa16507442a9b5075_W(groupName));
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(groupLink)) {
+                content.AddParamXX(4,FormatHtmlText(groupName));
             }
             else {
-                content.W_20f6c15dc7ef4559b68b5528674a934f_W(4,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(groupLink, W_46c5e91bf3fe479aa16507442a9b5075_W(groupName)));
+                content.AddParamXX(4,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(groupLink, FormatHtmlText(groupName)));
             }
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(5,W_46c5e91bf3fe479aa16507442a9b5075_W(dataTypeName));
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(6,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR));
+            content.AddParamXX(5,FormatHtmlText(dataTypeName));
+            content.AddParamXX(6,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR));
             // Boolean flags are written with ToString, so the cell shows True or False.
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(7,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.IsMust.ToString()));
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(8,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.IsUnique.ToString()));
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(9,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.IsAutoIdentity.ToString()));
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(10,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DefaultValue.ToString()));
-            content.W_20f6c15dc7ef4559b68b5528674a934f_W(11,W_46c5e91bf3fe479aa16507442a9b5075_W(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DomainDescription.ToString()));
+            content.AddParamXX(7,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.IsMust.ToString()));
+            content.AddParamXX(8,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.IsUnique.ToString()));
+            content.AddParamXX(9,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.IsAutoIdentity.ToString()));
+            content.AddParamXX(10,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DefaultValue.ToString()));
+            content.AddParamXX(11,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DomainDescription.ToString()));
             return content;
         }
         /// <summary>
@@ -55,13 +55,13 @@ namespace TalroLin
         {
             DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR diagram = new DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR(pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             diagram.W_e4dc12c7d2904134bfeac3102561e565_W();
-            diagram.W_2669819b492b45258f17a8e3d4e8420b_W(W_c41f9231ad2a43439be82723cd20f6a6_W(pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR + ".png"));
+            diagram.W_2669819b492b45258f17a8e3d4e8420b_W(GetImagePath(pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR + ".png"));
         }
         /// <summary>
         /// Writes one page per data model, then the ER diagram list page that links to them. The
         /// list page is written last because its rows are collected inside the loop.
         /// </summary>
-        private void W_00d70edf3dda477a96d3817f531b4dc3_WList()
+        private void CreateERModelList()
         {
             string body = "ER図一覧";
             int modelNumber = 1;
@@ -70,22 +70,22 @@ namespace TalroLin
             // image reference resolves to a file that exists.
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow modelRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_DataModel)
             {
-                W_1baf8e6e093743da8b47a899f9cc1699_W(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
+                ShowProgress(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 W_2669819b492b45258f17a8e3d4e8420b_W(modelRow);
                 W_a89352d341ed48499b3271bce00998e7_W line = new W_a89352d341ed48499b3271bce00998e7_W();
                 // Numbering starts at 1 and follows the order of the model rows: the first model
                 // is 1, the second is 2, and so on.
-                line.W_20f6c15dc7ef4559b68b5528674a934f_W(1,modelNumber.ToString());
-                line.W_20f6c15dc7ef4559b68b5528674a934f_W(2,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, W_46c5e91bf3fe479aa16507442a9b5075_W(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
-                line.W_20f6c15dc7ef4559b68b5528674a934f_W(3,W_46c5e91bf3fe479aa16507442a9b5075_W(modelRow.Description.ToString()));
+                line.AddParamXX(1,modelNumber.ToString());
+                line.AddParamXX(2,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
+                line.AddParamXX(3,FormatHtmlText(modelRow.Description.ToString()));
                 listLines.Add(line);
                 // A fresh row object is built for the model page; the list row above is already
                 // stored in listLines, so reusing it would overwrite that entry's columns.
                 line = new W_a89352d341ed48499b3271bce00998e7_W();
-                line.W_20f6c15dc7ef4559b68b5528674a934f_W(1,W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
-                line.W_20f6c15dc7ef4559b68b5528674a934f_W(2,W_46c5e91bf3fe479aa16507442a9b5075_W(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
-                line.W_20f6c15dc7ef4559b68b5528674a934f_W(3,W_46c5e91bf3fe479aa16507442a9b5075_W(modelRow.Description));
-                line.W_20f6c15dc7ef4559b68b5528674a934f_W(4,W_46c5e91bf3fe479aa16507442a9b5075_W(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
+                line.AddParamXX(1,FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                line.AddParamXX(2,FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                line.AddParamXX(3,FormatHtmlText(modelRow.Description));
+                line.AddParamXX(4,FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
                 System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> accessoryLines = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] accessoryRows = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(modelRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 if (accessoryRows.Length>0) {
@@ -93,10 +93,10 @@ namespace TalroLin
                     foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow accessoryRow in accessoryRows) {
                         W_a89352d341ed48499b3271bce00998e7_W accessoryLine = new W_a89352d341ed48499b3271bce00998e7_W();
                         // Attachment numbers restart at 1 for each model.
-                        accessoryLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1,accessoryNumber.ToString());
+                        accessoryLine.AddParamXX(1,accessoryNumber.ToString());
                         // Attachment links open in a new window through the _blank target.
-                        accessoryLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(W_46c5e91bf3fe479aa16507442a9b5075_W(accessoryRow.URLPath), W_46c5e91bf3fe479aa16507442a9b5075_W(accessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
-                        accessoryLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3,W_46c5e91bf3fe479aa16507442a9b5075_W(accessoryRow.Description));
+                        accessoryLine.AddParamXX(2,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(FormatHtmlText(accessoryRow.URLPath), FormatHtmlText(accessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+                        accessoryLine.AddParamXX(3,FormatHtmlText(accessoryRow.Description));
                         accessoryLines.Add(accessoryLine);
                         accessoryNumber += 1;
                     }
@@ -109,14 +109,14 @@ namespace TalroLin
                 // page template; that template must contain the marker, or the attachment list
                 // silently drops out.
                 body = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPage", line).Replace(DETAILPARAM_EACHPAGE, body);
-                W_d2520d72f7be4a0b95c5090b49623b0d_W(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, body, "#DATAMODELLING_NAVIGATOR#", "", modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
+                CreateHtmlPage(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, body, "#DATAMODELLING_NAVIGATOR#", "", modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
                 modelNumber++;
             }
             body = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ERListLine", listLines);
             body = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ERList").Replace(DETAILPARAM_EACHPAGE, body);
             // The list page gets a navigator from the ERModelList entry, and its title is the same
             // heading text that the list body starts with.
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_657c0cd334794a29b85ffac78d4a0096_W, body, "#DATAMODELLING_NAVIGATOR#", W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.ERModelList), "ER図一覧", "", "");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_657c0cd334794a29b85ffac78d4a0096_W, body, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.ERModelList), "ER図一覧", "", "");
         }
     }
 }

@@ -21,39 +21,23 @@ namespace TalroLin
         }
 
         #region 別名で呼ばれるメンバー
-        private string W_46c5e91bf3fe479aa16507442a9b5075_W(string content) { return FormatHtmlText(content); }
         private string Tag(string content) { return FormatHtmlText(content); }
         private string HtmlEncode(string content) { return FormatHtmlText(content); }
 
-        private void W_d2520d72f7be4a0b95c5090b49623b0d_W(string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle, string header, string footer) { CreateHtmlPage(pstrPageID, pEncodingContent, pstrNAVIGATOR, pstrSUBNAVIGATOR, pEncodingTitle, header, footer); }
-        private void W_d2520d72f7be4a0b95c5090b49623b0d_W(string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle) { CreateHtmlPage(pstrPageID, pEncodingContent, pstrNAVIGATOR, pstrSUBNAVIGATOR, pEncodingTitle); }
         private void OutputHtmlPage(string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle, string header, string footer) { CreateHtmlPage(pstrPageID, pEncodingContent, pstrNAVIGATOR, pstrSUBNAVIGATOR, pEncodingTitle, header, footer); }
         private void WriteToBrowser(string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle, string header, string footer, ERFileCorp pHTMLContentsStruct) { CreateHtmlPage(pstrPageID, pEncodingContent, pstrNAVIGATOR, pstrSUBNAVIGATOR, pEncodingTitle, header, footer, pHTMLContentsStruct); }
         private void WriteToBrowser(string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle) { CreateHtmlPage(pstrPageID, pEncodingContent, pstrNAVIGATOR, pstrSUBNAVIGATOR, pEncodingTitle); }
 
-        private void W_1baf8e6e093743da8b47a899f9cc1699_W(string pEncodingTitle) { ShowProgress(pEncodingTitle); }
         private void ShowStatus(string pEncodingTitle) { ShowProgress(pEncodingTitle); }
         private void ReportProgress(string pEncodingTitle) { ShowProgress(pEncodingTitle); }
 
-        private string W_c41f9231ad2a43439be82723cd20f6a6_W(string pstrImageID) { return GetImagePath(pstrImageID); }
         private string CombovertorFilenameSaveDir(string pstrImageID) { return GetImagePath(pstrImageID); }
         private DownloadFolderSturct mobjW_2d5da98660ee4316af1d2674eeaf9c4f_W { get { return mobjDownloadFolderSturct; } }
 
-        private string W_b299807ca5ca4874bb1af61272e0593d_W(W_dab381ad59d2485cacbe95303b795fb8_W pNavigatorType) { return CreateSystemFurumaiNavigator(pNavigatorType); }
-        private string W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W pTemplateType) { return DataModelingNavigator(pTemplateType); }
         private string GamenTree(W_dab381ad59d2485cacbe95303b795fb8_W pNavigatorType, string pstrGamenLayoutFileName, string pstrGamenIOItemFileName, string pstrGamenActionFileName) { return GetGamenDetailNavigator(pNavigatorType, pstrGamenLayoutFileName, pstrGamenIOItemFileName, pstrGamenActionFileName); }
 
-        private void W_eebaf08d6a89468ab7d4e29720b8bd66_W() { HtmlCreateDatamodeling(); }
-        private void W_a65e88e48f7342c4bb83b35f46a001f0_W() { ApplyPageTemplates(); }
-        private void CreateTableList() { W_95f1491e56e04e89926ad3266ffc4d18_WList(); }
-        private void CreateERModelList() { W_00d70edf3dda477a96d3817f531b4dc3_WList(); }
-        private void CreateDomainList() { W_53970dcef93e42c88e0bc4788fc6d492_WList(); }
-        private void CreateSyubetsuList() { W_0714680b4818410994d1998149ec945a_WList(); }
-        private void CreateCodeMasterList() { W_6eab37a699454e9cbf1d994ed3658bff_WList(); }
         private void CreateCRUDDetail(W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow pOutputRow) { W_7901edc54ea741eea89c21d3285b9646_W(pOutputRow); }
 
-        private void W_6c673f5a774f4126a37a9c207e03bd7f_W(List<TemplateLineParam> pobjReportListLineList, W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow) { OutReportListEachPage(pobjReportListLineList, pobjTReportGroupRow); }
-        private TemplateLineParam W_90b5313c38154744a932105bbb2278f4_W(int pintBunruiSortNum, int pintDesignReportCount, W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow, string pstrFormLinks) { return CreateReportBunruiListLine(pintBunruiSortNum, pintDesignReportCount, pobjTReportGroupRow, pstrFormLinks); }
 
         // 作成対象の行（HtmlPageGenerator.cs の各フィールド）
         private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows { get { return mobjTableRows; } }
@@ -132,13 +116,13 @@ namespace TalroLin
             string[] strTexts = new string[] { "振舞い", "画面設計", "データモデリング" };
             string[] strActive = new string[] { "menubaractive_systemfurumai", "menubaractive_gamendesign", "menubaractive" };
             W_8b0a2af2e98749fca07bd59ce9029176_W objNavigator = new W_8b0a2af2e98749fca07bd59ce9029176_W();
-            objNavigator.W_a1d4a38d82be481ea57250213d43ce18_W("width:2px;", "", "", "", "");
+            objNavigator.NaviLine("width:2px;", "", "", "", "");
             for (int i = 0; i < strPages.Length; i++)
             {
-                objNavigator.W_a1d4a38d82be481ea57250213d43ce18_W("", i == pintActive ? strActive[i] : "menubarnormal", strPages[i] + strSuffix, "", strTexts[i]);
+                objNavigator.NaviLine("", i == pintActive ? strActive[i] : "menubarnormal", strPages[i] + strSuffix, "", strTexts[i]);
             }
-            objNavigator.W_a1d4a38d82be481ea57250213d43ce18_W("", "", "", "", "");
-            return objNavigator.W_95a5befdfcbc469ca7e07b11d2c6da8a_W("3", "0", "0", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
+            objNavigator.NaviLine("", "", "", "", "");
+            return objNavigator.ToHtml("3", "0", "0", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
         }
         #endregion
     }

@@ -35,7 +35,7 @@ namespace TalroLin
                 {
                     aaaname += DT.EntityName[DT.EntityName.Length - 1];
                 }
-                ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(1, aaaname);
+                ClassMasterItem.AddParamXX(1, aaaname);
 
 
                 // rowcnt starts at zero, so it equals Count - 1 only on the final row. The
@@ -58,7 +58,7 @@ namespace TalroLin
         }
 
         /// <summary>項目コード一覧の生成</summary>
-        private void W_6eab37a699454e9cbf1d994ed3658bff_WList()
+        private void CreateCodeMasterList()
         {
             // Collects one summary row per code for the code-master list page, which is written
             // after the loop.
@@ -69,13 +69,13 @@ namespace TalroLin
             foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow DT in mobjDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows)
             {
                 //コードのリストから各コードページ作成
-                W_1baf8e6e093743da8b47a899f9cc1699_W(DT.Name);
+                ShowProgress(DT.Name);
                 //部品生成
                 W_a89352d341ed48499b3271bce00998e7_W classlist = new W_a89352d341ed48499b3271bce00998e7_W();
-                classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(1, rowcnt.ToString());
-                classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(2,
-                    W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, W_46c5e91bf3fe479aa16507442a9b5075_W(DT.Name)));
-                classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(DT.Description));
+                classlist.AddParamXX(1, rowcnt.ToString());
+                classlist.AddParamXX(2,
+                    W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(DT.Name)));
+                classlist.AddParamXX(3, FormatHtmlText(DT.Description));
                 ClassMasterList.Add(classlist);
                 rowcnt += 1;
 
@@ -90,9 +90,9 @@ namespace TalroLin
                     foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow parentdt in Classdt)
                     {
                         classlist = new W_a89352d341ed48499b3271bce00998e7_W();
-                        classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(1, DetailKouDepth1_Row.ToString());
-                        classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(parentdt.Name));
-                        classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(parentdt.Description));
+                        classlist.AddParamXX(1, DetailKouDepth1_Row.ToString());
+                        classlist.AddParamXX(2, FormatHtmlText(parentdt.Name));
+                        classlist.AddParamXX(3, FormatHtmlText(parentdt.Description));
                         NestDetailOfClassList.Add(classlist);
                         
                         DetailKouDepth1_Row += 1;
@@ -100,9 +100,9 @@ namespace TalroLin
 
                     //１つ目のTableRow
                     classlist = new W_a89352d341ed48499b3271bce00998e7_W();
-                    classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
-                    classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(DT.Name));
-                    classlist.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(DT.Description));
+                    classlist.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                    classlist.AddParamXX(2, FormatHtmlText(DT.Name));
+                    classlist.AddParamXX(3, FormatHtmlText(DT.Description));
 
                     // The line rows are rendered first. The result then replaces the
                     // DETAILPARAM_EACHPAGE placeholder inside the outer "EachCodeDetail" template.
@@ -111,17 +111,17 @@ namespace TalroLin
                     bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCodeDetail", classlist).Replace(DETAILPARAM_EACHPAGE, bodystr);
                     // Each code page is written under the code's own name, with an empty header
                     // argument.
-                    W_d2520d72f7be4a0b95c5090b49623b0d_W(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#", "", DT.Name, htmlemptyheader, "");
+                    CreateHtmlPage(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#", "", DT.Name, htmlemptyheader, "");
                 }
             }           
             // The master list is built only after every code page has been written, using the same
             // line-then-placeholder pattern.
             string bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("CodeMasterListLine", ClassMasterList);
             bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("CodeMasterList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_924cf18a587e40239542261e087e2601_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.CodeMasterList), "コードマスタ", "", "");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_924cf18a587e40239542261e087e2601_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.CodeMasterList), "コードマスタ", "", "");
         }
         /// <summary>種別一覧の生成</summary>
-        private void W_0714680b4818410994d1998149ec945a_WList()
+        private void CreateSyubetsuList()
         {
             List<W_a89352d341ed48499b3271bce00998e7_W> syubetsulist = new List<W_a89352d341ed48499b3271bce00998e7_W>();
 
@@ -135,7 +135,7 @@ namespace TalroLin
                 foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow DT in mobjDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRows)
                 {
                     //種別単位(マスター)のページ作成。
-                    W_1baf8e6e093743da8b47a899f9cc1699_W(DT.Name); 
+                    ShowProgress(DT.Name); 
                     // Passing a row and a null id list makes the helper build a page for that
                     // category.
                     W_a89352d341ed48499b3271bce00998e7_W syubetsulistobj = W_33392fe42b4341ee8e72c308a488eac2_W(rowcnt, DT, null);
@@ -149,7 +149,7 @@ namespace TalroLin
             }
             string bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("SyubetsuListLine", syubetsulist);
             bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("SyubetsuList").Replace(DETAILPARAM_EACHPAGE, bodystr);
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_ed84d78f270b4aa39e44ae9821e3be21_W, bodystr, "#DATAMODELLING_NAVIGATOR#", W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), "種別一覧");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_ed84d78f270b4aa39e44ae9821e3be21_W, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), "種別一覧");
         }
         /// <summary>種別のHTML生成</summary>
         private W_a89352d341ed48499b3271bce00998e7_W W_33392fe42b4341ee8e72c308a488eac2_W(
@@ -187,7 +187,7 @@ namespace TalroLin
                 {
                     // Each entity adds a link followed by "、". The resulting text is escaped as a
                     // whole before it is placed in the list row.
-                    sb.Append(" <a href=\""+ W_46c5e91bf3fe479aa16507442a9b5075_W(drow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR) + ".htm\">"+ W_46c5e91bf3fe479aa16507442a9b5075_W(drow.EntityName) + "</a>、");
+                    sb.Append(" <a href=\""+ FormatHtmlText(drow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR) + ".htm\">"+ FormatHtmlText(drow.EntityName) + "</a>、");
                     ClassMasterItem = W_e0af520c2ced46a0b17583ff1b09748b_W(rowcnt, titlename, drow);
                     List.Add(ClassMasterItem);
                     rowcnt += 1;
@@ -205,11 +205,11 @@ namespace TalroLin
                 }
                 else
                 {
-                    dtklistindependence = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.W_04ed7d40d60e428db7b916a03205c817_W(classifiedIds));
+                    dtklistindependence = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(classifiedIds));
                 }
                 foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drow in dtklistindependence)
                 {                    
-                    sb.Append(" <a href=\"" + W_46c5e91bf3fe479aa16507442a9b5075_W(drow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR) + ".htm\">" + W_46c5e91bf3fe479aa16507442a9b5075_W(drow.EntityName) + "</a>、");
+                    sb.Append(" <a href=\"" + FormatHtmlText(drow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR) + ".htm\">" + FormatHtmlText(drow.EntityName) + "</a>、");
                     ClassMasterItem = W_e0af520c2ced46a0b17583ff1b09748b_W(rowcnt, titlename, drow);
                     List.Add(ClassMasterItem);
                     rowcnt += 1;
@@ -221,20 +221,20 @@ namespace TalroLin
             // fixed unclassified page name and title.
             if (objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow != null)
             {
-                W_d2520d72f7be4a0b95c5090b49623b0d_W(objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#",
-                    W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.Name);
+                CreateHtmlPage(objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#",
+                    DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.Name);
             }
             else
             {
-                W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_9428d84bdd6943688f895517c214c072_W, bodystr, "#DATAMODELLING_NAVIGATOR#",
-                    W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), "種別ﾘｽﾄ未分類");
+                CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_9428d84bdd6943688f895517c214c072_W, bodystr, "#DATAMODELLING_NAVIGATOR#",
+                    DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), "種別ﾘｽﾄ未分類");
             }
             
             //種別一覧のエンティティ一覧行の部品生成
             ClassMasterItem = new W_a89352d341ed48499b3271bce00998e7_W();
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(1, rowNumber.ToString());
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(syubetsuhtmlname, W_46c5e91bf3fe479aa16507442a9b5075_W(titlename)));
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(sb.ToString()));
+            ClassMasterItem.AddParamXX(1, rowNumber.ToString());
+            ClassMasterItem.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(syubetsuhtmlname, FormatHtmlText(titlename)));
+            ClassMasterItem.AddParamXX(3, FormatHtmlText(sb.ToString()));
 
             return ClassMasterItem;
         }
@@ -243,12 +243,12 @@ namespace TalroLin
             pintRowNumber,string syubetsuName, W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow)
         {
             W_a89352d341ed48499b3271bce00998e7_W ClassMasterItem = new W_a89352d341ed48499b3271bce00998e7_W();
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(1, pintRowNumber.ToString());
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR,W_46c5e91bf3fe479aa16507442a9b5075_W(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.EntityName)));
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(syubetsuName));
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR));
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR));
-            ClassMasterItem.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.Gaiyou));
+            ClassMasterItem.AddParamXX(1, pintRowNumber.ToString());
+            ClassMasterItem.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR,FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.EntityName)));
+            ClassMasterItem.AddParamXX(3, FormatHtmlText(syubetsuName));
+            ClassMasterItem.AddParamXX(4, FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR));
+            ClassMasterItem.AddParamXX(5, FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR));
+            ClassMasterItem.AddParamXX(6, FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.Gaiyou));
             return ClassMasterItem;
         }
 
@@ -256,7 +256,7 @@ namespace TalroLin
         /// Writes one domain page per domain group plus an overall domain list. Each domain also
         /// gets its own page, produced in the group loop.
         /// </summary>
-        private void W_53970dcef93e42c88e0bc4788fc6d492_WList()
+        private void CreateDomainList()
         {
             List<W_a89352d341ed48499b3271bce00998e7_W> DomainList = new List<W_a89352d341ed48499b3271bce00998e7_W>();
             List<W_a89352d341ed48499b3271bce00998e7_W> EachGroupDomainList = new List<W_a89352d341ed48499b3271bce00998e7_W>();
@@ -283,7 +283,7 @@ namespace TalroLin
                 foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow DT in dommasterdt)
                 {
                     //ドメイン単位のページ作成。
-                    W_1baf8e6e093743da8b47a899f9cc1699_W(DT.DomainName);
+                    ShowProgress(DT.DomainName);
                     // The same row object goes into both the group list and the overall list, so
                     // both pages show the same number for a domain.
                     classlist = GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRowContent(colno, DT);
@@ -295,7 +295,7 @@ namespace TalroLin
                 bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("DomainList").Replace(DETAILPARAM_EACHPAGE, bodystr);
                 // Each group page is written under the group's own page name and titled with the
                 // group name.
-                W_d2520d72f7be4a0b95c5090b49623b0d_W(groupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#", W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.DomainList), groupRow.Name);
+                CreateHtmlPage(groupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.DomainList), groupRow.Name);
             }
             //未分類IDのみの設定
             if (mascata.Count == 0)
@@ -304,7 +304,7 @@ namespace TalroLin
             }
             else
             {
-                dommasterdt = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.W_04ed7d40d60e428db7b916a03205c817_W(mascata));
+                dommasterdt = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(mascata));
             }
             // Unclassified domains are added to the overall list only. No per-domain page and no
             // group page is written for them.
@@ -319,7 +319,7 @@ namespace TalroLin
             // with unclassified domains at the end.
             string bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("DomainListLine", DomainList);
             bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("DomainList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_82e637935e33461db15ef662a814bce9_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.DomainList), "ﾄﾞﾒｲﾝ一覧");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_82e637935e33461db15ef662a814bce9_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.DomainList), "ﾄﾞﾒｲﾝ一覧");
         }
 
         #endregion

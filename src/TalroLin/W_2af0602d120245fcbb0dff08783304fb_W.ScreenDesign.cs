@@ -23,20 +23,20 @@ namespace TalroLin
             (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow pobjTDesignReportRow, int pintPageIndex, string strReportGroupName)
         {
             //モデルの帳票Rowsを登録する
-            W_1baf8e6e093743da8b47a899f9cc1699_W(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
+            ShowProgress(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
             
             // Cells are numbered 1 to 8, in the order the ReportListLine template uses them: 1 the
             // row number, 2 the linked name, 3 the value the list is sorted by, 4 the group name,
             // 5 another form value, 6 the business name, 7 the business ID, 8 the description.
             // Every value except the number and the link goes through
-            // W_46c5e91bf3fe479aa16507442a9b5075_W before it goes into the HTML.
+            // FormatHtmlText before it goes into the HTML.
             W_a89352d341ed48499b3271bce00998e7_W objReportListLine = new W_a89352d341ed48499b3271bce00998e7_W();
-            objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, pintPageIndex.ToString());
+            objReportListLine.AddParamXX(1, pintPageIndex.ToString());
             // The link opens in a new window through "_blank".
-            objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(pobjTDesignReportRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
-            objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjTDesignReportRow.DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR));
-            objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(strReportGroupName));
-            objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjTDesignReportRow.DONT_DISASSEMBLE_MEc3df556302434c2aac6baf0705a3a6edMELVODOR));
+            objReportListLine.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(pobjTDesignReportRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+            objReportListLine.AddParamXX(3, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR));
+            objReportListLine.AddParamXX(4, FormatHtmlText(strReportGroupName));
+            objReportListLine.AddParamXX(5, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_MEc3df556302434c2aac6baf0705a3a6edMELVODOR));
             //業務ID
             //この帳票の所属機能IDから業務名、業務IDを取り出す
             W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow gyomuRow = W_9a698b2a397e4aae969fed47543a572b_W.W_306a440b9f3f45ddbd721639fb600e56_W(pobjTDesignReportRow.SyozokuKinoID);
@@ -44,15 +44,15 @@ namespace TalroLin
             // This way every cell number is set even when the business is not found.
             if (gyomuRow == null)
             {
-                objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
-                objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(7, W_46c5e91bf3fe479aa16507442a9b5075_W(""));
+                objReportListLine.AddParamXX(6, FormatHtmlText(""));
+                objReportListLine.AddParamXX(7, FormatHtmlText(""));
             }
             else
             {
-                objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(gyomuRow.GyoMuMeiSyo));
-                objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(7, W_46c5e91bf3fe479aa16507442a9b5075_W(gyomuRow.GyoMuID));
+                objReportListLine.AddParamXX(6, FormatHtmlText(gyomuRow.GyoMuMeiSyo));
+                objReportListLine.AddParamXX(7, FormatHtmlText(gyomuRow.GyoMuID));
             }
-            objReportListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(8, W_46c5e91bf3fe479aa16507442a9b5075_W(pobjTDesignReportRow.Description));
+            objReportListLine.AddParamXX(8, FormatHtmlText(pobjTDesignReportRow.Description));
             return objReportListLine;
         }
 
@@ -117,9 +117,9 @@ namespace TalroLin
 
                 // This writes the page for this group. It runs even when the group has no forms,
                 // so an empty group still gets a page and an overview row with a count of 0.
-                W_6c673f5a774f4126a37a9c207e03bd7f_W(listReportListLine, objReportGroupRow);
+                OutReportListEachPage(listReportListLine, objReportGroupRow);
 
-                listReportBunRuiListLine.Add(W_90b5313c38154744a932105bbb2278f4_W
+                listReportBunRuiListLine.Add(CreateReportBunruiListLine
                     (serialNo, objReportArray.Length, objReportGroupRow, strReportLinks));
 
 
@@ -140,7 +140,7 @@ namespace TalroLin
             {
                 //ほかにあり
                 objReportArray = (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[])W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(
-                       "IsOutput=True And DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.W_04ed7d40d60e428db7b916a03205c817_W(listOutputedReportGroup) + " AND DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1
+                       "IsOutput=True And DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(listOutputedReportGroup) + " AND DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1
                        , "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
             }
 
@@ -166,9 +166,9 @@ namespace TalroLin
                 serialNoAll++;
             }
 
-            W_6c673f5a774f4126a37a9c207e03bd7f_W(listReportListLine, null);
+            OutReportListEachPage(listReportListLine, null);
 
-            listReportBunRuiListLine.Add(W_90b5313c38154744a932105bbb2278f4_W
+            listReportBunRuiListLine.Add(CreateReportBunruiListLine
                     (serialNo, objReportArray.Length, null, strReportLinks));
 
 
@@ -186,7 +186,7 @@ namespace TalroLin
                 .Replace("#ES_REPORTLIST_ALLINONE#", W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne);//ReportListAllInOnepage
 
             //帳票ﾘｽﾄを出力する
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
                     GetGamenDesignSubNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.ReportList),
                     "帳票ﾘｽﾄAllInOne", htmlgamendesignheader, "");
 
@@ -199,7 +199,7 @@ namespace TalroLin
                 .Replace("#ES_REPORTLIST_ALLINONE#", W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne);//ReportListAllInOnepage
 
             //帳票ﾘｽﾄを出力する
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportBunRuiList, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportBunRuiList, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
                     GetGamenDesignSubNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.ReportList),
                     "帳票ﾘｽﾄAllInOne", htmlgamendesignheader, "");
         }
@@ -221,7 +221,7 @@ namespace TalroLin
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow gamenRow in this.mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlow)
             {
                 //モデルの画面Rowsを登録する
-                W_1baf8e6e093743da8b47a899f9cc1699_W(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
+                ShowProgress(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 //登録した画面RowsのImage名等をセットする
                 W_2669819b492b45258f17a8e3d4e8420b_W(gamenRow);
 
@@ -231,9 +231,9 @@ namespace TalroLin
                 W_a89352d341ed48499b3271bce00998e7_W objGamenFlowListLine = new W_a89352d341ed48499b3271bce00998e7_W();
                 // The list numbers diagrams from 1 in the order of the collection. Unlike the
                 // report links, this link has no "_blank" target.
-                objGamenFlowListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, pageIndex4List.ToString());
-                objGamenFlowListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, W_46c5e91bf3fe479aa16507442a9b5075_W(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
-                objGamenFlowListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(gamenRow.Description.ToString()));
+                objGamenFlowListLine.AddParamXX(1, pageIndex4List.ToString());
+                objGamenFlowListLine.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
+                objGamenFlowListLine.AddParamXX(3, FormatHtmlText(gamenRow.Description.ToString()));
 
                 GamenFlowListLine.Add(objGamenFlowListLine);
 
@@ -241,10 +241,10 @@ namespace TalroLin
                 objGamenFlowListLine = new W_a89352d341ed48499b3271bce00998e7_W();
                 // This reuses the variable for the single-row data of the diagram's own page. The
                 // line already added to the list is kept as it was.
-                objGamenFlowListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
-                objGamenFlowListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
-                objGamenFlowListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(gamenRow.Description));
-                objGamenFlowListLine.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
+                objGamenFlowListLine.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                objGamenFlowListLine.AddParamXX(2, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                objGamenFlowListLine.AddParamXX(3, FormatHtmlText(gamenRow.Description));
+                objGamenFlowListLine.AddParamXX(4, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
 
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc =
                     W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(gamenRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
@@ -259,12 +259,12 @@ namespace TalroLin
                     foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objGamenFlowLineAccessoryRow in objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc)
                     {
                         W_a89352d341ed48499b3271bce00998e7_W objGamenFlowLineAccessoryLine = new W_a89352d341ed48499b3271bce00998e7_W();
-                        objGamenFlowLineAccessoryLine.W_20f6c15dc7ef4559b68b5528674a934f_W(1, accNo.ToString());
+                        objGamenFlowLineAccessoryLine.AddParamXX(1, accNo.ToString());
                         // Both the URL path and the name are passed through
-                        // W_46c5e91bf3fe479aa16507442a9b5075_W before the link is built, and the
+                        // FormatHtmlText before the link is built, and the
                         // link opens in a new window.
-                        objGamenFlowLineAccessoryLine.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(W_46c5e91bf3fe479aa16507442a9b5075_W(objGamenFlowLineAccessoryRow.URLPath), W_46c5e91bf3fe479aa16507442a9b5075_W(objGamenFlowLineAccessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
-                        objGamenFlowLineAccessoryLine.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(objGamenFlowLineAccessoryRow.Description));
+                        objGamenFlowLineAccessoryLine.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(FormatHtmlText(objGamenFlowLineAccessoryRow.URLPath), FormatHtmlText(objGamenFlowLineAccessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+                        objGamenFlowLineAccessoryLine.AddParamXX(3, FormatHtmlText(objGamenFlowLineAccessoryRow.Description));
 
                         GamenFlowLineAccessoryLine.Add(objGamenFlowLineAccessoryLine);
 
@@ -279,7 +279,7 @@ namespace TalroLin
                 strLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageGamenFlow", objGamenFlowListLine).Replace(DETAILPARAM_EACHPAGE, strLines);
 
                 //個別機能画面遷移図を出力する
-                W_d2520d72f7be4a0b95c5090b49623b0d_W(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strLines, "#GAMENDESIGN_NAVIGATOR#", "", gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
+                CreateHtmlPage(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strLines, "#GAMENDESIGN_NAVIGATOR#", "", gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
 
                 // Only diagrams that were actually written increase the number, so the list
                 // numbers match the page order.
@@ -295,7 +295,7 @@ namespace TalroLin
 
 
             //画面遷移図ﾘｽﾄを出力する
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.Page_GamenFlowList, strLines, "#GAMENDESIGN_NAVIGATOR#"
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_GamenFlowList, strLines, "#GAMENDESIGN_NAVIGATOR#"
                     , GetGamenDesignSubNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.GamenFlowList), strPageNameTitle, htmlgamendesignheader, "");
         }
         #endregion
@@ -317,7 +317,7 @@ namespace TalroLin
             // then an empty closing cell.
             W_8b0a2af2e98749fca07bd59ce9029176_W DivBody = new W_8b0a2af2e98749fca07bd59ce9029176_W();
 
-            DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+            DivBody.NaviLine
                 ("width:2px;"
                 , ""
                 , ""
@@ -334,38 +334,38 @@ namespace TalroLin
                 case W_dab381ad59d2485cacbe95303b795fb8_W.GamenLayout:
                     // The same suffix is added to every file name, so the three parameters must be
                     // base names that do not already have it.
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubaractive_gamendesign", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenIOItemFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
                 case W_dab381ad59d2485cacbe95303b795fb8_W.GamenIOItem:
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubaractive_gamendesign", pstrGamenIOItemFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
                 case W_dab381ad59d2485cacbe95303b795fb8_W.GamenAction:
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenIOItemFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
-                    DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+                    DivBody.NaviLine
                             ("", "menubaractive_gamendesign", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
             }
             // This empty last cell comes after the links in every case, so it is added even when
             // the switch adds nothing.
-            DivBody.W_a1d4a38d82be481ea57250213d43ce18_W
+            DivBody.NaviLine
                 ("", "", "", "", "");
 
             // The finished menu is returned as a string. It is then placed at the navigator marker
             // on the layout, I/O and action pages.
-            return DivBody.W_95a5befdfcbc469ca7e07b11d2c6da8a_W
+            return DivBody.ToHtml
                     ("3"
                     , "0"
                     , "0"

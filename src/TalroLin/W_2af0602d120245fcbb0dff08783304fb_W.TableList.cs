@@ -11,7 +11,7 @@ namespace TalroLin {
         /// builds each table page and, at the same time, gathers rows for the overview, which is
         /// written last.
         /// </summary>
-        private void W_95f1491e56e04e89926ad3266ffc4d18_WList()
+        private void CreateTableList()
         {
             String tString = "";
             System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> aList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
@@ -24,7 +24,7 @@ namespace TalroLin {
             int lindex = 1;
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow dr in mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows)
             {
-                W_1baf8e6e093743da8b47a899f9cc1699_W(dr.EntityName);
+                ShowProgress(dr.EntityName);
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow tByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow(dr.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
 
                 String wDomainName = "";
@@ -43,24 +43,24 @@ namespace TalroLin {
                 }
 
                 addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
-                addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(1, lindex.ToString());
+                addNewRow.AddParamXX(1, lindex.ToString());
 
                 // The entity name links to the table's own page, which is written later in the
                 // second loop to the same link value. The page opens in a new window.
-                addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(dr.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, W_46c5e91bf3fe479aa16507442a9b5075_W(dr.EntityName.ToString()), "_blank"));
-                if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(wDomainLink))
+                addNewRow.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(dr.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(dr.EntityName.ToString()), "_blank"));
+                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(wDomainLink))
                 {
                     //URLがない時はFolderNameで置き替える。
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(wDomainName));
+                    addNewRow.AddParamXX(3, FormatHtmlText(wDomainName));
                 }
                 else
                 {
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(wDomainLink, W_46c5e91bf3fe479aa16507442a9b5075_W(wDomainName)));
+                    addNewRow.AddParamXX(3, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(wDomainLink, FormatHtmlText(wDomainName)));
                 }
 
-                addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(dr.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR.ToString()));
-                addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(dr.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR.ToString()));
-                addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(dr.Gaiyou.ToString()));
+                addNewRow.AddParamXX(4, FormatHtmlText(dr.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR.ToString()));
+                addNewRow.AddParamXX(5, FormatHtmlText(dr.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR.ToString()));
+                addNewRow.AddParamXX(6, FormatHtmlText(dr.Gaiyou.ToString()));
                 awList.Add(addNewRow);
                 lindex += 1;
             }
@@ -69,7 +69,7 @@ namespace TalroLin {
             // first and then the frame.
             tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("TableListLine" , awList);
             tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("TableList").Replace(DETAILPARAM_EACHPAGE , tString);
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_4a135d3540764e0387bc13997313e794_W, tString, "#DATAMODELLING_NAVIGATOR#", W_10cf0c6c460b41be822961dee6b0e65a_W(W_dab381ad59d2485cacbe95303b795fb8_W.TableList), "ﾃｰﾌﾞﾙﾘｽﾄ");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_4a135d3540764e0387bc13997313e794_W, tString, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.TableList), "ﾃｰﾌﾞﾙﾘｽﾄ");
 
             // The list built above has already been written, so the same variable is reused here
             // to collect rows for the all-in-one overview across all tables.
@@ -121,69 +121,69 @@ namespace TalroLin {
                     //*************************************
                     //*** １テーブル全条件in ROW ***
                     addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(1, lindex.ToString());
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(column.ColumnName));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(column.ColumnNameDB));
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(wnfDomainLink))
+                    addNewRow.AddParamXX(1, lindex.ToString());
+                    addNewRow.AddParamXX(2, FormatHtmlText(column.ColumnName));
+                    addNewRow.AddParamXX(3, FormatHtmlText(column.ColumnNameDB));
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(wnfDomainLink))
                     {
                         //URLがない時はFolderNameで置き替える。
-                        addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(wnfDomainName));
+                        addNewRow.AddParamXX(4, FormatHtmlText(wnfDomainName));
                     }
                     else
                     {
-                        addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(wnfDomainLink, W_46c5e91bf3fe479aa16507442a9b5075_W(wnfDomainName)));
+                        addNewRow.AddParamXX(4, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(wnfDomainLink, FormatHtmlText(wnfDomainName)));
                     }
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(column.ColumnName.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(column.ColumnNameDB.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(7, W_46c5e91bf3fe479aa16507442a9b5075_W(column.DataType.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(8, W_46c5e91bf3fe479aa16507442a9b5075_W(column.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(9, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsKey.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(10, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsFKey.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(11, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsMust.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(12, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsUnique.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(13, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsAutoIdentity.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(14, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsIndex.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(15, W_46c5e91bf3fe479aa16507442a9b5075_W(column.DefaultValue.ToString()));
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(codeMasterLink))
+                    addNewRow.AddParamXX(5, FormatHtmlText(column.ColumnName.ToString()));
+                    addNewRow.AddParamXX(6, FormatHtmlText(column.ColumnNameDB.ToString()));
+                    addNewRow.AddParamXX(7, FormatHtmlText(column.DataType.ToString()));
+                    addNewRow.AddParamXX(8, FormatHtmlText(column.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR.ToString()));
+                    addNewRow.AddParamXX(9, FormatHtmlText(column.IsKey.ToString()));
+                    addNewRow.AddParamXX(10, FormatHtmlText(column.IsFKey.ToString()));
+                    addNewRow.AddParamXX(11, FormatHtmlText(column.IsMust.ToString()));
+                    addNewRow.AddParamXX(12, FormatHtmlText(column.IsUnique.ToString()));
+                    addNewRow.AddParamXX(13, FormatHtmlText(column.IsAutoIdentity.ToString()));
+                    addNewRow.AddParamXX(14, FormatHtmlText(column.IsIndex.ToString()));
+                    addNewRow.AddParamXX(15, FormatHtmlText(column.DefaultValue.ToString()));
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(codeMasterLink))
                     {
-                        addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(16, W_46c5e91bf3fe479aa16507442a9b5075_W(codeMasterName));
+                        addNewRow.AddParamXX(16, FormatHtmlText(codeMasterName));
                     }
                     else
                     {
-                        addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(16, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(codeMasterLink, W_46c5e91bf3fe479aa16507442a9b5075_W(codeMasterName)));
+                        addNewRow.AddParamXX(16, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(codeMasterLink, FormatHtmlText(codeMasterName)));
                     }
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(17, W_46c5e91bf3fe479aa16507442a9b5075_W(column.Description.ToString()));
+                    addNewRow.AddParamXX(17, FormatHtmlText(column.Description.ToString()));
                     // The column's draw colour becomes an inline style on the row, so the colour
                     // in the documentation follows the model.
-                    addNewRow.W_c90526f56c3b427691d11ae72e454ffa_W("#CSS_STYLE01#", "color:" + column.TCDrawColor);
+                    addNewRow.Add("#CSS_STYLE01#", "color:" + column.TCDrawColor);
                     awList.Add(addNewRow);
 
                     // A second row for the same column, for this table's own page. It leaves out
                     // the domain slot and the repeated name slots, so its numbering is shorter
                     // than the overview row's.
                     addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(1, lindex.ToString());
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(column.ColumnName));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(column.ColumnNameDB));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(column.DataType.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(column.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsKey.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(7, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsFKey.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(8, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsMust.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(9, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsUnique.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(10, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsAutoIdentity.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(11, W_46c5e91bf3fe479aa16507442a9b5075_W(column.IsIndex.ToString()));
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(12, W_46c5e91bf3fe479aa16507442a9b5075_W(column.DefaultValue.ToString()));
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(codeMasterLink))
+                    addNewRow.AddParamXX(1, lindex.ToString());
+                    addNewRow.AddParamXX(2, FormatHtmlText(column.ColumnName));
+                    addNewRow.AddParamXX(3, FormatHtmlText(column.ColumnNameDB));
+                    addNewRow.AddParamXX(4, FormatHtmlText(column.DataType.ToString()));
+                    addNewRow.AddParamXX(5, FormatHtmlText(column.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR.ToString()));
+                    addNewRow.AddParamXX(6, FormatHtmlText(column.IsKey.ToString()));
+                    addNewRow.AddParamXX(7, FormatHtmlText(column.IsFKey.ToString()));
+                    addNewRow.AddParamXX(8, FormatHtmlText(column.IsMust.ToString()));
+                    addNewRow.AddParamXX(9, FormatHtmlText(column.IsUnique.ToString()));
+                    addNewRow.AddParamXX(10, FormatHtmlText(column.IsAutoIdentity.ToString()));
+                    addNewRow.AddParamXX(11, FormatHtmlText(column.IsIndex.ToString()));
+                    addNewRow.AddParamXX(12, FormatHtmlText(column.DefaultValue.ToString()));
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(codeMasterLink))
                     {
-                        addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(13, W_46c5e91bf3fe479aa16507442a9b5075_W(codeMasterName));
+                        addNewRow.AddParamXX(13, FormatHtmlText(codeMasterName));
                     }
                     else
                     {
-                        addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(13, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(codeMasterLink, W_46c5e91bf3fe479aa16507442a9b5075_W(codeMasterName)));
+                        addNewRow.AddParamXX(13, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(codeMasterLink, FormatHtmlText(codeMasterName)));
                     }
-                    addNewRow.W_20f6c15dc7ef4559b68b5528674a934f_W(14, W_46c5e91bf3fe479aa16507442a9b5075_W(column.Description.ToString()));
-                    addNewRow.W_c90526f56c3b427691d11ae72e454ffa_W("#CSS_STYLE01#", "color:" + column.TCDrawColor);
+                    addNewRow.AddParamXX(14, FormatHtmlText(column.Description.ToString()));
+                    addNewRow.Add("#CSS_STYLE01#", "color:" + column.TCDrawColor);
                     aList.Add(addNewRow);
 
                     lindex += 1;
@@ -200,23 +200,23 @@ namespace TalroLin {
                 String tableNote = W_e7de1f9c1f164c59968fdb4c3d6c8ab4_W(ddr);
 
                 W_a89352d341ed48499b3271bce00998e7_W pageRow = new W_a89352d341ed48499b3271bce00998e7_W();
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(1, W_46c5e91bf3fe479aa16507442a9b5075_W(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.EntityName));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.TableName));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.Gaiyou));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.SchemaName));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(wnfDomainName));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(7, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(8, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(9, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODORItem));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(10, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.DONT_DISASSEMBLE_ME943d1aa264424da58df0766751aedc17MELVODOR));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(11, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.DONT_DISASSEMBLE_ME7084815e601946dba27d1ef0c90cd9baMELVODOR));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(12, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.Description));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(13, W_46c5e91bf3fe479aa16507442a9b5075_W(tableNote));
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(14, W_46c5e91bf3fe479aa16507442a9b5075_W(W_8a33da190cb646cb9601ea8cad7b50e7_W(ddr.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR)));
+                pageRow.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                pageRow.AddParamXX(2, FormatHtmlText(ddr.EntityName));
+                pageRow.AddParamXX(3, FormatHtmlText(ddr.TableName));
+                pageRow.AddParamXX(4, FormatHtmlText(ddr.Gaiyou));
+                pageRow.AddParamXX(5, FormatHtmlText(ddr.SchemaName));
+                pageRow.AddParamXX(6, FormatHtmlText(wnfDomainName));
+                pageRow.AddParamXX(7, FormatHtmlText(ddr.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR));
+                pageRow.AddParamXX(8, FormatHtmlText(ddr.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR));
+                pageRow.AddParamXX(9, FormatHtmlText(ddr.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODORItem));
+                pageRow.AddParamXX(10, FormatHtmlText(ddr.DONT_DISASSEMBLE_ME943d1aa264424da58df0766751aedc17MELVODOR));
+                pageRow.AddParamXX(11, FormatHtmlText(ddr.DONT_DISASSEMBLE_ME7084815e601946dba27d1ef0c90cd9baMELVODOR));
+                pageRow.AddParamXX(12, FormatHtmlText(ddr.Description));
+                pageRow.AddParamXX(13, FormatHtmlText(tableNote));
+                pageRow.AddParamXX(14, FormatHtmlText(W_8a33da190cb646cb9601ea8cad7b50e7_W(ddr.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR)));
                 // The line break is added after escaping so that it stays markup and is not shown
                 // as text.
-                pageRow.W_20f6c15dc7ef4559b68b5528674a934f_W(15, W_46c5e91bf3fe479aa16507442a9b5075_W(ddr.DONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR) + "<br/>");
+                pageRow.AddParamXX(15, FormatHtmlText(ddr.DONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR) + "<br/>");
 
                 System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> crudList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
                 W_a89352d341ed48499b3271bce00998e7_W crudRow = new W_a89352d341ed48499b3271bce00998e7_W();
@@ -260,20 +260,20 @@ namespace TalroLin {
                                 functionTypeName = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg==");
                                 break;
                         }
-                        functionText = W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(functionRow.Text);
+                        functionText = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(functionRow.Text);
                     }
                     crudRow = new W_a89352d341ed48499b3271bce00998e7_W();
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(1, crudIndex.ToString());
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(2, lindex.ToString());
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(3, W_46c5e91bf3fe479aa16507442a9b5075_W(ownerName));
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(4, W_46c5e91bf3fe479aa16507442a9b5075_W(functionTypeName));
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(5, W_46c5e91bf3fe479aa16507442a9b5075_W(functionText));
+                    crudRow.AddParamXX(1, crudIndex.ToString());
+                    crudRow.AddParamXX(2, lindex.ToString());
+                    crudRow.AddParamXX(3, FormatHtmlText(ownerName));
+                    crudRow.AddParamXX(4, FormatHtmlText(functionTypeName));
+                    crudRow.AddParamXX(5, FormatHtmlText(functionText));
                     // The four flags are written as their boolean text, one per slot, in create,
                     // read, update, delete order.
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(6, W_46c5e91bf3fe479aa16507442a9b5075_W(access.IsCreate.ToString()));
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(7, W_46c5e91bf3fe479aa16507442a9b5075_W(access.IsRead.ToString()));
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(8, W_46c5e91bf3fe479aa16507442a9b5075_W(access.IsUpdate.ToString()));
-                    crudRow.W_20f6c15dc7ef4559b68b5528674a934f_W(9, W_46c5e91bf3fe479aa16507442a9b5075_W(access.IsDelete.ToString()));
+                    crudRow.AddParamXX(6, FormatHtmlText(access.IsCreate.ToString()));
+                    crudRow.AddParamXX(7, FormatHtmlText(access.IsRead.ToString()));
+                    crudRow.AddParamXX(8, FormatHtmlText(access.IsUpdate.ToString()));
+                    crudRow.AddParamXX(9, FormatHtmlText(access.IsDelete.ToString()));
                     crudList.Add(crudRow);
                     crudIndex += 1;
                     lindex += 1;
@@ -285,7 +285,7 @@ namespace TalroLin {
                 tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachTablePage", pageRow).Replace(DETAILPARAM_EACHPAGE, tString).Replace("#CRUDDETAILPARAM_EACHPAGE#", crudString);
                 // Each table page is written to the table's link value, with an empty navigator
                 // and the empty header.
-                W_d2520d72f7be4a0b95c5090b49623b0d_W(ddr.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, tString, "#DATAMODELLING_NAVIGATOR#", "", ddr.EntityName, htmlemptyheader, "");
+                CreateHtmlPage(ddr.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, tString, "#DATAMODELLING_NAVIGATOR#", "", ddr.EntityName, htmlemptyheader, "");
             }
             // The overview uses two line templates. The second is passed as an alternate to the
             // first, and the empty separator rows go through the same templates.
@@ -293,7 +293,7 @@ namespace TalroLin {
             tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("TableColumnAllInOneFrame").Replace(DETAILPARAM_EACHPAGE , tString);
             // Written only after every table page, because the overview rows are collected inside
             // the second loop.
-            W_d2520d72f7be4a0b95c5090b49623b0d_W(W_9a698b2a397e4aae969fed47543a572b_W.W_ee74a8d777f744f78c42244c7adbf5af_W, tString, "#DATAMODELLING_NAVIGATOR#", "", "ﾃｰﾌﾞﾙﾘｽﾄAllInOne", "", "");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_ee74a8d777f744f78c42244c7adbf5af_W, tString, "#DATAMODELLING_NAVIGATOR#", "", "ﾃｰﾌﾞﾙﾘｽﾄAllInOne", "", "");
         }
     }
 }

@@ -52,7 +52,7 @@ namespace TalroLin {
             // Copies the bundled script and resource files into the new folders, with overwrite
             // enabled so a repeat run refreshes them.
             W_9a698b2a397e4aae969fed47543a572b_W.W_d2537f32aee544eca4fb6b5a061d52bd_W(W_9a698b2a397e4aae969fed47543a572b_W.W_48eac07259a24119b505caf0d83e2c7f_W(), mobjDownloadFolderSturct.script, true);
-            W_9a698b2a397e4aae969fed47543a572b_W.W_d2537f32aee544eca4fb6b5a061d52bd_W(W_9a698b2a397e4aae969fed47543a572b_W.W_3119ec244b604fe1b614eec5f0a8be28_W(), mobjDownloadFolderSturct.res, true);
+            W_9a698b2a397e4aae969fed47543a572b_W.W_d2537f32aee544eca4fb6b5a061d52bd_W(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), mobjDownloadFolderSturct.res, true);
         }
         
         private string GetPagePath(string pstrPageID) {
@@ -91,7 +91,7 @@ namespace TalroLin {
         private void WritePageFile(string pstrPageID, string pEncodingContent) {
             // The page suffix is a hidden string, passed on undecoded, and may hold folder separators.
             System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(GetPagePath(pstrPageID + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))));
-            W_9a698b2a397e4aae969fed47543a572b_W.W_c7877d8e90dc4347a294340f38b60039_W(GetPagePath((pstrPageID 
+            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(GetPagePath((pstrPageID 
                             + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))), 
                         pEncodingContent, System.IO.FileMode.Create);
         }
@@ -106,17 +106,17 @@ namespace TalroLin {
         private void CreateHtmlPage(
                     string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle, string header, 
                     string footer, W_a89352d341ed48499b3271bce00998e7_W pHTMLContentsStruct) {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(header)) {
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(header)) {
                 header = htmldatamodellingheader;
             }
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(footer)) {
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(footer)) {
                 footer = htmlfooter;
             }
             string pBodyContent;
             pBodyContent = W_1275bf22154e457390f8cb6488d38eed_W.GetHeaderFooterTemplate(header, footer, pEncodingContent);
             pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTfUuWy9J+y1o/O9g5SQahahBt+DiEkJa7/UCJnnzJQidA=="), pstrNAVIGATOR);
             pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTeT97ZbsIo2qhUTJXHikCN8y6AmVBjcuioYUvrNPPSzNtVvMhuP0ykZ"), pstrSUBNAVIGATOR);
-            if ((GESExtensions.W_2e3542761ab64e769347fa515c5050bb_W(pEncodingTitle) == false)) {
+            if ((GESExtensions.IsEmpty(pEncodingTitle) == false)) {
                 // Title formatting
                 pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHMZ9ru1t4AU4m33+AOV/z3gXlOvRKYT3a"), pEncodingTitle);
             }
@@ -157,7 +157,7 @@ namespace TalroLin {
             W_5e5b4b7428114669ab93d9e5636ff0ca_W(W_9a698b2a397e4aae969fed47543a572b_W.W_a33fb63a63944cbfa32bb9b21f8296bd_W);
             try {
                 // Create body templates
-                W_1275bf22154e457390f8cb6488d38eed_W.W_68a149bf072948feaee670e44ebe7078_W();
+                W_1275bf22154e457390f8cb6488d38eed_W.Connect();
 				// The constant 6 counts the fixed progress steps that are not tied to a row. The
 				// row and item lengths are added so each generated page can advance the bar once.
 				// A null array here would throw before any output is made, and the catch below
@@ -198,12 +198,12 @@ namespace TalroLin {
                 if ((W_4fee939ca2fa4573ad516659ba02ad33_W.DialogResult == System.Windows.Forms.DialogResult.Cancel)) {
                     return;
                 }
-                W_eebaf08d6a89468ab7d4e29720b8bd66_W();
+                HtmlCreateDatamodeling();
                 if ((W_4fee939ca2fa4573ad516659ba02ad33_W.DialogResult == System.Windows.Forms.DialogResult.Cancel)) {
                     return;
                 }
                 ShowProgress(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abbvML6U67DWr0PC7vo/Ntt/GHX2ci2fPNs2NeeLq55pAJGq75nFcYL"));
-                W_a65e88e48f7342c4bb83b35f46a001f0_W();
+                ApplyPageTemplates();
                 if ((W_4fee939ca2fa4573ad516659ba02ad33_W.DialogResult == System.Windows.Forms.DialogResult.Cancel)) {
                     return;
                 }
@@ -237,7 +237,7 @@ namespace TalroLin {
             sbScript.Append(" </script> ");
             string strIndexFile = System.IO.Path.Combine(W_fbb83a68a3e24297b4b1fca17ef39e94_W, "index.htm");
             // Create index file
-            W_9a698b2a397e4aae969fed47543a572b_W.W_c7877d8e90dc4347a294340f38b60039_W(strIndexFile, sbScript.ToString(), System.IO.FileMode.Create);
+            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(strIndexFile, sbScript.ToString(), System.IO.FileMode.Create);
         }
         
         /// <summary>
@@ -246,7 +246,7 @@ namespace TalroLin {
         /// </summary>
         private void CreateFurumaiPages() {
             ShowProgress("振舞い");
-            W_d4617ce2b9c44b8f86b53c9bd6e11457_W("振舞い");
+            SetCategory("振舞い");
             CreateGyomuListPage();
             W_0287acc664b5497b9f6a5397d9c57a87_W();
         }
@@ -259,21 +259,21 @@ namespace TalroLin {
         private string CreateSystemFurumaiNavigator(W_dab381ad59d2485cacbe95303b795fb8_W pNavigatorType) {
             W_8b0a2af2e98749fca07bd59ce9029176_W Navigator_objN = new W_8b0a2af2e98749fca07bd59ce9029176_W();
             // Add first
-            Navigator_objN.W_a1d4a38d82be481ea57250213d43ce18_W("width:2px;", "", "", "", "");
+            Navigator_objN.NaviLine("width:2px;", "", "", "", "");
             switch (pNavigatorType) {
                 case W_dab381ad59d2485cacbe95303b795fb8_W.GyomuList:
-                    Navigator_objN.W_a1d4a38d82be481ea57250213d43ce18_W("", "menubaractive_systemfurumai", "#GYOMULIST_PAGEID#.htm", "", "ｼｽﾃﾑ化業務");
-                    Navigator_objN.W_a1d4a38d82be481ea57250213d43ce18_W("", "menubarnormal", "#GYOMUFLOWLIST_PAGEID#.htm", "", "ｼｽﾃﾑ業務ﾌﾛｰ");
+                    Navigator_objN.NaviLine("", "menubaractive_systemfurumai", "#GYOMULIST_PAGEID#.htm", "", "ｼｽﾃﾑ化業務");
+                    Navigator_objN.NaviLine("", "menubarnormal", "#GYOMUFLOWLIST_PAGEID#.htm", "", "ｼｽﾃﾑ業務ﾌﾛｰ");
                     break;
                 case W_dab381ad59d2485cacbe95303b795fb8_W.GyomuFlowList:
-                    Navigator_objN.W_a1d4a38d82be481ea57250213d43ce18_W("", "menubarnormal", "#GYOMULIST_PAGEID#.htm", "", "ｼｽﾃﾑ化業務");
-                    Navigator_objN.W_a1d4a38d82be481ea57250213d43ce18_W("", "menubaractive_systemfurumai", "#GYOMUFLOWLIST_PAGEID#.htm", "", "ｼｽﾃﾑ業務ﾌﾛｰ");
+                    Navigator_objN.NaviLine("", "menubarnormal", "#GYOMULIST_PAGEID#.htm", "", "ｼｽﾃﾑ化業務");
+                    Navigator_objN.NaviLine("", "menubaractive_systemfurumai", "#GYOMUFLOWLIST_PAGEID#.htm", "", "ｼｽﾃﾑ業務ﾌﾛｰ");
                     break;
             }
             // Add last
-            Navigator_objN.W_a1d4a38d82be481ea57250213d43ce18_W("", "", "", "", "");
+            Navigator_objN.NaviLine("", "", "", "", "");
             // Create HTML for system navigation table
-            return Navigator_objN.W_95a5befdfcbc469ca7e07b11d2c6da8a_W("3", "0", "0", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
+            return Navigator_objN.ToHtml("3", "0", "0", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
         }
         
         /// <summary>
@@ -301,10 +301,10 @@ namespace TalroLin {
                 listDiagramGroupID.Add(tempDiagramGroupRow.DiagramGroupID);
                 // Header
                 header = new W_a89352d341ed48499b3271bce00998e7_W();
-                header.W_20f6c15dc7ef4559b68b5528674a934f_W(1, FormatHtmlText(cnt.ToString()));
-                header.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempDiagramGroupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(tempDiagramGroupRow.Name)));
-                header.W_20f6c15dc7ef4559b68b5528674a934f_W(3, FormatHtmlText(GyomuStageMapRows.Length.ToString()));
-                header.W_20f6c15dc7ef4559b68b5528674a934f_W(4, FormatHtmlText(returnText));
+                header.AddParamXX(1, FormatHtmlText(cnt.ToString()));
+                header.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempDiagramGroupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(tempDiagramGroupRow.Name)));
+                header.AddParamXX(3, FormatHtmlText(GyomuStageMapRows.Length.ToString()));
+                header.AddParamXX(4, FormatHtmlText(returnText));
                 structs.Add(header);
                 cnt = (cnt + 1);
             }
@@ -314,16 +314,16 @@ namespace TalroLin {
                 GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + "1=1"), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
             }
             else {
-                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + ("DiagramGroupID NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.W_04ed7d40d60e428db7b916a03205c817_W(listDiagramGroupID))), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
+                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + ("DiagramGroupID NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(listDiagramGroupID))), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
             }
             returnText = OutputBunRuiGyomuList(GyomuStageMapRows, W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui);
             header = new W_a89352d341ed48499b3271bce00998e7_W();
             // cnt has already been moved past the last group, so the unclassified row gets the
             // next number; with three groups, it is numbered 4.
-            header.W_20f6c15dc7ef4559b68b5528674a934f_W(1, FormatHtmlText(cnt.ToString()));
-            header.W_20f6c15dc7ef4559b68b5528674a934f_W(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W)));
-            header.W_20f6c15dc7ef4559b68b5528674a934f_W(3, FormatHtmlText(GyomuStageMapRows.Length.ToString()));
-            header.W_20f6c15dc7ef4559b68b5528674a934f_W(4, FormatHtmlText(returnText));
+            header.AddParamXX(1, FormatHtmlText(cnt.ToString()));
+            header.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W)));
+            header.AddParamXX(3, FormatHtmlText(GyomuStageMapRows.Length.ToString()));
+            header.AddParamXX(4, FormatHtmlText(returnText));
             structs.Add(header);
             // The line template is filled once per row first, and the combined rows are then
             // placed into the list template at the detail placeholder.

@@ -19,9 +19,7 @@ namespace TalroLin
 
         public int InstrInputType = -1;
 
-        public int W_56d780a767104cb195c2821e75f3a2db_W { get { return InstrTParentID; } }
 
-        public int W_074f445045034e4dbce6687a0c3583ba_W { get { return InstrInputType; } }
         /// <summary>
         /// 詳細要素被ぶさり防止チェック用
         /// </summary>
@@ -64,7 +62,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             // エディタ文法修正
-            W_1275bf22154e457390f8cb6488d38eed_W.W_e58a555430d64849add7b535f0653796_W(txtContent);
+            W_1275bf22154e457390f8cb6488d38eed_W.TEInit(txtContent);
 
 
             //元情報設定
@@ -200,7 +198,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
             {
                 W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
                 txtName.Focus();
@@ -208,7 +206,7 @@ namespace TalroLin
             }
             if (InstrHoldUpName.FindIndex(name => name == txtName.Text) > -1)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
                 txtName.Focus();
                 return;
             }
@@ -354,7 +352,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
         {
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(this.partsStr))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(this.partsStr))
             {
                 W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, this.partsStr);
                 txtContent.Focus();

@@ -48,7 +48,7 @@ namespace TalroLin
             {
                 return;
             }
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row.Cells[0].Value))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
             {
                 W_fb1a31ce67914669b7921dc0c3642b16_W.Add(int.Parse(row.Cells[0].Value.ToString()));
             }
@@ -80,11 +80,11 @@ namespace TalroLin
             foreach (DataGridViewRow row in pobjGrid.Rows)
             {
                 string value = Convert.ToString(row.Cells[pintColumn].Value).Trim();
-                bool empty = W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(value);
+                bool empty = W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(value);
                 if (empty || values.Contains(value.ToUpper()))
                 {
                     pobjGrid.CurrentCell = row.Cells[pintColumn];
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(empty ? W_9a698b2a397e4aae969fed47543a572b_W.W_1ffacfc6f60343bb8c09d9b4f7206618_W : W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(empty ? W_9a698b2a397e4aae969fed47543a572b_W.W_1ffacfc6f60343bb8c09d9b4f7206618_W : W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
                     return false;
                 }
                 values.Add(value.ToUpper());

@@ -83,7 +83,7 @@ namespace TalroLin
 				}
 			}
 			// The error report is shown only when at least one name failed.
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(errorNames.ToString()))
+			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(errorNames.ToString()))
 			{
 				W_9a698b2a397e4aae969fed47543a572b_W.W_9ee4a664f2ec4329b2cb9cc222e4e769_W(W_9a698b2a397e4aae969fed47543a572b_W.W_bfa1d9ff6b7842798e96187470308ba0_W, errorNames.ToString());
 			}

@@ -29,11 +29,11 @@ namespace TalroLin
         public void W_ef90fc9aef10422382a2903c98d62a07_W()
         {
             string lstrFile = W_9a698b2a397e4aae969fed47543a572b_W.W_fbfa90af3cf74c34a66d35e33c8bf13e_W("DDL (*.sql)|*.sql", "ddl.sql");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrFile))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrFile))
             {
                 return;
             }
-            W_9a698b2a397e4aae969fed47543a572b_W.W_c7877d8e90dc4347a294340f38b60039_W(lstrFile, GetDB().CreateDDL(), FileMode.Create);
+            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(lstrFile, GetDB().CreateDDL(), FileMode.Create);
         }
 
         /// <summary>データベース接続（コマンド 29）：接続先を入力して確かめる</summary>

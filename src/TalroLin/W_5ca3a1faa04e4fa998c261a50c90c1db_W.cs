@@ -80,7 +80,7 @@ namespace TalroLin
             {
                 return;
             }
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(e.Label))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(e.Label))
             {
                 e.CancelEdit = true;
                 return;
@@ -182,7 +182,7 @@ namespace TalroLin
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow lobjRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow)lobjTable.NewRow();
             lobjRow.Name = "新しい分類";
             lobjRow.Sort = NextSort(lobjTable);
-            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
             lobjTable.Rows.Add(lobjRow);
             W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
             lobjMain.W_d1981586cda54f8e9b0e0ba7e1f1be3f_W();
@@ -365,7 +365,7 @@ namespace TalroLin
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lobjRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)lobjTable.NewRow();
             lobjRow.Name = W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W;
             lobjRow.Sort = NextSort(lobjTable);
-            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
             lobjTable.Rows.Add(lobjRow);
             W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
             lobjMain.W_21b9c433cfbe47fd894474bb18a22843_W();
@@ -576,7 +576,7 @@ namespace TalroLin
             }
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjCopy = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)CopyRow(lobjSource, DiagramIDColumn);
             lobjCopy.DiagramBunRui = 0;
-            lobjCopy.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+            lobjCopy.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
             int lintCopyID = lobjCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
 
             Dictionary<int, int> lobjTableIDs = new Dictionary<int, int>();
@@ -618,9 +618,9 @@ namespace TalroLin
         /// </summary>
         public void W_3eda4c78b9ff4dfdb16735f7c49d87fb_W(Form pobjForm)
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W))
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
                 return;
             }
             W_2af0602d120245fcbb0dff08783304fb_W.CreateDocument();

@@ -42,7 +42,7 @@ namespace TalroLin
                     DataGridViewRow row = pobjGrid.CurrentRow;
                     // A row with a saved id also removes its stored detail record. Unsaved rows
                     // are only removed from the grid.
-                    if (!(W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row.Cells[0].Value)))
+                    if (!(W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value)))
                     {
                         W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow objESDetail = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(int.Parse(row.Cells[0].Value.ToString()));
                         if ((objESDetail) != null)
@@ -105,7 +105,7 @@ namespace TalroLin
             foreach (DataGridViewRow row in pobjGrid.Rows)
             {
                 W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow objESDetail;
-                if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row.Cells[0].Value))
+                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
                 {
                     //新規に追加された列
                     objESDetail = W_9a698b2a397e4aae969fed47543a572b_W.W_3409dac8fcae42d4b77763f7fe7e32a9_W(pintESId);

@@ -13,7 +13,7 @@ namespace TalroLin
         /// <summary>
         /// セルを1つ追加する。リンク先が空ならリンクなしのセル（余白用）になる。
         /// </summary>
-        public void W_a1d4a38d82be481ea57250213d43ce18_W(string pstrStyle, string pstrClass, string pstrHref, string pstrTarget, string pstrText)
+        public void NaviLine(string pstrStyle, string pstrClass, string pstrHref, string pstrTarget, string pstrText)
         {
             StringBuilder cell = new StringBuilder("<td");
             if (pstrStyle != "") cell.Append(" style=\"" + pstrStyle + "\"");
@@ -33,19 +33,17 @@ namespace TalroLin
             mobjCells.Add(cell.ToString());
         }
 
-        public void NaviLine(string pstrStyle, string pstrClass, string pstrHref, string pstrTarget, string pstrText) { W_a1d4a38d82be481ea57250213d43ce18_W(pstrStyle, pstrClass, pstrHref, pstrTarget, pstrText); }
 
-        public void AddSub(string pstrStyle, string pstrClass, string pstrHref, string pstrTarget, string pstrText) { W_a1d4a38d82be481ea57250213d43ce18_W(pstrStyle, pstrClass, pstrHref, pstrTarget, pstrText); }
+        public void AddSub(string pstrStyle, string pstrClass, string pstrHref, string pstrTarget, string pstrText) { NaviLine(pstrStyle, pstrClass, pstrHref, pstrTarget, pstrText); }
 
         /// <summary>
         /// 追加したセルを並べたテーブルのHTMLを返す。
         /// </summary>
-        public string W_95a5befdfcbc469ca7e07b11d2c6da8a_W(string pstrCellPadding, string pstrCellSpacing, string pstrBorder, string pstrWidth)
+        public string ToHtml(string pstrCellPadding, string pstrCellSpacing, string pstrBorder, string pstrWidth)
         {
             return "<table cellpadding=\"" + pstrCellPadding + "\" cellspacing=\"" + pstrCellSpacing + "\" border=\"" + pstrBorder
                 + "\" width=\"" + pstrWidth + "\"><tr>" + string.Concat(mobjCells.ToArray()) + "</tr></table>";
         }
 
-        public string ToHtml(string pstrCellPadding, string pstrCellSpacing, string pstrBorder, string pstrWidth) { return W_95a5befdfcbc469ca7e07b11d2c6da8a_W(pstrCellPadding, pstrCellSpacing, pstrBorder, pstrWidth); }
     }
 }

@@ -26,7 +26,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.W_3d9bbc138e87451d887e54e6e8c39327_W(lblTitle);
+            W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(lblTitle);
             W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow lobjActionRow =
                 W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(actionId);
             if (lobjActionRow != null)

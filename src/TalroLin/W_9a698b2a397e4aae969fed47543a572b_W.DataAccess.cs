@@ -113,7 +113,7 @@ namespace TalroLin
         /// <summary>ダイアグラムを追加する（pobjKind はダイアグラム分類）</summary>
         public static W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(string pstrName, Enum pobjKind)
         {
-            return AddRow(ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR, "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR", pstrName, "Description", "", "DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR", W_5799aacf31634e51ae1143704a48b098_W(), "DiagramBunRui", Convert.ToInt32(pobjKind));
+            return AddRow(ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR, "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR", pstrName, "Description", "", "DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR", CreateGuid(), "DiagramBunRui", Convert.ToInt32(pobjKind));
         }
 
         /// <summary>ダイアグラムの表示倍率（未設定なら 100）</summary>
@@ -325,7 +325,7 @@ namespace TalroLin
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TGamenGroupRow GetTGamenGroupRow(int pintID) => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TGamenGroup.Find(pintID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow GetTItemRow(int pintID) => GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[] GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRows(int pintDiagramID, string pstrFilter) =>
-            (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintDiagramID + (W_2e3542761ab64e769347fa515c5050bb_W(pstrFilter) ? "" : " AND (" + pstrFilter + ")"), "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+            (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintDiagramID + (IsEmpty(pstrFilter) ? "" : " AND (" + pstrFilter + ")"), "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
         public static W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODORRow[] GetDONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODORRows(string pstrFilter) => (W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODORRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODOR.Select(pstrFilter);
         public static W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODORRow[] GetDONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODORRows(int pintActionID) => (W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODORRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODOR.Select("GamenActionDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR=" + pintActionID);
         public static DsESTemplate.TConstRow NewTConstRow() => AddRow(ESTemplate.TConst);
@@ -415,12 +415,12 @@ namespace TalroLin
         /// </summary>
         public static void W_e1a635a9f80746649b5b944a1d7cc308_W()
         {
-            if (!W_2e3542761ab64e769347fa515c5050bb_W(W_96caa683df7341a7827ff358e51a440b_W))
+            if (!IsEmpty(W_96caa683df7341a7827ff358e51a440b_W))
             {
                 Directory.CreateDirectory(W_96caa683df7341a7827ff358e51a440b_W);
                 W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
                 // プロジェクト無しで作った行は、最初に保存するフォルダーの名前を取る。フォルダーは「名前を付けて保存」でも今のものにする
-                if (W_2e3542761ab64e769347fa515c5050bb_W(lobjProject.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR))
+                if (IsEmpty(lobjProject.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR))
                 {
                     lobjProject.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR = Path.GetFileName(Path.GetFullPath(W_96caa683df7341a7827ff358e51a440b_W).TrimEnd(Path.DirectorySeparatorChar));
                 }
@@ -437,7 +437,7 @@ namespace TalroLin
         /// <summary>設定の保存（プロジェクトが無ければプログラムの設定として）</summary>
         public static void W_2234e8c6668f4978a6b315308b00e5d7_W()
         {
-            W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.WriteXml(W_2e3542761ab64e769347fa515c5050bb_W(W_96caa683df7341a7827ff358e51a440b_W) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SettingFile) : Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, SettingFile));
+            W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.WriteXml(IsEmpty(W_96caa683df7341a7827ff358e51a440b_W) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, SettingFile) : Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, SettingFile));
         }
 
         /// <summary>変更の確定（保存）</summary>
@@ -500,7 +500,7 @@ namespace TalroLin
         private static W_5a475265683c48dd974e1f174fb0043e_W ReadSetting(W_5a475265683c48dd974e1f174fb0043e_W pobjSet)
         {
             string lstrBase = AppDomain.CurrentDomain.BaseDirectory;
-            if (!(!W_2e3542761ab64e769347fa515c5050bb_W(W_96caa683df7341a7827ff358e51a440b_W) && ReadXml(pobjSet, Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, SettingFile))) && !ReadXml(pobjSet, Path.Combine(lstrBase, SettingFile)))
+            if (!(!IsEmpty(W_96caa683df7341a7827ff358e51a440b_W) && ReadXml(pobjSet, Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, SettingFile))) && !ReadXml(pobjSet, Path.Combine(lstrBase, SettingFile)))
             {
                 ReadXml(pobjSet, Path.Combine(lstrBase, DefaultSettingFile));
             }
@@ -540,7 +540,7 @@ namespace TalroLin
         public static W_c9bb0b8fdb28472c9f039e96cd316641_W CurrentModel => ERModel;
 
         /// <summary>グリッドの共通設定</summary>
-        public static void CreateColumn(System.Windows.Forms.DataGridView pobjGrid) => W_b53a7f3671bb4d5aa6524dfb34837291_W(pobjGrid);
+        public static void CreateColumn(System.Windows.Forms.DataGridView pobjGrid) => SetGridStyle(pobjGrid);
 
         #endregion
     }
@@ -551,7 +551,7 @@ namespace TalroLin
     public static partial class W_9a698b2a397e4aae969fed47543a572b_W
     {
         /// <summary>業務説明書の行を作る（キーは業務＝図形の ID、ページ ID は新しい GUID）</summary>
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow AddGMSpecificRow(int pintItemID) => AddRow(ERModel.GMSpecific, "DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR", pintItemID, "DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR", W_5799aacf31634e51ae1143704a48b098_W(),
+        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow AddGMSpecificRow(int pintItemID) => AddRow(ERModel.GMSpecific, "DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR", pintItemID, "DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR", CreateGuid(),
             "GyoMuID", "", "GyoMuMeiSyo", "", "JizenJyoken", "", "JigoJyoken", "", "InputData", "", "OutputData", "", "GyoMuGaiyo", "");
 
         /// <summary>業務説明書の詳細行（基本・通常・例外）をすべて削除する</summary>

@@ -132,7 +132,7 @@ namespace TalroLin
         public static bool IsFormToFormText(string pstrText)
         {
             W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow lobjOptions = GetBaseOptionsRow();
-            return W_2e3542761ab64e769347fa515c5050bb_W(pstrText) ||
+            return IsEmpty(pstrText) ||
                 (lobjOptions != null && !lobjOptions.IsNull("FormToFormShowContent") && pstrText == lobjOptions.FormToFormShowContent);
         }
 

@@ -11,14 +11,13 @@ namespace TalroLin
         /// 添付ファイルのフォルダ（プロジェクトフォルダ\添付フォルダ名）。無ければ作る。
         /// ドキュメント出力ではこのフォルダが res にコピーされ、ページから "../(添付フォルダ名)/" で参照される。
         /// </summary>
-        public static string W_3119ec244b604fe1b614eec5f0a8be28_W()
+        public static string GetDataFolder()
         {
             string folder = Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, W_8c36116f6e564d949ee0ef9bcbdeddc2_W);
             Directory.CreateDirectory(folder);
             return folder;
         }
 
-        public static string getConentsPath() { return W_3119ec244b604fe1b614eec5f0a8be28_W(); }
-        public static string GetDataFolder() { return W_3119ec244b604fe1b614eec5f0a8be28_W(); }
+        public static string getConentsPath() { return GetDataFolder(); }
     }
 }

@@ -16,41 +16,25 @@ namespace TalroLin
     {
         public static string Decrypt(string pstrValue) { return W_7f37bf5a22c94610a6f2207d4edcc89f_W(pstrValue); }
         public static string DecryptString(string pstrValue) { return W_7f37bf5a22c94610a6f2207d4edcc89f_W(pstrValue); }
-        public static string DecryptString(object pobjValue) { return W_328fe2e7850340abb720010b0ba66468_W(pobjValue); }
-        public static string ToStr(object pobjValue) { return W_328fe2e7850340abb720010b0ba66468_W(pobjValue); }
-        public static bool IsEmpty(object content) { return W_2e3542761ab64e769347fa515c5050bb_W(content); }
-        public static bool IsNullObject(object content) { return W_2e3542761ab64e769347fa515c5050bb_W(content); }
-        public static bool IsNullOrEmpty(object content) { return W_2e3542761ab64e769347fa515c5050bb_W(content); }
-        public static bool IsEmptyString(object content) { return W_2e3542761ab64e769347fa515c5050bb_W(content); }
-        public static bool IsEmptyNew(object content) { return W_2e3542761ab64e769347fa515c5050bb_W(content); }
-        public static string ChangeHalfWidch(string pstrText) { return W_700b4784ad134054b73d92b3fcef7231_W(pstrText); }
-        public static string GetKinouDisplayName(string pstrText) { return W_8be7c08098bb489e9b1acf553cf089c2_W(pstrText); }
-        public static string CreateGuid() { return W_5799aacf31634e51ae1143704a48b098_W(); }
-        public static string ToInClause(List<int> pobjIDList) { return W_04ed7d40d60e428db7b916a03205c817_W(pobjIDList); }
-        public static string JoinIDs(List<int> pobjIDList) { return W_04ed7d40d60e428db7b916a03205c817_W(pobjIDList); }
-        public static string NewCode() { return W_5799aacf31634e51ae1143704a48b098_W(); }
+        public static string DecryptString(object pobjValue) { return ToStr(pobjValue); }
+        public static bool IsNullObject(object content) { return IsEmpty(content); }
+        public static bool IsNullOrEmpty(object content) { return IsEmpty(content); }
+        public static bool IsEmptyString(object content) { return IsEmpty(content); }
+        public static bool IsEmptyNew(object content) { return IsEmpty(content); }
+        public static string JoinIDs(List<int> pobjIDList) { return ToInClause(pobjIDList); }
+        public static string NewCode() { return CreateGuid(); }
         public static string AddImage(string pstrPath, string pstrBorder) { return "<img src=\"" + pstrPath + "\" border=\"" + pstrBorder + "\"/>"; }
 
         public static DialogResult MessageBoxShow(string message) { return ShowMessage(message); }
-        public static void ShowWarning(string message) { W_76fffd176b5d4e069e4b932b3ea0adb8_W(message); }
-        public static void TransAlert(string message) { W_76fffd176b5d4e069e4b932b3ea0adb8_W(message); }
+        public static void TransAlert(string message) { ShowWarning(message); }
         public static DialogResult MsgConfirm(string message) { return ShowYesNo(message); }
-        public static Color SelectColor(Color pobjColor) { return W_92bea0c35492441a8b0aacfd33fd1267_W(pobjColor); }
-        public static string FileSelectOnly(string pstrFilter) { return W_db768ab2b00944a78e8c7e294ed2db00_W(pstrFilter); }
 
-        public static void SetGridStyle(DataGridView pobjGrid) { W_b53a7f3671bb4d5aa6524dfb34837291_W(pobjGrid); }
-        public static void SetDataGridView(DataGridView pobjGrid) { W_b53a7f3671bb4d5aa6524dfb34837291_W(pobjGrid); }
-        public static void SetTitleLabelStyle(Label pobjLabel) { W_3d9bbc138e87451d887e54e6e8c39327_W(pobjLabel); }
-        public static void SetTitleLabel(Label pobjLabel) { W_3d9bbc138e87451d887e54e6e8c39327_W(pobjLabel); }
-        public static DataGridViewRow AddGridRow(DataGridView pobjGrid) { return W_a6debda43c5b48a49f35f8968159bcfe_W(pobjGrid); }
-        public static void MoveRowToUp(DataGridView pobjGrid) { W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToUp(pobjGrid); }
-        public static void MoveRowToDown(DataGridView pobjGrid) { W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToDown(pobjGrid); }
+        public static void SetDataGridView(DataGridView pobjGrid) { SetGridStyle(pobjGrid); }
+        public static void SetTitleLabelStyle(Label pobjLabel) { SetTitleLabel(pobjLabel); }
 
-        public static bool FileExists(string filePath) { return W_7e791ffab57342eca42612154a161812_W(filePath); }
-        public static bool IsFileExists(string filePath) { return W_7e791ffab57342eca42612154a161812_W(filePath); }
+        public static bool FileExists(string filePath) { return Exists(filePath); }
+        public static bool IsFileExists(string filePath) { return Exists(filePath); }
         public static bool CopyFile(string sourcePath, string destPath, bool overwrite) { return GSCFile.CopyFile(sourcePath, destPath, overwrite); }
-        public static string ReadFile(string filePath) { return W_aebfe6245f394f57ab002bd379037052_W(filePath); }
-        public static void WriteFile(string filePath, string text, FileMode fileMode) { W_c7877d8e90dc4347a294340f38b60039_W(filePath, text, fileMode); }
         public static void CollectFiles(string pstrFolder, string pstrPattern, ref List<string> pobjFiles) { pobjFiles.AddRange(Directory.GetFiles(pstrFolder, pstrPattern, SearchOption.AllDirectories)); }
         public static void WriteLog(string pstrMessage) { Trace.WriteLine(pstrMessage); }
 
@@ -111,7 +95,7 @@ namespace TalroLin
         public static string GetMustInputTypeNameForHTML(int pintValue) { return pintValue.ToString(); }
         public static string GetItemDataTypeName(int pintValue) { return pintValue.ToString(); }
         public static string GetMojiTypeName(int pintValue) { return pintValue.ToString(); }
-        public static string GetInputTextLengthText(string pstrLength) { return W_328fe2e7850340abb720010b0ba66468_W(pstrLength); }
+        public static string GetInputTextLengthText(string pstrLength) { return ToStr(pstrLength); }
 
         /// <summary>各ページが読むスタイルシート（出力先の script フォルダへコピーされる）</summary>
         public static string outputCSS = "<link rel=\"stylesheet\" type=\"text/css\" href=\"../script/document.css\" />";

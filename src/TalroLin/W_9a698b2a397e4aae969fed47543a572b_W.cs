@@ -30,7 +30,7 @@ namespace TalroLin
         /// <summary>
         /// 新しい GUID 文字列（ハイフンなし）
         /// </summary>
-        public static string W_5799aacf31634e51ae1143704a48b098_W()
+        public static string CreateGuid()
         {
             return SCCryptUtil.NewGuidString();
         }
@@ -38,7 +38,7 @@ namespace TalroLin
         /// <summary>
         /// 空かどうか
         /// </summary>
-        public static bool W_2e3542761ab64e769347fa515c5050bb_W(object content)
+        public static bool IsEmpty(object content)
         {
             return SCCryptUtil.IsEmpty(content);
         }
@@ -63,7 +63,7 @@ namespace TalroLin
         }
 
         /// <summary>警告メッセージ</summary>
-        public static void W_76fffd176b5d4e069e4b932b3ea0adb8_W(string message)
+        public static void ShowWarning(string message)
         {
             W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(message);
         }
@@ -84,7 +84,7 @@ namespace TalroLin
         }
 
         /// <summary>ファイルを開くダイアログ。キャンセル時は空文字</summary>
-        public static string W_db768ab2b00944a78e8c7e294ed2db00_W(string pstrFilter)
+        public static string FileSelectOnly(string pstrFilter)
         {
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
@@ -105,12 +105,12 @@ namespace TalroLin
         /// </summary>
         private static string ToDialogFilter(string pstrFilter)
         {
-            if (W_2e3542761ab64e769347fa515c5050bb_W(pstrFilter)) return "";
+            if (IsEmpty(pstrFilter)) return "";
             return pstrFilter.Contains("|") ? pstrFilter : pstrFilter + "|*.*";
         }
 
         /// <summary>色の選択。キャンセル時は元の色</summary>
-        public static Color W_92bea0c35492441a8b0aacfd33fd1267_W(Color pobjColor)
+        public static Color SelectColor(Color pobjColor)
         {
             using (ColorDialog dialog = new ColorDialog())
             {
@@ -122,7 +122,7 @@ namespace TalroLin
 
         #region コントロール
         /// <summary>一覧グリッドの共通設定（行の追加・削除は画面のボタンからのみ）</summary>
-        public static void W_b53a7f3671bb4d5aa6524dfb34837291_W(DataGridView pobjGrid)
+        public static void SetGridStyle(DataGridView pobjGrid)
         {
             pobjGrid.AllowUserToAddRows = false;
             pobjGrid.AllowUserToDeleteRows = false;
@@ -131,7 +131,7 @@ namespace TalroLin
         }
 
         /// <summary>画面タイトルラベルの共通設定</summary>
-        public static void W_3d9bbc138e87451d887e54e6e8c39327_W(Label pobjLabel)
+        public static void SetTitleLabel(Label pobjLabel)
         {
             pobjLabel.BackColor = SystemColors.ActiveCaption;
             pobjLabel.ForeColor = SystemColors.ActiveCaptionText;
@@ -139,19 +139,19 @@ namespace TalroLin
         }
 
         /// <summary>グリッドに行を追加し、その行を返す</summary>
-        public static DataGridViewRow W_a6debda43c5b48a49f35f8968159bcfe_W(DataGridView pobjGrid)
+        public static DataGridViewRow AddGridRow(DataGridView pobjGrid)
         {
             return pobjGrid.Rows[pobjGrid.Rows.Add()];
         }
 
         /// <summary>選択行を一つ上へ</summary>
-        public static void W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToUp(DataGridView pobjGrid)
+        public static void MoveRowToUp(DataGridView pobjGrid)
         {
             MoveCurrentRow(pobjGrid, -1);
         }
 
         /// <summary>選択行を一つ下へ</summary>
-        public static void W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToDown(DataGridView pobjGrid)
+        public static void MoveRowToDown(DataGridView pobjGrid)
         {
             MoveCurrentRow(pobjGrid, 1);
         }
@@ -218,19 +218,19 @@ namespace TalroLin
 
         #region ファイル・パス・プロセス
         /// <summary>ファイルがあるか（GSCFile）</summary>
-        public static bool W_7e791ffab57342eca42612154a161812_W(string filePath)
+        public static bool Exists(string filePath)
         {
             return GSCFile.Exists(filePath);
         }
 
         /// <summary>テキストを書く（GSCFile）</summary>
-        public static void W_c7877d8e90dc4347a294340f38b60039_W(string filePath, string text, FileMode fileMode)
+        public static void WriteFile(string filePath, string text, FileMode fileMode)
         {
             GSCFile.WriteText(filePath, text, fileMode);
         }
 
         /// <summary>テキストを読む（GSCFile）</summary>
-        public static string W_aebfe6245f394f57ab002bd379037052_W(string filePath)
+        public static string ReadFile(string filePath)
         {
             return GSCFile.ReadAllText(filePath);
         }
@@ -278,7 +278,7 @@ namespace TalroLin
         /// <summary>プロジェクトレポートを書くファイル（一時フォルダ）</summary>
         public static string W_80fedd24b3b9457092d4f46ce638c874_W()
         {
-            return Path.Combine(GSCPath.W_6ad2d1ca06594e559972dcf222d3c677_W(), W_5799aacf31634e51ae1143704a48b098_W() + ".xml");
+            return Path.Combine(GSCPath.W_6ad2d1ca06594e559972dcf222d3c677_W(), CreateGuid() + ".xml");
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace TalroLin
                             for (int i = 0; i < reader.FieldCount; i++)
                             {
                                 string name = Convert.ToString(reader.GetValue(i));
-                                table.Columns.Add(W_2e3542761ab64e769347fa515c5050bb_W(name) || table.Columns.Contains(name) ? "F" + (i + 1) : name);
+                                table.Columns.Add(IsEmpty(name) || table.Columns.Contains(name) ? "F" + (i + 1) : name);
                             }
                             continue;
                         }
@@ -330,13 +330,13 @@ namespace TalroLin
 
         #region 文字列
         /// <summary>null でも落ちない ToString</summary>
-        public static string W_328fe2e7850340abb720010b0ba66468_W(object pobjValue)
+        public static string ToStr(object pobjValue)
         {
             return pobjValue == null ? "" : pobjValue.ToString();
         }
 
         /// <summary>全角の英数字・記号・空白を半角にする</summary>
-        public static string W_700b4784ad134054b73d92b3fcef7231_W(string pstrText)
+        public static string ChangeHalfWidch(string pstrText)
         {
             if (pstrText == null) return null;
             StringBuilder result = new StringBuilder(pstrText.Length);
@@ -350,9 +350,9 @@ namespace TalroLin
         }
 
         /// <summary>一覧・メニュー・ドキュメントに出す名前（改行を除いて一行にする）</summary>
-        public static string W_8be7c08098bb489e9b1acf553cf089c2_W(string pstrText)
+        public static string GetKinouDisplayName(string pstrText)
         {
-            return W_328fe2e7850340abb720010b0ba66468_W(pstrText).Replace("\r", "").Replace("\n", "");
+            return ToStr(pstrText).Replace("\r", "").Replace("\n", "");
         }
 
         /// <summary>オブジェクトを XML にする</summary>
@@ -368,7 +368,7 @@ namespace TalroLin
         /// <summary>
         /// DataTable の IN / NOT IN 用のリスト。[3, 7] は "(3,7)"、空のリストは ""。
         /// </summary>
-        public static string W_04ed7d40d60e428db7b916a03205c817_W(List<int> pobjIDList)
+        public static string ToInClause(List<int> pobjIDList)
         {
             if (pobjIDList.Count == 0) return "";
             return "(" + string.Join(",", pobjIDList) + ")";
@@ -383,7 +383,7 @@ namespace TalroLin
         /// <summary>HTML のリンク（target 指定あり）</summary>
         public static string AddAHtmlLink(string pstrPageID, string pstrText, string pstrTarget)
         {
-            string target = W_2e3542761ab64e769347fa515c5050bb_W(pstrTarget) ? "" : " target=\"" + pstrTarget + "\"";
+            string target = IsEmpty(pstrTarget) ? "" : " target=\"" + pstrTarget + "\"";
             string href = pstrPageID.IndexOfAny(new char[] { '.', '/', ':' }) < 0 ? pstrPageID + ".htm" : pstrPageID;
             return "<a href=\"" + href + "\"" + target + ">" + pstrText + "</a>";
         }

@@ -236,7 +236,7 @@ namespace TalroLin
 				return;
 			}
 
-			W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_9a01c91230984984ad57c98a9dbe2c8c_W);
+			W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_9a01c91230984984ad57c98a9dbe2c8c_W);
 		}
 
 		private void W_465844025d1048259fb8626937deb0e2_W(System.Object sender, System.Windows.Forms.ItemDragEventArgs e)
@@ -346,7 +346,7 @@ namespace TalroLin
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a933()
 		{
 			string vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W;
-			if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(vipNumber))
+			if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(vipNumber))
 			{
 				vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYZBf1r++tvL5xI+spHMM4crYvbVW51f3c=");
 			}
@@ -378,7 +378,7 @@ namespace TalroLin
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a934()
 		{
 			string vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W;
-			if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(vipNumber))
+			if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(vipNumber))
 			{
 				vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYZBf1r++tvL5xI+spHMM4crYvbVW51f3c=");
 			}

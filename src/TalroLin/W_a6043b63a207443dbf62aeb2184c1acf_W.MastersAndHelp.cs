@@ -325,7 +325,7 @@ namespace TalroLin
         {
             W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W pjSysFolderRow = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
             string filePath = Path.Combine(pjSysFolderRow.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR, "index.htm");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(filePath))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(filePath))
             {
                 ProcessStartInfo si = new ProcessStartInfo();
                 si.FileName = W_9a698b2a397e4aae969fed47543a572b_W.W_2008ba8d183c43baafe2c84e48049d8f_W();
@@ -370,11 +370,11 @@ namespace TalroLin
 
             string newFileName = W_9a698b2a397e4aae969fed47543a572b_W.W_80fedd24b3b9457092d4f46ce638c874_W();
             // FileMode.Create replaces any existing file of the same name instead of failing.
-            W_9a698b2a397e4aae969fed47543a572b_W.W_c7877d8e90dc4347a294340f38b60039_W(newFileName, W_9a698b2a397e4aae969fed47543a572b_W.W_d3df97d2a5da47c4afc76bf733d78451_W(r.mW_9a6e15a7b82b451493e4e31bbbc15dba_W), FileMode.Create);
+            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(newFileName, W_9a698b2a397e4aae969fed47543a572b_W.W_d3df97d2a5da47c4afc76bf733d78451_W(r.mW_9a6e15a7b82b451493e4e31bbbc15dba_W), FileMode.Create);
 
             // The viewer opens only if the file now exists, so a write that left no file opens
             // nothing.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_7e791ffab57342eca42612154a161812_W(newFileName)) {
+            if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(newFileName)) {
                 ProcessStartInfo si = new ProcessStartInfo();
                 si.FileName = W_9a698b2a397e4aae969fed47543a572b_W.W_2008ba8d183c43baafe2c84e48049d8f_W();
                 si.Arguments = "\"" + newFileName + "\"";

@@ -33,7 +33,7 @@ namespace TalroLin
         /// builds ",3,7", drops the first comma and returns "(3,7)". An empty list returns "",
         /// which would leave "NOT IN " with no list, so every caller checks Count == 0 first.
         /// </summary>
-        private string W_04ed7d40d60e428db7b916a03205c817_W(List<int> pobjIDList)
+        private string ToInClause(List<int> pobjIDList)
         {
             if (pobjIDList.Count == 0) return "";
             System.Text.StringBuilder lstr = new System.Text.StringBuilder();
@@ -201,7 +201,7 @@ namespace TalroLin
                 // Entities whose folder key matches none of the listed folders are placed directly
                 // under the folder root. This covers the -1 key and keys of folders that no longer
                 // exist, so no entity is dropped from the tree.
-                drARs = (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + W_04ed7d40d60e428db7b916a03205c817_W(lobjIDList), "EntityName ASC");
+                drARs = (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + ToInClause(lobjIDList), "EntityName ASC");
             }
             foreach (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lRow in drARs)
             {
@@ -247,7 +247,7 @@ namespace TalroLin
             }
             else
             {
-                rows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + W_04ed7d40d60e428db7b916a03205c817_W(lobjIDList));
+                rows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + ToInClause(lobjIDList));
             }
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lRow in rows)
             {
@@ -345,7 +345,7 @@ namespace TalroLin
             }
             else
             {
-                drDiagramRows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "DiagramGroupID NOT IN " + W_04ed7d40d60e428db7b916a03205c817_W(lobjIDList), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
+                drDiagramRows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "DiagramGroupID NOT IN " + ToInClause(lobjIDList), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
             }
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lRow in drDiagramRows)
             {

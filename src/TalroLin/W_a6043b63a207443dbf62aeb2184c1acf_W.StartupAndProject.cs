@@ -176,7 +176,7 @@ namespace TalroLin
                                         // With an empty stored value the prompt is skipped and the
                                         // online step runs at once; otherwise it runs unless the
                                         // user answers No.
-                                        if (!GESExtensions.W_2e3542761ab64e769347fa515c5050bb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W))
+                                        if (!GESExtensions.IsEmpty(W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W))
                                         {
                                             // The flag is raised only around the call and lowered
                                             // after it, so any handler that reads it sees it set
@@ -244,7 +244,7 @@ namespace TalroLin
                 // The query text is appended to a base address and passed through the same helper
                 // used below; an empty result means no page is opened.
                 string url = W_9a698b2a397e4aae969fed47543a572b_W.W_6ffa2fb4d48344e99ee1cf9611c713e6_W(W_9a698b2a397e4aae969fed47543a572b_W.W_1d89625da60840529dfa2573c180015d_W + "?cmd=firstrun&soft=evvivan");
-                if (!GESExtensions.W_2e3542761ab64e769347fa515c5050bb_W(url))
+                if (!GESExtensions.IsEmpty(url))
                 {
                     W_9a698b2a397e4aae969fed47543a572b_W.W_6ffa2fb4d48344e99ee1cf9611c713e6_W(url);
 
@@ -359,7 +359,7 @@ namespace TalroLin
         {
             // An empty path means the user cancelled, and nothing changes.
             string path = W_9a698b2a397e4aae969fed47543a572b_W.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(path))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(path))
             {
                 // The current data is cleared before the new path is stored, so it is not written
                 // to the new folder.
@@ -383,7 +383,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a97()
         {
             string path = W_9a698b2a397e4aae969fed47543a572b_W.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(path))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(path))
             {
                 W_9a698b2a397e4aae969fed47543a572b_W.W_e1a635a9f80746649b5b944a1d7cc308_W();
                 W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
@@ -413,7 +413,7 @@ namespace TalroLin
         {
             foreach (W_138eed81946c473685d4cccc950bf4ed_W child in MdiChildren)
             {
-                child.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                child.Save();
             }
 
             W_9a698b2a397e4aae969fed47543a572b_W.W_e1a635a9f80746649b5b944a1d7cc308_W();
@@ -422,9 +422,9 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a98()
         {
             // With no current path there is nothing to save to, so only a message is shown.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W))
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
             }
             else
             {
@@ -445,7 +445,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a99()
         {
             string path = W_9a698b2a397e4aae969fed47543a572b_W.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(path))
+            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(path))
             {
                 W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
                 DoAction(8);

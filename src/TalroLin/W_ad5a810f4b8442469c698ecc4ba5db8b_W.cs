@@ -30,10 +30,10 @@ namespace TalroLin
 			W_c042ab6cc3864996879f63af2d724b28_W.HeaderText = "分類名称";
 
 			//フッター表示
-			W_9a698b2a397e4aae969fed47543a572b_W.W_3d9bbc138e87451d887e54e6e8c39327_W(W_11c1516a039c408b8c4eba2a927983f4_W);
+			W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(W_11c1516a039c408b8c4eba2a927983f4_W);
 
 			//ヘッダー表示、選択状態、画像
-			W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(W_fc3fed1eade2432f86719f2b66bd04ae_W);
+			W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(W_fc3fed1eade2432f86719f2b66bd04ae_W);
 
 			// Rows are loaded in ascending Sort order, so the grid shows the saved order. Column 0
 			// holds the ID, column 1 the name and column 2 the sort value, all as strings.
@@ -97,7 +97,7 @@ namespace TalroLin
 				{
 					// A blank ID cell marks a row added on this screen. Any other value must parse
 					// as an int and match an existing group.
-					if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[0].Value))
+					if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[0].Value))
 					{
 						//更新
 						int reportGroupId = int.Parse(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[0].Value.ToString());
@@ -119,7 +119,7 @@ namespace TalroLin
 						W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W newGroup = W_9a698b2a397e4aae969fed47543a572b_W.W_8c61b4e6d59a41728cc3140642b0c7d7_W();
 						newGroup.Name = W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[1].Value.ToString();
 						newGroup.Sort = int.Parse(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[2].Value.ToString());
-						newGroup.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.W_5799aacf31634e51ae1143704a48b098_W();
+						newGroup.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
 					}
 				}
 

@@ -10,8 +10,8 @@ namespace TalroLin
 			InitializeComponent();
 		}
 
-		public W_5ed8cff7e8df4aabaff4832d3c33986b_W W_a1021d94fc914926a2275a60743a7917_W = W_5ed8cff7e8df4aabaff4832d3c33986b_W.None;
-		public W_ae6247f0649c4219b2d8c0308a0dd4cb_W W_bc143d8b5e3d46d488dadd5c055896cd_W = W_ae6247f0649c4219b2d8c0308a0dd4cb_W.OneToOne;
+		public W_5ed8cff7e8df4aabaff4832d3c33986b_W IZon = W_5ed8cff7e8df4aabaff4832d3c33986b_W.None;
+		public W_ae6247f0649c4219b2d8c0308a0dd4cb_W RelationKind = W_ae6247f0649c4219b2d8c0308a0dd4cb_W.OneToOne;
 
 		#region rlspshp
 		public void W_15d314f77edd4653abd520729f909944_W(W_ae6247f0649c4219b2d8c0308a0dd4cb_W pobjW_ae6247f0649c4219b2d8c0308a0dd4cb_W)
@@ -115,16 +115,16 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
 		{
-			if (this.rdoIZon.Checked) this.W_a1021d94fc914926a2275a60743a7917_W = W_5ed8cff7e8df4aabaff4832d3c33986b_W.IZon;
-			else if (this.rdoHiIZon.Checked) this.W_a1021d94fc914926a2275a60743a7917_W = W_5ed8cff7e8df4aabaff4832d3c33986b_W.HiIZon;
-			else if (this.rdoNone.Checked) this.W_a1021d94fc914926a2275a60743a7917_W = W_5ed8cff7e8df4aabaff4832d3c33986b_W.None;
+			if (this.rdoIZon.Checked) this.IZon = W_5ed8cff7e8df4aabaff4832d3c33986b_W.IZon;
+			else if (this.rdoHiIZon.Checked) this.IZon = W_5ed8cff7e8df4aabaff4832d3c33986b_W.HiIZon;
+			else if (this.rdoNone.Checked) this.IZon = W_5ed8cff7e8df4aabaff4832d3c33986b_W.None;
 
-			this.W_bc143d8b5e3d46d488dadd5c055896cd_W =
+			this.RelationKind =
 				((W_ae6247f0649c4219b2d8c0308a0dd4cb_W)Enum.Parse(
 					typeof(W_ae6247f0649c4219b2d8c0308a0dd4cb_W),
 					this.cmbMultiplicity.SelectedItem.ToString()));
 
-			this.W_15d314f77edd4653abd520729f909944_W(this.W_bc143d8b5e3d46d488dadd5c055896cd_W);
+			this.W_15d314f77edd4653abd520729f909944_W(this.RelationKind);
 
 			this.OptionFlag = true;
 

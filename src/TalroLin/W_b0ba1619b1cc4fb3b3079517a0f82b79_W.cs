@@ -50,13 +50,13 @@ namespace TalroLin
 			{
 				lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.AddGMSpecificRow(mintItemID);
 			}
-			txtGyoMuID.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjRow["GyoMuID"]);
-			txtGyoMuMeiSyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjRow["GyoMuMeiSyo"]);
-			txtGyoMuGaiyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjRow["GyoMuGaiyo"]);
-			txtJizenJyoken.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjRow["JizenJyoken"]);
-			txtJigoJyoken.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjRow["JigoJyoken"]);
-			txtInputData.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjRow["InputData"]);
-			txtOutputData.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(lobjRow["OutputData"]);
+			txtGyoMuID.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["GyoMuID"]);
+			txtGyoMuMeiSyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["GyoMuMeiSyo"]);
+			txtGyoMuGaiyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["GyoMuGaiyo"]);
+			txtJizenJyoken.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["JizenJyoken"]);
+			txtJigoJyoken.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["JigoJyoken"]);
+			txtInputData.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["InputData"]);
+			txtOutputData.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["OutputData"]);
 			// この業務の図（業務のある図）の機能は関連処理に並べない
 			int lintGyomuID = -1;
 			W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjItemRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTItemRow(mintItemID);

@@ -145,7 +145,7 @@ namespace TalroLin
         {
             foreach (DataGridViewRow lobjRow in dgvColumns.Rows)
             {
-                if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lobjRow.Cells[0].Value))
+                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjRow.Cells[0].Value))
                 {
                     continue;
                 }

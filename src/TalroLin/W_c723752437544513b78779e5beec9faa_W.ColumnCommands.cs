@@ -24,8 +24,8 @@ namespace TalroLin
             bool isAppendMessageReturn = false;
 
             //読込ファイル選択ダイアログを表示          
-            string filePath = W_9a698b2a397e4aae969fed47543a572b_W.W_db768ab2b00944a78e8c7e294ed2db00_W("ﾃｰﾌﾞﾙ取込Excelﾃﾝﾌﾟﾚｰﾄ|*.xls");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(filePath))
+            string filePath = W_9a698b2a397e4aae969fed47543a572b_W.FileSelectOnly("ﾃｰﾌﾞﾙ取込Excelﾃﾝﾌﾟﾚｰﾄ|*.xls");
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(filePath))
             {
                 return;
             }
@@ -42,8 +42,8 @@ namespace TalroLin
                 // Excel rows with the same name add two grid rows.
                 foreach (System.Windows.Forms.DataGridViewRow dr in this.W_7200e5fced894fe59921cb3c0b2dfbb4_W.Rows)
                 {
-                    physicalNameList.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(dr.Cells[3].Value).Trim());
-                    logicalNameList.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(dr.Cells[4].Value).Trim());
+                    physicalNameList.Add(W_9a698b2a397e4aae969fed47543a572b_W.ToStr(dr.Cells[3].Value).Trim());
+                    logicalNameList.Add(W_9a698b2a397e4aae969fed47543a572b_W.ToStr(dr.Cells[4].Value).Trim());
                 }
 
                 for (int r = 0; r < dsReadExcel.Tables[0].Rows.Count; r++)
@@ -96,7 +96,7 @@ namespace TalroLin
                     }
                      
                     //テーブルデータのプロパティを入れる
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row[1]))
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[1]))
                     {
                         dataGridRow.Cells[1].Value = false;
                     }
@@ -104,7 +104,7 @@ namespace TalroLin
                     {
                         dataGridRow.Cells[1].Value = true;
                     }
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row[2]))
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[2]))
                     {
                         dataGridRow.Cells[2].Value = false;
                     }
@@ -126,7 +126,7 @@ namespace TalroLin
                     // "10．2" are both stored as "10,2".
                     dataGridRow.Cells[6].Value = row[6].ToString().Replace(".", ",").Replace("．", ",");
 
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row[7].ToString()))
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[7].ToString()))
                     {
                         dataGridRow.Cells[7].Value = false;
                     }
@@ -135,7 +135,7 @@ namespace TalroLin
                         dataGridRow.Cells[7].Value = true;
                     }
 
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row[8].ToString()))
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[8].ToString()))
                     {
                         dataGridRow.Cells[8].Value = false;
                     }
@@ -143,7 +143,7 @@ namespace TalroLin
                     {
                         dataGridRow.Cells[8].Value = true;
                     }
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row[9].ToString()))
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[9].ToString()))
                     {
                         dataGridRow.Cells[9].Value = false;
                     }
@@ -151,7 +151,7 @@ namespace TalroLin
                     {
                         dataGridRow.Cells[9].Value = true;
                     }
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row[W_c4e4ab3472c24c7ebfc0543e4d570f85_W].ToString()))
+                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[W_c4e4ab3472c24c7ebfc0543e4d570f85_W].ToString()))
                     {
                         dataGridRow.Cells[W_c4e4ab3472c24c7ebfc0543e4d570f85_W].Value = false;
                     }
@@ -194,7 +194,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a926()
         {
             // The text is replaced in place by the helper's converted form.
-            this.W_5f07a167427648b38ba34278182336f6_W.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_700b4784ad134054b73d92b3fcef7231_W(this.W_5f07a167427648b38ba34278182336f6_W.Text);
+            this.W_5f07a167427648b38ba34278182336f6_W.Text = W_9a698b2a397e4aae969fed47543a572b_W.ChangeHalfWidch(this.W_5f07a167427648b38ba34278182336f6_W.Text);
         }
         private void W_5f07a167427648b38ba34278182336f6_W_Leave(object sender, System.EventArgs e)
         {
@@ -203,7 +203,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a927()
         {
-            this.W_e1fea51389ae48b882171c0a70ef722b_W.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_700b4784ad134054b73d92b3fcef7231_W(this.W_e1fea51389ae48b882171c0a70ef722b_W.Text);
+            this.W_e1fea51389ae48b882171c0a70ef722b_W.Text = W_9a698b2a397e4aae969fed47543a572b_W.ChangeHalfWidch(this.W_e1fea51389ae48b882171c0a70ef722b_W.Text);
         }
         private void W_e1fea51389ae48b882171c0a70ef722b_W_Leave(object sender, System.EventArgs e)
         {
@@ -216,7 +216,7 @@ namespace TalroLin
             // opened.
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == 0)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
                 return;
             }
 
@@ -255,7 +255,7 @@ namespace TalroLin
         {
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == 0)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
                 return;
             }
 
@@ -267,7 +267,7 @@ namespace TalroLin
             {
                 foreach (System.Windows.Forms.DataGridViewRow row in this.W_7200e5fced894fe59921cb3c0b2dfbb4_W.Rows)
                 {
-                    if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(row.Cells[0].Value))
+                    if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
                     {
                         W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow objCREColumn = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(int.Parse(row.Cells[0].Value.ToString()));
                         if ((objCREColumn) != null)

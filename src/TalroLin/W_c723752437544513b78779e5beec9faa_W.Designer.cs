@@ -29,21 +29,21 @@ namespace TalroLin {
                 return;
             }
 
-            var filename = W_9a698b2a397e4aae969fed47543a572b_W.W_db768ab2b00944a78e8c7e294ed2db00_W("テキストファイル|*.csv;*.txt");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(filename))
+            var filename = W_9a698b2a397e4aae969fed47543a572b_W.FileSelectOnly("テキストファイル|*.csv;*.txt");
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(filename))
                 return;
 
-            string text = W_9a698b2a397e4aae969fed47543a572b_W.W_aebfe6245f394f57ab002bd379037052_W(filename);
+            string text = W_9a698b2a397e4aae969fed47543a572b_W.ReadFile(filename);
             var sr = new System.IO.StringReader(text);
 
             string lineTEST = sr.ReadLine();
 
             while (lineTEST != null) {
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lineTEST)) {
+                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lineTEST)) {
                     string[] items = lineTEST.Split(',');
 
                     if (items.Length != 4 && items.Length != 5) {
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_84a23efae9ea4a58b1da50559ff2173c_W);
+                        W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_84a23efae9ea4a58b1da50559ff2173c_W);
                         return;
                     }
                     var dr = mW_06761250b2464ccf9805a581ca7edd37_WAction.AddColumn(W_7200e5fced894fe59921cb3c0b2dfbb4_W);
@@ -112,7 +112,7 @@ namespace TalroLin {
 
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow dr in drs) {
                 try {
-                    if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(dr.SampleData)) {
+                    if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(dr.SampleData)) {
                         var sampledatas = dr.SampleData.Split(W_9a698b2a397e4aae969fed47543a572b_W.StringSeperator);
 
                         if (sampledatas.Length > W_9d58324508dc44aa907df87e40ca9970_W.Rows.Count) {
@@ -138,7 +138,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a915() {
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
                 return;
             }
 
@@ -152,7 +152,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a916() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -172,7 +172,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a917() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -209,7 +209,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a918() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -227,7 +227,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a919() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -249,7 +249,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a920() {
             if (lstSrcColumns.SelectedIndex < 0 || W_cda257edcb3b45af86351ecc870c6d22_W.SelectedIndex < 0 || cboSrcTable.SelectedIndex < 0 || cboDesTable.SelectedIndex < 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_2139b44cf30c44d0b422e58f4ae845d8_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2139b44cf30c44d0b422e58f4ae845d8_W);
                 return;
             }
 
@@ -263,13 +263,13 @@ namespace TalroLin {
                     int.Parse(row.Cells[1].Value.ToString()) == srcColumnID &&
                     int.Parse(row.Cells[2].Value.ToString()) == desTableID &&
                     int.Parse(row.Cells[3].Value.ToString()) == desColumnID) {
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_52e5deed269b4284bd34b84c4c133d63_W);
+                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_52e5deed269b4284bd34b84c4c133d63_W);
                     return;
                 } else if (int.Parse(row.Cells[0].Value.ToString()) == desTableID &&
                     int.Parse(row.Cells[1].Value.ToString()) == desColumnID &&
                     int.Parse(row.Cells[2].Value.ToString()) == srcTableID &&
                     int.Parse(row.Cells[3].Value.ToString()) == srcColumnID) {
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_52e5deed269b4284bd34b84c4c133d63_W);
+                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_52e5deed269b4284bd34b84c4c133d63_W);
                     return;
                 }
             }
@@ -296,7 +296,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a921() {
             if (W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_7adc8e7c9e9b4197a5babf4541679196_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_7adc8e7c9e9b4197a5babf4541679196_W);
                 return;
             }
 
@@ -307,7 +307,7 @@ namespace TalroLin {
                     SetSaveFlag(false);
                 }
             } else {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_7adc8e7c9e9b4197a5babf4541679196_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_7adc8e7c9e9b4197a5babf4541679196_W);
             }
         }
 
@@ -365,7 +365,7 @@ namespace TalroLin {
             }
 
 
-            W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.W_92bea0c35492441a8b0aacfd33fd1267_W(W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor);
+            W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.SelectColor(W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor);
         }
 
         private void dgvColumnRelation_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {

@@ -96,7 +96,7 @@ namespace TalroLin
             }
             else
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W("[" + pobjEntityColumnRow.ColumnName + "]" + W_9a698b2a397e4aae969fed47543a572b_W.W_2dc135a0bff2458690127eaa861b858f_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning("[" + pobjEntityColumnRow.ColumnName + "]" + W_9a698b2a397e4aae969fed47543a572b_W.W_2dc135a0bff2458690127eaa861b858f_W);
             }
             //IsNullNabled
             objItemRow.Cells[6].Value = pobjEntityColumnRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR;
@@ -200,7 +200,7 @@ namespace TalroLin
             }
             else
             {
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.W_04ed7d40d60e428db7b916a03205c817_W(objGroupIDList), "EntityName ASC"))
+                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(objGroupIDList), "EntityName ASC"))
                 {
                     if (objEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR != DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR)
                     {

@@ -62,7 +62,7 @@ namespace TalroLin
                 pcms.Items.Add("コピー", null, delegate(object sender, EventArgs e)
                 {
                     object lobjValue = pdgv.CurrentCell == null ? null : pdgv.CurrentCell.Value;
-                    if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lobjValue))
+                    if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjValue))
                     {
                         Clipboard.SetText(lobjValue.ToString());
                     }
@@ -102,7 +102,7 @@ namespace TalroLin
         public DataTable ExecuteSql(string pstrSql, string pstrTableName)
         {
             DataTable lobjTable = new DataTable(pstrTableName);
-            if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(pstrSql))
+            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(pstrSql))
             {
                 return lobjTable;
             }

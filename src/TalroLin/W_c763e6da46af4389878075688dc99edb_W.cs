@@ -28,8 +28,8 @@ namespace TalroLin
         //表示
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.W_3d9bbc138e87451d887e54e6e8c39327_W(lblTitle);
-            W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(dgrdMain);
+            W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(lblTitle);
+            W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(dgrdMain);
             dgrdMain.Rows.Clear();
             foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow r in W_9a698b2a397e4aae969fed47543a572b_W.GetESDetailRows(mintESId))
             {

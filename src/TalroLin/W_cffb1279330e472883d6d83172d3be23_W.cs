@@ -122,8 +122,8 @@ namespace TalroLin
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
 		{
 			if (dgvCRUD.CurrentRow == null) return;
-			string lstrID = W_9a698b2a397e4aae969fed47543a572b_W.W_328fe2e7850340abb720010b0ba66468_W(dgvCRUD.CurrentRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnId].Value);
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrID))
+			string lstrID = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(dgvCRUD.CurrentRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnId].Value);
+			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrID))
 			{
 				mobjRemovedIDList.Add(int.Parse(lstrID));
 			}

@@ -66,7 +66,7 @@ namespace TalroLin
                 return;
             }
             DataGridViewCell lobjCell = dgvColumns.Rows[mintRowIndex].Cells[3];
-            lobjCell.Style.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.W_92bea0c35492441a8b0aacfd33fd1267_W(lobjCell.Style.BackColor);
+            lobjCell.Style.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.SelectColor(lobjCell.Style.BackColor);
         }
 
         private void dgvColumns_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -65,7 +65,6 @@ namespace TalroLin
     /// <summary>テーブルの図形を描くものの設定の読み出し（EntityBoxDrawer の名前）</summary>
     public abstract partial class W_e7d3533f0d214d7b8278fee42ef6b069_WImpl
     {
-        protected bool IsDetailMode() { return W_369cf274f6ca4115b8b212cc7b90506b_W(); }
         protected DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum GetDisplayLevel() { return GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType(); }
         protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetTableNameDisplayMode() { return GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR(); }
         protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetColumnNameDisplayMode() { return GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR(); }

@@ -11,7 +11,7 @@ namespace TalroLin {
 			W_98fd7ab2c9de4ed6a2df958283b067a0_W { 
 		public W_e7d3533f0d214d7b8278fee42ef6b069_WImpl() {
 		}
-		protected bool W_369cf274f6ca4115b8b212cc7b90506b_W() {
+		protected bool IsDetailMode() {
 			// The settings row is read fresh on each call, so a change to the detail-column
 			// setting shows up the next time this is called.
 			W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingsRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();

@@ -60,7 +60,7 @@ namespace TalroLin
 				// The Id cell decides whether a new record is created or an existing one is looked
 				// up. Rows from AddRow start with an empty Id, and LoadPermissions overwrites that
 				// Id with the stored one.
-				if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrIndex))
+				if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrIndex))
 				{
 					ldsPermission = W_9a698b2a397e4aae969fed47543a572b_W.CreateW_f8adae7c854c4271a9c2d14e89ca2004_W();
 				}
@@ -144,7 +144,7 @@ namespace TalroLin
 			}
 			foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow ldreSCEDataRow in ldreSCEDataRows)
 			{
-				pcboMenu.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_8be7c08098bb489e9b1acf553cf089c2_W(ldreSCEDataRow.Text));
+				pcboMenu.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(ldreSCEDataRow.Text));
                 // This list is kept parallel to the menu combo items, so a combo index selects the
                 // matching entry here.
                 pOwner.W_5c6695a42fb1463d83ad3920e38dd42a_W.Add(ldreSCEDataRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);

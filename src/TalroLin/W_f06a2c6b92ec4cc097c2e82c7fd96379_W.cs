@@ -24,7 +24,7 @@ namespace TalroLin
         {
             if (lstName.SelectedIndex < 0)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
+                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
                 return;
             }
             OptionText = lstName.SelectedItem.ToString();

@@ -104,7 +104,7 @@ namespace TalroLin {
             SetMsg("");
             // Data is reloaded before the three trees are rebuilt from it, so the trees never show
             // the previous state.
-            W_1275bf22154e457390f8cb6488d38eed_W.W_68a149bf072948feaee670e44ebe7078_W();
+            W_1275bf22154e457390f8cb6488d38eed_W.Connect();
             ResetHeaderTree();
             ResetFooterTree();
             ResetBodyTree();
@@ -287,7 +287,7 @@ namespace TalroLin {
                 foreach (Form childForm in this.MdiChildren) {
                     if (childForm is W_46df8d161245434abc2085ae3de7162f_W) {
                         frmEdit = childForm as W_46df8d161245434abc2085ae3de7162f_W;
-                        if (frmEdit.W_56d780a767104cb195c2821e75f3a2db_W == nItemID & frmEdit.W_074f445045034e4dbce6687a0c3583ba_W == nColumn) {
+                        if (frmEdit.InstrTParentID == nItemID & frmEdit.InstrInputType == nColumn) {
                             //画面が開いている場合は、画面を閉じる
                             frmEdit.Close();
                             // Only the first editor whose ID and column both match is closed.
@@ -487,7 +487,7 @@ namespace TalroLin {
                             _Form = childForm as W_46df8d161245434abc2085ae3de7162f_W;
                             // An editor is identified by the pair of item ID and column, because
                             // headers, footers and bodies each have their own ID range.
-                            if (_Form.W_56d780a767104cb195c2821e75f3a2db_W == nItemID & _Form.W_074f445045034e4dbce6687a0c3583ba_W == nColumn) {
+                            if (_Form.InstrTParentID == nItemID & _Form.InstrInputType == nColumn) {
                                 //表示中の場合はそのままフォーカスする
                                 _Form.Activate();
                                 return;
@@ -625,7 +625,7 @@ namespace TalroLin {
                 // Bodies whose TBodyGroupID is not one of the listed group IDs are shown directly
                 // under the Body root, ordered by ShowTOrder. When no groups exist, the branch
                 // above fetches with -1 instead, so the filter is never built from an empty list.
-                rows = (DsESTemplate.TBodyRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ESTemplate.TBody.Select("TBodyGroupID NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.W_04ed7d40d60e428db7b916a03205c817_W(listNot) + " ", "ShowTOrder ASC");
+                rows = (DsESTemplate.TBodyRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ESTemplate.TBody.Select("TBodyGroupID NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(listNot) + " ", "ShowTOrder ASC");
             }
             foreach (DsESTemplate.TBodyRow rowBody in rows) {
                 AddTBodyTreeNode(nodBody, rowBody);

@@ -88,7 +88,7 @@ namespace TalroLin
         {
             // The helper runs before ReadOnly is set and before Rows.Clear, so the grid is reset
             // each time the list is reloaded.
-            W_9a698b2a397e4aae969fed47543a572b_W.W_b53a7f3671bb4d5aa6524dfb34837291_W(dgvActionList);
+            W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(dgvActionList);
             dgvActionList.ReadOnly = true;
 
             DataGridViewRow ercGridRow = new DataGridViewRow();
@@ -104,7 +104,7 @@ namespace TalroLin
             {
                 // The helper returns a grid row that SetActionRowValues fills; rows appear in the
                 // order the lookup returns them.
-                ercGridRow = W_9a698b2a397e4aae969fed47543a572b_W.W_a6debda43c5b48a49f35f8968159bcfe_W(dgvActionList);
+                ercGridRow = W_9a698b2a397e4aae969fed47543a572b_W.AddGridRow(dgvActionList);
                 SetActionRowValues(ercGridRow, Message);
             }
         }
@@ -168,7 +168,7 @@ namespace TalroLin
                 if (ercEditForm.OptionFlag)
                 {
                     var ercNewGridRow =
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_a6debda43c5b48a49f35f8968159bcfe_W(dgvActionList);
+                        W_9a698b2a397e4aae969fed47543a572b_W.AddGridRow(dgvActionList);
                     W_55b204ce908342fbb8b6c8eec0109970_W.
                         DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow
                         ercobjUpdatedRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(
@@ -198,7 +198,7 @@ namespace TalroLin
                 DataGridViewRow ercGridRow = dgvActionList.CurrentRow;
                 // The stored row is removed only when the helper returns false for the ID cell;
                 // the grid row is removed in either case.
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(ercGridRow.Cells[0].Value))
+                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(ercGridRow.Cells[0].Value))
                 {
                     W_9a698b2a397e4aae969fed47543a572b_W.
                         RemoveDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(int.Parse(ercGridRow.Cells[0].Value.ToString()));
@@ -224,7 +224,7 @@ namespace TalroLin
         {
             // Only the grid order changes here; the new order is written to the rows when the
             // dialog closes.
-            W_9a698b2a397e4aae969fed47543a572b_W.W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToUp(dgvActionList);
+            W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToUp(dgvActionList);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.W_a5da8b63f8144fbf9a8c9cdaceae0a15_WToDown(dgvActionList);
+            W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToDown(dgvActionList);
         }
 
         /// <summary>

@@ -201,7 +201,7 @@ namespace TalroLin
 				return;
 			}
 			//名前がブランクの判断
-			if (W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(txtName.Text))
+			if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
 			{
 				//[メッセージボックスの表示]から登録したメッセージの表示
 				W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_1ffacfc6f60343bb8c09d9b4f7206618_W);
@@ -219,7 +219,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -230,7 +230,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -241,7 +241,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -252,7 +252,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -263,7 +263,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.W_76fffd176b5d4e069e4b932b3ea0adb8_W(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;

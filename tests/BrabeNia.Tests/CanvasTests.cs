@@ -60,7 +60,7 @@ namespace BrabeNia.Tests
                 Line lobjRelation = new ERDiagram.ERRelation(lobjCustomer, lobjOrder, lobjCanvas.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 lobjCanvas.AddConnectorList(lobjRelation);
 
-                Point[] larrRoute = lobjRelation.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+                Point[] larrRoute = lobjRelation.GetPoints();
                 Point lptMiddle = new Point((larrRoute[1].X + larrRoute[2].X) / 2, (larrRoute[1].Y + larrRoute[2].Y) / 2);
                 using (Bitmap lobjImage = lobjCanvas.CreateImage())
                 {
@@ -88,12 +88,12 @@ namespace BrabeNia.Tests
                 Line lobjStraight = new DONT_DISASSEMBLE_MEf0b0c3cf5ee041deb589654cec9b5cc5MELVODOR(lobjA, lobjB, lobjCanvas.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
 
                 // out of the right side of A (3 px inside), one bend above B, into the top of B
-                Assert.Equal(new[] { new Point(117, 45), new Point(350, 45), new Point(350, 203) }, lobjElbow.W_0d8a8224059144d9873e4b3f7eb8d8f3_W());
-                Assert.Equal(new[] { new Point(117, 45), new Point(303, 225) }, lobjStraight.W_0d8a8224059144d9873e4b3f7eb8d8f3_W());
+                Assert.Equal(new[] { new Point(117, 45), new Point(350, 45), new Point(350, 203) }, lobjElbow.GetPoints());
+                Assert.Equal(new[] { new Point(117, 45), new Point(303, 225) }, lobjStraight.GetPoints());
 
                 lobjB.Location = new Point(350, 300);
-                Assert.Equal(new[] { new Point(117, 45), new Point(400, 45), new Point(400, 303) }, lobjElbow.W_0d8a8224059144d9873e4b3f7eb8d8f3_W());
-                Assert.Equal(new[] { new Point(117, 45), new Point(353, 325) }, lobjStraight.W_0d8a8224059144d9873e4b3f7eb8d8f3_W());
+                Assert.Equal(new[] { new Point(117, 45), new Point(400, 45), new Point(400, 303) }, lobjElbow.GetPoints());
+                Assert.Equal(new[] { new Point(117, 45), new Point(353, 325) }, lobjStraight.GetPoints());
             }
         }
 
@@ -135,7 +135,7 @@ namespace BrabeNia.Tests
                 Shape lobjNote = lobjCanvas.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR(ShapeKind.Note);
                 lobjNote.Location = new Point(400, 300);
                 lobjCanvas.AddConnectorList(new ERDiagram.ERRelation(lobjTable, lobjNote, lintDiagram));
-                lobjCanvas.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjCanvas.Save();
             }
             using (Canvas lobjCanvas = new Canvas(lintDiagram) { Size = new Size(800, 600) })
             {

@@ -119,7 +119,7 @@ namespace BrabeNia.Tests
                 Call(lobjWindow, "Diagram_DragDrop", CanvasOf(lobjWindow), new DragEventArgs(lobjData, 0, 100, 100, DragDropEffects.All, DragDropEffects.Copy));
                 var lobjTable = Assert.IsAssignableFrom<TableShape>(Last(lobjWindow));
                 Assert.Equal(lintTable, lobjTable.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR());
-                lobjWindow.W_a91e23d0dc9a47e4bcc338a8055ed4b7_W();
+                lobjWindow.Save();
                 int lintID = lobjWindow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
                 using (Window lobjAgain = new Window(lintID, null))
                 {
@@ -335,7 +335,7 @@ namespace BrabeNia.Tests
                 var lobjLine = new ERDiagram.ERRelation(lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(lintSource, 40, 40), lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(lintTarget, 40, 400), lobjCanvas.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 lobjCanvas.AddConnectorList(lobjLine);
                 var lobjRow = H.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(lobjLine.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
-                Point[] larrRoute = lobjLine.W_0d8a8224059144d9873e4b3f7eb8d8f3_W();
+                Point[] larrRoute = lobjLine.GetPoints();
                 Point lptMiddle = new Point((larrRoute[1].X + larrRoute[2].X) / 2, (larrRoute[1].Y + larrRoute[2].Y) / 2);
                 bool lblnSaved = false;
                 using (DialogDriver lobjDriver = new DialogDriver())

@@ -25,7 +25,7 @@ namespace BrabeNia.Tests
             Assert.Equal("Physical", table.Columns[3].ColumnName);
             Assert.Equal("USER_ID", table.Rows[0][3].ToString());
             Assert.Equal("ユーザーID", table.Rows[0][4].ToString());
-            Assert.True(Helper.W_2e3542761ab64e769347fa515c5050bb_W(table.Rows[0][2]));
+            Assert.True(Helper.IsEmpty(table.Rows[0][2]));
             Assert.Equal("10", table.Rows[0][6].ToString());
             Assert.Empty(Helper.W_93c766c82dcb433fb19bf4d17a1c25c5_W(path, "nosuch").Tables);
         }
@@ -37,10 +37,10 @@ namespace BrabeNia.Tests
             table.Columns.Add("ID", typeof(int));
             for (int i = 1; i <= 4; i++) table.Rows.Add(i);
 
-            DataRow[] rows = table.Select("ID NOT IN " + Helper.W_04ed7d40d60e428db7b916a03205c817_W(new List<int> { 2, 3 }), "ID ASC");
+            DataRow[] rows = table.Select("ID NOT IN " + Helper.ToInClause(new List<int> { 2, 3 }), "ID ASC");
 
             Assert.Equal(new[] { 1, 4 }, rows.Select(r => (int)r["ID"]));
-            Assert.Equal("", Helper.W_04ed7d40d60e428db7b916a03205c817_W(new List<int>()));
+            Assert.Equal("", Helper.ToInClause(new List<int>()));
         }
 
         /// <summary>

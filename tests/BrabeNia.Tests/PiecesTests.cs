@@ -110,7 +110,7 @@ namespace BrabeNia.Tests
             H.W_96caa683df7341a7827ff358e51a440b_W = project;
             try
             {
-                string file = Path.Combine(H.W_3119ec244b604fe1b614eec5f0a8be28_W(), "spec.txt");
+                string file = Path.Combine(H.GetDataFolder(), "spec.txt");
                 File.WriteAllText(file, "");
                 using (W_24e6aee02a1a40eb828cc48be096b5a1_W dialog = new W_24e6aee02a1a40eb828cc48be096b5a1_W(Item))
                 {

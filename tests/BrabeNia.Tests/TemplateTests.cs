@@ -151,7 +151,7 @@ namespace BrabeNia.Tests
 
             SelnoMex.ETemplate values = new SelnoMex.ETemplate();
             values.AddParamXX(1, "a");
-            values.W_20f6c15dc7ef4559b68b5528674a934f_W(2, "b");
+            values.AddParamXX(2, "b");
             values.Add("#NAMED#", "c");
             string today = DateTime.Now.ToString("yyyy/MM/dd");
             Assert.Equal(today + "|a|b|c", TemplateHelper.GetBodyTemplate("Line", values));

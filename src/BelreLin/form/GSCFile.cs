@@ -383,7 +383,6 @@ namespace BelreLin.form
 			return File.Exists(filePath);
 		}
 
-		public static bool W_7e791ffab57342eca42612154a161812_W(string filePath) { return Exists(filePath); }
 
 		/// <summary>
 		/// 指定されたファイルを削除します。

@@ -183,7 +183,7 @@ namespace BelreLin.form
 		private void PrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			//画像が指定されているかつ存在している
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(printImagePath) && GSCFile.W_7e791ffab57342eca42612154a161812_W(printImagePath))
+			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(printImagePath) && GSCFile.Exists(printImagePath))
 			{
 				// The image is loaded on every PrintPage call, whatever the layout.
 				System.Drawing.Image img = System.Drawing.Image.FromFile(printImagePath);

@@ -35,7 +35,7 @@ namespace DtsWingdows.Model
                     lobjColumns.Add("    " + pobjBuilder.QuoteName(lobjColumnRow.ColumnNameDB) + " AS " + pobjBuilder.QuoteName(lobjColumnRow.ColumnName));
                 }
                 string lstrTable = pobjBuilder.QuoteName(lobjEntityRow.TableName);
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lobjEntityRow["SchemaName"]))
+                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjEntityRow["SchemaName"]))
                 {
                     lstrTable = pobjBuilder.QuoteName(lobjEntityRow.SchemaName) + "." + lstrTable;
                 }

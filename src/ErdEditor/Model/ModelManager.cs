@@ -53,7 +53,7 @@ namespace ErdEditor.Model
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = pobjColumn;
             string lstrType = lobjRow.IsNull("DataType") ? "" : lobjRow.DataType;
             string lstrLength = lobjRow.IsNull("DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR") ? "" : lobjRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR;
-            return W_9a698b2a397e4aae969fed47543a572b_W.W_2e3542761ab64e769347fa515c5050bb_W(lstrLength) ? lstrType : lstrType + "(" + lstrLength + ")";
+            return W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrLength) ? lstrType : lstrType + "(" + lstrLength + ")";
         }
     }
 
