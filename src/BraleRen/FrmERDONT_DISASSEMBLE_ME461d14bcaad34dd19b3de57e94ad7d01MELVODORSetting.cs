@@ -81,7 +81,7 @@ namespace BraleRen
             W_65aa7e7015884d62882f65ac784ea1f3_W.Items.Clear();
             // Both end-style combos share one name list, so the same index means the same style on
             // either end.
-            foreach (string strDashName in System.Enum.GetNames(typeof(W_5637f2f37df0434b927a701a24c9c459_W)))
+            foreach (string strDashName in System.Enum.GetNames(typeof(ArrowCapStyle)))
             {
                 W_7c127043b4434a70ba013726ffda57cf_W.Items.Add(strDashName);
                 W_65aa7e7015884d62882f65ac784ea1f3_W.Items.Add(strDashName);
@@ -216,8 +216,8 @@ namespace BraleRen
             W_6e562d9ccd3a4d84a7f73552013ab996_W.Checked = mobjRow.IsDoubleDrawLine;
 
             //罫線
-            W_7c127043b4434a70ba013726ffda57cf_W.SelectedItem = ((W_5637f2f37df0434b927a701a24c9c459_W)mobjRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR).ToString();
-            W_65aa7e7015884d62882f65ac784ea1f3_W.SelectedItem = ((W_5637f2f37df0434b927a701a24c9c459_W)mobjRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR).ToString();
+            W_7c127043b4434a70ba013726ffda57cf_W.SelectedItem = ((ArrowCapStyle)mobjRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR).ToString();
+            W_65aa7e7015884d62882f65ac784ea1f3_W.SelectedItem = ((ArrowCapStyle)mobjRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR).ToString();
 
             W_d0ee536cee6044e6a6e9d3ea2e45424c_W.Value = mobjRow.DONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR;
             W_6faf734f51064c198c2120ffa7c8d0c6_W.Value = mobjRow.DONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR;
@@ -275,8 +275,8 @@ namespace BraleRen
             // Parsing the selected name is the reverse of the GetNames fill on load.
             mobjRow.DONT_DISASSEMBLE_ME4a3adfca1bd74a94aaca131f80cbda4eMELVODOR = (int)((DashStyle)System.Enum.Parse(typeof(DashStyle), W_ece5d7ddba904f26b322d0d02afd0e3c_W.SelectedItem.ToString()));
             mobjRow.IsDoubleDrawLine = W_6e562d9ccd3a4d84a7f73552013ab996_W.Checked;
-            mobjRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR = (int)((W_5637f2f37df0434b927a701a24c9c459_W)System.Enum.Parse(typeof(W_5637f2f37df0434b927a701a24c9c459_W), W_7c127043b4434a70ba013726ffda57cf_W.SelectedItem.ToString()));
-            mobjRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR = (int)((W_5637f2f37df0434b927a701a24c9c459_W)System.Enum.Parse(typeof(W_5637f2f37df0434b927a701a24c9c459_W), W_65aa7e7015884d62882f65ac784ea1f3_W.SelectedItem.ToString()));
+            mobjRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR = (int)((ArrowCapStyle)System.Enum.Parse(typeof(ArrowCapStyle), W_7c127043b4434a70ba013726ffda57cf_W.SelectedItem.ToString()));
+            mobjRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR = (int)((ArrowCapStyle)System.Enum.Parse(typeof(ArrowCapStyle), W_65aa7e7015884d62882f65ac784ea1f3_W.SelectedItem.ToString()));
             mobjRow.DONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR = (int)W_d0ee536cee6044e6a6e9d3ea2e45424c_W.Value;
             mobjRow.DONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR = (int)W_6faf734f51064c198c2120ffa7c8d0c6_W.Value;
             mobjRow.DONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR = (int)W_c78f7a1148a44efa9fa076e2db645c31_W.Value;

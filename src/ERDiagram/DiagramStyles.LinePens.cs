@@ -1,6 +1,6 @@
 namespace ErDiagram
 {
-    /// <summary>線の描画設定（TalroLin の名前 W_24cd7742…、ERRelation の名前 ERSetting）</summary>
+    /// <summary>線の描画設定（ERRelation の名前 ERSetting）</summary>
     public partial class DiagramStyles
     {
         /// <summary>線の色のペン</summary>

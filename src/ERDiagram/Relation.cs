@@ -29,7 +29,7 @@ namespace ERDiagram
         public ref Point TargetPoint { get { return ref W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W; } }
         public ref Point SourcePointNear { get { return ref W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear; } }
         public ref Point TargetPointNear { get { return ref W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear; } }
-        protected ref W_a6f9ffe34dd542d0a327530c80aa9b1e_W _ePatarn { get { return ref W_3611dc7205cf483392a004d27087e9aa_W; } }
+        protected ref A4ArrowType _ePatarn { get { return ref W_3611dc7205cf483392a004d27087e9aa_W; } }
 
         // 経路
         protected override void W_da55b72d357445cb8b75393fdb4e7872_W(ref Point source, ref Point target) { CalcLinePoints(ref source, ref target); }
@@ -86,14 +86,14 @@ namespace ERDiagram
         // 種類・端の形・線種・ペン
         public override DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum GetDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR() { return GetRelationKind(); }
         public virtual DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum GetRelationKind() { return base.GetDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR(); }
-        public override void SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(W_5637f2f37df0434b927a701a24c9c459_W pobjAnchor) { SetSourceAnchor(pobjAnchor); }
-        public virtual void SetSourceAnchor(W_5637f2f37df0434b927a701a24c9c459_W pobjAnchor) { base.SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(pobjAnchor); }
-        public override void SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(W_5637f2f37df0434b927a701a24c9c459_W pobjAnchor) { SetTargetAnchor(pobjAnchor); }
-        public virtual void SetTargetAnchor(W_5637f2f37df0434b927a701a24c9c459_W pobjAnchor) { base.SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(pobjAnchor); }
-        public override W_5637f2f37df0434b927a701a24c9c459_W GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR() { return GetSourceAnchor(); }
-        public virtual W_5637f2f37df0434b927a701a24c9c459_W GetSourceAnchor() { return base.GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(); }
-        public override W_5637f2f37df0434b927a701a24c9c459_W GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR() { return GetTargetAnchor(); }
-        public virtual W_5637f2f37df0434b927a701a24c9c459_W GetTargetAnchor() { return base.GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(); }
+        public override void SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(ArrowCapStyle pobjAnchor) { SetSourceAnchor(pobjAnchor); }
+        public virtual void SetSourceAnchor(ArrowCapStyle pobjAnchor) { base.SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(pobjAnchor); }
+        public override void SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(ArrowCapStyle pobjAnchor) { SetTargetAnchor(pobjAnchor); }
+        public virtual void SetTargetAnchor(ArrowCapStyle pobjAnchor) { base.SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(pobjAnchor); }
+        public override ArrowCapStyle GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR() { return GetSourceAnchor(); }
+        public virtual ArrowCapStyle GetSourceAnchor() { return base.GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(); }
+        public override ArrowCapStyle GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR() { return GetTargetAnchor(); }
+        public virtual ArrowCapStyle GetTargetAnchor() { return base.GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(); }
         public override DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum GetDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum() { return GetRelationLineTypeEnum(); }
         public new virtual DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum GetRelationLineTypeEnum() { return base.GetDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum(); }
         public override DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum GetDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODORType() { return GetRelationLineTypeType(); }

@@ -3,7 +3,7 @@ namespace ModelDesigner
     using System.Drawing;
 
     /// <summary>
-    /// 線の描画の土台（TalroLin の名前 W_52e6ef3d…）。線の Draw から呼ばれ、選んでいる線はハンドル付きで、
+    /// 線の描画の土台。線の Draw から呼ばれ、選んでいる線はハンドル付きで、
     /// その後に文字を描かせる。
     /// </summary>
     internal abstract class DrawerBase : ERDiagram.IEntityDrawer

@@ -63,8 +63,8 @@ namespace TalroLin
         public Pen GetSelectedPen() { return GetDONT_DISASSEMBLE_ME954322fac23c490fbf652931cb08a65eMELVODOR(); }
         public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum GetRelationType() { return GetDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR(); }
         public DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum GetRelationLineTypeEnum() { return GetDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum(); }
-        public W_5637f2f37df0434b927a701a24c9c459_W GetStartCap() { return GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(); }
-        public W_5637f2f37df0434b927a701a24c9c459_W GetEndCap() { return GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(); }
+        public ArrowCapStyle GetStartCap() { return GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(); }
+        public ArrowCapStyle GetEndCap() { return GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(); }
         public string Name() { return W_35f5701beeee40d085c9ee38131917c6_W(); }
         public Font NameFont() { return GetCenterFont() ?? ErDiagram.DiagramStyles.DiagramFont; }
         public Color NameColor() { return GetCenterFontColor(); }
@@ -90,7 +90,7 @@ namespace TalroLin
         public int GetSourceOffsetY() { return GetSourceDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(); }
         public int GetTargetOffsetX() { return GetTargetDONT_DISASSEMBLE_MEe31d3a7cf128409ab8a0a7f13e2ac29fMELVODOR(); }
         public int GetTargetOffsetY() { return GetTargetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(); }
-        public W_a6f9ffe34dd542d0a327530c80aa9b1e_W GetDirection() { return GetW_3611dc7205cf483392a004d27087e9aa_W(); }
+        public A4ArrowType GetDirection() { return GetW_3611dc7205cf483392a004d27087e9aa_W(); }
         public Rectangle GetCenterSelectRectangle() { return GetW_5dedcbed08fe42ab826559c40cbc51f2_WSelectRectangle(); }
         public Rectangle GetSourceSelectRectangle() { return GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WSelectRectangle(); }
         public Rectangle GetTargetSelectRectangle() { return GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WSelectRectangle(); }
@@ -105,8 +105,8 @@ namespace TalroLin
         public void DisposeVariable() { W_42985a6927f640b7ae792e43ac581b91_W(); }
         public string GetText() { return W_35f5701beeee40d085c9ee38131917c6_W(); }
         public void SetTextOffset(int pintOffset) { SetDONT_DISASSEMBLE_ME21958f64e6f740c08ad03224daac222cMELVODOR(pintOffset); }
-        public void SetStartCap(W_5637f2f37df0434b927a701a24c9c459_W pobjCap) { SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(pobjCap); }
-        public void SetEndCap(W_5637f2f37df0434b927a701a24c9c459_W pobjCap) { SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(pobjCap); }
+        public void SetStartCap(ArrowCapStyle pobjCap) { SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(pobjCap); }
+        public void SetEndCap(ArrowCapStyle pobjCap) { SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(pobjCap); }
         /// <summary>フロー部品の名前で呼ばれる準備。線は行から毎回読むので行うことはない。</summary>
         public void PreInitialize() { }
         public void ResetDisplayRule() { }

@@ -66,7 +66,7 @@ namespace TalroLin
 		/// <summary>
 		/// Source 与 target 模式有7种
 		/// </summary>
-		protected W_a6f9ffe34dd542d0a327530c80aa9b1e_W W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY;
+		protected A4ArrowType W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STXY;
 
 		/// <summary>
 		/// Creates no row and sets no boxes. The caller must fill the id and both boxes before
@@ -116,11 +116,11 @@ namespace TalroLin
 			rawRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = this.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
 			// Colour is stored as an HTML colour string and turned back into a Color each time a
 			// pen is built.
-			rawRow.DONT_DISASSEMBLE_MEca89c3ea91374158b16a667099a2b469MELVODOR = ColorTranslator.ToHtml(W_24cd774275a641d68dd9d5cf198d1beb_W.DONT_DISASSEMBLE_MEd746d29138a549d9a7abacd3afd611feMELVODOR.Color);
-			rawRow.DONT_DISASSEMBLE_ME1f67f6c077b4470f8d6c1a16e63ffc0fMELVODOR = W_24cd774275a641d68dd9d5cf198d1beb_W.DrawRelationPen.Width;
+			rawRow.DONT_DISASSEMBLE_MEca89c3ea91374158b16a667099a2b469MELVODOR = ColorTranslator.ToHtml(DiagramStyles.DONT_DISASSEMBLE_MEd746d29138a549d9a7abacd3afd611feMELVODOR.Color);
+			rawRow.DONT_DISASSEMBLE_ME1f67f6c077b4470f8d6c1a16e63ffc0fMELVODOR = DiagramStyles.DrawRelationPen.Width;
 			// The pen width is truncated to int here, while the width on the line above is stored
 			// as given.
-			rawRow.DONT_DISASSEMBLE_ME9b156e2d5860460f926c2b2353dcf3d2MELVODOR = (int)W_24cd774275a641d68dd9d5cf198d1beb_W.DONT_DISASSEMBLE_ME954322fac23c490fbf652931cb08a65eMELVODOR.Width;
+			rawRow.DONT_DISASSEMBLE_ME9b156e2d5860460f926c2b2353dcf3d2MELVODOR = (int)DiagramStyles.DONT_DISASSEMBLE_ME954322fac23c490fbf652931cb08a65eMELVODOR.Width;
 			rawRow.DONT_DISASSEMBLE_ME4a3adfca1bd74a94aaca131f80cbda4eMELVODOR = 0;
 			rawRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR = 0;
 			rawRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR = 0;
@@ -278,7 +278,7 @@ namespace TalroLin
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)(num2 - (num2 - num) / 2.0), (int)num4);
 
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SRTL;
 				}
 				else
 				{
@@ -296,7 +296,7 @@ namespace TalroLin
 					this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point((int)num, (int)(num3 + (num4 - num3) / 2.0));
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)num2, (int)(num4 - (num4 - num3) / 2.0));
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SBTT;
 				}
 			}
 			else if (this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.Y <= this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.Y && this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X >= this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X)
@@ -319,7 +319,7 @@ namespace TalroLin
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)(num2 + (num - num2) / 2.0), (int)num4);
 
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SLTR;
 				}
 				else
 				{
@@ -334,7 +334,7 @@ namespace TalroLin
 					this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point((int)num, (int)(num3 + (num4 - num3) / 2.0));
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)num2, (int)(num4 - (num4 - num3) / 2.0));
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SBTT;
 				}
 			}
 			else if (this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.Y >= this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.Y && this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X >= this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X)
@@ -352,7 +352,7 @@ namespace TalroLin
 					this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point((int)(num - (num - num2) / 2.0), (int)num3);
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)(num2 + (num - num2) / 2.0), (int)num4);
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SLTR;
 				}
 				else
 				{
@@ -369,7 +369,7 @@ namespace TalroLin
 					this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point((int)num, (int)(num3 + (num4 - num3) / 2.0));
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)num2, (int)(num4 - (num4 - num3) / 2.0));
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STTB;
 				}
 			}
 			else if (this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.Y >= this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.Y && this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X <= this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X)
@@ -387,7 +387,7 @@ namespace TalroLin
 					this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point((int)(num + (num2 - num) / 2.0), (int)num3);
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)(num2 - (num2 - num) / 2.0), (int)num4);
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SRTL;
 				}
 				else
 				{
@@ -402,7 +402,7 @@ namespace TalroLin
 					this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point((int)num, (int)(num3 + (num4 - num3) / 2.0));
 
 					this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point((int)num2, (int)(num4 - (num4 - num3) / 2.0));
-					this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB;
+					this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STTB;
 				}
 			}
 			else if (this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X == this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X && this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.Y == this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.Y)
@@ -418,7 +418,7 @@ namespace TalroLin
 				this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point(this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X, this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.Y);
 
 				this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point(this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X, this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.Y);
-				this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY;
+				this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STXY;
 			}
 			else if (this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X == this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X)
 			{
@@ -433,7 +433,7 @@ namespace TalroLin
 				this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point(this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X, this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.Y);
 
 				this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point(this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X, this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.Y);
-				this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STX;
+				this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STX;
 			}
 			else
 			{
@@ -452,7 +452,7 @@ namespace TalroLin
 				this.W_01fb3c1e7d304b6daa7cf9f91f2de160_WNear = new Point(this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.X, this.W_01fb3c1e7d304b6daa7cf9f91f2de160_W.Y);
 
 				this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear = new Point(this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.X, this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W.Y);
-				this.W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STY;
+				this.W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STY;
 			}
 			// Results go out through the ref parameters, while the bends and the mode are kept in
 			// fields for the handle and hit-test methods.
@@ -480,10 +480,10 @@ namespace TalroLin
 			int height = Math.Abs(wNear2.Y - point.Y);
 			return new Rectangle
 			{
-				X = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().X, point.X) + width / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
-				Y = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().Y, point.Y) + height / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
-				Width = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
-				Height = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
+				X = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().X, point.X) + width / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
+				Y = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().Y, point.Y) + height / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
+				Width = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
+				Height = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
 			};
 		}
 
@@ -505,10 +505,10 @@ namespace TalroLin
 			int height = Math.Abs(y - wNear2.Y);
 			return new Rectangle
 			{
-				X = Math.Min(point2.X, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().X) + width / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
-				Y = Math.Min(point2.Y, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().Y) + height / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
-				Width = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
-				Height = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
+				X = Math.Min(point2.X, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().X) + width / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
+				Y = Math.Min(point2.Y, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().Y) + height / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
+				Width = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
+				Height = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
 			};
 		}
 
@@ -529,10 +529,10 @@ namespace TalroLin
 
 			return new Rectangle
 			{
-				X = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().X, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().X) + width2 / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
-				Y = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().Y, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().Y) + height / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
-				Width = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
-				Height = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
+				X = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().X, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().X) + width2 / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
+				Y = Math.Min(this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WNear().Y, this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear().Y) + height / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
+				Width = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
+				Height = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
 			};
 		}
 
@@ -546,7 +546,7 @@ namespace TalroLin
 			return this.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_WNear;
 		}
 
-		internal W_a6f9ffe34dd542d0a327530c80aa9b1e_W GetW_3611dc7205cf483392a004d27087e9aa_W()
+		internal A4ArrowType GetW_3611dc7205cf483392a004d27087e9aa_W()
 		{
 			return this.W_3611dc7205cf483392a004d27087e9aa_W;
 		}
@@ -1018,7 +1018,7 @@ namespace TalroLin
 			return null;
 		}
 
-		public virtual void SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(W_5637f2f37df0434b927a701a24c9c459_W pobjW_5637f2f37df0434b927a701a24c9c459_W)
+		public virtual void SetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR(ArrowCapStyle pobjW_5637f2f37df0434b927a701a24c9c459_W)
 		{
 			W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
 
@@ -1027,25 +1027,25 @@ namespace TalroLin
 			tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR = (int)pobjW_5637f2f37df0434b927a701a24c9c459_W;
 		}
 
-		public virtual W_5637f2f37df0434b927a701a24c9c459_W GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR()
+		public virtual ArrowCapStyle GetDONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR()
 		{
 			W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
 
-			return (W_5637f2f37df0434b927a701a24c9c459_W)tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR;
+			return (ArrowCapStyle)tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.DONT_DISASSEMBLE_MEa0c37a32bf8f4451b5085ba16eb004fdMELVODOR;
 		}
 
-		public virtual void SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(W_5637f2f37df0434b927a701a24c9c459_W pobjW_5637f2f37df0434b927a701a24c9c459_W)
+		public virtual void SetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR(ArrowCapStyle pobjW_5637f2f37df0434b927a701a24c9c459_W)
 		{
 			W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
 
 			tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR = (int)pobjW_5637f2f37df0434b927a701a24c9c459_W;
 		}
 
-		public virtual W_5637f2f37df0434b927a701a24c9c459_W GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR()
+		public virtual ArrowCapStyle GetDONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR()
 		{
 			W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
 
-			return (W_5637f2f37df0434b927a701a24c9c459_W)tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR;
+			return (ArrowCapStyle)tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.DONT_DISASSEMBLE_MEc296027a1d7b4598ab9d9ca26b1740e9MELVODOR;
 		}
 
 		public virtual DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum GetDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOREnum()
@@ -1067,7 +1067,7 @@ namespace TalroLin
 			// overriding the stored width.
 			if (tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.IsDoubleDrawLine)
 			{
-				pen.CompoundArray = W_24cd774275a641d68dd9d5cf198d1beb_W.W_0d5b63de0d4b4671a712af6c529cb5e1_W;
+				pen.CompoundArray = DiagramStyles.W_0d5b63de0d4b4671a712af6c529cb5e1_W;
 				pen.Width = 2f;
 			}
 			return pen;
@@ -1082,7 +1082,7 @@ namespace TalroLin
 			pen.DashStyle = (DashStyle)tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.DONT_DISASSEMBLE_ME4a3adfca1bd74a94aaca131f80cbda4eMELVODOR;
 			if (tDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow.IsDoubleDrawLine)
 			{
-				pen.CompoundArray = W_24cd774275a641d68dd9d5cf198d1beb_W.W_0d5b63de0d4b4671a712af6c529cb5e1_W;
+				pen.CompoundArray = DiagramStyles.W_0d5b63de0d4b4671a712af6c529cb5e1_W;
 				pen.Width = 2f;
 			}
 			return pen;
@@ -1107,7 +1107,7 @@ namespace TalroLin
 		/// </summary>
 		public virtual void Draw(System.Drawing.Graphics pW_7874ee38873e466fb60911de862f95de_W)
 		{
-			W_52e6ef3dbccc4385a1a09463624748c8_W w_52e6ef3dbccc4385a1a09463624748c8_W = W_e92f594957184cbca7b89430a93dbb64_W.GetW_52e6ef3dbccc4385a1a09463624748c8_W(W_52e6ef3dbccc4385a1a09463624748c8_WEnum.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR);
+			IEntityDrawer w_52e6ef3dbccc4385a1a09463624748c8_W = W_e92f594957184cbca7b89430a93dbb64_W.GetW_52e6ef3dbccc4385a1a09463624748c8_W(IEntityDrawerEnum.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR);
 
 			w_52e6ef3dbccc4385a1a09463624748c8_W.Draw(pW_7874ee38873e466fb60911de862f95de_W, this);
 		}

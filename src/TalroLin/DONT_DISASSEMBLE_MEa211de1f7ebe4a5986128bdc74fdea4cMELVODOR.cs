@@ -31,7 +31,7 @@ namespace TalroLin
         private bool mblnIsLock;
         private bool mblnIsGridAlignment;
         private bool mblnIsShowCR;
-        private W_480773f2d05f45ffbfd3010445246d7d_W mobjGridAlignmentKijyun = W_480773f2d05f45ffbfd3010445246d7d_W.LeftTop;
+        private AnchorPosition mobjGridAlignmentKijyun = AnchorPosition.LeftTop;
 
         // マウス操作の状態
         private DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR mobjDragShape;
@@ -110,9 +110,9 @@ namespace TalroLin
             set { mblnIsGridAlignment = value; }
         }
 
-        public W_480773f2d05f45ffbfd3010445246d7d_W GridAlignmentKijyun
+        public AnchorPosition GridAlignmentKijyun
         {
-            get { return ReadDiagram(r => (W_480773f2d05f45ffbfd3010445246d7d_W)r.GridAlignKijyun, mobjGridAlignmentKijyun); }
+            get { return ReadDiagram(r => (AnchorPosition)r.GridAlignKijyun, mobjGridAlignmentKijyun); }
             set { mobjGridAlignmentKijyun = value; }
         }
 
@@ -572,10 +572,10 @@ namespace TalroLin
             int lintDY = 0;
             switch (GridAlignmentKijyun)
             {
-                case W_480773f2d05f45ffbfd3010445246d7d_W.LeftBottom: lintDY = prctBounds.Height; break;
-                case W_480773f2d05f45ffbfd3010445246d7d_W.RightTop: lintDX = prctBounds.Width; break;
-                case W_480773f2d05f45ffbfd3010445246d7d_W.RightBottom: lintDX = prctBounds.Width; lintDY = prctBounds.Height; break;
-                case W_480773f2d05f45ffbfd3010445246d7d_W.Center: lintDX = prctBounds.Width / 2; lintDY = prctBounds.Height / 2; break;
+                case AnchorPosition.LeftBottom: lintDY = prctBounds.Height; break;
+                case AnchorPosition.RightTop: lintDX = prctBounds.Width; break;
+                case AnchorPosition.RightBottom: lintDX = prctBounds.Width; lintDY = prctBounds.Height; break;
+                case AnchorPosition.Center: lintDX = prctBounds.Width / 2; lintDY = prctBounds.Height / 2; break;
             }
             int lintX = (int)Math.Round((prctBounds.X + lintDX - lptScroll.X) / (double)GridWidth) * GridWidth + lptScroll.X - lintDX;
             int lintY = (int)Math.Round((prctBounds.Y + lintDY - lptScroll.Y) / (double)GridWidth) * GridWidth + lptScroll.Y - lintDY;

@@ -104,7 +104,7 @@ namespace TalroLin
 
             switch (W_3611dc7205cf483392a004d27087e9aa_W)
             {
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL:
+                case A4ArrowType.SRTL:
                     float strtlX = objStartPoint.X;
                     float strtlY = objStartPoint.Y;
                     // The loop steps X by 5 from the start and adds a 10x10 square on each step,
@@ -127,7 +127,7 @@ namespace TalroLin
                         strtlX += fltDelta;
                     }
                     break;
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT:
+                case A4ArrowType.SBTT:
                     float bttY = objStartPoint.Y;
                     float bttX = objStartPoint.X;
                     while (bttY < objEndPoint.Y)
@@ -144,7 +144,7 @@ namespace TalroLin
                         bttY += fltDelta;
                     }
                     break;
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR:
+                case A4ArrowType.SLTR:
                     // This case walks from the end point toward the start, so it needs end X less
                     // than start X; the step sign follows from comparing the two Y values.
                     float sltrX = objEndPoint.X;
@@ -163,7 +163,7 @@ namespace TalroLin
                         sltrX += fltDelta;
                     }
                     break;
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB:
+                case A4ArrowType.STTB:
                     // This case walks upward from the end point, so it needs end Y less than start
                     // Y.
                     float tbtY = objEndPoint.Y;
@@ -182,14 +182,14 @@ namespace TalroLin
                         tbtY += fltDelta;
                     }
                     break;
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY:
+                case A4ArrowType.STXY:
                     float stxyX = objStartPoint.X;
                     float stxyY = objStartPoint.Y;
                     // Only a single square around the start point is added, and the end point is
                     // ignored.
                     aList.Add(new RectangleF(stxyX - fltDelta, stxyY - fltDelta, fltDelta * 2, fltDelta * 2));
                     break;
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STX:
+                case A4ArrowType.STX:
                     if (objStartPoint.Y < objEndPoint.Y)
                     {
                         // This is one strip 10 pixels wide over the vertical span, anchored at the
@@ -202,7 +202,7 @@ namespace TalroLin
                         aList.Add(new RectangleF(objEndPoint.X - fltDelta, objEndPoint.Y - fltDelta, fltDelta * 2, objStartPoint.Y - objEndPoint.Y));
                     }
                     break;
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STY:
+                case A4ArrowType.STY:
                     if (objStartPoint.X < objEndPoint.X)
                     {
                         // This is one strip 10 pixels tall over the horizontal span, anchored at

@@ -127,13 +127,13 @@ namespace TalroLin
 				{
 					middle = new System.Drawing.Point((int)middleX, (int)middleY);
 					target = pt_t2;
-					W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTT;
+					W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SRTT;
 				}
 				else if(p1.Y > connectBottom)
 				{
 					middle = new System.Drawing.Point((int)middleX, (int)middleY);
 					target = pt_b2;
-					W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTB;
+					W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SRTB;
 				}
 				else
 				{
@@ -141,7 +141,7 @@ namespace TalroLin
 					// The bend takes the target's X on the start row, so the first leg is
 					// horizontal and the second leg runs vertically into the left side.
 					middle = new System.Drawing.Point(target.X, (int)middleY);
-					W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL;
+					W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SRTL;
 				}
 			}
 			else if(connectRight < p1.X)
@@ -151,19 +151,19 @@ namespace TalroLin
 				{
 					middle = new System.Drawing.Point((int)middleX, (int)middleY);
 					target = pt_t2;
-					W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTT;
+					W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SLTT;
 				}
 				else if(connectBottom < p1.Y)
 				{
 					middle = new System.Drawing.Point((int)middleX, (int)middleY);
 					target = pt_b2;
-					W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTB;
+					W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SLTB;
 				}
 				else
 				{
 					target = pt_r2;
 					middle = new System.Drawing.Point(target.X, (int)middleY);
-					W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR;
+					W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SLTR;
 				}
 			}
 			else if(connectTop > p1.Y)
@@ -171,20 +171,20 @@ namespace TalroLin
 				source = pt_b;
 				target = pt_t2;
 				middle = new System.Drawing.Point(source.X, target.Y);
-				W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT;
+				W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SBTT;
 			}
 			else if(connectBottom < p1.Y)
 			{
 				source = pt_t;
 				target = pt_b2;
 				middle = new System.Drawing.Point(source.X, target.Y);
-				W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB;
+				W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STTB;
 			}
 			else
 			{
 				source = p1;
 				target = p2;
-				W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY;
+				W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STXY;
 			}
 			
 			// For the third type the route was built from the other end, so the ends are swapped
@@ -201,38 +201,38 @@ namespace TalroLin
 					
 					switch(W_3611dc7205cf483392a004d27087e9aa_W)
 					{
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR;
+						case A4ArrowType.SRTL:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SLTR;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB;
+						case A4ArrowType.SBTT:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STTB;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL;
+						case A4ArrowType.SLTR:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SRTL;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT;
+						case A4ArrowType.STTB:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SBTT;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY;
+						case A4ArrowType.STXY:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STXY;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STX:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STX;
+						case A4ArrowType.STX:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STX;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STY:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STY;
+						case A4ArrowType.STY:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STY;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTT:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTR;
+						case A4ArrowType.SRTT:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STTR;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTB:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTR;
+						case A4ArrowType.SRTB:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SBTR;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTT:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTL;
+						case A4ArrowType.SLTT:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.STTL;
 							break;
-						case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTB:
-							W_3611dc7205cf483392a004d27087e9aa_W = W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTL;
+						case A4ArrowType.SLTB:
+							W_3611dc7205cf483392a004d27087e9aa_W = A4ArrowType.SBTL;
 							break;
 					}
 					break;
@@ -292,11 +292,11 @@ namespace TalroLin
 			float slopeY = System.Math.Abs(p1.Y - p2.Y) / (System.Math.Abs(p2.X - p1.X) / w);
 			float slopeX = System.Math.Abs(p1.X - p2.X) / (System.Math.Abs(p2.Y - p1.Y) / w);
 			
-			W_a6f9ffe34dd542d0a327530c80aa9b1e_W localDirection = W_3611dc7205cf483392a004d27087e9aa_W;
+			A4ArrowType localDirection = W_3611dc7205cf483392a004d27087e9aa_W;
 			
 			switch(localDirection)
 			{
-				case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL:
+				case A4ArrowType.SRTL:
 					float x1 = p1.X;
 					float y1 = p1.Y;
 					while(x1 < p2.X)
@@ -314,7 +314,7 @@ namespace TalroLin
 						x1 += w;
 					}
 					break;
-				case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT:
+				case A4ArrowType.SBTT:
 					y1 = p1.Y;
 					x1 = p1.X;
 					
@@ -333,7 +333,7 @@ namespace TalroLin
 						y1 += w;
 					}
 					break;
-				case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR:
+				case A4ArrowType.SLTR:
 					x1 = p2.X;
 					y1 = p2.Y;
 					while(x1 < p1.X)
@@ -351,7 +351,7 @@ namespace TalroLin
 						x1 += w;
 					}
 					break;
-				case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB:
+				case A4ArrowType.STTB:
 					y1 = p2.Y;
 					x1 = p2.X;
 					
@@ -372,12 +372,12 @@ namespace TalroLin
 					break;
 				// For the straight-line direction a single square at the source is the whole hit
 				// area.
-				case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY:
+				case A4ArrowType.STXY:
 					x1 = p1.X;
 					y1 = p1.Y;
 					l.Add(new System.Drawing.RectangleF(x1 - w, y1 - w, w * 2, w * 2));
 					break;
-				case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STX:
+				case A4ArrowType.STX:
 					if(p1.Y < p2.Y)
 					{
 						l.Add(new System.Drawing.RectangleF(p1.X - w, p1.Y - w, w * 2, p2.Y - p1.Y));
@@ -387,7 +387,7 @@ namespace TalroLin
 						l.Add(new System.Drawing.RectangleF(p2.X - w, p2.Y - w, w * 2, p1.Y - p2.Y));
 					}
 					break;
-				case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STY:
+				case A4ArrowType.STY:
 					if(p1.X < p2.X)
 					{
 						l.Add(new System.Drawing.RectangleF(p1.X - w, p1.Y - w, p2.X - p1.X, w * 2));
@@ -591,11 +591,11 @@ namespace TalroLin
 			return new System.Drawing.Rectangle()
 			{
 				X = System.Math.Min(p2.X, p1.X)
-				+ width / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
+				+ width / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
 				Y = System.Math.Min(p2.Y, p1.Y)
-				+ height / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
-				Width = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
-				Height = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
+				+ height / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
+				Width = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
+				Height = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
 			};
 		}
 		
@@ -617,11 +617,11 @@ namespace TalroLin
 			return new System.Drawing.Rectangle()
 			{
 				X = System.Math.Min(p2.X, p3.X)
-				+ width / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
+				+ width / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2,
 				Y = System.Math.Min(p2.Y, p3.Y)
-				+ height / 2 - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
-				Width = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
-				Height = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
+				+ height / 2 - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2,
+				Width = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width,
+				Height = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height
 			};
 		}
 		
@@ -671,9 +671,9 @@ namespace TalroLin
 				W_9a698b2a397e4aae969fed47543a572b_W.Debug( W_3611dc7205cf483392a004d27087e9aa_W.ToString() );
 				switch(W_3611dc7205cf483392a004d27087e9aa_W)
 				{
-					case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT:
-					case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB:
-					case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STY:
+					case A4ArrowType.SBTT:
+					case A4ArrowType.STTB:
+					case A4ArrowType.STY:
 						y = System.Math.Min(p1.Y, p3.Y);
 						y += System.Math.Abs(p1.Y - p3.Y) / 2;
 						break;

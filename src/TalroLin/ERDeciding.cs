@@ -48,10 +48,10 @@ namespace TalroLin{
 
             Rectangle rect = new Rectangle();
 
-            rect.X = Points[0].X - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2;
-            rect.Y = Points[0].Y - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2;
-            rect.Width = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width;
-            rect.Height = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height;
+            rect.X = Points[0].X - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2;
+            rect.Y = Points[0].Y - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2;
+            rect.Width = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width;
+            rect.Height = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height;
 
             return rect;
         }
@@ -64,10 +64,10 @@ namespace TalroLin{
             Point[] Points = this.GetPoints();
 
             Rectangle rect = new Rectangle();
-            rect.X = Points[1].X - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2;
-            rect.Y = Points[1].Y - W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2;
-            rect.Width = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width;
-            rect.Height = W_24cd774275a641d68dd9d5cf198d1beb_W.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height;
+            rect.X = Points[1].X - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width / 2;
+            rect.Y = Points[1].Y - DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height / 2;
+            rect.Width = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Width;
+            rect.Height = DiagramStyles.W_ef7dd07af34246f787e170f5b7d4587e_WRectangleSize.Height;
             return rect;
         }
 
@@ -120,7 +120,7 @@ namespace TalroLin{
             float k2 = Math.Abs(SrcP.X - DesP.X) / (Math.Abs(DesP.Y - SrcP.Y) / dotWidth);
             
             switch (this.W_3611dc7205cf483392a004d27087e9aa_W) {
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SRTL: {
+                case A4ArrowType.SRTL: {
 
                     float x;
                     float y;
@@ -153,7 +153,7 @@ namespace TalroLin{
                     break;
                 }
 
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SBTT: {
+                case A4ArrowType.SBTT: {
 
                     float x;
                     float y;
@@ -181,7 +181,7 @@ namespace TalroLin{
                     break;
                 }
 
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.SLTR: {
+                case A4ArrowType.SLTR: {
 
                     float x;
                     float y;
@@ -210,7 +210,7 @@ namespace TalroLin{
                     }
                     break;
                 }
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STTB: {
+                case A4ArrowType.STTB: {
 
                     float x;
                     float y;
@@ -239,7 +239,7 @@ namespace TalroLin{
                 }
                 // Only one square at the source point is added, so only the area around the source
                 // hits.
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STXY: {
+                case A4ArrowType.STXY: {
 
                     float x;
                     float y;
@@ -259,7 +259,7 @@ namespace TalroLin{
                 // starting from whichever end point is higher. Its height is the plain distance
                 // between the ends, so the strip starts dotWidth above the upper end and stops
                 // dotWidth short of the lower end.
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STX: {
+                case A4ArrowType.STX: {
 
                     if (SrcP.Y < DesP.Y) {
                         rectMap.Add(new RectangleF(
@@ -281,7 +281,7 @@ namespace TalroLin{
                 // Horizontal line: a single strip of height 2 * dotWidth, starting from whichever
                 // end point is further left; its width is the distance between the ends, with no
                 // extra dotWidth added at the far end.
-                case W_a6f9ffe34dd542d0a327530c80aa9b1e_W.STY: {
+                case A4ArrowType.STY: {
 
                     if (SrcP.X < DesP.X) {
                         rectMap.Add(new RectangleF(

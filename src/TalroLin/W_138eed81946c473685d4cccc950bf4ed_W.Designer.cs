@@ -124,7 +124,7 @@ namespace TalroLin
             this.W_5a208e5ed1824e288ecde83047aa8300_W.CRLineColor = "DarkCyan";
             this.W_5a208e5ed1824e288ecde83047aa8300_W.DONT_DISASSEMBLE_MEa91f06ee63124a04a7e69e3ea184795cMELVODOR = "White";
             this.W_5a208e5ed1824e288ecde83047aa8300_W.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.W_5a208e5ed1824e288ecde83047aa8300_W.GridAlignmentKijyun = W_480773f2d05f45ffbfd3010445246d7d_W.LeftTop;
+            this.W_5a208e5ed1824e288ecde83047aa8300_W.GridAlignmentKijyun = AnchorPosition.LeftTop;
             this.W_5a208e5ed1824e288ecde83047aa8300_W.IsGridAlignment = false;
             this.W_5a208e5ed1824e288ecde83047aa8300_W.W_f26877a2d9124b4d8b30c4584dd503d4_W = false;
             this.W_5a208e5ed1824e288ecde83047aa8300_W.IsLock = false;

@@ -203,7 +203,7 @@ namespace TalroLin
                 try { this.tbGridAlignment.Checked = lobjDiagramRow.IsGridAlignment; }
                 catch (Exception ex) { this.tbGridAlignment.Checked = false; lobjDiagramRow.IsGridAlignment = false; lobjDiagramRow.GridAlignKijyun = 0; }
                 try { this.tbColumnReligion.Checked = lobjDiagramRow.IsShowCR; }
-                catch (Exception ex) { this.tbColumnReligion.Checked = false; lobjDiagramRow.IsShowCR = false; lobjDiagramRow.CRLineColor = ColorTranslator.ToHtml(W_24cd774275a641d68dd9d5cf198d1beb_W.W_934a073a5c104cf3ad1facfe953d9a8e_W.Color); }
+                catch (Exception ex) { this.tbColumnReligion.Checked = false; lobjDiagramRow.IsShowCR = false; lobjDiagramRow.CRLineColor = ColorTranslator.ToHtml(DiagramStyles.W_934a073a5c104cf3ad1facfe953d9a8e_W.Color); }
                 try
                 {
                     // A blank stored background falls back to white before it is parsed as an HTML
@@ -1125,7 +1125,7 @@ namespace TalroLin
                 lobjDiagramRow.IsGridAlignment = this.tbGridAlignment.Checked;
                 if (this.tbGridAlignment.Checked)
                 {
-                    W_be83967322284324bc773338c765eabe_W lfrmFEIGVCSNSO = new W_be83967322284324bc773338c765eabe_W((W_480773f2d05f45ffbfd3010445246d7d_W)
+                    W_be83967322284324bc773338c765eabe_W lfrmFEIGVCSNSO = new W_be83967322284324bc773338c765eabe_W((AnchorPosition)
                         lobjDiagramRow.GridAlignKijyun);
                     lfrmFEIGVCSNSO.ShowDialog();
                     if (lfrmFEIGVCSNSO.OptionFlag)

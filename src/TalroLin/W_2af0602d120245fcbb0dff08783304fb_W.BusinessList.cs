@@ -12,8 +12,8 @@ namespace TalroLin
             string strTemp = "";
             string strLinkString = "";
             string strTitle = "業務一覧";
-            W_a89352d341ed48499b3271bce00998e7_W objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
-            List<W_a89352d341ed48499b3271bce00998e7_W> lstDictionary = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            ETemplate objDictionary = new ETemplate();
+            List<ETemplate> lstDictionary = new List<ETemplate>();
             List<string> lstSyoGyomuRow = new List<string>();
             List<string> lstDaiGyomuRow = new List<string>();
             List<string> lstGyomuTan = new List<string>();
@@ -104,21 +104,21 @@ namespace TalroLin
 
                         // A fresh dictionary per detail row stops values of one row leaking into
                         // the next.
-                        objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
+                        objDictionary = new ETemplate();
                         objDictionary.AddParamXX(1, FormatHtmlText(tempDetail.GMGaiyo));
                         objDictionary.AddParamXX(2, FormatHtmlText(tempDetail.DesignID));
                         objDictionary.AddParamXX(3, FormatHtmlText(strChack));
                         objDictionary.AddParamXX(4, FormatHtmlText(strTantousha));
                         objDictionary.AddParamXX(5, FormatHtmlText(tempDetail.GMDescription));
                         objDictionary.AddParamXX(6, FormatHtmlText(tempDetail.GMBunRui));
-                        strDaiGyomuRow = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineSyo", objDictionary);
+                        strDaiGyomuRow = ESTemplateHelper.GetBodyTemplate("GyomuListLineSyo", objDictionary);
                         lstDaiGyomuRow.Add(strDaiGyomuRow);
                     }
                     // objCountDictionary and objDictionary are the same instance. The count set at
                     // key 1 and the link set at key 2 therefore both feed the template at line
                     // 114.
-                    objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
-                    W_a89352d341ed48499b3271bce00998e7_W objCountDictionary = objDictionary;
+                    objDictionary = new ETemplate();
+                    ETemplate objCountDictionary = objDictionary;
                     int intKey = 1;
                     int tempInt = tempRows.Length;
                     objCountDictionary.AddParamXX(intKey, FormatHtmlText(tempInt.ToString()));
@@ -138,7 +138,7 @@ namespace TalroLin
                             objDictionary.AddParamXX(2, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(tTRow.Text)));
                         }
 
-                        strSyoGyomuRow = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineTyu", objDictionary);
+                        strSyoGyomuRow = ESTemplateHelper.GetBodyTemplate("GyomuListLineTyu", objDictionary);
                         // The flow header is glued onto the first detail line only, so the flow
                         // cell appears once at the top of its group and the following lines carry
                         // just their detail columns.
@@ -166,19 +166,19 @@ namespace TalroLin
                             intGyomuCount += 1;
                             // The placeholder line uses empty values, so the flow header still has
                             // a row to sit on.
-                            objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
+                            objDictionary = new ETemplate();
                             objDictionary.AddParamXX(1, FormatHtmlText(""));
                             objDictionary.AddParamXX(2, FormatHtmlText(""));
                             objDictionary.AddParamXX(3, FormatHtmlText(""));
                             objDictionary.AddParamXX(4, FormatHtmlText(""));
                             objDictionary.AddParamXX(5, FormatHtmlText(""));
                             objDictionary.AddParamXX(6, FormatHtmlText(""));
-                            lstSyoGyomuRow.Add(strSyoGyomuRow + W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineSyo", objDictionary));
+                            lstSyoGyomuRow.Add(strSyoGyomuRow + ESTemplateHelper.GetBodyTemplate("GyomuListLineSyo", objDictionary));
                         }
                     }
                 }
                 //分類
-                objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
+                objDictionary = new ETemplate();
                 // intIndex here is the classification's number. The line numbering at line 176 is
                 // separate.
                 objDictionary.AddParamXX(1, intIndex.ToString());
@@ -188,7 +188,7 @@ namespace TalroLin
                 // As with flows, the classification header goes only onto the first of its lines.
                 if (lstSyoGyomuRow.Count > 0)
                 {
-                    strTemp = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineDai", objDictionary);
+                    strTemp = ESTemplateHelper.GetBodyTemplate("GyomuListLineDai", objDictionary);
                     blnFirstRow = true;
                     foreach (string tempSyoRow in lstSyoGyomuRow)
                     {
@@ -207,7 +207,7 @@ namespace TalroLin
                 {
                     // A classification with no matching flows still shows one line, built from a
                     // spacing template with the same number, count and name.
-                    strTemp = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLineSpace", objDictionary);
+                    strTemp = ESTemplateHelper.GetBodyTemplate("GyomuListLineSpace", objDictionary);
                     lstGyomuTan.Add(strTemp);
                 }
 
@@ -219,7 +219,7 @@ namespace TalroLin
             intIndex = 1;
             foreach (string tempRow in lstGyomuTan)
             {
-                objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
+                objDictionary = new ETemplate();
                 objDictionary.AddParamXX(1, intIndex.ToString());
                 // The already built line HTML is dropped in by a named placeholder, not by a
                 // numbered key.
@@ -228,10 +228,10 @@ namespace TalroLin
 
                 intIndex += 1;
             }
-            strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuListLine", lstDictionary);
+            strTitle = ESTemplateHelper.GetBodyTemplate("GyomuListLine", lstDictionary);
             // The rendered lines replace DETAILPARAM_EACHPAGE inside the outer page template.
-            strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuList").Replace(DETAILPARAM_EACHPAGE, strTitle);
-            CreateHtmlPage(pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.GyomuList), "業務一覧", htmlsystemfurumaiheader, "");
+            strTitle = ESTemplateHelper.GetBodyTemplate("GyomuList").Replace(DETAILPARAM_EACHPAGE, strTitle);
+            CreateHtmlPage(pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(ListTypeEnum.GyomuList), "業務一覧", htmlsystemfurumaiheader, "");
         
             // The caller gets one link per classification, in input order.
             return strLinkString;
@@ -244,7 +244,7 @@ namespace TalroLin
         private void W_070a2a407cb04f9993eefe8b7fb4f230_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow pobjGMSpecificRow)
         {
             string strTemp = "業務説明書出力";
-            W_a89352d341ed48499b3271bce00998e7_W objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate objDictionary = new ETemplate();
             W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificDetailRow[] objDetailRows = null;
             StringBuilder stbTemp = new StringBuilder();
             //基本部
@@ -274,8 +274,8 @@ namespace TalroLin
                     }
                     // This line template is then swapped into the page at DETAILPARAM_EACHPAGE by
                     // the call at line 236.
-                    strTemp = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuSpecificLine");
-                    objDictionary = new W_a89352d341ed48499b3271bce00998e7_W();
+                    strTemp = ESTemplateHelper.GetBodyTemplate("GyomuSpecificLine");
+                    objDictionary = new ETemplate();
                     objDictionary.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                     objDictionary.AddParamXX(2, FormatHtmlText(pobjGMSpecificRow.GyoMuID));
                     objDictionary.AddParamXX(3, FormatHtmlText(pobjGMSpecificRow.GyoMuMeiSyo));
@@ -289,7 +289,7 @@ namespace TalroLin
                     objDictionary.Add("#DETAILPARAM_EACHPAGE_Base#", stbTemp.ToString());
                     objDictionary.Add("#DETAILPARAM_EACHPAGE_Daitai#", stbTsuujou.ToString());
                     objDictionary.Add("#DETAILPARAM_EACHPAGE_Reigai#", stbReiGai.ToString());
-                    strTemp = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuSpecific", objDictionary).Replace(DETAILPARAM_EACHPAGE, strTemp);
+                    strTemp = ESTemplateHelper.GetBodyTemplate("GyomuSpecific", objDictionary).Replace(DETAILPARAM_EACHPAGE, strTemp);
                     CreateHtmlPage(pobjGMSpecificRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTemp, "#SYSTEMFURUMAI_NAVIGATOR#", "", "業務説明書出力", htmlemptyheader, "");
                 }
             }
@@ -398,14 +398,14 @@ namespace TalroLin
             }
             // Key order matters: columns 1 to 6 are both statuses, message, related item, timing
             // and user.
-            W_a89352d341ed48499b3271bce00998e7_W objTemp = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate objTemp = new ETemplate();
             objTemp.AddParamXX(1, FormatHtmlText(status1));
             objTemp.AddParamXX(2, FormatHtmlText(status2));
             objTemp.AddParamXX(3, FormatHtmlText(mssage));
             objTemp.AddParamXX(4, FormatHtmlText(rensaOrihamiName));
             objTemp.AddParamXX(5, FormatHtmlText(strChack));
             objTemp.AddParamXX(6, FormatHtmlText(strTantousha));
-            return W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuSpecificLine", objTemp);
+            return ESTemplateHelper.GetBodyTemplate("GyomuSpecificLine", objTemp);
         }
 
         /// <summary>
@@ -416,28 +416,28 @@ namespace TalroLin
         {
             string strTitle = "業務フロー一覧";
             int intIndex = 1;
-            List<W_a89352d341ed48499b3271bce00998e7_W> lstDictionary = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            List<ETemplate> lstDictionary = new List<ETemplate>();
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objFurumaiRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai)
             {
                 ShowProgress(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 //詳細
                 W_2669819b492b45258f17a8e3d4e8420b_W(objFurumaiRow);
                 //一覧
-                W_a89352d341ed48499b3271bce00998e7_W objTemp = new W_a89352d341ed48499b3271bce00998e7_W();
+                ETemplate objTemp = new ETemplate();
                 objTemp.AddParamXX(1, intIndex.ToString());
                 // The list entry links to the flow's own page by its file name.
                 objTemp.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
                 objTemp.AddParamXX(3, FormatHtmlText(objFurumaiRow.Description.ToString()));
                 lstDictionary.Add(objTemp);
 
-                objTemp = new W_a89352d341ed48499b3271bce00998e7_W();
+                objTemp = new ETemplate();
                 // This dictionary feeds the flow's own page, separate from the list entry added
                 // above.
                 objTemp.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                 objTemp.AddParamXX(2, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
                 objTemp.AddParamXX(3, FormatHtmlText(objFurumaiRow.Description));
                 objTemp.AddParamXX(4, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
-                List<W_a89352d341ed48499b3271bce00998e7_W> lstAccessoryRow = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+                List<ETemplate> lstAccessoryRow = new List<ETemplate>();
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] tempAccessoryRows = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(objFurumaiRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 // With no attachments, the line template is rendered with an empty list and the
                 // page shows an empty attachment table.
@@ -447,7 +447,7 @@ namespace TalroLin
                     int accessoryIndex = 1;
                     foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objAccessoriRow in tempAccessoryRows)
                     {
-                        W_a89352d341ed48499b3271bce00998e7_W objAccessoryTemp = new W_a89352d341ed48499b3271bce00998e7_W();
+                        ETemplate objAccessoryTemp = new ETemplate();
                         objAccessoryTemp.AddParamXX(1, accessoryIndex.ToString());
                         // Attachments open in a new window through the "_blank" target. Both the
                         // path and the name pass through the same conversion as other cell text.
@@ -458,17 +458,17 @@ namespace TalroLin
                     }
                 }
                 // strTitle is reused as a scratch string. Its starting value is never written out.
-                strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageFurumaiAccessoryLine", lstAccessoryRow);
-                strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageFurumai", objTemp).Replace(DETAILPARAM_EACHPAGE, strTitle);
+                strTitle = ESTemplateHelper.GetBodyTemplate("EachModelPageFurumaiAccessoryLine", lstAccessoryRow);
+                strTitle = ESTemplateHelper.GetBodyTemplate("EachModelPageFurumai", objTemp).Replace(DETAILPARAM_EACHPAGE, strTitle);
                 CreateHtmlPage(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", "", objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
                 // The list numbers follow the order of
                 // mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai.
                 intIndex += 1;
             }
 
-            strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuFlowListLine", lstDictionary);
-            strTitle = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuFlowList").Replace(DETAILPARAM_EACHPAGE, strTitle);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_0e62f60f2bee4a3ca0ea4d4f6b00533e_W, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.GyomuFlowList), "業務フロー一覧", htmlsystemfurumaiheader, "");
+            strTitle = ESTemplateHelper.GetBodyTemplate("GyomuFlowListLine", lstDictionary);
+            strTitle = ESTemplateHelper.GetBodyTemplate("GyomuFlowList").Replace(DETAILPARAM_EACHPAGE, strTitle);
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_0e62f60f2bee4a3ca0ea4d4f6b00533e_W, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(ListTypeEnum.GyomuFlowList), "業務フロー一覧", htmlsystemfurumaiheader, "");
         }
 
         /// <summary>

@@ -9,11 +9,11 @@ namespace TalroLin {
         /// empty header, columns and rows.
         /// </summary>
         void W_7901edc54ea741eea89c21d3285b9646_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow pOutputRow) {
-            System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> objLineList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
+            System.Collections.Generic.List<ETemplate> objLineList = new System.Collections.Generic.List<ETemplate>();
             W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objOwnerRow = null;
             System.Collections.Generic.List<int> intItemIdList = new System.Collections.Generic.List<int>();
             string strMapHTML = "";
-            W_a89352d341ed48499b3271bce00998e7_W objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate objLine = new ETemplate();
             System.Text.StringBuilder objMapHeaderHTML = new System.Text.StringBuilder();
             System.Text.StringBuilder objMapBoardItemHTML = new System.Text.StringBuilder();
             W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow[] objDetailRowList = W_9a698b2a397e4aae969fed47543a572b_W.W_7e892f17bd3f4da19098003d15bcb344_WByDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR(pOutputRow.DONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
@@ -62,7 +62,7 @@ namespace TalroLin {
                         }
                     }
                     if (objItemRowStoreList.Count > 0) {
-                        objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                        objLine = new ETemplate();
                         // Slot 1 carries the item count, which the template uses as the header
                         // span over this category's columns; for example 4 items give a header
                         // spanning 4 columns.
@@ -88,9 +88,9 @@ namespace TalroLin {
                             }
                         }
                         if (IsNoBorder) {
-                            objMapHeaderHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
+                            objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
                         } else {
-                            objMapHeaderHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailBunRuiList", objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
+                            objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate("EachCRUDDetailBunRuiList", objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
                         }
                         objMapBoardItemHTML.Append(W_89e5c741c8b14adcb81ff7f37bf3278b_W(objItemRowStoreList, IsNoBorder));
                         intGroupIndex++;
@@ -105,10 +105,10 @@ namespace TalroLin {
                     }
                 }
                 if (objItemRowStoreList.Count > 0) {
-                    objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                    objLine = new ETemplate();
                     objLine.AddParamXX(1, objItemRowStoreList.Count.ToString());
                     objLine.AddParamXX(2, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W));
-                    objMapHeaderHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), "#FFFFFF"));
+                    objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), "#FFFFFF"));
                     objMapBoardItemHTML.Append(W_89e5c741c8b14adcb81ff7f37bf3278b_W(objItemRowStoreList, true));
                 }
                 //マップで生成したCRUD出力サービスの名称・説明＋機能名称を出力
@@ -136,7 +136,7 @@ namespace TalroLin {
                     if (objObjectRow != null) {
                         objOwnerRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(objObjectRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                     }
-                    objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                    objLine = new ETemplate();
                     // Row numbers start at 1 and follow the order of the detail rows.
                     objLine.AddParamXX(1, (i + 1).ToString());
                     objLine.AddParamXX(2, FormatHtmlText(objOwnerRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
@@ -148,7 +148,7 @@ namespace TalroLin {
                 }
 
             }
-            objLine = new W_a89352d341ed48499b3271bce00998e7_W();
+            objLine = new ETemplate();
             objLine.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
             objLine.AddParamXX(2, FormatHtmlText(pOutputRow.Name));
             objLine.AddParamXX(3, FormatHtmlText(pOutputRow.Description));
@@ -160,8 +160,8 @@ namespace TalroLin {
             // The per-function rows are rendered first and then placed into the page template at
             // DETAILPARAM_EACHPAGE, so that placeholder must appear in the "EachCRUDDetail"
             // template.
-            strMapHTML = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLine", objLineList);
-            strMapHTML = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetail", objLine).Replace(DETAILPARAM_EACHPAGE, strMapHTML);
+            strMapHTML = ESTemplateHelper.GetBodyTemplate("EachCRUDDetailLine", objLineList);
+            strMapHTML = ESTemplateHelper.GetBodyTemplate("EachCRUDDetail", objLine).Replace(DETAILPARAM_EACHPAGE, strMapHTML);
             CreateHtmlPage(pOutputRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strMapHTML, "#DATAMODELLING_NAVIGATOR#", "", pOutputRow.Name, htmlemptyheader, "");
         }
         /// <summary>
@@ -171,7 +171,7 @@ namespace TalroLin {
         /// </summary>
         private static string Get未登録CRUDCellHTML(List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> pobjItemRowList, W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow pDetailRow) {
             string strCellHTML = "";
-            W_a89352d341ed48499b3271bce00998e7_W objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate objCellLine = new ETemplate();
             System.Text.StringBuilder objCellLineHTML = new System.Text.StringBuilder();
             W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pDetailRow.GyoMuObjID);
             List<W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W> objCrudListSort = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W>(objCrudList);
@@ -223,23 +223,23 @@ namespace TalroLin {
                     objCrudHTML.Append(" </table>");
                     strCellHTML = objCrudHTML.ToString();
                 }
-                objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                objCellLine = new ETemplate();
                 objCellLine.AddParamXX(1, strCellHTML);
                 // The last cell uses the borderless template so the row ends without a trailing
                 // right border, matching the column headers.
                 if (intIndex == pobjItemRowList.Count - 1) {
-                    objCellLineHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLineCellNoBorder", objCellLine));
+                    objCellLineHTML.Append(ESTemplateHelper.GetBodyTemplate("EachCRUDDetailLineCellNoBorder", objCellLine));
                 } else {
-                    objCellLineHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
+                    objCellLineHTML.Append(ESTemplateHelper.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
                 }
                 intIndex++;
             }
             // With no items at all, a single filler cell is emitted so the row still renders a
             // cell.
             if (pobjItemRowList.Count == 0) {
-                objCellLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                objCellLine = new ETemplate();
                 objCellLine.AddParamXX(1, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
-                objCellLineHTML.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
+                objCellLineHTML.Append(ESTemplateHelper.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
             }
             return objCellLineHTML.ToString();
         }

@@ -7,7 +7,7 @@ namespace TalroLin
         /// domain, column name, group, data type, the next row field, mandatory, unique, auto
         /// identity, default value and description. The slot numbers must match the row template.
         /// </summary>
-        private W_a89352d341ed48499b3271bce00998e7_W GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRowContent(int rowNumber,W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow)
+        private ETemplate GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRowContent(int rowNumber,W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow)
         {
             // Fallback text stays in place when the group lookup returns null, so a column with an
             // unknown group still gets a group cell.
@@ -24,7 +24,7 @@ namespace TalroLin
             if (dataTypeRow!=null) {
                 dataTypeName = dataTypeRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
             }
-            W_a89352d341ed48499b3271bce00998e7_W content = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate content = new ETemplate();
             content.AddParamXX(1,rowNumber.ToString());
             content.AddParamXX(2,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DomainName));
             content.AddParamXX(3,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.ColumnName));
@@ -65,14 +65,14 @@ namespace TalroLin
         {
             string body = "ER図一覧";
             int modelNumber = 1;
-            System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> listLines = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
+            System.Collections.Generic.List<ETemplate> listLines = new System.Collections.Generic.List<ETemplate>();
             // For each model, the diagram image is saved before its page is written, so the page's
             // image reference resolves to a file that exists.
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow modelRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_DataModel)
             {
                 ShowProgress(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 W_2669819b492b45258f17a8e3d4e8420b_W(modelRow);
-                W_a89352d341ed48499b3271bce00998e7_W line = new W_a89352d341ed48499b3271bce00998e7_W();
+                ETemplate line = new ETemplate();
                 // Numbering starts at 1 and follows the order of the model rows: the first model
                 // is 1, the second is 2, and so on.
                 line.AddParamXX(1,modelNumber.ToString());
@@ -81,17 +81,17 @@ namespace TalroLin
                 listLines.Add(line);
                 // A fresh row object is built for the model page; the list row above is already
                 // stored in listLines, so reusing it would overwrite that entry's columns.
-                line = new W_a89352d341ed48499b3271bce00998e7_W();
+                line = new ETemplate();
                 line.AddParamXX(1,FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                 line.AddParamXX(2,FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
                 line.AddParamXX(3,FormatHtmlText(modelRow.Description));
                 line.AddParamXX(4,FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
-                System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> accessoryLines = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
+                System.Collections.Generic.List<ETemplate> accessoryLines = new System.Collections.Generic.List<ETemplate>();
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] accessoryRows = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(modelRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 if (accessoryRows.Length>0) {
                     int accessoryNumber = 1;
                     foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow accessoryRow in accessoryRows) {
-                        W_a89352d341ed48499b3271bce00998e7_W accessoryLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                        ETemplate accessoryLine = new ETemplate();
                         // Attachment numbers restart at 1 for each model.
                         accessoryLine.AddParamXX(1,accessoryNumber.ToString());
                         // Attachment links open in a new window through the _blank target.
@@ -104,19 +104,19 @@ namespace TalroLin
                 // The accessory fragment is rendered first because it is inserted into the model
                 // page body below; an empty accessory list still goes through the template, so a
                 // model with no attachments gets an empty section, not a missing one.
-                body = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageAccessoryLine", accessoryLines);
+                body = ESTemplateHelper.GetBodyTemplate("EachModelPageAccessoryLine", accessoryLines);
                 // The accessory block is placed where DETAILPARAM_EACHPAGE appears in the model
                 // page template; that template must contain the marker, or the attachment list
                 // silently drops out.
-                body = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPage", line).Replace(DETAILPARAM_EACHPAGE, body);
+                body = ESTemplateHelper.GetBodyTemplate("EachModelPage", line).Replace(DETAILPARAM_EACHPAGE, body);
                 CreateHtmlPage(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, body, "#DATAMODELLING_NAVIGATOR#", "", modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
                 modelNumber++;
             }
-            body = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ERListLine", listLines);
-            body = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ERList").Replace(DETAILPARAM_EACHPAGE, body);
+            body = ESTemplateHelper.GetBodyTemplate("ERListLine", listLines);
+            body = ESTemplateHelper.GetBodyTemplate("ERList").Replace(DETAILPARAM_EACHPAGE, body);
             // The list page gets a navigator from the ERModelList entry, and its title is the same
             // heading text that the list body starts with.
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_657c0cd334794a29b85ffac78d4a0096_W, body, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.ERModelList), "ER図一覧", "", "");
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_657c0cd334794a29b85ffac78d4a0096_W, body, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.ERModelList), "ER図一覧", "", "");
         }
     }
 }

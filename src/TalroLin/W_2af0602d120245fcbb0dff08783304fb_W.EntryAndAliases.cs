@@ -34,7 +34,7 @@ namespace TalroLin
         private string CombovertorFilenameSaveDir(string pstrImageID) { return GetImagePath(pstrImageID); }
         private DownloadFolderSturct mobjW_2d5da98660ee4316af1d2674eeaf9c4f_W { get { return mobjDownloadFolderSturct; } }
 
-        private string GamenTree(W_dab381ad59d2485cacbe95303b795fb8_W pNavigatorType, string pstrGamenLayoutFileName, string pstrGamenIOItemFileName, string pstrGamenActionFileName) { return GetGamenDetailNavigator(pNavigatorType, pstrGamenLayoutFileName, pstrGamenIOItemFileName, pstrGamenActionFileName); }
+        private string GamenTree(ListTypeEnum pNavigatorType, string pstrGamenLayoutFileName, string pstrGamenIOItemFileName, string pstrGamenActionFileName) { return GetGamenDetailNavigator(pNavigatorType, pstrGamenLayoutFileName, pstrGamenIOItemFileName, pstrGamenActionFileName); }
 
         private void CreateCRUDDetail(W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow pOutputRow) { W_7901edc54ea741eea89c21d3285b9646_W(pOutputRow); }
 

@@ -17,11 +17,11 @@ namespace TalroLin
             // Builds one template block per entity, with the entity name stacked one character per
             // line. For example, the name "ABC" becomes "A<br/>B<br/>C".
             StringBuilder builder = new StringBuilder();
-            W_a89352d341ed48499b3271bce00998e7_W ClassMasterItem = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate ClassMasterItem = new ETemplate();
             int rowcnt = 0;
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow DT in entityRows)
             {
-                ClassMasterItem = new W_a89352d341ed48499b3271bce00998e7_W();
+                ClassMasterItem = new ETemplate();
                 string aaaname = "";
                 // Every character except the last is followed by a line break, so the stacked name
                 // never ends with a trailing "<br/>".
@@ -44,11 +44,11 @@ namespace TalroLin
                 if (rowcnt == entityRows.Count - 1 && useLastRowTemplate != false)
                 {
                     //末尾の行である場合
-                    builder.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduJSU8/yfUSeh8P5Ccq5atxfxJkY+0dxdNQ=="), ClassMasterItem));
+                    builder.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduJSU8/yfUSeh8P5Ccq5atxfxJkY+0dxdNQ=="), ClassMasterItem));
                 }
                 else
                 {
-                    builder.Append(W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduLjCmUTCMLqhvC5pA/ifhJk="), ClassMasterItem));
+                    builder.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduLjCmUTCMLqhvC5pA/ifhJk="), ClassMasterItem));
                 }
                 // The counter must advance after the template choice, or the last-row test would
                 // fire one row early.
@@ -62,7 +62,7 @@ namespace TalroLin
         {
             // Collects one summary row per code for the code-master list page, which is written
             // after the loop.
-            List<W_a89352d341ed48499b3271bce00998e7_W> ClassMasterList = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            List<ETemplate> ClassMasterList = new List<ETemplate>();
 
             // List numbering on the code-master page is one-based and runs across all codes.
             int rowcnt = 1;
@@ -71,7 +71,7 @@ namespace TalroLin
                 //コードのリストから各コードページ作成
                 ShowProgress(DT.Name);
                 //部品生成
-                W_a89352d341ed48499b3271bce00998e7_W classlist = new W_a89352d341ed48499b3271bce00998e7_W();
+                ETemplate classlist = new ETemplate();
                 classlist.AddParamXX(1, rowcnt.ToString());
                 classlist.AddParamXX(2,
                     W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(DT.Name)));
@@ -83,13 +83,13 @@ namespace TalroLin
                 {
                     // Detail numbering restarts at 1 for each code page.
                     int DetailKouDepth1_Row = 1;
-                    List<W_a89352d341ed48499b3271bce00998e7_W> NestDetailOfClassList = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+                    List<ETemplate> NestDetailOfClassList = new List<ETemplate>();
                     // The code values belonging to this code become the detail rows of its own
                     // page.
                     W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow[] Classdt = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRows(DT.MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
                     foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow parentdt in Classdt)
                     {
-                        classlist = new W_a89352d341ed48499b3271bce00998e7_W();
+                        classlist = new ETemplate();
                         classlist.AddParamXX(1, DetailKouDepth1_Row.ToString());
                         classlist.AddParamXX(2, FormatHtmlText(parentdt.Name));
                         classlist.AddParamXX(3, FormatHtmlText(parentdt.Description));
@@ -99,7 +99,7 @@ namespace TalroLin
                     }
 
                     //１つ目のTableRow
-                    classlist = new W_a89352d341ed48499b3271bce00998e7_W();
+                    classlist = new ETemplate();
                     classlist.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                     classlist.AddParamXX(2, FormatHtmlText(DT.Name));
                     classlist.AddParamXX(3, FormatHtmlText(DT.Description));
@@ -107,8 +107,8 @@ namespace TalroLin
                     // The line rows are rendered first. The result then replaces the
                     // DETAILPARAM_EACHPAGE placeholder inside the outer "EachCodeDetail" template.
                     // Swapping these two steps would leave the placeholder unfilled.
-                    string bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCodeDetailLine", NestDetailOfClassList);
-                    bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachCodeDetail", classlist).Replace(DETAILPARAM_EACHPAGE, bodystr);
+                    string bodystr = ESTemplateHelper.GetBodyTemplate("EachCodeDetailLine", NestDetailOfClassList);
+                    bodystr = ESTemplateHelper.GetBodyTemplate("EachCodeDetail", classlist).Replace(DETAILPARAM_EACHPAGE, bodystr);
                     // Each code page is written under the code's own name, with an empty header
                     // argument.
                     CreateHtmlPage(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#", "", DT.Name, htmlemptyheader, "");
@@ -116,14 +116,14 @@ namespace TalroLin
             }           
             // The master list is built only after every code page has been written, using the same
             // line-then-placeholder pattern.
-            string bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("CodeMasterListLine", ClassMasterList);
-            bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("CodeMasterList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_924cf18a587e40239542261e087e2601_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.CodeMasterList), "コードマスタ", "", "");
+            string bodystr1 = ESTemplateHelper.GetBodyTemplate("CodeMasterListLine", ClassMasterList);
+            bodystr1 = ESTemplateHelper.GetBodyTemplate("CodeMasterList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_924cf18a587e40239542261e087e2601_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.CodeMasterList), "コードマスタ", "", "");
         }
         /// <summary>種別一覧の生成</summary>
         private void CreateSyubetsuList()
         {
-            List<W_a89352d341ed48499b3271bce00998e7_W> syubetsulist = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            List<ETemplate> syubetsulist = new List<ETemplate>();
 
             // Gathers the ids of every listed category. The unclassified row uses them to pick
             // entities that fall outside all of them.
@@ -138,27 +138,27 @@ namespace TalroLin
                     ShowProgress(DT.Name); 
                     // Passing a row and a null id list makes the helper build a page for that
                     // category.
-                    W_a89352d341ed48499b3271bce00998e7_W syubetsulistobj = W_33392fe42b4341ee8e72c308a488eac2_W(rowcnt, DT, null);
+                    ETemplate syubetsulistobj = W_33392fe42b4341ee8e72c308a488eac2_W(rowcnt, DT, null);
                     syubetsulist.Add(syubetsulistobj);
                     rowcnt += 1;
                     mascata.Add(DT.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
                 }
                 //種別リストページ生成
-                W_a89352d341ed48499b3271bce00998e7_W syubetsulistobj1 = W_33392fe42b4341ee8e72c308a488eac2_W(rowcnt, null, mascata);
+                ETemplate syubetsulistobj1 = W_33392fe42b4341ee8e72c308a488eac2_W(rowcnt, null, mascata);
                 syubetsulist.Add(syubetsulistobj1);
             }
-            string bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("SyubetsuListLine", syubetsulist);
-            bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("SyubetsuList").Replace(DETAILPARAM_EACHPAGE, bodystr);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_ed84d78f270b4aa39e44ae9821e3be21_W, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), "種別一覧");
+            string bodystr = ESTemplateHelper.GetBodyTemplate("SyubetsuListLine", syubetsulist);
+            bodystr = ESTemplateHelper.GetBodyTemplate("SyubetsuList").Replace(DETAILPARAM_EACHPAGE, bodystr);
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_ed84d78f270b4aa39e44ae9821e3be21_W, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.SyubetsuList), "種別一覧");
         }
         /// <summary>種別のHTML生成</summary>
-        private W_a89352d341ed48499b3271bce00998e7_W W_33392fe42b4341ee8e72c308a488eac2_W(
+        private ETemplate W_33392fe42b4341ee8e72c308a488eac2_W(
             int rowNumber, W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow, List<int> classifiedIds)
         {
             // Returns the category-list row for one category, and writes that category's own page
             // as a side effect.
-            List<W_a89352d341ed48499b3271bce00998e7_W> List = new List<W_a89352d341ed48499b3271bce00998e7_W>();
-            W_a89352d341ed48499b3271bce00998e7_W ClassMasterItem = new W_a89352d341ed48499b3271bce00998e7_W();
+            List<ETemplate> List = new List<ETemplate>();
+            ETemplate ClassMasterItem = new ETemplate();
             int rowcnt = 1;
             //未分類IDのみの設定
             string titlename = "";
@@ -215,23 +215,23 @@ namespace TalroLin
                     rowcnt += 1;
                 }
             }
-            string bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachSyubetsuTableListLine", List);
-            bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachSyubetsuTableList").Replace(DETAILPARAM_EACHPAGE, bodystr);
+            string bodystr = ESTemplateHelper.GetBodyTemplate("EachSyubetsuTableListLine", List);
+            bodystr = ESTemplateHelper.GetBodyTemplate("EachSyubetsuTableList").Replace(DETAILPARAM_EACHPAGE, bodystr);
             // A real category page is named after the category. The unclassified page uses the
             // fixed unclassified page name and title.
             if (objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow != null)
             {
                 CreateHtmlPage(objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#",
-                    DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.Name);
+                    DataModelingNavigator(ListTypeEnum.SyubetsuList), objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.Name);
             }
             else
             {
                 CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_9428d84bdd6943688f895517c214c072_W, bodystr, "#DATAMODELLING_NAVIGATOR#",
-                    DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.SyubetsuList), "種別ﾘｽﾄ未分類");
+                    DataModelingNavigator(ListTypeEnum.SyubetsuList), "種別ﾘｽﾄ未分類");
             }
             
             //種別一覧のエンティティ一覧行の部品生成
-            ClassMasterItem = new W_a89352d341ed48499b3271bce00998e7_W();
+            ClassMasterItem = new ETemplate();
             ClassMasterItem.AddParamXX(1, rowNumber.ToString());
             ClassMasterItem.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(syubetsuhtmlname, FormatHtmlText(titlename)));
             ClassMasterItem.AddParamXX(3, FormatHtmlText(sb.ToString()));
@@ -239,10 +239,10 @@ namespace TalroLin
             return ClassMasterItem;
         }
         /// <summary>種別から含まれるエンティティ</summary>
-        private W_a89352d341ed48499b3271bce00998e7_W W_e0af520c2ced46a0b17583ff1b09748b_W(int 
+        private ETemplate W_e0af520c2ced46a0b17583ff1b09748b_W(int 
             pintRowNumber,string syubetsuName, W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow)
         {
-            W_a89352d341ed48499b3271bce00998e7_W ClassMasterItem = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate ClassMasterItem = new ETemplate();
             ClassMasterItem.AddParamXX(1, pintRowNumber.ToString());
             ClassMasterItem.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR,FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.EntityName)));
             ClassMasterItem.AddParamXX(3, FormatHtmlText(syubetsuName));
@@ -258,11 +258,11 @@ namespace TalroLin
         /// </summary>
         private void CreateDomainList()
         {
-            List<W_a89352d341ed48499b3271bce00998e7_W> DomainList = new List<W_a89352d341ed48499b3271bce00998e7_W>();
-            List<W_a89352d341ed48499b3271bce00998e7_W> EachGroupDomainList = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            List<ETemplate> DomainList = new List<ETemplate>();
+            List<ETemplate> EachGroupDomainList = new List<ETemplate>();
 
             // The initial instance is replaced on every iteration.
-            W_a89352d341ed48499b3271bce00998e7_W classlist = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate classlist = new ETemplate();
             // colno is never reset, so domain numbering is continuous across groups and on into
             // the unclassified domains.
             int colno = 1;
@@ -275,7 +275,7 @@ namespace TalroLin
             {
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow groupRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)drow;
                 // A fresh list per group, so each group page shows only its own domains.
-                EachGroupDomainList = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+                EachGroupDomainList = new List<ETemplate>();
                 //ドメインの数だけページ作成
                 dommasterdt =
                     (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select(
@@ -291,11 +291,11 @@ namespace TalroLin
                     EachGroupDomainList.Add(classlist);
                     colno += 1;
                 }
-                string bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("DomainListLine", EachGroupDomainList);
-                bodystr = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("DomainList").Replace(DETAILPARAM_EACHPAGE, bodystr);
+                string bodystr = ESTemplateHelper.GetBodyTemplate("DomainListLine", EachGroupDomainList);
+                bodystr = ESTemplateHelper.GetBodyTemplate("DomainList").Replace(DETAILPARAM_EACHPAGE, bodystr);
                 // Each group page is written under the group's own page name and titled with the
                 // group name.
-                CreateHtmlPage(groupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.DomainList), groupRow.Name);
+                CreateHtmlPage(groupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.DomainList), groupRow.Name);
             }
             //未分類IDのみの設定
             if (mascata.Count == 0)
@@ -317,9 +317,9 @@ namespace TalroLin
 
             // The overall list is built after all groups, so its rows follow group Sort order,
             // with unclassified domains at the end.
-            string bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("DomainListLine", DomainList);
-            bodystr1 = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("DomainList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_82e637935e33461db15ef662a814bce9_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.DomainList), "ﾄﾞﾒｲﾝ一覧");
+            string bodystr1 = ESTemplateHelper.GetBodyTemplate("DomainListLine", DomainList);
+            bodystr1 = ESTemplateHelper.GetBodyTemplate("DomainList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_82e637935e33461db15ef662a814bce9_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.DomainList), "ﾄﾞﾒｲﾝ一覧");
         }
 
         #endregion

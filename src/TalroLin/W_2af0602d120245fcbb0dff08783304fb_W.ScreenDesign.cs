@@ -19,7 +19,7 @@ namespace TalroLin
         /// <param name="pintPageIndex"></param>
         /// <param name="strReportGroupName"></param>
         /// <returns></returns>
-        private W_a89352d341ed48499b3271bce00998e7_W CreateReportListLine
+        private ETemplate CreateReportListLine
             (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow pobjTDesignReportRow, int pintPageIndex, string strReportGroupName)
         {
             //モデルの帳票Rowsを登録する
@@ -30,7 +30,7 @@ namespace TalroLin
             // 5 another form value, 6 the business name, 7 the business ID, 8 the description.
             // Every value except the number and the link goes through
             // FormatHtmlText before it goes into the HTML.
-            W_a89352d341ed48499b3271bce00998e7_W objReportListLine = new W_a89352d341ed48499b3271bce00998e7_W();
+            ETemplate objReportListLine = new ETemplate();
             objReportListLine.AddParamXX(1, pintPageIndex.ToString());
             // The link opens in a new window through "_blank".
             objReportListLine.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(pobjTDesignReportRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
@@ -63,9 +63,9 @@ namespace TalroLin
             string strReportListLines = "";
             string strReportLinks = "";
 
-            List<W_a89352d341ed48499b3271bce00998e7_W> listReportListLine = new List<W_a89352d341ed48499b3271bce00998e7_W>();
-            List<W_a89352d341ed48499b3271bce00998e7_W> listReportListLineAllInOne = new List<W_a89352d341ed48499b3271bce00998e7_W>();
-            List<W_a89352d341ed48499b3271bce00998e7_W> listReportBunRuiListLine = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            List<ETemplate> listReportListLine = new List<ETemplate>();
+            List<ETemplate> listReportListLineAllInOne = new List<ETemplate>();
+            List<ETemplate> listReportBunRuiListLine = new List<ETemplate>();
             List<int> listOutputedReportGroup = new List<int>();
             
             //表記順
@@ -94,7 +94,7 @@ namespace TalroLin
                 // These are reset for each group, so each group page numbers its rows from 1 and
                 // links only its own forms. For example, groups of 3 and 2 forms give rows 1–3 and
                 // 1–2.
-                listReportListLine = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+                listReportListLine = new List<ETemplate>();
                 pageIndex4List = 1;
                 strReportLinks = "";
 
@@ -147,7 +147,7 @@ namespace TalroLin
             // The ungrouped forms are always written, even when none are found. They use a null
             // group and the shared ungrouped name, and take the next serialNo after the last
             // group.
-            listReportListLine = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            listReportListLine = new List<ETemplate>();
             
             
             pageIndex4List = 1;
@@ -179,28 +179,28 @@ namespace TalroLin
 
             //ReportListAllInOne.html作成
             //帳票一覧ページの中身を作る
-            strReportListLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ReportListLine", listReportListLineAllInOne);
+            strReportListLines = ESTemplateHelper.GetBodyTemplate("ReportListLine", listReportListLineAllInOne);
             // The rows fill DETAILPARAM_EACHPAGE, and the marker is swapped for the combined page
             // name so the page can link to it.
-            strReportListLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ReportList").Replace(DETAILPARAM_EACHPAGE, strReportListLines)
+            strReportListLines = ESTemplateHelper.GetBodyTemplate("ReportList").Replace(DETAILPARAM_EACHPAGE, strReportListLines)
                 .Replace("#ES_REPORTLIST_ALLINONE#", W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne);//ReportListAllInOnepage
 
             //帳票ﾘｽﾄを出力する
             CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
-                    GetGamenDesignSubNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.ReportList),
+                    GetGamenDesignSubNavigator(ListTypeEnum.ReportList),
                     "帳票ﾘｽﾄAllInOne", htmlgamendesignheader, "");
 
             //ReportBunruiList.html作成
             //帳票一覧ページの中身を作る
-            strReportListLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ReportBunruiListLine", listReportBunRuiListLine);
+            strReportListLines = ESTemplateHelper.GetBodyTemplate("ReportBunruiListLine", listReportBunRuiListLine);
             // The overview page uses the same marker replacement as the combined list, so it also
             // links to the combined page.
-            strReportListLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("ReportBunruiList").Replace(DETAILPARAM_EACHPAGE, strReportListLines)
+            strReportListLines = ESTemplateHelper.GetBodyTemplate("ReportBunruiList").Replace(DETAILPARAM_EACHPAGE, strReportListLines)
                 .Replace("#ES_REPORTLIST_ALLINONE#", W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne);//ReportListAllInOnepage
 
             //帳票ﾘｽﾄを出力する
             CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportBunRuiList, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
-                    GetGamenDesignSubNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.ReportList),
+                    GetGamenDesignSubNavigator(ListTypeEnum.ReportList),
                     "帳票ﾘｽﾄAllInOne", htmlgamendesignheader, "");
         }
 
@@ -215,7 +215,7 @@ namespace TalroLin
 
             int pageIndex4List = 1;
 
-            List<W_a89352d341ed48499b3271bce00998e7_W> GamenFlowListLine = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+            List<ETemplate> GamenFlowListLine = new List<ETemplate>();
 
             // Each diagram row makes two things: a line in the diagram list and a page of its own.
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow gamenRow in this.mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlow)
@@ -228,7 +228,7 @@ namespace TalroLin
                 
                 //GamenLineを一行出力する
                 //画面遷移一覧ページの一行の作成
-                W_a89352d341ed48499b3271bce00998e7_W objGamenFlowListLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                ETemplate objGamenFlowListLine = new ETemplate();
                 // The list numbers diagrams from 1 in the order of the collection. Unlike the
                 // report links, this link has no "_blank" target.
                 objGamenFlowListLine.AddParamXX(1, pageIndex4List.ToString());
@@ -238,7 +238,7 @@ namespace TalroLin
                 GamenFlowListLine.Add(objGamenFlowListLine);
 
                 //GamenFlowの一行分を出力する
-                objGamenFlowListLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                objGamenFlowListLine = new ETemplate();
                 // This reuses the variable for the single-row data of the diagram's own page. The
                 // line already added to the list is kept as it was.
                 objGamenFlowListLine.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
@@ -249,7 +249,7 @@ namespace TalroLin
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc =
                     W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(gamenRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
 
-                List<W_a89352d341ed48499b3271bce00998e7_W> GamenFlowLineAccessoryLine = new List<W_a89352d341ed48499b3271bce00998e7_W>();
+                List<ETemplate> GamenFlowLineAccessoryLine = new List<ETemplate>();
                 // Attachment numbers start at 1 for each diagram. A diagram with no attachments
                 // passes an empty list, so its attachment section is rendered with no rows.
                 if (objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc.Length > 0)
@@ -258,7 +258,7 @@ namespace TalroLin
                     
                     foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objGamenFlowLineAccessoryRow in objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc)
                     {
-                        W_a89352d341ed48499b3271bce00998e7_W objGamenFlowLineAccessoryLine = new W_a89352d341ed48499b3271bce00998e7_W();
+                        ETemplate objGamenFlowLineAccessoryLine = new ETemplate();
                         objGamenFlowLineAccessoryLine.AddParamXX(1, accNo.ToString());
                         // Both the URL path and the name are passed through
                         // FormatHtmlText before the link is built, and the
@@ -274,9 +274,9 @@ namespace TalroLin
 
 
                 //画面遷移図ﾍﾟｰｼﾞの中身を作る
-                strLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageGamenFlowAccessoryLine", GamenFlowLineAccessoryLine);
+                strLines = ESTemplateHelper.GetBodyTemplate("EachModelPageGamenFlowAccessoryLine", GamenFlowLineAccessoryLine);
                 //ボディ部分に画面一覧を張り付けテンプレートから画面遷移図ﾍﾟｰｼﾞを作る
-                strLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachModelPageGamenFlow", objGamenFlowListLine).Replace(DETAILPARAM_EACHPAGE, strLines);
+                strLines = ESTemplateHelper.GetBodyTemplate("EachModelPageGamenFlow", objGamenFlowListLine).Replace(DETAILPARAM_EACHPAGE, strLines);
 
                 //個別機能画面遷移図を出力する
                 CreateHtmlPage(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, strLines, "#GAMENDESIGN_NAVIGATOR#", "", gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, htmlemptyheader, "");
@@ -288,15 +288,15 @@ namespace TalroLin
 
 
             //画面遷移一覧ページの中身を作る
-            strLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GamenFlowListLine", GamenFlowListLine);
+            strLines = ESTemplateHelper.GetBodyTemplate("GamenFlowListLine", GamenFlowListLine);
             // The diagram list is written after every diagram page, using the rows gathered in the
             // loop.
-            strLines = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GamenFlowList").Replace(DETAILPARAM_EACHPAGE, strLines);
+            strLines = ESTemplateHelper.GetBodyTemplate("GamenFlowList").Replace(DETAILPARAM_EACHPAGE, strLines);
 
 
             //画面遷移図ﾘｽﾄを出力する
             CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_GamenFlowList, strLines, "#GAMENDESIGN_NAVIGATOR#"
-                    , GetGamenDesignSubNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.GamenFlowList), strPageNameTitle, htmlgamendesignheader, "");
+                    , GetGamenDesignSubNavigator(ListTypeEnum.GamenFlowList), strPageNameTitle, htmlgamendesignheader, "");
         }
         #endregion
 
@@ -308,7 +308,7 @@ namespace TalroLin
         /// <param name="pstrGamenIOItemFileName"></param>
         /// <param name="pstrGamenActionFileName"></param>
         /// <returns></returns>
-        private string GetGamenDetailNavigator(W_dab381ad59d2485cacbe95303b795fb8_W pNavigatorType
+        private string GetGamenDetailNavigator(ListTypeEnum pNavigatorType
             , string pstrGamenLayoutFileName
             , string pstrGamenIOItemFileName
             , string pstrGamenActionFileName)
@@ -331,7 +331,7 @@ namespace TalroLin
             // closing cell are output.
             switch (pNavigatorType)
             {
-                case W_dab381ad59d2485cacbe95303b795fb8_W.GamenLayout:
+                case ListTypeEnum.GamenLayout:
                     // The same suffix is added to every file name, so the three parameters must be
                     // base names that do not already have it.
                     DivBody.NaviLine
@@ -341,7 +341,7 @@ namespace TalroLin
                     DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
-                case W_dab381ad59d2485cacbe95303b795fb8_W.GamenIOItem:
+                case ListTypeEnum.GamenIOItem:
                     DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
                     DivBody.NaviLine
@@ -349,7 +349,7 @@ namespace TalroLin
                     DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
-                case W_dab381ad59d2485cacbe95303b795fb8_W.GamenAction:
+                case ListTypeEnum.GamenAction:
                     DivBody.NaviLine
                             ("", "menubarnormal", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
                     DivBody.NaviLine

@@ -14,9 +14,9 @@ namespace TalroLin {
         private void CreateTableList()
         {
             String tString = "";
-            System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> aList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
-            System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> awList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
-            W_a89352d341ed48499b3271bce00998e7_W addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
+            System.Collections.Generic.List<ETemplate> aList = new System.Collections.Generic.List<ETemplate>();
+            System.Collections.Generic.List<ETemplate> awList = new System.Collections.Generic.List<ETemplate>();
+            ETemplate addNewRow = new ETemplate();
 
             // Row counter for the table list. It counts from 1 in table order. It is reset to 1
             // for each table's columns and again for its function rows, so the numbers always
@@ -42,7 +42,7 @@ namespace TalroLin {
                     wDomainName = W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W;
                 }
 
-                addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
+                addNewRow = new ETemplate();
                 addNewRow.AddParamXX(1, lindex.ToString());
 
                 // The entity name links to the table's own page, which is written later in the
@@ -67,13 +67,13 @@ namespace TalroLin {
             // Each row is expanded through the line template. The joined text then replaces the
             // placeholder in the frame template. Placeholders are filled in this order, line rows
             // first and then the frame.
-            tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("TableListLine" , awList);
-            tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("TableList").Replace(DETAILPARAM_EACHPAGE , tString);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_4a135d3540764e0387bc13997313e794_W, tString, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.TableList), "ﾃｰﾌﾞﾙﾘｽﾄ");
+            tString = ESTemplateHelper.GetBodyTemplate("TableListLine" , awList);
+            tString = ESTemplateHelper.GetBodyTemplate("TableList").Replace(DETAILPARAM_EACHPAGE , tString);
+            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_4a135d3540764e0387bc13997313e794_W, tString, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.TableList), "ﾃｰﾌﾞﾙﾘｽﾄ");
 
             // The list built above has already been written, so the same variable is reused here
             // to collect rows for the all-in-one overview across all tables.
-            awList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
+            awList = new System.Collections.Generic.List<ETemplate>();
             foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow ddr in mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows)
             {
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow bByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR;
@@ -98,7 +98,7 @@ namespace TalroLin {
                 lindex = 1;
                 // A fresh column list for each table, so one page never shows another table's
                 // columns.
-                aList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
+                aList = new System.Collections.Generic.List<ETemplate>();
 
                 W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[] columnRows =
                     (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select(
@@ -120,7 +120,7 @@ namespace TalroLin {
 
                     //*************************************
                     //*** １テーブル全条件in ROW ***
-                    addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
+                    addNewRow = new ETemplate();
                     addNewRow.AddParamXX(1, lindex.ToString());
                     addNewRow.AddParamXX(2, FormatHtmlText(column.ColumnName));
                     addNewRow.AddParamXX(3, FormatHtmlText(column.ColumnNameDB));
@@ -161,7 +161,7 @@ namespace TalroLin {
                     // A second row for the same column, for this table's own page. It leaves out
                     // the domain slot and the repeated name slots, so its numbering is shorter
                     // than the overview row's.
-                    addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
+                    addNewRow = new ETemplate();
                     addNewRow.AddParamXX(1, lindex.ToString());
                     addNewRow.AddParamXX(2, FormatHtmlText(column.ColumnName));
                     addNewRow.AddParamXX(3, FormatHtmlText(column.ColumnNameDB));
@@ -190,16 +190,16 @@ namespace TalroLin {
                 }
                 // This text is held until the page template is filled below, where it replaces the
                 // column placeholder.
-                tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachTablePageColumnList", aList);
+                tString = ESTemplateHelper.GetBodyTemplate("EachTablePageColumnList", aList);
 
                 // An empty row after each table's columns separates the tables in the overview.
-                addNewRow = new W_a89352d341ed48499b3271bce00998e7_W();
+                addNewRow = new ETemplate();
                 awList.Add(addNewRow);
 
                 // Computed before the page row so it can fill slot 13.
                 String tableNote = W_e7de1f9c1f164c59968fdb4c3d6c8ab4_W(ddr);
 
-                W_a89352d341ed48499b3271bce00998e7_W pageRow = new W_a89352d341ed48499b3271bce00998e7_W();
+                ETemplate pageRow = new ETemplate();
                 pageRow.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                 pageRow.AddParamXX(2, FormatHtmlText(ddr.EntityName));
                 pageRow.AddParamXX(3, FormatHtmlText(ddr.TableName));
@@ -218,8 +218,8 @@ namespace TalroLin {
                 // as text.
                 pageRow.AddParamXX(15, FormatHtmlText(ddr.DONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR) + "<br/>");
 
-                System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> crudList = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
-                W_a89352d341ed48499b3271bce00998e7_W crudRow = new W_a89352d341ed48499b3271bce00998e7_W();
+                System.Collections.Generic.List<ETemplate> crudList = new System.Collections.Generic.List<ETemplate>();
+                ETemplate crudRow = new ETemplate();
                 // This index starts at 1000 for every table, so it is unique only within one table
                 // page. The row number beside it counts from 1.
                 int crudIndex = 1000;
@@ -262,7 +262,7 @@ namespace TalroLin {
                         }
                         functionText = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(functionRow.Text);
                     }
-                    crudRow = new W_a89352d341ed48499b3271bce00998e7_W();
+                    crudRow = new ETemplate();
                     crudRow.AddParamXX(1, crudIndex.ToString());
                     crudRow.AddParamXX(2, lindex.ToString());
                     crudRow.AddParamXX(3, FormatHtmlText(ownerName));
@@ -279,18 +279,18 @@ namespace TalroLin {
                     lindex += 1;
                 }
 
-                String crudString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachTablePageCRUDList", crudList);
+                String crudString = ESTemplateHelper.GetBodyTemplate("EachTablePageCRUDList", crudList);
                 // The column list must replace its placeholder before the CRUD list fills its own.
                 // The page template takes a single row, not a list.
-                tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("EachTablePage", pageRow).Replace(DETAILPARAM_EACHPAGE, tString).Replace("#CRUDDETAILPARAM_EACHPAGE#", crudString);
+                tString = ESTemplateHelper.GetBodyTemplate("EachTablePage", pageRow).Replace(DETAILPARAM_EACHPAGE, tString).Replace("#CRUDDETAILPARAM_EACHPAGE#", crudString);
                 // Each table page is written to the table's link value, with an empty navigator
                 // and the empty header.
                 CreateHtmlPage(ddr.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, tString, "#DATAMODELLING_NAVIGATOR#", "", ddr.EntityName, htmlemptyheader, "");
             }
             // The overview uses two line templates. The second is passed as an alternate to the
             // first, and the empty separator rows go through the same templates.
-            tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("TableColumnAllInOneLine" , "TableColumnAllInOneLineAlt", awList);
-            tString = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("TableColumnAllInOneFrame").Replace(DETAILPARAM_EACHPAGE , tString);
+            tString = ESTemplateHelper.GetBodyTemplate("TableColumnAllInOneLine" , "TableColumnAllInOneLineAlt", awList);
+            tString = ESTemplateHelper.GetBodyTemplate("TableColumnAllInOneFrame").Replace(DETAILPARAM_EACHPAGE , tString);
             // Written only after every table page, because the overview rows are collected inside
             // the second loop.
             CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_ee74a8d777f744f78c42244c7adbf5af_W, tString, "#DATAMODELLING_NAVIGATOR#", "", "ﾃｰﾌﾞﾙﾘｽﾄAllInOne", "", "");

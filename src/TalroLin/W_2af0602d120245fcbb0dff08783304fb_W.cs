@@ -105,7 +105,7 @@ namespace TalroLin {
         /// </summary>
         private void CreateHtmlPage(
                     string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle, string header, 
-                    string footer, W_a89352d341ed48499b3271bce00998e7_W pHTMLContentsStruct) {
+                    string footer, ETemplate pHTMLContentsStruct) {
             if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(header)) {
                 header = htmldatamodellingheader;
             }
@@ -113,7 +113,7 @@ namespace TalroLin {
                 footer = htmlfooter;
             }
             string pBodyContent;
-            pBodyContent = W_1275bf22154e457390f8cb6488d38eed_W.GetHeaderFooterTemplate(header, footer, pEncodingContent);
+            pBodyContent = ESTemplateHelper.GetHeaderFooterTemplate(header, footer, pEncodingContent);
             pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTfUuWy9J+y1o/O9g5SQahahBt+DiEkJa7/UCJnnzJQidA=="), pstrNAVIGATOR);
             pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTeT97ZbsIo2qhUTJXHikCN8y6AmVBjcuioYUvrNPPSzNtVvMhuP0ykZ"), pstrSUBNAVIGATOR);
             if ((GESExtensions.IsEmpty(pEncodingTitle) == false)) {
@@ -157,7 +157,7 @@ namespace TalroLin {
             W_5e5b4b7428114669ab93d9e5636ff0ca_W(W_9a698b2a397e4aae969fed47543a572b_W.W_a33fb63a63944cbfa32bb9b21f8296bd_W);
             try {
                 // Create body templates
-                W_1275bf22154e457390f8cb6488d38eed_W.Connect();
+                ESTemplateHelper.Connect();
 				// The constant 6 counts the fixed progress steps that are not tied to a row. The
 				// row and item lengths are added so each generated page can advance the bar once.
 				// A null array here would throw before any output is made, and the catch below
@@ -227,7 +227,7 @@ namespace TalroLin {
         private void CreateIndexPage() {
             // Create index page
             string IndexContentsTemplate;
-            IndexContentsTemplate = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("HyoShi");
+            IndexContentsTemplate = ESTemplateHelper.GetBodyTemplate("HyoShi");
             WritePageFile(W_9a698b2a397e4aae969fed47543a572b_W.W_584da603c5c0452ba94a12891fd7c559_W, IndexContentsTemplate);
             // Create script
             System.Text.StringBuilder sbScript = new System.Text.StringBuilder();
@@ -256,16 +256,16 @@ namespace TalroLin {
         /// which of the two tabs carries the active style. A spacer cell comes first and an empty
         /// cell last. The page-ID placeholders in the links are left as they are in this output.
         /// </summary>
-        private string CreateSystemFurumaiNavigator(W_dab381ad59d2485cacbe95303b795fb8_W pNavigatorType) {
+        private string CreateSystemFurumaiNavigator(ListTypeEnum pNavigatorType) {
             W_8b0a2af2e98749fca07bd59ce9029176_W Navigator_objN = new W_8b0a2af2e98749fca07bd59ce9029176_W();
             // Add first
             Navigator_objN.NaviLine("width:2px;", "", "", "", "");
             switch (pNavigatorType) {
-                case W_dab381ad59d2485cacbe95303b795fb8_W.GyomuList:
+                case ListTypeEnum.GyomuList:
                     Navigator_objN.NaviLine("", "menubaractive_systemfurumai", "#GYOMULIST_PAGEID#.htm", "", "ｼｽﾃﾑ化業務");
                     Navigator_objN.NaviLine("", "menubarnormal", "#GYOMUFLOWLIST_PAGEID#.htm", "", "ｼｽﾃﾑ業務ﾌﾛｰ");
                     break;
-                case W_dab381ad59d2485cacbe95303b795fb8_W.GyomuFlowList:
+                case ListTypeEnum.GyomuFlowList:
                     Navigator_objN.NaviLine("", "menubarnormal", "#GYOMULIST_PAGEID#.htm", "", "ｼｽﾃﾑ化業務");
                     Navigator_objN.NaviLine("", "menubaractive_systemfurumai", "#GYOMUFLOWLIST_PAGEID#.htm", "", "ｼｽﾃﾑ業務ﾌﾛｰ");
                     break;
@@ -286,8 +286,8 @@ namespace TalroLin {
         private void CreateGyomuListPage() {
             string returnText = "";
             string bodyContentTemplate = "業務一覧";
-            W_a89352d341ed48499b3271bce00998e7_W header = new W_a89352d341ed48499b3271bce00998e7_W();
-            System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W> structs = new System.Collections.Generic.List<W_a89352d341ed48499b3271bce00998e7_W>();
+            ETemplate header = new ETemplate();
+            System.Collections.Generic.List<ETemplate> structs = new System.Collections.Generic.List<ETemplate>();
             System.Collections.Generic.List<int> listDiagramGroupID = new System.Collections.Generic.List<int>();
             int cnt = 1;
             string targetCondition = (" ( DiagramBunRui=" + (1 + " ) AND "));
@@ -300,7 +300,7 @@ namespace TalroLin {
                 // DiagramGroupID Record
                 listDiagramGroupID.Add(tempDiagramGroupRow.DiagramGroupID);
                 // Header
-                header = new W_a89352d341ed48499b3271bce00998e7_W();
+                header = new ETemplate();
                 header.AddParamXX(1, FormatHtmlText(cnt.ToString()));
                 header.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempDiagramGroupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(tempDiagramGroupRow.Name)));
                 header.AddParamXX(3, FormatHtmlText(GyomuStageMapRows.Length.ToString()));
@@ -317,7 +317,7 @@ namespace TalroLin {
                 GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + ("DiagramGroupID NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(listDiagramGroupID))), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
             }
             returnText = OutputBunRuiGyomuList(GyomuStageMapRows, W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui);
-            header = new W_a89352d341ed48499b3271bce00998e7_W();
+            header = new ETemplate();
             // cnt has already been moved past the last group, so the unclassified row gets the
             // next number; with three groups, it is numbered 4.
             header.AddParamXX(1, FormatHtmlText(cnt.ToString()));
@@ -327,10 +327,10 @@ namespace TalroLin {
             structs.Add(header);
             // The line template is filled once per row first, and the combined rows are then
             // placed into the list template at the detail placeholder.
-            bodyContentTemplate = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuBunruiListLine", structs);
-            bodyContentTemplate = W_1275bf22154e457390f8cb6488d38eed_W.GetBodyTemplate("GyomuBunruiList").Replace(DETAILPARAM_EACHPAGE, bodyContentTemplate);
+            bodyContentTemplate = ESTemplateHelper.GetBodyTemplate("GyomuBunruiListLine", structs);
+            bodyContentTemplate = ESTemplateHelper.GetBodyTemplate("GyomuBunruiList").Replace(DETAILPARAM_EACHPAGE, bodyContentTemplate);
             CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W, bodyContentTemplate, 
-                    "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(W_dab381ad59d2485cacbe95303b795fb8_W.GyomuList), 
+                    "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(ListTypeEnum.GyomuList), 
                     "業務一覧", htmlsystemfurumaiheader, 
                     "");
         }

@@ -62,7 +62,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             // エディタ文法修正
-            W_1275bf22154e457390f8cb6488d38eed_W.TEInit(txtContent);
+            ESTemplateHelper.TEInit(txtContent);
 
 
             //元情報設定
@@ -272,7 +272,7 @@ namespace TalroLin
                     break;
             }
 
-            W_1275bf22154e457390f8cb6488d38eed_W.W_ca4c9a5d873c45db99e6c108a62010af_W();
+            ESTemplateHelper.W_ca4c9a5d873c45db99e6c108a62010af_W();
 
             if (TheDesign != null)
             {
@@ -300,7 +300,7 @@ namespace TalroLin
 
             if (dialog.OptionFlag)
             {
-                W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, dialog.OptionText);
+                ESTemplateHelper.TEInsertContent(txtContent, dialog.OptionText);
                 txtContent.Focus();
             }
         }
@@ -337,7 +337,7 @@ namespace TalroLin
 
             if (dialog.OptionFlag)
             {
-                W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, dialog.OptionText);
+                ESTemplateHelper.TEInsertContent(txtContent, dialog.OptionText);
                 txtContent.Focus();
             }
         }
@@ -354,7 +354,7 @@ namespace TalroLin
         {
             if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(this.partsStr))
             {
-                W_1275bf22154e457390f8cb6488d38eed_W.TEInsertContent(txtContent, this.partsStr);
+                ESTemplateHelper.TEInsertContent(txtContent, this.partsStr);
                 txtContent.Focus();
                 this.partsStr = "";
             }

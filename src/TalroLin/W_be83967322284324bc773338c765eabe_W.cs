@@ -11,14 +11,14 @@ namespace TalroLin
 		/// <summary>
 		/// 選ばれた基準（開いた時は呼び出し元の基準）
 		/// </summary>
-		public W_480773f2d05f45ffbfd3010445246d7d_W ReturnGridAlignmentKijyun = W_480773f2d05f45ffbfd3010445246d7d_W.LeftTop;
+		public AnchorPosition ReturnGridAlignmentKijyun = AnchorPosition.LeftTop;
 
 		public W_be83967322284324bc773338c765eabe_W()
 		{
 			InitializeComponent();
 		}
 
-		public W_be83967322284324bc773338c765eabe_W(W_480773f2d05f45ffbfd3010445246d7d_W pobjGridAlignmentKijyun) : this()
+		public W_be83967322284324bc773338c765eabe_W(AnchorPosition pobjGridAlignmentKijyun) : this()
 		{
 			ReturnGridAlignmentKijyun = pobjGridAlignmentKijyun;
 		}
@@ -34,7 +34,7 @@ namespace TalroLin
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
 		{
 			cboGridAlignmentKijyun.Items.Clear();
-			foreach (string lstrName in Enum.GetNames(typeof(W_480773f2d05f45ffbfd3010445246d7d_W)))
+			foreach (string lstrName in Enum.GetNames(typeof(AnchorPosition)))
 			{
 				cboGridAlignmentKijyun.Items.Add(lstrName);
 			}
@@ -46,7 +46,7 @@ namespace TalroLin
 		/// </summary>
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
 		{
-			ReturnGridAlignmentKijyun = (W_480773f2d05f45ffbfd3010445246d7d_W)Enum.Parse(typeof(W_480773f2d05f45ffbfd3010445246d7d_W), cboGridAlignmentKijyun.SelectedItem.ToString());
+			ReturnGridAlignmentKijyun = (AnchorPosition)Enum.Parse(typeof(AnchorPosition), cboGridAlignmentKijyun.SelectedItem.ToString());
 			OptionFlag = true;
 			this.Close();
 		}

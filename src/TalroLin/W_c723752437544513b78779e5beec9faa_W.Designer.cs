@@ -285,7 +285,7 @@ namespace TalroLin {
             dr.Cells[5].Value = lstSrcColumns.SelectedItem.ToString();
             dr.Cells[6].Value = cboDesTable.SelectedItem.ToString();
             dr.Cells[7].Value = W_cda257edcb3b45af86351ecc870c6d22_W.SelectedItem.ToString();
-            dr.Cells[8].Style.BackColor = W_24cd774275a641d68dd9d5cf198d1beb_W.W_934a073a5c104cf3ad1facfe953d9a8e_W.Color;
+            dr.Cells[8].Style.BackColor = DiagramStyles.W_934a073a5c104cf3ad1facfe953d9a8e_W.Color;
 
             SetSaveFlag(false);
         }

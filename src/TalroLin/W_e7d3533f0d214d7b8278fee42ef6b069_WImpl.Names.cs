@@ -4,7 +4,7 @@ using System.Drawing.Drawing2D;
 namespace TalroLin
 {
     /// <summary>図形を描くもの（テーブルの図形を描くもの）</summary>
-    public interface W_e7d3533f0d214d7b8278fee42ef6b069_W : W_98fd7ab2c9de4ed6a2df958283b067a0_W
+    public interface W_e7d3533f0d214d7b8278fee42ef6b069_W : IObjectDrawer
     {
     }
 

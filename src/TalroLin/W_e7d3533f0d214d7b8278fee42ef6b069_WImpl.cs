@@ -8,7 +8,7 @@ namespace TalroLin {
 	public abstract partial class W_e7d3533f0d214d7b8278fee42ef6b069_WImpl : 
 			W_9a4862ea8a5e40d7bb281a5be76ba12d_W , 
 			W_e7d3533f0d214d7b8278fee42ef6b069_W , 
-			W_98fd7ab2c9de4ed6a2df958283b067a0_W { 
+			IObjectDrawer { 
 		public W_e7d3533f0d214d7b8278fee42ef6b069_WImpl() {
 		}
 		protected bool IsDetailMode() {

@@ -7,9 +7,9 @@ namespace TalroLin
     /// </summary>
     internal class W_e92f594957184cbca7b89430a93dbb64_W
     {
-        public static W_52e6ef3dbccc4385a1a09463624748c8_W GetW_52e6ef3dbccc4385a1a09463624748c8_W(W_52e6ef3dbccc4385a1a09463624748c8_WEnum pobjType)
+        public static IEntityDrawer GetW_52e6ef3dbccc4385a1a09463624748c8_W(IEntityDrawerEnum pobjType)
         {
-            if (pobjType == W_52e6ef3dbccc4385a1a09463624748c8_WEnum.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR)
+            if (pobjType == IEntityDrawerEnum.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR)
             {
                 return new ModelDesigner.RelationDrawer();
             }

@@ -104,7 +104,7 @@ namespace TalroLin {
             SetMsg("");
             // Data is reloaded before the three trees are rebuilt from it, so the trees never show
             // the previous state.
-            W_1275bf22154e457390f8cb6488d38eed_W.Connect();
+            ESTemplateHelper.Connect();
             ResetHeaderTree();
             ResetFooterTree();
             ResetBodyTree();
@@ -125,7 +125,7 @@ namespace TalroLin {
                 }
             }
             //BodyGroup保存
-            W_1275bf22154e457390f8cb6488d38eed_W.W_ca4c9a5d873c45db99e6c108a62010af_W();
+            ESTemplateHelper.W_ca4c9a5d873c45db99e6c108a62010af_W();
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace TalroLin {
         //</summary>
         //<remarks>Key:tbQuit_Click</remarks>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a99() {
-            W_1275bf22154e457390f8cb6488d38eed_W.W_ca4c9a5d873c45db99e6c108a62010af_W();
+            ESTemplateHelper.W_ca4c9a5d873c45db99e6c108a62010af_W();
             // This flag is set before Close so anything reading it after the form closes can tell
             // it was closed through save and quit.
             OptionFlag = true;

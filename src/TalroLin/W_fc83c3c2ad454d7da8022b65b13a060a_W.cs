@@ -7,15 +7,15 @@ namespace TalroLin
     /// </summary>
     internal class W_fc83c3c2ad454d7da8022b65b13a060a_W
     {
-        public static W_98fd7ab2c9de4ed6a2df958283b067a0_W GetW_98fd7ab2c9de4ed6a2df958283b067a0_W(W_98fd7ab2c9de4ed6a2df958283b067a0_WEnum
+        public static IObjectDrawer GetW_98fd7ab2c9de4ed6a2df958283b067a0_W(IObjectDrawerEnum
             W_98fd7ab2c9de4ed6a2df958283b067a0_WType)
         {
             // Only one enum value is handled; it creates a new instance on every call.
-            W_98fd7ab2c9de4ed6a2df958283b067a0_WEnum ercType = W_98fd7ab2c9de4ed6a2df958283b067a0_WType;
+            IObjectDrawerEnum ercType = W_98fd7ab2c9de4ed6a2df958283b067a0_WType;
             //場合にして生成します
-            if (ercType == W_98fd7ab2c9de4ed6a2df958283b067a0_WEnum.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR)
+            if (ercType == IObjectDrawerEnum.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR)
             {
-                return new W_450c616a13994371b7b5349b3f9ff34f_W();
+                return new EntityBoxDrawer();
             }
             else
             {

@@ -20,7 +20,7 @@ namespace BelreLin.form
 		/// <summary>
 		/// The default matches radioWidthBase, which is checked in the designer.
 		/// </summary>
-		public static W_23269a05ce174474a1efe42cb00f8ae1_WEnum W_23269a05ce174474a1efe42cb00f8ae1_WType = W_23269a05ce174474a1efe42cb00f8ae1_WEnum.WidthBase;
+		public static ScaleModeEnum W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.WidthBase;
 		/// <summary>
 		/// 印刷用のページ番号を保持します
 		/// </summary>
@@ -199,14 +199,14 @@ namespace BelreLin.form
 
 				switch (W_23269a05ce174474a1efe42cb00f8ae1_WType)
 				{
-					case W_23269a05ce174474a1efe42cb00f8ae1_WEnum.OnePage:
+					case ScaleModeEnum.OnePage:
 						//ページに収まる
 						e.Graphics.DrawImage(img, new Rectangle(sx, sy, width, height));
 						img.Dispose();
 						//次のページを問い合わせ
 						e.HasMorePages = false;
 						break;
-					case W_23269a05ce174474a1efe42cb00f8ae1_WEnum.OriginalRate:
+					case ScaleModeEnum.OriginalRate:
 						img.Dispose();
 						//拡大率は元に戻したければ、サイズ分割して再配置する
 						if (splitImagePaths.Count == 0)
@@ -244,7 +244,7 @@ namespace BelreLin.form
 						}
 
 						break;
-					case W_23269a05ce174474a1efe42cb00f8ae1_WEnum.WidthBase:
+					case ScaleModeEnum.WidthBase:
 
 						//横幅に合わせる
 						//縦に延ばす
@@ -413,13 +413,13 @@ namespace BelreLin.form
 			// 印刷種別を初期化
 			switch (W_23269a05ce174474a1efe42cb00f8ae1_WType)
 			{
-				case W_23269a05ce174474a1efe42cb00f8ae1_WEnum.OnePage:
+				case ScaleModeEnum.OnePage:
 					radioOnePage.Checked = true;
 					break;
-				case W_23269a05ce174474a1efe42cb00f8ae1_WEnum.OriginalRate:
+				case ScaleModeEnum.OriginalRate:
 					radioOriginalRate.Checked = true;
 					break;
-				case W_23269a05ce174474a1efe42cb00f8ae1_WEnum.WidthBase:
+				case ScaleModeEnum.WidthBase:
 					radioWidthBase.Checked = true;
 					break;
 			}
@@ -456,15 +456,15 @@ namespace BelreLin.form
 		{
 			if (radioOnePage.Checked)
 			{
-				W_23269a05ce174474a1efe42cb00f8ae1_WType = W_23269a05ce174474a1efe42cb00f8ae1_WEnum.OnePage;
+				W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.OnePage;
 			}
 			else if (radioOriginalRate.Checked)
 			{
-				W_23269a05ce174474a1efe42cb00f8ae1_WType = W_23269a05ce174474a1efe42cb00f8ae1_WEnum.OriginalRate;
+				W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.OriginalRate;
 			}
 			else if (radioWidthBase.Checked)
 			{
-				W_23269a05ce174474a1efe42cb00f8ae1_WType = W_23269a05ce174474a1efe42cb00f8ae1_WEnum.WidthBase;
+				W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.WidthBase;
 			}
 
 			// The same spin box value is written to this field and also to the static scale field

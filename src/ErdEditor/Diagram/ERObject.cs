@@ -70,7 +70,7 @@ namespace ErdEditor.Diagram
 
         public override void DrawTo(Graphics pobjGraphics)
         {
-            W_fc83c3c2ad454d7da8022b65b13a060a_W.GetW_98fd7ab2c9de4ed6a2df958283b067a0_W(W_98fd7ab2c9de4ed6a2df958283b067a0_WEnum.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR).Draw(pobjGraphics, this);
+            W_fc83c3c2ad454d7da8022b65b13a060a_W.GetW_98fd7ab2c9de4ed6a2df958283b067a0_W(IObjectDrawerEnum.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR).Draw(pobjGraphics, this);
         }
     }
 }
