@@ -7,7 +7,7 @@ namespace BraleRen
 	/// 線（関連線）の設定画面の基底です。画面部品を持ち、ロードでコマンド0、OK でコマンド1を実行します。
 	/// 部品への読み書きは派生クラス（ER の関連線なら FrmER…Setting）が行います。
 	/// </summary>
-	public partial class FrmDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting : W_63206ca152d94e78b62d923d04f0a444_W
+	public partial class FrmDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORSetting : GSCForm
 	{
 		/// <summary>
 		/// 設定する線の ID
@@ -62,7 +62,7 @@ namespace BraleRen
 		private void ColorPanel_Click(object sender, EventArgs e)
 		{
 			Control lobjPanel = (Control)sender;
-			lobjPanel.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.SelectColor(lobjPanel.BackColor);
+			lobjPanel.BackColor = Common.SelectColor(lobjPanel.BackColor);
 		}
 	}
 }

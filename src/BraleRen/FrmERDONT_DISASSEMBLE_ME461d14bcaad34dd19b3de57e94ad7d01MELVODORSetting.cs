@@ -24,7 +24,7 @@ namespace BraleRen
         /// Row being edited. It is null if the lookup on load fails, and the OK handler reads it
         /// without a check, so OK must only run after a successful load.
         /// </summary>
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow mobjRow;
+        private ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow mobjRow;
         private System.ComponentModel.IContainer components;
         /// <summary>
         /// Maps a style combo index to a FontStyle value. It is rebuilt on every load in the same
@@ -88,7 +88,7 @@ namespace BraleRen
             }
 
             //Rowの取得。取得できない場合は閉じる
-            mobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
+            mobjRow = Common.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
             // The dialog closes before any control is filled. Returning here keeps the rest of the
             // method from reading a null row.
             if (mobjRow == null)
@@ -135,16 +135,16 @@ namespace BraleRen
             W_7698da19e51f457aa844f8d18f291541_W.Items.Clear();
             // All three font combos get the same list, so a family name missing from it cannot be
             // selected in any of them.
-            List<string> lstFonts = W_9a698b2a397e4aae969fed47543a572b_W.W_ed7f2249f3f241c38c4e9422153c6646_W();
+            List<string> lstFonts = Common.W_ed7f2249f3f241c38c4e9422153c6646_W();
             foreach (string strName in lstFonts)
             {
                 W_ca37cc483cbb40ac817732d9f0160e1f_W.Items.Add(strName);
                 W_287606ff182e499fab61847868dbb642_W.Items.Add(strName);
                 W_7698da19e51f457aa844f8d18f291541_W.Items.Add(strName);
             }
-            W_9a698b2a397e4aae969fed47543a572b_W.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_ca37cc483cbb40ac817732d9f0160e1f_W, mobjRow.SourceRFontFamilyName);
-            W_9a698b2a397e4aae969fed47543a572b_W.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_287606ff182e499fab61847868dbb642_W, mobjRow.TargetRFontFamilyName);
-            W_9a698b2a397e4aae969fed47543a572b_W.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_7698da19e51f457aa844f8d18f291541_W, mobjRow.CenterRFontFamilyName);
+            Common.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_ca37cc483cbb40ac817732d9f0160e1f_W, mobjRow.SourceRFontFamilyName);
+            Common.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_287606ff182e499fab61847868dbb642_W, mobjRow.TargetRFontFamilyName);
+            Common.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_7698da19e51f457aa844f8d18f291541_W, mobjRow.CenterRFontFamilyName);
 
             //Fontのサイズ
             W_06fac47cde794ba9886c3d8d5f08f5b2_W.Value = mobjRow.SourceRFontSize;
@@ -188,7 +188,7 @@ namespace BraleRen
             // falls back to index 0, the first name Enum.GetNames returns.
             try
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_a4ec437661604b47974b5cc740999192_W, ((FontStyle)mobjRow.SourceRFontStyle).ToString());
+                Common.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_a4ec437661604b47974b5cc740999192_W, ((FontStyle)mobjRow.SourceRFontStyle).ToString());
             }
             catch
             {
@@ -196,7 +196,7 @@ namespace BraleRen
             }
             try
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_db8712f3994b4a15bbe309378b8e4328_W, ((FontStyle)mobjRow.TargetRFontStyle).ToString());
+                Common.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_db8712f3994b4a15bbe309378b8e4328_W, ((FontStyle)mobjRow.TargetRFontStyle).ToString());
             }
             catch
             {
@@ -204,7 +204,7 @@ namespace BraleRen
             }
             try
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_22315e627513482691cbfc82d89e7f10_W, ((FontStyle)mobjRow.CenterRFontStyle).ToString());
+                Common.W_d8ebaa5fdabf49ae8f21393152cde8e1_W(W_22315e627513482691cbfc82d89e7f10_W, ((FontStyle)mobjRow.CenterRFontStyle).ToString());
             }
             catch
             {
@@ -225,9 +225,9 @@ namespace BraleRen
             W_f928dca4145a407fb33e9767f3613829_W.Value = mobjRow.DONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR;
 
             cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.Items.Clear();
-            cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxEpvLgHSdZlBo/D1r1kPSJo4f74UB+0UjrX64WRwM0brHLhGh8k/lbU="));
-            cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3QfCGC/6YfH0YADzLH/kCEKt5JT58UBWSw=="));
-            cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abbvML6U67DWr0B6fYInlwgFstIXfBhq1yOgquX5tzITA=="));
+            cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxEpvLgHSdZlBo/D1r1kPSJo4f74UB+0UjrX64WRwM0brHLhGh8k/lbU="));
+            cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3QfCGC/6YfH0YADzLH/kCEKt5JT58UBWSw=="));
+            cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abbvML6U67DWr0B6fYInlwgFstIXfBhq1yOgquX5tzITA=="));
             // The stored value is used directly as a 0-based index and written back unchanged on
             // OK. A value outside 0–2 throws here, because only three items exist.
             cboDONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR.SelectedIndex = mobjRow.DONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR;
@@ -246,9 +246,9 @@ namespace BraleRen
 
             //アレンジの数
             cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.Items.Clear();
-            cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaOlTs4ZJilVdOIKw8Vz6vrJnAAJgnM9ze7ZQZK2P88JjKBvpZhJSYj"));
-            cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveuw7J2wHJUxhw3EkOtxynKu2CcsoMiQShQ7gZWxO1xtvh"));
-            cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYFIbk/i9Jq4vPm04xys1BQCuv27YBYGiXWLN6NodJOoUHBvW89+6c1VsJGCtooVTc="));
+            cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaOlTs4ZJilVdOIKw8Vz6vrJnAAJgnM9ze7ZQZK2P88JjKBvpZhJSYj"));
+            cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveuw7J2wHJUxhw3EkOtxynKu2CcsoMiQShQ7gZWxO1xtvh"));
+            cboDONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYFIbk/i9Jq4vPm04xys1BQCuv27YBYGiXWLN6NodJOoUHBvW89+6c1VsJGCtooVTc="));
             // The stored count is 1-based and the combo is 0-based. For example, stored 3 selects
             // index 2, and OK writes index 2 back as 3. Stored 0 gives -1, which clears the
             // selection.

@@ -41,7 +41,7 @@ namespace ESEDRAS
             }
             this.clbRiyosya.Items.Clear();
             mlstRiyosyaIDs.Clear();
-            foreach (TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow row in Common.GetESDetailRows(2))
+            foreach (TalroLin.SettingDataSet.ESDetailRow row in Common.GetESDetailRows(2))
             {
                 mlstRiyosyaIDs.Add(row.DetailID);
                 this.clbRiyosya.Items.Add(row.Bango + ":" + row.Name, lstSelected.Contains(row.DetailID.ToString()));

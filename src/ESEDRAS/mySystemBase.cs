@@ -1,9 +1,9 @@
 namespace ESEDRAS
 {
     /// <summary>
-    /// 小機能編集・利用者選択の基底：フォーム基底 W_63206ca1… に、呼び出し側の名前（ExecuteAction / IsUpdated）をつなぐ。
+    /// 小機能編集・利用者選択の基底：フォーム基底 GSCForm に、呼び出し側の名前（ExecuteAction / IsUpdated）をつなぐ。
     /// </summary>
-    public class mySystemBase : W_63206ca152d94e78b62d923d04f0a444_W
+    public class mySystemBase : GSCForm
     {
         /// <summary>番号のコマンドを実行する（= ExecuteCommand）</summary>
         public void ExecuteAction(int pintCmdIndex) { ExecuteCommand(pintCmdIndex); }

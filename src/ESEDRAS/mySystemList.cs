@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 namespace ESEDRAS
 {
-    using ESMasterDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
-    using GMDataSet = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+    using ESMasterDataSet = TalroLin.SettingDataSet;
+    using GMDataSet = TalroLin.ERModelDataSet;
     public partial class mySystemList : ESEDRAS.mySystemBase
     {
         protected const int COLUMN_SyoKinoDetailID = 0;

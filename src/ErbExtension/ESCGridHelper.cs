@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
-using ESCHeadRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow;
-using ESCInfoRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow;
-using ESCBunRuiRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.ESCBunRuiRow;
-using ESCDetailRow = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W.ESCDetailRow;
+using ESCHeadRow = TalroLin.SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow;
+using ESCInfoRow = TalroLin.SettingDataSet.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow;
+using ESCBunRuiRow = TalroLin.SettingDataSet.ESCBunRuiRow;
+using ESCDetailRow = TalroLin.SettingDataSet.ESCDetailRow;
 namespace ErbExtension
 {
     sealed class ESCGridHelper:DataGridViewHelper

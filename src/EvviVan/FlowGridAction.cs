@@ -5,9 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 namespace EvviVan
 {
-	using ESDataSet = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
-	using GMDataSet = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
-	using TItemRow = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow;
+	using ESDataSet = TalroLin.SettingDataSet;
+	using GMDataSet = TalroLin.ERModelDataSet;
+	using TItemRow = TalroLin.DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow;
 	/// <summary>
 	/// EvviVanのフローグリッドを扱うクラスです
 	/// フロー編集フォームで使用します

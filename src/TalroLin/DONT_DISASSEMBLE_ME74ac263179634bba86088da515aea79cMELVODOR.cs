@@ -141,7 +141,7 @@ namespace TalroLin
             }
             catch (Exception ex)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.WriteLog(ex);
+                Common.WriteLog(ex);
             }
             if (IsSelected && !DrawsOwnHandles)
             {

@@ -129,8 +129,8 @@ namespace TalroLin
         /// </summary>
         internal void ShapeDoubleClick(DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjShape)
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow lobjLink = W_9a698b2a397e4aae969fed47543a572b_W.GetImageObjRow(pobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow lobjForm = lobjLink == null ? null : W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Find(lobjLink.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
+            DesignDataSet.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow lobjLink = Common.GetImageObjRow(pobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
+            DesignDataSet.TDesignFormRow lobjForm = lobjLink == null ? null : Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Find(lobjLink.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
             if (lobjForm != null && W_e703af1d08fa44ed96add64fc6df88e3_W != null)
             {
                 W_9db28f9878564daf9b7641fc224677fb_W lobjArgs = new W_9db28f9878564daf9b7641fc224677fb_W();
@@ -405,7 +405,7 @@ namespace TalroLin
                 }
                 catch (Exception ex)
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.WriteLog(ex);
+                    Common.WriteLog(ex);
                 }
             }
         }
@@ -430,13 +430,13 @@ namespace TalroLin
             }
             foreach (DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR lobjSource in llstTables)
             {
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow lobjRelation in
-                    W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRows(lobjSource.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR()))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow lobjRelation in
+                    Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRows(lobjSource.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR()))
                 {
                     if (lobjRelation.SrcDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR != lobjSource.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR()) continue;
                     DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR lobjTarget = llstTables.Find(t => t.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR() == lobjRelation.DesDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjSrcColumn = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(lobjRelation.SrcColumnID);
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjDesColumn = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(lobjRelation.DesColumnID);
+                    ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjSrcColumn = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(lobjRelation.SrcColumnID);
+                    ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjDesColumn = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(lobjRelation.DesColumnID);
                     if (lobjTarget == null || lobjSrcColumn == null || lobjDesColumn == null || lobjSrcColumn.ShowY <= 0 || lobjDesColumn.ShowY <= 0) continue;
                     Color lobjColor = lobjDefault;
                     try { lobjColor = ColorTranslator.FromHtml(lobjRelation.CRLineColor); } catch (Exception) { }
@@ -487,7 +487,7 @@ namespace TalroLin
                     }
                     catch (Exception ex)
                     {
-                        W_9a698b2a397e4aae969fed47543a572b_W.WriteLog(ex);
+                        Common.WriteLog(ex);
                     }
                     g.Restore(lobjState);
                 }
@@ -509,7 +509,7 @@ namespace TalroLin
         /// <summary>モデルイメージ窓を開き、全体の画像と見えている範囲の枠を出す</summary>
         public void W_a99c53b68ea44a8c930a931a500259a3_W()
         {
-            string lstrPath = W_9a698b2a397e4aae969fed47543a572b_W.W_821db88d2492480cb6bdc9d9481e98f2_W();
+            string lstrPath = Common.W_821db88d2492480cb6bdc9d9481e98f2_W();
             Size lobjImageSize;
             using (Bitmap lobjImage = CreateImage())
             {
@@ -593,7 +593,7 @@ namespace TalroLin
                 if (lobjLine is ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR)
                 {
                     lobjCopy = EvviVan.ERShapeFactory.CopyERConnector(
-                        W_9a698b2a397e4aae969fed47543a572b_W.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(lobjLine.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR),
+                        Common.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(lobjLine.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR),
                         lobjSource, lobjTarget, this);
                 }
                 else if (lobjLine is DONT_DISASSEMBLE_MEf0b0c3cf5ee041deb589654cec9b5cc5MELVODOR)
@@ -604,7 +604,7 @@ namespace TalroLin
                 else
                 {
                     lobjCopy = FlowDesigner.ControlFactory.CopyLine(
-                        W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(lobjLine.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR),
+                        Common.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(lobjLine.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR),
                         (NoteNode)lobjSource, (NoteNode)lobjTarget, this);
                 }
                 lobjCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;

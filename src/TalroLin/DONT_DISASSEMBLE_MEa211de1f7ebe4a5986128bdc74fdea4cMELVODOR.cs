@@ -83,16 +83,16 @@ namespace TalroLin
         }
 
         #region 表示設定（ダイヤグラム行の値を優先し、行が無いときは設定された値）
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow GetDiagramRow()
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow GetDiagramRow()
         {
             return DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR < 0 ? null :
-                W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
         }
 
         /// <summary>行の値を読む。空の列（型付き行は例外を出す）のときは既定値。</summary>
-        private T ReadDiagram<T>(Func<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow, T> pobjRead, T pobjDefault)
+        private T ReadDiagram<T>(Func<ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow, T> pobjRead, T pobjDefault)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = GetDiagramRow();
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = GetDiagramRow();
             if (lobjRow == null) return pobjDefault;
             try { return pobjRead(lobjRow); }
             catch (Exception) { return pobjDefault; }
@@ -145,14 +145,14 @@ namespace TalroLin
             Dictionary<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR> lobjTables = new Dictionary<int, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR>();
 
             List<KeyValuePair<int, object>> llstRows = new List<KeyValuePair<int, object>>();
-            foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow in
-                W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select(
+            foreach (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow in
+                Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select(
                     "DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = " + lintDiagramID))
             {
                 llstRows.Add(new KeyValuePair<int, object>(lobjRow.IsNull("ZOrder") ? 0 : lobjRow.ZOrder, lobjRow));
             }
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow lobjRow in
-                W_9a698b2a397e4aae969fed47543a572b_W.ERModel.TableShape.Select("DiagramID = " + lintDiagramID))
+            foreach (ERModelDataSet.TableShapeRow lobjRow in
+                Common.ERModel.TableShape.Select("DiagramID = " + lintDiagramID))
             {
                 llstRows.Add(new KeyValuePair<int, object>(lobjRow.IsNull("ZOrder") ? 0 : lobjRow.ZOrder, lobjRow));
             }
@@ -161,23 +161,23 @@ namespace TalroLin
             SuspendLayout();
             foreach (KeyValuePair<int, object> lobjPair in llstRows)
             {
-                if (lobjPair.Value is W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow)
+                if (lobjPair.Value is ERModelDataSet.TableShapeRow)
                 {
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow lobjRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow)lobjPair.Value;
+                    ERModelDataSet.TableShapeRow lobjRow = (ERModelDataSet.TableShapeRow)lobjPair.Value;
                     DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjTable = EvviVan.ERShapeFactory.CreateERShape(this, ERDiagram.ERObjectEnum.Table, lobjRow.ObjectID, lobjRow.TableID);
                     lobjTables[lobjTable.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR] = lobjTable;
                 }
                 else
                 {
-                    NoteNode lobjShape = FlowDesigner.ControlFactory.CreateControl(this, ((W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow)lobjPair.Value).DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
+                    NoteNode lobjShape = FlowDesigner.ControlFactory.CreateControl(this, ((DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow)lobjPair.Value).DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
                     lobjShape.LoadLayout();
                     lobjNotes[lobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR] = lobjShape;
                 }
             }
             ResumeLayout();
 
-            foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjRow in
-                W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR.Select(
+            foreach (DesignDataSet.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjRow in
+                Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR.Select(
                     "DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = " + lintDiagramID))
             {
                 DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjSource;
@@ -191,8 +191,8 @@ namespace TalroLin
                     (NoteNode)lobjSource, (NoteNode)lobjTarget, mobjLineList, this, lobjRow.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
             }
 
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjRow in
-                W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR.Select(
+            foreach (ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjRow in
+                Common.ERModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR.Select(
                     "DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = " + lintDiagramID))
             {
                 DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjSource;
@@ -240,7 +240,7 @@ namespace TalroLin
             BackColor = ReadDiagram(r => ColorTranslator.FromHtml(r.BackColor), BackColor);
             foreach (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR lobjShape in mobjDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORList.ToArray())
             {
-                if (lobjShape is DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR && W_9a698b2a397e4aae969fed47543a572b_W.GetTableShapeRow(lobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR) == null)
+                if (lobjShape is DONT_DISASSEMBLE_ME96136c397f1a4f0d9ed77e0781bfdbd6MELVODOR && Common.GetTableShapeRow(lobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR) == null)
                 {
                     RemoveDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR(lobjShape);
                 }
@@ -447,7 +447,7 @@ namespace TalroLin
                 }
                 catch (Exception ex)
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.WriteLog(ex);
+                    Common.WriteLog(ex);
                 }
             }
             return null;

@@ -26,8 +26,8 @@ namespace TalroLin
             this.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR = DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOREnum.ES_DONT_DISASSEMBLE_MEf0b0c3cf5ee041deb589654cec9b5cc5MELVODOR;
 
             // 获取失效点的记录，以后不必修改这个记录，只修改零件的记录就可以
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow objRow =
-                W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
+            DesignDataSet.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow objRow =
+                Common.GetTDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
             // The point starts in state 2 and shape 1. The write-back method resets the state to 2
             // on every save.
             objRow.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR = 2;  // 失效点的状态为未失效
@@ -61,9 +61,9 @@ namespace TalroLin
         /// </summary>
         public override void Save()
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow[] objRows =
-                (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow[])
-                W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.
+            DesignDataSet.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow[] objRows =
+                (DesignDataSet.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow[])
+                Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.
                 TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR.
                 Select("DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR = " +
                 DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
@@ -71,11 +71,11 @@ namespace TalroLin
             {
                 // No matching row means the element has no record, so this throws rather than
                 // creating one.
-                throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_45f8d1fcb1fe4a5b836dfdcc27c76b50_W);
+                throw new Exception(Common.W_45f8d1fcb1fe4a5b836dfdcc27c76b50_W);
             }
             // More than one matching row is not rejected; all of them get the same source, target
             // and part.
-            foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow objRow in objRows)
+            foreach (DesignDataSet.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow objRow in objRows)
             {
                 // Both the source and the target must be non-null here, or this throws.
                 objRow.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID = this.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
@@ -217,7 +217,7 @@ namespace TalroLin
                     break;
                 default:
                     // Any direction value without a case here throws, so both hit tests throw too.
-                    throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+                    throw new Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
             }
 
             return aList;

@@ -23,14 +23,14 @@ namespace TalroLin{
 
             // Only this constructor writes these default values into the stored record; the other
             // constructors keep what the base gives or what is in the passed row.
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow row =
-                W_9a698b2a397e4aae969fed47543a572b_W.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
+            ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow row =
+                Common.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow(this.DONT_DISASSEMBLE_MEf2aa0eb5012b4565804326f96bc7eabfMELVODOR);
             row.DONT_DISASSEMBLE_ME66bcba1757be469ba0e1b862e85d68d6MELVODOR = 2;
             row.DONT_DISASSEMBLE_ME74855b4b887f4e9a92162fd2648fd808MELVODOR = 1;
 		}
 
         public ERDeciding(
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow pobjRowSrc,
+            ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow pobjRowSrc,
             DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjSrc,
             DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjDes,
             int pintKind)
@@ -301,7 +301,7 @@ namespace TalroLin{
                     break;
                 }
                 default:
-                    throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+                    throw new Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
             }
 
             return rectMap;

@@ -6,13 +6,12 @@ using DtsWingdows.Model;
 namespace TalroLin
 {
     // このファイルはエンティティ定義画面 W_c723752437544513b78779e5beec9faa_W の一部（保存・削除・SQLアシスト）
-    using ERModelDataSet = W_c9bb0b8fdb28472c9f039e96cd316641_W;
-    using ProjectDataSet = W_5a475265683c48dd974e1f174fb0043e_W;
+    using ProjectDataSet = SettingDataSet;
     using BaseForm = W_c723752437544513b78779e5beec9faa_W;
     using SqlBuilder = W_816c82a98aed40b197b6f88af22cad71_W;
     using DatabaseType = W_90c4005a08344f58a90627c654f21877_W;
 
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
     {
         #region データ設定
         /// <summary>

@@ -8,7 +8,7 @@ namespace TalroLin
     /// データベース接続：プロジェクトのデータベース（種類は設定行）への接続先を入力し、接続を確かめて設定行に記録する。
     /// 記録した接続先はデータベース同期とリバースが使う。
     /// </summary>
-    public sealed class FrmDBConnect : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class FrmDBConnect : GSCForm
     {
         private readonly TextBox txtHost = new TextBox();
         private readonly TextBox txtPort = new TextBox();
@@ -41,25 +41,25 @@ namespace TalroLin
         /// <summary>設定行の接続先を表示する（無ければ localhost とその種類の既定のポート）</summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             txtHost.Text = lobjSetting.IsNull("DBHost") ? "localhost" : lobjSetting.DBHost;
-            txtPort.Text = (lobjSetting.IsNull("DBPort") ? W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).DefaultPort : lobjSetting.DBPort).ToString();
-            txtName.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjSetting["DBName"]);
-            txtUser.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjSetting["DBUser"]);
-            txtPassword.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjSetting["DBPassword"]);
+            txtPort.Text = (lobjSetting.IsNull("DBPort") ? W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType).DefaultPort : lobjSetting.DBPort).ToString();
+            txtName.Text = Common.ToStr(lobjSetting["DBName"]);
+            txtUser.Text = Common.ToStr(lobjSetting["DBUser"]);
+            txtPassword.Text = Common.ToStr(lobjSetting["DBPassword"]);
         }
 
         /// <summary>接続先を設定行に記録して保存し、接続できることを確かめる</summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             lobjSetting.DBHost = txtHost.Text.Trim();
             lobjSetting.DBPort = int.Parse(txtPort.Text.Trim());
             lobjSetting.DBName = txtName.Text.Trim();
             lobjSetting.DBUser = txtUser.Text.Trim();
             lobjSetting.DBPassword = txtPassword.Text;
-            W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
-            W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).Open().Dispose();
+            Common.W_2234e8c6668f4978a6b315308b00e5d7_W();
+            W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType).Open().Dispose();
             OptionFlag = true;
             ShowMessage("接続しました。");
             Close();

@@ -8,7 +8,7 @@ namespace TalroLin
     /// ダイアグラムの新規・編集（名前、分類、グループ、出力対象）。
     /// 保存すると OptionFlag を立て、ダイアグラム ID を OptionLevel に返す。
     /// </summary>
-    public sealed class FrmDiagramEdit : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class FrmDiagramEdit : GSCForm
     {
         private readonly int mintDiagramID;
         private readonly int mintGroupID;
@@ -38,12 +38,12 @@ namespace TalroLin
         {
             cboGroup.Items.Clear();
             cboGroup.Items.Add(new KeyValuePairItem(-1, "（なし）"));
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow lobjGroup in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
+            foreach (ERModelDataSet.ESDiagramGroupRow lobjGroup in Common.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
             {
                 cboGroup.Items.Add(new KeyValuePairItem(lobjGroup.DiagramGroupID, lobjGroup.Name));
             }
             int lintGroupID = mintGroupID;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID);
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID);
             if (lobjRow == null)
             {
                 cboKind.SelectedIndex = 0;
@@ -74,14 +74,14 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
+            if (Common.IsEmpty(txtName.Text))
             {
                 ShowMessage("名前を入力してください。");
                 txtName.Focus();
                 return;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID)
-                ?? W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (W_b53c424c380a4f1da8a5e0a9af0d2853_W)cboKind.SelectedIndex);
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID)
+                ?? Common.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (W_b53c424c380a4f1da8a5e0a9af0d2853_W)cboKind.SelectedIndex);
             lobjRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtName.Text.Trim();
             lobjRow.DiagramGroupID = ((KeyValuePairItem)cboGroup.SelectedItem).ID;
             lobjRow.IsOutput = chkIsOutput.Checked;

@@ -24,12 +24,12 @@ namespace TalroLin
             Text = "ダイアグラムグループ";
             W_11c1516a039c408b8c4eba2a927983f4_W.Text = "ダイアグラムグループ編集";
             W_c042ab6cc3864996879f63af2d724b28_W.HeaderText = "グループ名称";
-            W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(W_11c1516a039c408b8c4eba2a927983f4_W);
-            W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(W_fc3fed1eade2432f86719f2b66bd04ae_W);
+            Common.SetTitleLabel(W_11c1516a039c408b8c4eba2a927983f4_W);
+            Common.SetGridStyle(W_fc3fed1eade2432f86719f2b66bd04ae_W);
             W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Clear();
-            foreach (DataRow dr in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
+            foreach (DataRow dr in Common.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)dr;
+                ERModelDataSet.ESDiagramGroupRow group = (ERModelDataSet.ESDiagramGroupRow)dr;
                 W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Add(group.DiagramGroupID.ToString(), group.Name, group.Sort.ToString());
             }
         }
@@ -41,10 +41,10 @@ namespace TalroLin
             {
                 return;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W model = W_9a698b2a397e4aae969fed47543a572b_W.ERModel;
+            ERModelDataSet model = Common.ERModel;
             foreach (int deletedId in W_fb1a31ce67914669b7921dc0c3642b16_W)
             {
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow diagram in model.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select("DiagramGroupID=" + deletedId))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow diagram in model.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select("DiagramGroupID=" + deletedId))
                 {
                     diagram.DiagramGroupID = -1;
                 }
@@ -56,16 +56,16 @@ namespace TalroLin
             W_fb1a31ce67914669b7921dc0c3642b16_W.Clear();
             foreach (DataGridViewRow row in W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows)
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow group;
-                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
+                ERModelDataSet.ESDiagramGroupRow group;
+                if (Common.IsEmpty(row.Cells[0].Value))
                 {
-                    group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)model.ESDiagramGroup.NewRow();
-                    group.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
+                    group = (ERModelDataSet.ESDiagramGroupRow)model.ESDiagramGroup.NewRow();
+                    group.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
                     model.ESDiagramGroup.Rows.Add(group);
                 }
                 else
                 {
-                    group = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)model.ESDiagramGroup.Select("DiagramGroupID=" + row.Cells[0].Value)[0];
+                    group = (ERModelDataSet.ESDiagramGroupRow)model.ESDiagramGroup.Select("DiagramGroupID=" + row.Cells[0].Value)[0];
                 }
                 group.Name = row.Cells[1].Value.ToString();
                 group.Sort = int.Parse(row.Cells[2].Value.ToString());

@@ -8,7 +8,7 @@ namespace TalroLin
     /// ドメインの新規・編集。保存すると OptionFlag を立て、ドメイン ID を OptionLevel に返す。
     /// 名前が空のもの、他のドメインと同じ名前のものは保存しない。
     /// </summary>
-    public sealed class FrmDomainEdit : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class FrmDomainEdit : GSCForm
     {
         private readonly int mintDomainID;
         private readonly int mintGroupID;
@@ -43,18 +43,18 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             cboDataType.Items.Clear();
-            foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow lobjType in W_9a698b2a397e4aae969fed47543a572b_W.W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataType)
+            foreach (SettingDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow lobjType in Common.W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataType)
             {
                 cboDataType.Items.Add(new KeyValuePairItem(lobjType.DataTypeID, lobjType.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
             }
             cboGroup.Items.Clear();
             cboGroup.Items.Add(new KeyValuePairItem(-1, "（なし）"));
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lobjGroup in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup.Select("", "Sort ASC"))
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lobjGroup in Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup.Select("", "Sort ASC"))
             {
                 cboGroup.Items.Add(new KeyValuePairItem(lobjGroup.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR, lobjGroup.Name));
             }
             int lintGroupID = mintGroupID;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(mintDomainID);
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(mintDomainID);
             chkIsOutput.Checked = true;
             if (lobjRow != null)
             {
@@ -86,7 +86,7 @@ namespace TalroLin
                 txtDomainName.Focus();
                 return;
             }
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjOther in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjOther in Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR)
             {
                 if (lobjOther.W_d0c22887315c4b9ca1d5e94b1a346e6a_W != mintDomainID && CellText(lobjOther, "DomainName") == lstrName)
                 {
@@ -95,8 +95,8 @@ namespace TalroLin
                     return;
                 }
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORDataTable lobjTable = W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = lobjTable.Find(mintDomainID) ?? (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow)lobjTable.NewRow();
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORDataTable lobjTable = Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR;
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = lobjTable.Find(mintDomainID) ?? (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow)lobjTable.NewRow();
             lobjRow.DomainName = lstrName;
             lobjRow.ColumnName = txtColumnName.Text.Trim();
             lobjRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR = txtLength.Text.Trim();

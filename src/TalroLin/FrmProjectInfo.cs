@@ -7,7 +7,7 @@ namespace TalroLin
     /// <summary>
     /// プロジェクト情報：プロジェクト行の名称・説明・作成者を編集し、バージョン・作成日時・最後更新・フォルダを表示する。
     /// </summary>
-    public sealed class FrmProjectInfo : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class FrmProjectInfo : GSCForm
     {
         private readonly TextBox txtName = new TextBox();
         private readonly TextBox txtDescription = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical };
@@ -43,35 +43,35 @@ namespace TalroLin
         /// <summary>プロジェクト行を表示する（プロジェクトが無ければ知らせて閉じる）</summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
             if (lobjProject == null)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
+                Common.ShowWarning(Common.W_d97dfbb638cb410eb0cb86071c87362e_W);
                 Close();
                 return;
             }
-            txtName.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR"]);
-            txtDescription.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR"]);
-            txtAuthor.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR"]);
-            txtVersion.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR"]);
-            txtCreateDate.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["CreateDate"]);
-            txtUpdateDate.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["UpdateDate"]);
-            txtFolder.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjProject["DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR"]);
+            txtName.Text = Common.ToStr(lobjProject["DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR"]);
+            txtDescription.Text = Common.ToStr(lobjProject["DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR"]);
+            txtAuthor.Text = Common.ToStr(lobjProject["DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR"]);
+            txtVersion.Text = Common.ToStr(lobjProject["DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR"]);
+            txtCreateDate.Text = Common.ToStr(lobjProject["CreateDate"]);
+            txtUpdateDate.Text = Common.ToStr(lobjProject["UpdateDate"]);
+            txtFolder.Text = Common.ToStr(lobjProject["DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR"]);
         }
 
         /// <summary>名称・説明・作成者をプロジェクト行に入れて設定を保存する（名称は必須）</summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
+            if (Common.IsEmpty(txtName.Text))
             {
                 txtName.Focus();
                 return;
             }
-            W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
             lobjProject.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR = txtName.Text.Trim();
             lobjProject.DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR = txtDescription.Text;
             lobjProject.DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR = txtAuthor.Text.Trim();
-            W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
+            Common.W_2234e8c6668f4978a6b315308b00e5d7_W();
             OptionFlag = true;
             Close();
         }

@@ -19,12 +19,12 @@ namespace TalroLin
 
         protected override DataRow[] GetNameRows()
         {
-            return W_9a698b2a397e4aae969fed47543a572b_W.GetTParamRows(this.InstrTParentID);
+            return Common.GetTParamRows(this.InstrTParentID);
         }
 
         protected override DataRow NewNameRow()
         {
-            return W_9a698b2a397e4aae969fed47543a572b_W.NewTParamRow(this.InstrTParentID);
+            return Common.NewTParamRow(this.InstrTParentID);
         }
 
         protected override void DeleteNameRow(DataRow row)

@@ -142,7 +142,7 @@ namespace TalroLin
         /// All of these fields are filled when the generator is constructed. They are snapshots of
         /// the data sets at that moment, and rows added or changed afterwards are not seen here.
         /// </summary>
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] mobjTableRows =
+        private ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] mobjTableRows =
             Common.GetAllTableRows(
                 true);
 
@@ -151,9 +151,9 @@ namespace TalroLin
         /// DataTable.Select returns an array of the typed row class, which is why the cast
         /// succeeds.
         /// </summary>
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_DataModel =
-                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
                     DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(
                         "IsOutput=true AND DiagramBunRui=0",
                         "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
@@ -162,9 +162,9 @@ namespace TalroLin
         /// Screen-flow diagrams are DiagramBunRui 2, with the same IsOutput filter and sort as the
         /// data-model set.
         /// </summary>
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_GamenFlow =
-                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
                     DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(
                         "IsOutput=true AND DiagramBunRui=2",
                         "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
@@ -173,19 +173,19 @@ namespace TalroLin
         /// Unlike the two sets above, this one has no IsOutput filter and no sort column. Every
         /// DiagramBunRui 1 row is included, in the table's own row order.
         /// </summary>
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_Furumai =
-                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
                     DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select("  DiagramBunRui=1 ");
 
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] mobjDomainRows =
+        private ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] mobjDomainRows =
             Common.GetDomainRows(true);
 
         /// <summary>
         /// An empty filter selects every category, and the categories are ordered by Sort.
         /// </summary>
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] mobjCategoryRows =
-            (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[])Common.ERModel.
+        private ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] mobjCategoryRows =
+            (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[])Common.ERModel.
                 DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC");
 
         /// <summary>
@@ -208,9 +208,9 @@ namespace TalroLin
         /// This set covers all three diagram kinds, 0, 1 and 2, whether or not IsOutput is set, and
         /// the rows are not sorted.
         /// </summary>
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[]
             mobjDiagramRows_FGD =
-                (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
+                (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.
                     DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select("  DiagramBunRui=1 OR DiagramBunRui=2 OR DiagramBunRui=0 ");
 
         private ERModelDataSet.GMSyoKinoDetailRow[] mobjGMSyoKinoDetailRows =

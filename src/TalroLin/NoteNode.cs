@@ -21,8 +21,8 @@ namespace TalroLin
             DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORVO pobjVO)
         {
             mobjKind = pobjKind;
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow =
-                (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow)W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.NewRow();
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow =
+                (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow)Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.NewRow();
             DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lobjRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
             lobjRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = pobjCanvas == null ? -1 : pobjCanvas.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
             lobjRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType = (int)pobjKind;
@@ -37,7 +37,7 @@ namespace TalroLin
             lobjRow.Width = lobjSize.Width;
             lobjRow.Height = lobjSize.Height;
             lobjRow.ZOrder = 0;
-            W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Rows.Add(lobjRow);
+            Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Rows.Add(lobjRow);
             Size = lobjSize;
         }
 
@@ -45,17 +45,17 @@ namespace TalroLin
         public NoteNode(DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR pobjCanvas, int pintShapeID)
         {
             DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = pintShapeID;
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
             mobjKind = (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)lobjRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType;
             Bounds = new Rectangle(lobjRow.Left, lobjRow.Top, lobjRow.Width, lobjRow.Height);
         }
 
         /// <summary>別の図形の行を写した新しい図形（貼り付け）</summary>
         public NoteNode(DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR pobjCanvas,
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow pobjRowSrc)
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow pobjRowSrc)
             : this(pobjCanvas, (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)pobjRowSrc.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType, null)
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
             lobjRow.Text = pobjRowSrc.Text;
             lobjRow.DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR = pobjRowSrc.DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR;
             lobjRow.ImagePath = pobjRowSrc.ImagePath;
@@ -92,14 +92,14 @@ namespace TalroLin
             }
         }
 
-        public W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow GetRow()
+        public DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow GetRow()
         {
-            return W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
+            return Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
         }
 
         public override string W_35f5701beeee40d085c9ee38131917c6_W()
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
             return lobjRow == null ? "" : lobjRow.Text;
         }
 
@@ -111,7 +111,7 @@ namespace TalroLin
 
         public override void SaveLayout()
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
             if (lobjRow == null) return;
             Point lobjLocation = GetModelLocation();
             lobjRow.Left = lobjLocation.X;
@@ -124,7 +124,7 @@ namespace TalroLin
         /// <summary>置いた位置を行から表示へ（読み込み後に呼ぶ）</summary>
         public void LoadLayout()
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = GetRow();
             SetModelLocation(lobjRow.Left, lobjRow.Top);
             Size = new Size(lobjRow.Width, lobjRow.Height);
         }

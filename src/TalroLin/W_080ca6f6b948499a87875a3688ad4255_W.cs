@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-    public partial class W_080ca6f6b948499a87875a3688ad4255_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public partial class W_080ca6f6b948499a87875a3688ad4255_W : GSCForm
     {
         /// <summary>
         /// Returns the single shared window, building a new one when none exists or the last was
@@ -59,7 +59,7 @@ namespace TalroLin
         {
             // Reloads the picture only when a path has been stored, so calling this before
             // SetImage does nothing.
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(mW_29a122c7875c4f3fa89fa357cdaf7293_W))
+            if (!Common.IsEmpty(mW_29a122c7875c4f3fa89fa357cdaf7293_W))
             {
                 SetImage(mW_29a122c7875c4f3fa89fa357cdaf7293_W);
             }

@@ -18,7 +18,7 @@ namespace TalroLin
                 case W_90c4005a08344f58a90627c654f21877_W.W_12eaf621644144d587748b2e0d572eee_W:
                     return new W_816c82a98aed40b197b6f88af22cad71_WOracle();
                 default:
-                    throw new System.Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+                    throw new System.Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
             }
         }
     }

@@ -449,7 +449,7 @@ namespace TalroLin
             this.tbGActor.ImageTransparentColor = System.Drawing.Color.Red;
             this.tbGActor.Name = "tbGActor";
             this.tbGActor.Size = new System.Drawing.Size(152, 22);
-            this.tbGActor.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxJGW3b1CN/pCKxWU/SoxpXjpQ1yllG50T+Jmpkm58ruR");
+            this.tbGActor.Text = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxJGW3b1CN/pCKxWU/SoxpXjpQ1yllG50T+Jmpkm58ruR");
             this.tbGActor.Click += new System.EventHandler(this.tbGActor_Click);
             // 
             // tbGUseCase
@@ -458,7 +458,7 @@ namespace TalroLin
             this.tbGUseCase.ImageTransparentColor = System.Drawing.Color.Transparent;
             this.tbGUseCase.Name = "tbGUseCase";
             this.tbGUseCase.Size = new System.Drawing.Size(152, 22);
-            this.tbGUseCase.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxCs2uzkiLUbemF+vYzsimQblC2fePsR0zUzXI2iSFrSIG/LJvfLyjzM=");
+            this.tbGUseCase.Text = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxCs2uzkiLUbemF+vYzsimQblC2fePsR0zUzXI2iSFrSIG/LJvfLyjzM=");
             this.tbGUseCase.Click += new System.EventHandler(this.tbGUseCase_Click);
             // 
             // tbGTaisyogaikino
@@ -506,7 +506,7 @@ namespace TalroLin
             this.tbGSystemSagyo.ImageTransparentColor = System.Drawing.Color.Red;
             this.tbGSystemSagyo.Name = "tbGSystemSagyo";
             this.tbGSystemSagyo.Size = new System.Drawing.Size(152, 22);
-            this.tbGSystemSagyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ==");
+            this.tbGSystemSagyo.Text = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ==");
             this.tbGSystemSagyo.ToolTipText = "人とシステムのやり取りにかかわる業務";
             this.tbGSystemSagyo.Click += new System.EventHandler(this.tbGSystemSagyo_Click);
             // 
@@ -516,7 +516,7 @@ namespace TalroLin
             this.tbGSystemKino.ImageTransparentColor = System.Drawing.Color.Red;
             this.tbGSystemKino.Name = "tbGSystemKino";
             this.tbGSystemKino.Size = new System.Drawing.Size(152, 22);
-            this.tbGSystemKino.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg==");
+            this.tbGSystemKino.Text = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg==");
             this.tbGSystemKino.ToolTipText = "システムによって自動化される業務";
             this.tbGSystemKino.Click += new System.EventHandler(this.tbGSystemKino_Click);
             // 
@@ -553,8 +553,8 @@ namespace TalroLin
             this.tbBReport.ImageTransparentColor = System.Drawing.Color.Red;
             this.tbBReport.Name = "tbBReport";
             this.tbBReport.Size = new System.Drawing.Size(152, 22);
-            this.tbBReport.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw==");
-            this.tbBReport.ToolTipText = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw==");
+            this.tbBReport.Text = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw==");
+            this.tbBReport.ToolTipText = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw==");
             this.tbBReport.Click += new System.EventHandler(this.tbBReport_Click);
             // 
             // tbGMail
@@ -917,7 +917,7 @@ namespace TalroLin
             this.tbSystemSagyo.ImageTransparentColor = System.Drawing.Color.Red;
             this.tbSystemSagyo.Name = "tbSystemSagyo";
             this.tbSystemSagyo.Size = new System.Drawing.Size(31, 20);
-            this.tbSystemSagyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ==");
+            this.tbSystemSagyo.Text = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ==");
             this.tbSystemSagyo.ToolTipText = "システム作業：人とシステムのやり取りにかかわる業務";
             this.tbSystemSagyo.Click += new System.EventHandler(this.tbSystemSagyo_Click);
             // 
@@ -928,7 +928,7 @@ namespace TalroLin
             this.tbSystemKino.ImageTransparentColor = System.Drawing.Color.Red;
             this.tbSystemKino.Name = "tbSystemKino";
             this.tbSystemKino.Size = new System.Drawing.Size(31, 20);
-            this.tbSystemKino.Text = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg==");
+            this.tbSystemKino.Text = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg==");
             this.tbSystemKino.ToolTipText = "システム機能：システムによって自動化される業務";
             this.tbSystemKino.Click += new System.EventHandler(this.tbSystemKino_Click);
             // 

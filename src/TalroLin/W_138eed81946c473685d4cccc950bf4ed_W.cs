@@ -10,7 +10,7 @@ using System.IO;
 
 namespace TalroLin
 {
-    public sealed partial class W_138eed81946c473685d4cccc950bf4ed_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_138eed81946c473685d4cccc950bf4ed_W : GSCForm
     {
         #region メンバ変数
         public int DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = -1;
@@ -144,7 +144,7 @@ namespace TalroLin
             // The designer's placeholder entry and any previous entries are cleared before the
             // menu is rebuilt from the folder.
             this.tbLocalImages.DropDownItems.Clear();
-            string lstrLocalImageFolder = W_9a698b2a397e4aae969fed47543a572b_W.GetW_9daac3cf4b424cefac41b1b6d3598491_WPath();
+            string lstrLocalImageFolder = Common.GetW_9daac3cf4b424cefac41b1b6d3598491_WPath();
             List<string> lstrLocalImages = new List<string>();
             // Only these four extensions are listed. Files are grouped by extension, not sorted by
             // name.
@@ -158,14 +158,14 @@ namespace TalroLin
                 ToolStripMenuItem lobjToolStripMenuItem = new ToolStripMenuItem();
                 System.IO.FileInfo lobjFileInfo = new FileInfo(lstrLocalImage);
                 // An extra value is appended to the file name so that item names stay distinct.
-                lobjToolStripMenuItem.Name = lobjFileInfo.Name+W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
+                lobjToolStripMenuItem.Name = lobjFileInfo.Name+Common.CreateGuid();
                 lobjToolStripMenuItem.Text = lobjFileInfo.Name;
                 lobjToolStripMenuItem.Click += new EventHandler(LocalImageToolStripMenuItem_Click);
                 // Image.FromFile keeps the file open for as long as the image lives.
                 lobjToolStripMenuItem.Image = Image.FromFile(lstrLocalImage);
                 // The Tag holds a relative path of the form "./folder/file". It is later read back
                 // as the path of the image to place.
-                lobjToolStripMenuItem.Tag = "./" + W_9a698b2a397e4aae969fed47543a572b_W.GetW_9daac3cf4b424cefac41b1b6d3598491_W() + "/" + lobjFileInfo.Name;
+                lobjToolStripMenuItem.Tag = "./" + Common.GetW_9daac3cf4b424cefac41b1b6d3598491_W() + "/" + lobjFileInfo.Name;
                 tbLocalImages.DropDownItems.Add(lobjToolStripMenuItem);
             }
         }
@@ -173,7 +173,7 @@ namespace TalroLin
         {
             // The image is placed only when the stored path passes this check; otherwise nothing
             // happens.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(mstrLocalImagePath))
+            if (Common.Exists(mstrLocalImagePath))
             {
                 // Each placement command first puts the canvas into the same process state before
                 // adding its shape.
@@ -192,8 +192,8 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             W_e4dc12c7d2904134bfeac3102561e565_W();
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjDiagramRow =
-                W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjDiagramRow =
+                Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             if (lobjDiagramRow != null)
             {
                 // Reading a null column of a typed row throws. Each flag therefore falls back to
@@ -208,7 +208,7 @@ namespace TalroLin
                 {
                     // A blank stored background falls back to white before it is parsed as an HTML
                     // colour.
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjDiagramRow.BackColor))
+                    if (Common.IsEmpty(lobjDiagramRow.BackColor))
                     {
                         lobjDiagramRow.BackColor = ColorTranslator.ToHtml(Color.White);
                     }
@@ -217,13 +217,13 @@ namespace TalroLin
                 catch (Exception ex) { lobjDiagramRow.BackColor = ColorTranslator.ToHtml(Color.White); }
                 // The call only exercises the read of the group ID. An unreadable value is
                 // replaced with -1.
-                try { W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjDiagramRow.DiagramGroupID); }
+                try { Common.IsEmpty(lobjDiagramRow.DiagramGroupID); }
                 catch (Exception ex) { lobjDiagramRow.DiagramGroupID = -1; }
             }
             // The zoom is applied only after the row defaults above are in place, and the local
             // image menu is rebuilt last.
             SetZoom(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR,
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_da220dab40d04f41aa4dff19fb909434_W(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR));
+                    Common.W_da220dab40d04f41aa4dff19fb909434_W(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR));
             InitializeLocalImageMenus();
         }
 
@@ -269,8 +269,8 @@ namespace TalroLin
             if (lfrmODSE.OptionFlag == true)
             {
                 mfrmParent.W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(lfrmODSE.OptionLevel);
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjTableRow =
-                    W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmODSE.OptionLevel);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjTableRow =
+                    Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmODSE.OptionLevel);
                 if (lobjTableRow != null)
                 {
                     W_5a208e5ed1824e288ecde83047aa8300_W.W_00cdb547da144203b1356aa1cc38553b_W(
@@ -318,7 +318,7 @@ namespace TalroLin
         private void Diagram_DragEnter(object sender, DragEventArgs e)
         {
             string lstrDragData = Convert.ToString(e.Data.GetData(typeof(string)));
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrDragData))
+            if (!Common.IsEmpty(lstrDragData))
             {
                 // Only string payloads starting with "ES:T" get the Copy effect. Anything else
                 // leaves the effect unset, so the drop is refused.
@@ -338,7 +338,7 @@ namespace TalroLin
             try
             {
                 string lstrDragData = Convert.ToString(e.Data.GetData(typeof(string)));
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrDragData))
+                if (!Common.IsEmpty(lstrDragData))
                 {
                     if (lstrDragData.StartsWith("ES:T"))
                     {
@@ -498,15 +498,15 @@ namespace TalroLin
         {
             DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
             string lstrEMXMLFile =
-              W_9a698b2a397e4aae969fed47543a572b_W.W_fbfa90af3cf74c34a66d35e33c8bf13e_W(
-                  W_9a698b2a397e4aae969fed47543a572b_W.W_17d8443a39ef4a95a85364ca60a2f612_W, "");
+              Common.W_fbfa90af3cf74c34a66d35e33c8bf13e_W(
+                  Common.W_17d8443a39ef4a95a85364ca60a2f612_W, "");
             // A blank file name means the save was cancelled, so nothing is written and no message
             // is shown.
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrEMXMLFile))
+            if (!Common.IsEmpty(lstrEMXMLFile))
             {
                 W_5a208e5ed1824e288ecde83047aa8300_W.W_2669819b492b45258f17a8e3d4e8420b_W(
                     lstrEMXMLFile);
-                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_55e25af4bf544dcdb3aec2f076c6df02_W);
+                ShowMessage(Common.W_55e25af4bf544dcdb3aec2f076c6df02_W);
             }
         }
         private void tbSaveImage_Click(object sender, EventArgs e)
@@ -539,9 +539,9 @@ namespace TalroLin
             // A null result means no item was placed, so no body is offered.
             if (item != null)
             {
-                W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow
+                SettingDataSet.BaseOptionsRow
                     lobjVariousSetting =
-                        W_9a698b2a397e4aae969fed47543a572b_W.
+                        Common.
                             GetBaseOptionsRow();
                 // A body diagram is created only when the option is on and the user answers Yes;
                 // otherwise only the shape is added.
@@ -549,10 +549,10 @@ namespace TalroLin
                 {
                     if (
                         ShowYesNo(
-                            W_9a698b2a397e4aae969fed47543a572b_W.W_e76478bb60324aaea066850a4d2078ff_W.
-                                Replace("画面", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="))) == System.Windows.Forms.DialogResult.Yes)
+                            Common.W_e76478bb60324aaea066850a4d2078ff_W.
+                                Replace("画面", Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="))) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        string ltxtLogicalName = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(item.W_35f5701beeee40d085c9ee38131917c6_W());
+                        string ltxtLogicalName = Common.GetKinouDisplayName(item.W_35f5701beeee40d085c9ee38131917c6_W());
                         AddDFormBody(ltxtLogicalName, item.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, W_ebe6c35735364fdcb2f8a8c8fd0953e3_W.W_5ea3ccc470294e9b9b9bb7f294380e8c_W);
                     }
                 }
@@ -669,9 +669,9 @@ namespace TalroLin
         {
             // The diagram row is created first, because its ID becomes the body reference of the
             // new design-form row.
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjDiagramRow =
-                W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pstrLogicalName, W_b53c424c380a4f1da8a5e0a9af0d2853_W.DForm);
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow lobjTDesignFormRow = W_9a698b2a397e4aae969fed47543a572b_W.AddTDesignFormRow();
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjDiagramRow =
+                Common.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pstrLogicalName, W_b53c424c380a4f1da8a5e0a9af0d2853_W.DForm);
+            DesignDataSet.TDesignFormRow lobjTDesignFormRow = Common.AddTDesignFormRow();
             // -1 marks the header and footer as unset; only the body points at a diagram.
             lobjTDesignFormRow.DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR = -1;
             lobjTDesignFormRow.HeaderDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = -1;
@@ -679,7 +679,7 @@ namespace TalroLin
             lobjTDesignFormRow.BodyDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = lobjDiagramRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
             lobjTDesignFormRow.FooterDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = -1;
             lobjTDesignFormRow.DONT_DISASSEMBLE_MEc6735350e0584da795a48050f1aa7c0dMELVODOR = 50;
-            lobjTDesignFormRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
+            lobjTDesignFormRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
             lobjTDesignFormRow.DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR = "";
             lobjTDesignFormRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = pstrLogicalName;
             lobjTDesignFormRow.Description = "";
@@ -689,8 +689,8 @@ namespace TalroLin
             lobjTDesignFormRow.IsOutput = true;
             lobjTDesignFormRow.NoOutputRiyu = "";
             lobjTDesignFormRow.DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR = (int)pDFormKind;
-            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow lobjItemDFormRow =
-                W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow(pintItemID, lobjTDesignFormRow.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
+            DesignDataSet.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow lobjItemDFormRow =
+                Common.AddDONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow(pintItemID, lobjTDesignFormRow.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
             lobjItemDFormRow.IsSCImageYuSen = false;
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a925()
@@ -699,16 +699,16 @@ namespace TalroLin
             DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR litem = W_5a208e5ed1824e288ecde83047aa8300_W.AddDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum) DONT_DISASSEMBLE_ME5357257bb2d6411fb11c8fe99519af3cMELVODORTableType.Activity);
             if (litem != null)
             {
-                W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow
+                SettingDataSet.BaseOptionsRow
                     lobjVariousSetting =
-                        W_9a698b2a397e4aae969fed47543a572b_W.
+                        Common.
                             GetBaseOptionsRow();
                 if (lobjVariousSetting.IsAutoMakeDFBody)
                 {
                     if (
-                        ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_e76478bb60324aaea066850a4d2078ff_W) == System.Windows.Forms.DialogResult.Yes)
+                        ShowYesNo(Common.W_e76478bb60324aaea066850a4d2078ff_W) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        string ltxtLogicalName = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(litem.W_35f5701beeee40d085c9ee38131917c6_W());
+                        string ltxtLogicalName = Common.GetKinouDisplayName(litem.W_35f5701beeee40d085c9ee38131917c6_W());
                         AddDFormBody(ltxtLogicalName, litem.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR,W_ebe6c35735364fdcb2f8a8c8fd0953e3_W.W_be1ace089003454da3a78191e2a8f05b_W);
                     }
                 }
@@ -842,9 +842,9 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a938()
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow
+            DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow
                 lobjItemRow =
-                    W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(mintCRUDSourceItemID);
+                    Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(mintCRUDSourceItemID);
             if (lobjItemRow != null)
             {
                 int lintusecaseKBN = -1;
@@ -871,7 +871,7 @@ namespace TalroLin
             {
                 // No row was found for the requested item, so a message is shown instead of the
                 // dialog.
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_06a1cf0350454be9b57ffab38fb31abe_W);
+                Common.ShowWarning(Common.W_06a1cf0350454be9b57ffab38fb31abe_W);
             }
         }
         private void Diagram_CRUDRequested(object sender, W_9db28f9878564daf9b7641fc224677fb_W e)
@@ -906,9 +906,9 @@ namespace TalroLin
             // The button state is flipped first and then saved to the diagram row, so the row
             // always matches the button.
             this.tbLock.Checked = !this.tbLock.Checked;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
                 lobjDiagramRow =
-                    W_9a698b2a397e4aae969fed47543a572b_W.
+                    Common.
                         GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             lobjDiagramRow.IsLock = this.tbLock.Checked;
         }
@@ -920,10 +920,10 @@ namespace TalroLin
         {
             // The diagram is written to this file before the print dialog opens, and all pages are
             // printed from it only on confirmation.
-            string lstrEMXMLFile = W_9a698b2a397e4aae969fed47543a572b_W.W_821db88d2492480cb6bdc9d9481e98f2_W();
+            string lstrEMXMLFile = Common.W_821db88d2492480cb6bdc9d9481e98f2_W();
             W_5a208e5ed1824e288ecde83047aa8300_W.W_2669819b492b45258f17a8e3d4e8420b_W(
                 lstrEMXMLFile);
-            W_23269a05ce174474a1efe42cb00f8ae1_W lfrmPrint = new W_23269a05ce174474a1efe42cb00f8ae1_W();
+            SCPrintOptionForm lfrmPrint = new SCPrintOptionForm();
             lfrmPrint.ShowDialog();
             if (lfrmPrint.OptionFlag)
             {
@@ -982,9 +982,9 @@ namespace TalroLin
         {
             // Rescales every item on the canvas and every column width of the given diagram from
             // the stored rate to pfltZoom, then saves pfltZoom as the new stored rate.
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
                 lobjDiagramRow =
-                W_9a698b2a397e4aae969fed47543a572b_W.
+                Common.
                     GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pintDiagramID);
             // The rate the items are drawn at now, read back from the row before it is
             // overwritten. Items and column widths are scaled by new/old rather than from a fixed
@@ -1006,9 +1006,9 @@ namespace TalroLin
                 lobjItem.Width = (int)((lobjItem.Width * l縮尺百分率 / l精度百分率));
                 lobjItem.Height = (int)((lobjItem.Height * l縮尺百分率 / l精度百分率));
             }
-            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODORRow[] larrColumnRows =
-                W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODORRows(pintDiagramID);
-            foreach (W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODORRow lobjColumnRow in larrColumnRows)
+            DesignDataSet.DONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODORRow[] larrColumnRows =
+                Common.GetDONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODORRows(pintDiagramID);
+            foreach (DesignDataSet.DONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODORRow lobjColumnRow in larrColumnRows)
             {
                 // Stored column widths are scaled by the same ratio so they stay in step with the
                 // item sizes.
@@ -1116,9 +1116,9 @@ namespace TalroLin
             // The toggle is saved to the row before the dialog opens. Cancelling keeps the flag on
             // with the previous grid reference.
             this.tbGridAlignment.Checked = !this.tbGridAlignment.Checked;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
                 lobjDiagramRow =
-                    W_9a698b2a397e4aae969fed47543a572b_W.
+                    Common.
                         GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             if (lobjDiagramRow != null)
             {
@@ -1147,8 +1147,8 @@ namespace TalroLin
             // The canvas is redrawn only when the diagram row exists; otherwise only the button
             // state changes.
             this.tbColumnReligion.Checked = !this.tbColumnReligion.Checked;
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
-				lobjDiagramRow =W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+			ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
+				lobjDiagramRow =Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             if (lobjDiagramRow != null)
             {
                 lobjDiagramRow.IsShowCR =
@@ -1175,8 +1175,8 @@ namespace TalroLin
             // so files can be added.
             if (this.tbLocalImages.DropDownItems.Count == 0)
             {
-                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_72fff987360c4a7ea544dfa4e2381da5_W);
-                System.Diagnostics.Process.Start(W_9a698b2a397e4aae969fed47543a572b_W.GetW_9daac3cf4b424cefac41b1b6d3598491_WPath());
+                ShowMessage(Common.W_72fff987360c4a7ea544dfa4e2381da5_W);
+                System.Diagnostics.Process.Start(Common.GetW_9daac3cf4b424cefac41b1b6d3598491_WPath());
             }
         }
         private void tbLocalImages_Click(object sender, EventArgs e)
@@ -1207,14 +1207,14 @@ namespace TalroLin
                 case SYSTEMCAPTURE: //Capture
                     if (mfrmParent != null)
                     {
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_3b6b6141b5b84f3b82430b21c7bb6fdf_W();
+                        Common.W_3b6b6141b5b84f3b82430b21c7bb6fdf_W();
                         mfrmParent.WindowState = System.Windows.Forms.FormWindowState.Minimized;
                     }
                     break;
                 case SYSTEMCAPTURE_FULL:    //Capture_Full
                     if (mfrmParent != null)
                     {
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_3b6b6141b5b84f3b82430b21c7bb6fdf_W();
+                        Common.W_3b6b6141b5b84f3b82430b21c7bb6fdf_W();
                         mfrmParent.WindowState = System.Windows.Forms.FormWindowState.Maximized;
                     }
                     break;
@@ -1244,9 +1244,9 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a958()
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow
             lobjDiagramRow =
-            W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+            Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             // Each diagram kind opens the same guide dialog with its own kind. Only when it is
             // confirmed is the chosen guide stored and the matching page opened. Other kinds do
             // nothing.
@@ -1267,16 +1267,16 @@ namespace TalroLin
                             switch (mGuideKind)
                             {
                                 case W_59b657441c1142a1b206608782823c19_W.W_eaae762b0c4943438e20b9aa27c3dabc_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_7ead57e86f324cdc84729420af7ab1d9_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_7ead57e86f324cdc84729420af7ab1d9_W);
                                     break;
                                 case W_59b657441c1142a1b206608782823c19_W.W_285e2b14c5eb48da959b96ecbc2bf0ec_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_a31ecd29db4349f5a9854a65d8748c36_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_a31ecd29db4349f5a9854a65d8748c36_W);
                                     break;
                                 case W_59b657441c1142a1b206608782823c19_W.W_79ec581ed85b46b98d024bd28e68a883_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_ae0ba159ea714117ada96635d4f91ca4_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_ae0ba159ea714117ada96635d4f91ca4_W);
                                     break;
                                 default:
                                     break;
@@ -1294,16 +1294,16 @@ namespace TalroLin
                             switch (mGuideKind)
                             {
                                 case W_59b657441c1142a1b206608782823c19_W.W_eaae762b0c4943438e20b9aa27c3dabc_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_2f3646e96cdb4f36b59725834b269ccc_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_2f3646e96cdb4f36b59725834b269ccc_W);
                                     break;
                                 case W_59b657441c1142a1b206608782823c19_W.W_285e2b14c5eb48da959b96ecbc2bf0ec_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_17ba725d1d2b4c41a05d42e41ce74e05_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_17ba725d1d2b4c41a05d42e41ce74e05_W);
                                     break;
                                 case W_59b657441c1142a1b206608782823c19_W.W_79ec581ed85b46b98d024bd28e68a883_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_c731b64bcd394ec686a003045e12f14f_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_c731b64bcd394ec686a003045e12f14f_W);
                                     break;
                                 default:
                                     break;
@@ -1321,16 +1321,16 @@ namespace TalroLin
                             switch (mGuideKind)
                             {
                                 case W_59b657441c1142a1b206608782823c19_W.W_eaae762b0c4943438e20b9aa27c3dabc_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_fa82f69d5cdc4898af47469f68c53183_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_fa82f69d5cdc4898af47469f68c53183_W);
                                     break;
                                 case W_59b657441c1142a1b206608782823c19_W.W_285e2b14c5eb48da959b96ecbc2bf0ec_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_3ff60fab2af64e8fa73879ceec62feac_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_3ff60fab2af64e8fa73879ceec62feac_W);
                                     break;
                                 case W_59b657441c1142a1b206608782823c19_W.W_79ec581ed85b46b98d024bd28e68a883_W:
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_38fbe0d17b0d4ee6aa4ecaef8fee0052_W);
+                                    Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(
+                                        Common.W_38fbe0d17b0d4ee6aa4ecaef8fee0052_W);
                                     break;
                                 default:
                                     break;
@@ -1349,7 +1349,7 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a959()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(W_9a698b2a397e4aae969fed47543a572b_W.W_9f6ea8e806e049af9f91f733d1cf94f5_W);
+            Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(Common.W_9f6ea8e806e049af9f91f733d1cf94f5_W);
         }
 
         private void tbBHelp_Click(object sender, EventArgs e)

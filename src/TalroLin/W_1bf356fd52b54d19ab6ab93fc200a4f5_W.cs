@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// ブラウザ画面（指定の URL を表示する）
     /// </summary>
-    public sealed class W_1bf356fd52b54d19ab6ab93fc200a4f5_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_1bf356fd52b54d19ab6ab93fc200a4f5_W : GSCForm
     {
         private WebBrowser webBrowser;
 

@@ -10,7 +10,7 @@ namespace TalroLin
     /// 行の追加・名称変更・削除（Deleteキー）を行い、OKでテンプレートデータへ反映します。
     /// 保存はテンプレート管理画面・編集画面の「保存」で行います。
     /// </summary>
-    public partial class W_1db5ef866e3645e8a7af0e9c347aa115_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public partial class W_1db5ef866e3645e8a7af0e9c347aa115_W : GSCForm
     {
         public W_1db5ef866e3645e8a7af0e9c347aa115_W()
         {
@@ -65,7 +65,7 @@ namespace TalroLin
         /// </summary>
         protected virtual DataRow[] GetNameRows()
         {
-            return W_9a698b2a397e4aae969fed47543a572b_W.W_87bb39a9c23e40d1a25923910d2f7738_W();
+            return Common.W_87bb39a9c23e40d1a25923910d2f7738_W();
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace TalroLin
         /// </summary>
         protected virtual DataRow NewNameRow()
         {
-            DataRow row = W_9a698b2a397e4aae969fed47543a572b_W.ESTemplate.TBodyGroup.NewRow();
-            W_9a698b2a397e4aae969fed47543a572b_W.ESTemplate.TBodyGroup.Rows.Add(row);
+            DataRow row = Common.ESTemplate.TBodyGroup.NewRow();
+            Common.ESTemplate.TBodyGroup.Rows.Add(row);
             return row;
         }
 
@@ -83,7 +83,7 @@ namespace TalroLin
         /// </summary>
         protected virtual void DeleteNameRow(DataRow row)
         {
-            foreach (DsESTemplate.TBodyRow bodyRow in W_9a698b2a397e4aae969fed47543a572b_W.W_d16cbfa89846498d890899ef6cfb1a56_W(((DsESTemplate.TBodyGroupRow)row).TBodyGroupID))
+            foreach (DsESTemplate.TBodyRow bodyRow in Common.W_d16cbfa89846498d890899ef6cfb1a56_W(((DsESTemplate.TBodyGroupRow)row).TBodyGroupID))
             {
                 bodyRow.TBodyGroupID = -1;
             }
@@ -112,15 +112,15 @@ namespace TalroLin
                 {
                     continue;
                 }
-                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(r.Cells[0].Value))
+                if (Common.IsEmpty(r.Cells[0].Value))
                 {
-                    W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
+                    GSCForm.ShowMessage(string.Format(Common.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
                     dgv.CurrentCell = r.Cells[0];
                     return null;
                 }
                 if (names.Contains(r.Cells[0].Value.ToString()))
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                    Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
                     dgv.CurrentCell = r.Cells[0];
                     return null;
                 }

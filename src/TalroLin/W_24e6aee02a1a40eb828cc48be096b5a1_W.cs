@@ -11,7 +11,7 @@ namespace TalroLin
 	/// <summary>
 	/// モデル添付
 	/// </summary>
-	public class W_24e6aee02a1a40eb828cc48be096b5a1_W : W_63206ca152d94e78b62d923d04f0a444_W
+	public class W_24e6aee02a1a40eb828cc48be096b5a1_W : GSCForm
 	{
 		#region フィールド
 
@@ -150,12 +150,12 @@ namespace TalroLin
 		{
 			// The grid is prepared before the rows are cleared and refilled from the model's
 			// accessory rows.
-			W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(dgrdMain);
+			Common.SetGridStyle(dgrdMain);
 			DoAction(7);
 			dgrdMain.Rows.Clear();		
 
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] accessoryRows= W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(modelNumber);
-			foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow r in accessoryRows)
+			ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] accessoryRows= Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(modelNumber);
+			foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow r in accessoryRows)
 			{
 				System.Windows.Forms.DataGridViewRow dr = new System.Windows.Forms.DataGridViewRow();
 				// A new DataGridViewRow has no cells until it is added, so the row is fetched back
@@ -192,14 +192,14 @@ namespace TalroLin
 		#region EVVIVAN9fb120489d164d36a3e6ce982b3e48a91(OKボタン)
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
 		{
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow accessoryRow = null;
+			ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow accessoryRow = null;
 			int order=0;
 			foreach (System.Windows.Forms.DataGridViewRow r in dgrdMain.Rows)
 			{
 				// The hidden ID column holds an int for loaded rows but a string for added rows,
 				// so the value goes through ToString before parsing. A null or non-numeric ID
 				// throws here.
-				accessoryRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow(int.Parse ( r.Cells[0].Value.ToString()));
+				accessoryRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow(int.Parse ( r.Cells[0].Value.ToString()));
 				if (accessoryRow != null)
 				{
 					accessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR=r.Cells[1].Value.ToString();
@@ -235,7 +235,7 @@ namespace TalroLin
 
 			// The accessory record is created when the row is added, before OK, so the new row
 			// already carries a real ID.
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow r = W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow(modelNumber);
+			ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow r = Common.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow(modelNumber);
 			dr.Cells[0].Value = r.AccessoryID.ToString();
 			// Cells are set to empty strings rather than left null, so that OK can call ToString
 			// on every cell.
@@ -264,15 +264,15 @@ namespace TalroLin
 					if (urlPath.Length > 0)
 					{
 						System.IO.FileInfo f = new System.IO.FileInfo(urlPath);
-						string filePath = System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), f.Name);
-						if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(filePath))
+						string filePath = System.IO.Path.Combine(Common.GetDataFolder(), f.Name);
+						if (Common.Exists(filePath))
 						{
 							File.Delete(filePath) ;
 						}
 					}
 					// The data record is removed after the file. If the file step throws, this
 					// line is skipped.
-					W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow ( int.Parse ( drSelect.Cells[0].Value.ToString() ) ) ;
+					Common.RemoveDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow ( int.Parse ( drSelect.Cells[0].Value.ToString() ) ) ;
 					// The grid row is removed only after the data record, so both stay in step.
 					dgrdMain.Rows.RemoveAt(drSelect.Index);
 				}
@@ -292,7 +292,7 @@ namespace TalroLin
 		#region EVVIVAN9fb120489d164d36a3e6ce982b3e48a94(上へボタン)
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
 		{
-			W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToUp(this.dgrdMain);
+			Common.MoveRowToUp(this.dgrdMain);
 		}
 		/// <summary>
 		/// btnTUpColumn Click
@@ -306,7 +306,7 @@ namespace TalroLin
 		#region EVVIVAN9fb120489d164d36a3e6ce982b3e48a95(下へボタン)
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
 		{
-			W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToDown(this.dgrdMain);
+			Common.MoveRowToDown(this.dgrdMain);
 		}
 		/// <summary>
 		/// btnTDownColumn Click
@@ -320,10 +320,10 @@ namespace TalroLin
 		#region EVVIVAN9fb120489d164d36a3e6ce982b3e48a96(持出)
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a96()
 		{
-			string sourcePath = W_9a698b2a397e4aae969fed47543a572b_W.FileSelectOnly( W_9a698b2a397e4aae969fed47543a572b_W.W_d89d8c64cfbb47debf1b8d5d126bae2b_W) ;
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(sourcePath))
+			string sourcePath = Common.FileSelectOnly( Common.W_d89d8c64cfbb47debf1b8d5d126bae2b_W) ;
+			if (!Common.IsEmpty(sourcePath))
 			{
-				if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(sourcePath))
+				if (Common.Exists(sourcePath))
 				{
 					if (dgrdMain.CurrentRow != null)
 					{
@@ -332,12 +332,12 @@ namespace TalroLin
 						// The cell stores a relative path rather than the picked location. For
 						// example, a source of C:\tmp\spec.pdf becomes "../<folder>/spec.pdf",
 						// where <folder> is the value of W_8c36116f6e564d949ee0ef9bcbdeddc2_W.
-						drCurrent.Cells[3].Value = "../" + W_9a698b2a397e4aae969fed47543a572b_W.W_8c36116f6e564d949ee0ef9bcbdeddc2_W + "/"+ finfo.Name;
+						drCurrent.Cells[3].Value = "../" + Common.W_8c36116f6e564d949ee0ef9bcbdeddc2_W + "/"+ finfo.Name;
 						// Only a file with the same name already in the shared folder triggers the
 						// confirmation prompt.
-						if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), finfo.Name)))
+						if (Common.Exists(System.IO.Path.Combine(Common.GetDataFolder(), finfo.Name)))
 						{
-							if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_301e917957884f7fb83ebf7ac1621276_W) == System.Windows.Forms.DialogResult.No)
+							if (Common.ShowYesNo(Common.W_301e917957884f7fb83ebf7ac1621276_W) == System.Windows.Forms.DialogResult.No)
 							{
 								// Answering No returns before the copy, so the existing file in
 								// the shared folder is left as is.
@@ -346,7 +346,7 @@ namespace TalroLin
 						}
 						// The overwrite flag is true, so a confirmed copy replaces a same-named
 						// file. Files are matched by name only.
-						System.IO.File.Copy(sourcePath, System.IO.Path.Combine(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), finfo.Name), true);
+						System.IO.File.Copy(sourcePath, System.IO.Path.Combine(Common.GetDataFolder(), finfo.Name), true);
 					}
 				}
 			}

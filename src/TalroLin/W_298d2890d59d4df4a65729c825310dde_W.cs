@@ -6,7 +6,7 @@ namespace TalroLin
 	/// <summary>
 	/// ガイド画面です。図の種類ごとのガイドから、開くものを選びます。
 	/// </summary>
-	public partial class W_298d2890d59d4df4a65729c825310dde_W : W_63206ca152d94e78b62d923d04f0a444_W
+	public partial class W_298d2890d59d4df4a65729c825310dde_W : GSCForm
 	{
 		/// <summary>
 		/// 選ばれたガイドの種類（開いた時は前回の種類）

@@ -6,7 +6,7 @@ namespace TalroLin
 {
     public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
     {
-        private string OutputBunRuiGyomuList(W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow, string pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR)
+        private string OutputBunRuiGyomuList(ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow, string pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR)
         {
             bool blnFirstRow = true;
             string strTemp = "";
@@ -22,7 +22,7 @@ namespace TalroLin
             // Each classification row produces one block of lines; its flows and their detail rows
             // are flattened into lstGyomuTan so every table line can be numbered in one pass
             // afterwards.
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow tempRow in pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow tempRow in pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)
             {
                 ShowProgress(tempRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 // The count is reset per classification, because it becomes that classification's
@@ -32,18 +32,18 @@ namespace TalroLin
                 // Every classification is linked here, even when it has no flows, so the returned
                 // string lists them all. Each link is followed by "、", so a non-empty result
                 // always ends with that separator.
-                strLinkString = strLinkString + W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, tempRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR) + "、";
+                strLinkString = strLinkString + Common.AddAHtmlLink(tempRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, tempRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR) + "、";
                 // Only flows of this classification whose type is one of the two flow-diagram
                 // kinds are taken, ordered by the two sort columns. Any other type never reaches
                 // the list.
-                W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[] tempTRows = (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR= " + tempRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR + " AND (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + ((int)DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.画面フロー図) + " OR DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType=" + ((int)DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.帳票処理フロー図) + ")", "DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR ASC, DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR ASC");
+                DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[] tempTRows = (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[])Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR= " + tempRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR + " AND (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + ((int)DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.画面フロー図) + " OR DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType=" + ((int)DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.帳票処理フロー図) + ")", "DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR ASC, DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR ASC");
                 // A new list per classification keeps lines from the previous classification out
                 // of this block.
                 lstSyoGyomuRow = new List<string>();
                 string strSyoGyomuRow;
-                foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow tTRow in tempTRows)
+                foreach (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow tTRow in tempTRows)
                 {
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow[] tempRows = W_9a698b2a397e4aae969fed47543a572b_W.W_2f0544bdf33e4248b8d41ae0683d633f_W(tTRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
+                    ERModelDataSet.GMSyoKinoDetailRow[] tempRows = Common.W_2f0544bdf33e4248b8d41ae0683d633f_W(tTRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
                     
                     // The count grows by the number of detail lines this flow emits. With line
                     // 133, it ends equal to the number of lines written under the classification.
@@ -54,11 +54,11 @@ namespace TalroLin
                     // flow only.
                     lstDaiGyomuRow = new List<string>();
                     string strDaiGyomuRow;
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow tempDetail in tempRows)
+                    foreach (ERModelDataSet.GMSyoKinoDetailRow tempDetail in tempRows)
                     {
                         ShowProgress(tempDetail.GMGaiyo);
                         string strChack = "";
-                        W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow objDetailRow = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(tempDetail.GMFlowTimingID);
+                        SettingDataSet.ESDetailRow objDetailRow = Common.W_a19c4201805344f1b621a4227f46d892_W(tempDetail.GMFlowTimingID);
                         // When no timing row is found, the cell stays empty rather than failing.
                         if (objDetailRow != null)
                         {
@@ -70,7 +70,7 @@ namespace TalroLin
                         // The user field may hold several ids joined by the separator. Each one is
                         // resolved on its own and the results are joined as "number:name" with
                         // commas.
-                        string[] tempstrAry = tempDetail.GMFlowSystemUserID.Split(W_9a698b2a397e4aae969fed47543a572b_W.StringSeperator);
+                        string[] tempstrAry = tempDetail.GMFlowSystemUserID.Split(Common.StringSeperator);
                         foreach (string tempstr in tempstrAry)
                         {
                             // An entry that is not an integer, such as an empty piece left by a
@@ -78,7 +78,7 @@ namespace TalroLin
                             // only that entry, and the remaining ids are still listed.
                             try
                             {
-                                objDetailRow = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(int.Parse(tempstr.Trim()));
+                                objDetailRow = Common.W_a19c4201805344f1b621a4227f46d892_W(int.Parse(tempstr.Trim()));
                                 
                                 if (objDetailRow != null)
                                 {
@@ -86,7 +86,7 @@ namespace TalroLin
 
                                     // The comma goes in front of every entry but the first, so the
                                     // text never starts with a comma.
-                                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(stbTantousha.ToString()))
+                                    if (Common.IsEmpty(stbTantousha.ToString()))
                                     {
                                         stbTantousha.Append(strtemp.Trim());
                                     }
@@ -125,17 +125,17 @@ namespace TalroLin
                     {
                         // A flow that has a specification row gets a link to it; one without gets
                         // plain text.
-                        W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow tempGMRRow = W_9a698b2a397e4aae969fed47543a572b_W.W_306a440b9f3f45ddbd721639fb600e56_W(tTRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
+                        ERModelDataSet.GMSpecificRow tempGMRRow = Common.W_306a440b9f3f45ddbd721639fb600e56_W(tTRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
                         if (tempGMRRow != null)
                         {
-                            objDictionary.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempGMRRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(tTRow.Text))));
+                            objDictionary.AddParamXX(2, Common.AddAHtmlLink(tempGMRRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(Common.GetKinouDisplayName(tTRow.Text))));
                             // The specification page is written while the list is being built, so
                             // each flow with a specification gets its page in this same pass.
                             W_070a2a407cb04f9993eefe8b7fb4f230_W(tempGMRRow);
                         }
                         else
                         {
-                            objDictionary.AddParamXX(2, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(tTRow.Text)));
+                            objDictionary.AddParamXX(2, FormatHtmlText(Common.GetKinouDisplayName(tTRow.Text)));
                         }
 
                         strSyoGyomuRow = ESTemplateHelper.GetBodyTemplate("GyomuListLineTyu", objDictionary);
@@ -241,16 +241,16 @@ namespace TalroLin
         /// Writes the specification page for one flow. Its steps come in three sections, selected
         /// by the numbers 1 (base), 2 (normal, shown as Daitai) and 3 (exception).
         /// </summary>
-        private void W_070a2a407cb04f9993eefe8b7fb4f230_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow pobjGMSpecificRow)
+        private void W_070a2a407cb04f9993eefe8b7fb4f230_W(ERModelDataSet.GMSpecificRow pobjGMSpecificRow)
         {
             string strTemp = "業務説明書出力";
             ETemplate objDictionary = new ETemplate();
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificDetailRow[] objDetailRows = null;
+            ERModelDataSet.GMSpecificDetailRow[] objDetailRows = null;
             StringBuilder stbTemp = new StringBuilder();
             //基本部
-            objDetailRows = W_9a698b2a397e4aae969fed47543a572b_W.W_3a58530ab161459d99ac7a6ae536f490_W(pobjGMSpecificRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, 1);
+            objDetailRows = Common.W_3a58530ab161459d99ac7a6ae536f490_W(pobjGMSpecificRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, 1);
             // Each step becomes one rendered line; the lines are collected in fetch order.
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificDetailRow tempDetailRow in objDetailRows)
+            foreach (ERModelDataSet.GMSpecificDetailRow tempDetailRow in objDetailRows)
             {
                 stbTemp.AppendLine(W_4c5ebe873c94459fa81da9f099215060_W(tempDetailRow));
             }
@@ -258,8 +258,8 @@ namespace TalroLin
             //通常
             {
                 StringBuilder stbTsuujou = new StringBuilder();
-                objDetailRows = W_9a698b2a397e4aae969fed47543a572b_W.W_3a58530ab161459d99ac7a6ae536f490_W(pobjGMSpecificRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, 2);
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificDetailRow tempDetailRow in objDetailRows)
+                objDetailRows = Common.W_3a58530ab161459d99ac7a6ae536f490_W(pobjGMSpecificRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, 2);
+                foreach (ERModelDataSet.GMSpecificDetailRow tempDetailRow in objDetailRows)
                 {
                     stbTsuujou.AppendLine(W_4c5ebe873c94459fa81da9f099215060_W(tempDetailRow));
                 }
@@ -267,8 +267,8 @@ namespace TalroLin
                 //例外
                 {
                     StringBuilder stbReiGai = new StringBuilder();
-                    objDetailRows = W_9a698b2a397e4aae969fed47543a572b_W.W_3a58530ab161459d99ac7a6ae536f490_W(pobjGMSpecificRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, 3);
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificDetailRow tempDetailRow in objDetailRows)
+                    objDetailRows = Common.W_3a58530ab161459d99ac7a6ae536f490_W(pobjGMSpecificRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR, 3);
+                    foreach (ERModelDataSet.GMSpecificDetailRow tempDetailRow in objDetailRows)
                     {
                         stbReiGai.AppendLine(W_4c5ebe873c94459fa81da9f099215060_W(tempDetailRow));
                     }
@@ -299,9 +299,9 @@ namespace TalroLin
         /// Renders one specification step as a line. A missing timing, user, message or related
         /// item leaves its cell empty.
         /// </summary>
-        private string W_4c5ebe873c94459fa81da9f099215060_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificDetailRow pobjGMSpecificDetailRow)
+        private string W_4c5ebe873c94459fa81da9f099215060_W(ERModelDataSet.GMSpecificDetailRow pobjGMSpecificDetailRow)
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow objDetailRow = null;
+            SettingDataSet.ESDetailRow objDetailRow = null;
             string strChack = "";
             string strTantousha = "";
             string mssage = "";
@@ -311,7 +311,7 @@ namespace TalroLin
 
             // Here the user id is a single id, unlike the separator-joined list in the business
             // list.
-            objDetailRow = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(pobjGMSpecificDetailRow.GMFlowTimingID);
+            objDetailRow = Common.W_a19c4201805344f1b621a4227f46d892_W(pobjGMSpecificDetailRow.GMFlowTimingID);
             //チャック
             if (objDetailRow != null)
             {
@@ -323,7 +323,7 @@ namespace TalroLin
             }
 
             //担当者
-            objDetailRow = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(pobjGMSpecificDetailRow.GMFlowSystemUserID);
+            objDetailRow = Common.W_a19c4201805344f1b621a4227f46d892_W(pobjGMSpecificDetailRow.GMFlowSystemUserID);
             if (objDetailRow != null)
             {
                 strTantousha = objDetailRow.Name;
@@ -334,7 +334,7 @@ namespace TalroLin
             }
 
             //メッセージ
-            W_5a475265683c48dd974e1f174fb0043e_W.ESCDetailRow tempEScDetailRow = W_9a698b2a397e4aae969fed47543a572b_W.W_f33669fb6143402d86a3179accbcb6d7_W(pobjGMSpecificDetailRow.GMFlowMessageID);
+            SettingDataSet.ESCDetailRow tempEScDetailRow = Common.W_f33669fb6143402d86a3179accbcb6d7_W(pobjGMSpecificDetailRow.GMFlowMessageID);
             // The message text is shown as "name:description".
             if (tempEScDetailRow != null)
             {
@@ -354,7 +354,7 @@ namespace TalroLin
                 case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.帳票レイアウトサブ:
                     {
                         // Both layout kinds look up the same design-form table by the related id.
-                        W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow objTranRow = W_9a698b2a397e4aae969fed47543a572b_W.W_d0efca617105476dac181c90c892411b_W(pobjGMSpecificDetailRow.GMFlowKanrenSyoriID);
+                        DesignDataSet.TDesignFormRow objTranRow = Common.W_d0efca617105476dac181c90c892411b_W(pobjGMSpecificDetailRow.GMFlowKanrenSyoriID);
                         if (objTranRow != null)
                         {
                             rensaOrihamiName = objTranRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
@@ -363,12 +363,12 @@ namespace TalroLin
                     break;
                 case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.帳票処理フロー図:
                     {
-                        W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow tempRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pobjGMSpecificDetailRow.GMFlowKanrenSyoriID);
+                        DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow tempRow = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pobjGMSpecificDetailRow.GMFlowKanrenSyoriID);
                         if (tempRow != null)
                         {
                             // For a flow diagram the name is taken through the same text
                             // conversion used for flow titles in the list.
-                            rensaOrihamiName = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(tempRow.Text);
+                            rensaOrihamiName = Common.GetKinouDisplayName(tempRow.Text);
                         }
                     }
                     break;
@@ -379,12 +379,12 @@ namespace TalroLin
 
             // The action decides where the description lands. The first action value puts it in
             // column 1 only, and the second in column 2 only.
-            if (pobjGMSpecificDetailRow.GMFlowAction == W_9a698b2a397e4aae969fed47543a572b_W.W_96e2094b51714995ae695e52786ed5bb_W)
+            if (pobjGMSpecificDetailRow.GMFlowAction == Common.W_96e2094b51714995ae695e52786ed5bb_W)
             {
                 status1 = pobjGMSpecificDetailRow.GMDescription;
                 status2 = "";
             }
-            else if (pobjGMSpecificDetailRow.GMFlowAction == W_9a698b2a397e4aae969fed47543a572b_W.W_4274d6cf239b416c88cbc057fb57bb08_W)
+            else if (pobjGMSpecificDetailRow.GMFlowAction == Common.W_4274d6cf239b416c88cbc057fb57bb08_W)
             {
                 status1 = "";
                 status2 = pobjGMSpecificDetailRow.GMDescription;
@@ -393,8 +393,8 @@ namespace TalroLin
             {
                 // Any other action puts the description in both columns, each time after the same
                 // prefix string.
-                status1 = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxNJDo3KZRNrIx6Gv8/wGBKi8rqdrksk0en+bxF5dgCn6EEF94wonrrxS6LJvaVuqvA==") + pobjGMSpecificDetailRow.GMDescription;
-                status2 = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxNJDo3KZRNrIx6Gv8/wGBKi8rqdrksk0en+bxF5dgCn6EEF94wonrrxS6LJvaVuqvA==") + pobjGMSpecificDetailRow.GMDescription;
+                status1 = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxNJDo3KZRNrIx6Gv8/wGBKi8rqdrksk0en+bxF5dgCn6EEF94wonrrxS6LJvaVuqvA==") + pobjGMSpecificDetailRow.GMDescription;
+                status2 = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxNJDo3KZRNrIx6Gv8/wGBKi8rqdrksk0en+bxF5dgCn6EEF94wonrrxS6LJvaVuqvA==") + pobjGMSpecificDetailRow.GMDescription;
             }
             // Key order matters: columns 1 to 6 are both statuses, message, related item, timing
             // and user.
@@ -417,7 +417,7 @@ namespace TalroLin
             string strTitle = "業務フロー一覧";
             int intIndex = 1;
             List<ETemplate> lstDictionary = new List<ETemplate>();
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objFurumaiRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objFurumaiRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai)
             {
                 ShowProgress(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 //詳細
@@ -426,7 +426,7 @@ namespace TalroLin
                 ETemplate objTemp = new ETemplate();
                 objTemp.AddParamXX(1, intIndex.ToString());
                 // The list entry links to the flow's own page by its file name.
-                objTemp.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
+                objTemp.AddParamXX(2, Common.AddAHtmlLink(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
                 objTemp.AddParamXX(3, FormatHtmlText(objFurumaiRow.Description.ToString()));
                 lstDictionary.Add(objTemp);
 
@@ -438,20 +438,20 @@ namespace TalroLin
                 objTemp.AddParamXX(3, FormatHtmlText(objFurumaiRow.Description));
                 objTemp.AddParamXX(4, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
                 List<ETemplate> lstAccessoryRow = new List<ETemplate>();
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] tempAccessoryRows = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(objFurumaiRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] tempAccessoryRows = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(objFurumaiRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 // With no attachments, the line template is rendered with an empty list and the
                 // page shows an empty attachment table.
                 if (tempAccessoryRows.Length > 0)
                 {
                     // The attachment numbering restarts at 1 for each flow.
                     int accessoryIndex = 1;
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objAccessoriRow in tempAccessoryRows)
+                    foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objAccessoriRow in tempAccessoryRows)
                     {
                         ETemplate objAccessoryTemp = new ETemplate();
                         objAccessoryTemp.AddParamXX(1, accessoryIndex.ToString());
                         // Attachments open in a new window through the "_blank" target. Both the
                         // path and the name pass through the same conversion as other cell text.
-                        objAccessoryTemp.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(FormatHtmlText(objAccessoriRow.URLPath), FormatHtmlText(objAccessoriRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+                        objAccessoryTemp.AddParamXX(2, Common.AddAHtmlLink(FormatHtmlText(objAccessoriRow.URLPath), FormatHtmlText(objAccessoriRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
                         objAccessoryTemp.AddParamXX(3, FormatHtmlText(objAccessoriRow.Description));
                         lstAccessoryRow.Add(objAccessoryTemp);
                         accessoryIndex += 1;
@@ -468,7 +468,7 @@ namespace TalroLin
 
             strTitle = ESTemplateHelper.GetBodyTemplate("GyomuFlowListLine", lstDictionary);
             strTitle = ESTemplateHelper.GetBodyTemplate("GyomuFlowList").Replace(DETAILPARAM_EACHPAGE, strTitle);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_0e62f60f2bee4a3ca0ea4d4f6b00533e_W, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(ListTypeEnum.GyomuFlowList), "業務フロー一覧", htmlsystemfurumaiheader, "");
+            CreateHtmlPage(Common.W_0e62f60f2bee4a3ca0ea4d4f6b00533e_W, strTitle, "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(ListTypeEnum.GyomuFlowList), "業務フロー一覧", htmlsystemfurumaiheader, "");
         }
 
         /// <summary>

@@ -8,24 +8,24 @@ namespace TalroLin {
         /// output has no detail rows, the page still gets name, description and a count of 0, with
         /// empty header, columns and rows.
         /// </summary>
-        void W_7901edc54ea741eea89c21d3285b9646_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow pOutputRow) {
+        void W_7901edc54ea741eea89c21d3285b9646_W(ERModelDataSet.CRUDOutputListRow pOutputRow) {
             System.Collections.Generic.List<ETemplate> objLineList = new System.Collections.Generic.List<ETemplate>();
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objOwnerRow = null;
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow objOwnerRow = null;
             System.Collections.Generic.List<int> intItemIdList = new System.Collections.Generic.List<int>();
             string strMapHTML = "";
             ETemplate objLine = new ETemplate();
             System.Text.StringBuilder objMapHeaderHTML = new System.Text.StringBuilder();
             System.Text.StringBuilder objMapBoardItemHTML = new System.Text.StringBuilder();
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow[] objDetailRowList = W_9a698b2a397e4aae969fed47543a572b_W.W_7e892f17bd3f4da19098003d15bcb344_WByDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR(pOutputRow.DONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
+            ERModelDataSet.CRUDOutputDetailRow[] objDetailRowList = Common.W_7e892f17bd3f4da19098003d15bcb344_WByDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR(pOutputRow.DONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
             if (objDetailRowList.Length > 0) {
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow objDetailRow in objDetailRowList) {
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(objDetailRow.GyoMuObjID);
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrud in objCrudList) {
+                foreach (ERModelDataSet.CRUDOutputDetailRow objDetailRow in objDetailRowList) {
+                    ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(objDetailRow.GyoMuObjID);
+                    foreach (ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrud in objCrudList) {
                         // Collects each item id once across all business functions, so an item
                         // used by several functions gets a single column. Items with no row, or
                         // whose IsOutput is false, are left out of the matrix.
                         if (intItemIdList.FindIndex(delegate(int pintItemId) { return pintItemId == objCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; }) == -1) {
-                            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(objCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(objCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
                             if (objItemRow != null && objItemRow.IsOutput) {
                                 intItemIdList.Add(objCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
                             }
@@ -34,17 +34,17 @@ namespace TalroLin {
                 }
                 // Every later step iterates this list rather than intItemIdList, so column order
                 // comes from this lookup and not from the order the ids were collected in.
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] objItemRowList = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows(intItemIdList, true);
-                List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowListSort = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>(objItemRowList);
-                List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] objGroupRowList = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC");
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] objItemRowList = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows(intItemIdList, true);
+                List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowListSort = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>(objItemRowList);
+                List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowStoreList = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] objGroupRowList = (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC");
                 // The first pass only counts the categories that have at least one item, so the
                 // second pass can tell which emitted category is the last one. Empty categories
                 // are skipped by both passes and never produce a header or a column block.
                 int intGroupCount = 0;
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in objGroupRowList) {
-                    objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in objItemRowList) {
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in objGroupRowList) {
+                    objItemRowStoreList = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                    foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in objItemRowList) {
                         if (objItemRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == objGroupRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR) {
                             objItemRowStoreList.Add(objItemRow);
                         }
@@ -54,9 +54,9 @@ namespace TalroLin {
                     }
                 }
                 int intGroupIndex = 0;
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in objGroupRowList) {
-                    objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in objItemRowList) {
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in objGroupRowList) {
+                    objItemRowStoreList = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                    foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in objItemRowList) {
                         if (objItemRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == objGroupRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR) {
                             objItemRowStoreList.Add(objItemRow);
                         }
@@ -75,7 +75,7 @@ namespace TalroLin {
                         // itself.
                         if (intGroupIndex == intGroupCount - 1) {
                             bool IsUngroupedExists = false;
-                            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objUngroupedRow in objItemRowList) {
+                            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objUngroupedRow in objItemRowList) {
                                 // A category id of -1 marks an item with no category; such items
                                 // are gathered later into one trailing block.
                                 if (objUngroupedRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == -1) {
@@ -88,9 +88,9 @@ namespace TalroLin {
                             }
                         }
                         if (IsNoBorder) {
-                            objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
+                            objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
                         } else {
-                            objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate("EachCRUDDetailBunRuiList", objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
+                            objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate("EachCRUDDetailBunRuiList", objLine).Replace(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), objGroupRow.Color));
                         }
                         objMapBoardItemHTML.Append(W_89e5c741c8b14adcb81ff7f37bf3278b_W(objItemRowStoreList, IsNoBorder));
                         intGroupIndex++;
@@ -98,8 +98,8 @@ namespace TalroLin {
                 }
                 // Uncategorised items go after all categories with a white header, and that block
                 // is always borderless because nothing follows it.
-                objItemRowStoreList = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow2 in objItemRowList) {
+                objItemRowStoreList = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow2 in objItemRowList) {
                     if (objItemRow2.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == -1) {
                         objItemRowStoreList.Add(objItemRow2);
                     }
@@ -107,26 +107,26 @@ namespace TalroLin {
                 if (objItemRowStoreList.Count > 0) {
                     objLine = new ETemplate();
                     objLine.AddParamXX(1, objItemRowStoreList.Count.ToString());
-                    objLine.AddParamXX(2, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W));
-                    objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), "#FFFFFF"));
+                    objLine.AddParamXX(2, FormatHtmlText(Common.W_5775b8f149814925b95d8df2ed3fc8e5_W));
+                    objMapHeaderHTML.Append(ESTemplateHelper.GetBodyTemplate(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZF1Y1RjF4OvRPu19fBhKzUpAZ0ZP3+J/qUPB9WHXm/FDyX3CQYuF9DA=="), objLine).Replace(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aawsbYvBF11NzavoBtZJc81yYmargSR+bCzRMPFy40QmWPP9EGo5ihKsj52zHO5C3bbcsCtlHqPC0iajQoDpAJj"), "#FFFFFF"));
                     objMapBoardItemHTML.Append(W_89e5c741c8b14adcb81ff7f37bf3278b_W(objItemRowStoreList, true));
                 }
                 //マップで生成したCRUD出力サービスの名称・説明＋機能名称を出力
                 for (int i = 0; i < objDetailRowList.Length; i++) {
                     string strColor = "";
-                    W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow objObjectRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(objDetailRowList[i].GyoMuObjID);
+                    DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow objObjectRow = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(objDetailRowList[i].GyoMuObjID);
                     // Builds the function label from the object type: the text plus a type marker
                     // for two types, the system form name plus a marker for the third, and an
                     // empty label for any other type.
                     switch ((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)objObjectRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType) {
                         case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_c1985ac90bba446ca5c3fce77b983f05_W:
-                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(objObjectRow.Text) + "(作)";
+                            strColor = Common.GetKinouDisplayName(objObjectRow.Text) + "(作)";
                             break;
                         case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_81b6b59e1e6646d6bddb83073f75c813_W:
-                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(objObjectRow.Text) + "(機)";
+                            strColor = Common.GetKinouDisplayName(objObjectRow.Text) + "(機)";
                             break;
                         case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_93be9c7a35df440bb82d80db521c50a2_W:
-                            strColor = W_9a698b2a397e4aae969fed47543a572b_W.GetSystemFormDONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR(objObjectRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR) + "(画)";
+                            strColor = Common.GetSystemFormDONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR(objObjectRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR) + "(画)";
                             break;
                         default:
                             strColor = "";
@@ -134,7 +134,7 @@ namespace TalroLin {
                     }
                     //Line作成
                     if (objObjectRow != null) {
-                        objOwnerRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(objObjectRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                        objOwnerRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(objObjectRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                     }
                     objLine = new ETemplate();
                     // Row numbers start at 1 and follow the order of the detail rows.
@@ -169,18 +169,18 @@ namespace TalroLin {
         /// order. An item this function has no CRUD record for gets four blank columns, so the grid
         /// stays aligned.
         /// </summary>
-        private static string Get未登録CRUDCellHTML(List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> pobjItemRowList, W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputDetailRow pDetailRow) {
+        private static string Get未登録CRUDCellHTML(List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> pobjItemRowList, ERModelDataSet.CRUDOutputDetailRow pDetailRow) {
             string strCellHTML = "";
             ETemplate objCellLine = new ETemplate();
             System.Text.StringBuilder objCellLineHTML = new System.Text.StringBuilder();
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pDetailRow.GyoMuObjID);
-            List<W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W> objCrudListSort = new List<W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W>(objCrudList);
+            ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pDetailRow.GyoMuObjID);
+            List<ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W> objCrudListSort = new List<ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W>(objCrudList);
             int intIndex = 0;
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in pobjItemRowList) {
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in pobjItemRowList) {
                 // Only the first CRUD record found for an item is used; later records with the
                 // same item id are ignored.
-                if (objCrudListSort.FindIndex(delegate(W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; }) == -1) {
-                    strCellHTML = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                if (objCrudListSort.FindIndex(delegate(ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; }) == -1) {
+                    strCellHTML = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
                     System.Text.StringBuilder objEmptyHTML = new System.Text.StringBuilder();
                     objEmptyHTML.Append(" <table cellpadding=\"2\" cellspacing=\"0\" border=\"0\" width=\"100%\">");
                     objEmptyHTML.Append(" \t<tr>");
@@ -193,11 +193,11 @@ namespace TalroLin {
                     strCellHTML = objEmptyHTML.ToString();
                 } else {
                     //該当CRUD出力に存在していたら
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrudRow = objCrudList[objCrudListSort.FindIndex(delegate(W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; })];
-                    string strWriteCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
-                    string strReadCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
-                    string strUpdateCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
-                    string strDeleteCrud = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrudRow = objCrudList[objCrudListSort.FindIndex(delegate(ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; })];
+                    string strWriteCrud = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    string strReadCrud = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    string strUpdateCrud = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
+                    string strDeleteCrud = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
                     // Each mark is set on its own, so a record may show any mix of C, R, U and D,
                     // and any flag that is false keeps its default text.
                     if (objCrudRow.IsCreate) {
@@ -238,7 +238,7 @@ namespace TalroLin {
             // cell.
             if (pobjItemRowList.Count == 0) {
                 objCellLine = new ETemplate();
-                objCellLine.AddParamXX(1, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
+                objCellLine.AddParamXX(1, Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
                 objCellLineHTML.Append(ESTemplateHelper.GetBodyTemplate("EachCRUDDetailLineCell", objCellLine));
             }
             return objCellLineHTML.ToString();

@@ -7,20 +7,20 @@ namespace TalroLin
         /// domain, column name, group, data type, the next row field, mandatory, unique, auto
         /// identity, default value and description. The slot numbers must match the row template.
         /// </summary>
-        private ETemplate GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRowContent(int rowNumber,W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow)
+        private ETemplate GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRowContent(int rowNumber,ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow)
         {
             // Fallback text stays in place when the group lookup returns null, so a column with an
             // unknown group still gets a group cell.
-            string groupName = W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W;
+            string groupName = Common.W_5775b8f149814925b95d8df2ed3fc8e5_W;
             string groupLink = "";
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow groupRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR);
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow groupRow = Common.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR);
             if (groupRow!=null) {
                 groupName = groupRow.Name;
                 groupLink = groupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR;
             }
             // Same fallback rule as the group: an unresolved data type id keeps the default name.
-            string dataTypeName = W_9a698b2a397e4aae969fed47543a572b_W.W_8375dc2843fb4d849de38680e229dd9e_W;
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow dataTypeRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DataTypeID);
+            string dataTypeName = Common.W_8375dc2843fb4d849de38680e229dd9e_W;
+            SettingDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow dataTypeRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DataTypeID);
             if (dataTypeRow!=null) {
                 dataTypeName = dataTypeRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
             }
@@ -30,11 +30,11 @@ namespace TalroLin
             content.AddParamXX(3,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.ColumnName));
             // Without a group link the group name is shown as plain text; with one it is wrapped
             // in an anchor. The name is escaped in both cases before it reaches the HTML.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(groupLink)) {
+            if (Common.IsEmpty(groupLink)) {
                 content.AddParamXX(4,FormatHtmlText(groupName));
             }
             else {
-                content.AddParamXX(4,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(groupLink, FormatHtmlText(groupName)));
+                content.AddParamXX(4,Common.AddAHtmlLink(groupLink, FormatHtmlText(groupName)));
             }
             content.AddParamXX(5,FormatHtmlText(dataTypeName));
             content.AddParamXX(6,FormatHtmlText(pobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR));
@@ -51,7 +51,7 @@ namespace TalroLin
         /// link value. The page that links to this image uses the same value, so both must stay in
         /// step.
         /// </summary>
-        private void W_2669819b492b45258f17a8e3d4e8420b_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)
+        private void W_2669819b492b45258f17a8e3d4e8420b_W(ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)
         {
             DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR diagram = new DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR(pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
             diagram.W_e4dc12c7d2904134bfeac3102561e565_W();
@@ -68,7 +68,7 @@ namespace TalroLin
             System.Collections.Generic.List<ETemplate> listLines = new System.Collections.Generic.List<ETemplate>();
             // For each model, the diagram image is saved before its page is written, so the page's
             // image reference resolves to a file that exists.
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow modelRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_DataModel)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow modelRow in mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_DataModel)
             {
                 ShowProgress(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
                 W_2669819b492b45258f17a8e3d4e8420b_W(modelRow);
@@ -76,7 +76,7 @@ namespace TalroLin
                 // Numbering starts at 1 and follows the order of the model rows: the first model
                 // is 1, the second is 2, and so on.
                 line.AddParamXX(1,modelNumber.ToString());
-                line.AddParamXX(2,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
+                line.AddParamXX(2,Common.AddAHtmlLink(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
                 line.AddParamXX(3,FormatHtmlText(modelRow.Description.ToString()));
                 listLines.Add(line);
                 // A fresh row object is built for the model page; the list row above is already
@@ -87,15 +87,15 @@ namespace TalroLin
                 line.AddParamXX(3,FormatHtmlText(modelRow.Description));
                 line.AddParamXX(4,FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
                 System.Collections.Generic.List<ETemplate> accessoryLines = new System.Collections.Generic.List<ETemplate>();
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] accessoryRows = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(modelRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] accessoryRows = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(modelRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                 if (accessoryRows.Length>0) {
                     int accessoryNumber = 1;
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow accessoryRow in accessoryRows) {
+                    foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow accessoryRow in accessoryRows) {
                         ETemplate accessoryLine = new ETemplate();
                         // Attachment numbers restart at 1 for each model.
                         accessoryLine.AddParamXX(1,accessoryNumber.ToString());
                         // Attachment links open in a new window through the _blank target.
-                        accessoryLine.AddParamXX(2,W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(FormatHtmlText(accessoryRow.URLPath), FormatHtmlText(accessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+                        accessoryLine.AddParamXX(2,Common.AddAHtmlLink(FormatHtmlText(accessoryRow.URLPath), FormatHtmlText(accessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
                         accessoryLine.AddParamXX(3,FormatHtmlText(accessoryRow.Description));
                         accessoryLines.Add(accessoryLine);
                         accessoryNumber += 1;
@@ -116,7 +116,7 @@ namespace TalroLin
             body = ESTemplateHelper.GetBodyTemplate("ERList").Replace(DETAILPARAM_EACHPAGE, body);
             // The list page gets a navigator from the ERModelList entry, and its title is the same
             // heading text that the list body starts with.
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_657c0cd334794a29b85ffac78d4a0096_W, body, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.ERModelList), "ER図一覧", "", "");
+            CreateHtmlPage(Common.W_657c0cd334794a29b85ffac78d4a0096_W, body, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.ERModelList), "ER図一覧", "", "");
         }
     }
 }

@@ -15,7 +15,7 @@ namespace TalroLin
         public static bool CreateDocument()
         {
             W_2af0602d120245fcbb0dff08783304fb_W objCreater = new W_2af0602d120245fcbb0dff08783304fb_W();
-            objCreater.W_fbb83a68a3e24297b4b1fca17ef39e94_W = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR;
+            objCreater.W_fbb83a68a3e24297b4b1fca17ef39e94_W = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR;
             objCreater.Run();
             return objCreater.OptionFlag;
         }
@@ -36,21 +36,21 @@ namespace TalroLin
 
         private string GamenTree(ListTypeEnum pNavigatorType, string pstrGamenLayoutFileName, string pstrGamenIOItemFileName, string pstrGamenActionFileName) { return GetGamenDetailNavigator(pNavigatorType, pstrGamenLayoutFileName, pstrGamenIOItemFileName, pstrGamenActionFileName); }
 
-        private void CreateCRUDDetail(W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow pOutputRow) { W_7901edc54ea741eea89c21d3285b9646_W(pOutputRow); }
+        private void CreateCRUDDetail(ERModelDataSet.CRUDOutputListRow pOutputRow) { W_7901edc54ea741eea89c21d3285b9646_W(pOutputRow); }
 
 
         // 作成対象の行（HtmlPageGenerator.cs の各フィールド）
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows { get { return mobjTableRows; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_DataModel { get { return mobjDiagramRows_DataModel; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlow { get { return mobjDiagramRows_GamenFlow; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai { get { return mobjDiagramRows_Furumai; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_FGD { get { return mobjDiagramRows_FGD; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] mobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRows { get { return mobjDomainRows; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] mobjDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRows { get { return mobjCategoryRows; } }
-        private W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[] mobjDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows { get { return mobjPageSettingRows; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.CRUDOutputListRow[] mW_d71af4a84f7c4c458b512334d13928c6_WRows { get { return mobjCRUDOutputListRows; } }
-        private W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSyoKinoDetailRow[] mW_e9c2707da1894bffa7b35aa7d57542e7_Ws { get { return mobjGMSyoKinoDetailRows; } }
-        private W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[] mW_e21c09d7361e454782241b8cd39a6c24_Ws { get { return mobjTDesignFormRows; } }
+        private ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows { get { return mobjTableRows; } }
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_DataModel { get { return mobjDiagramRows_DataModel; } }
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlow { get { return mobjDiagramRows_GamenFlow; } }
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_Furumai { get { return mobjDiagramRows_Furumai; } }
+        private ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_FGD { get { return mobjDiagramRows_FGD; } }
+        private ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] mobjDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRows { get { return mobjDomainRows; } }
+        private ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] mobjDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRows { get { return mobjCategoryRows; } }
+        private SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow[] mobjDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows { get { return mobjPageSettingRows; } }
+        private ERModelDataSet.CRUDOutputListRow[] mW_d71af4a84f7c4c458b512334d13928c6_WRows { get { return mobjCRUDOutputListRows; } }
+        private ERModelDataSet.GMSyoKinoDetailRow[] mW_e9c2707da1894bffa7b35aa7d57542e7_Ws { get { return mobjGMSyoKinoDetailRows; } }
+        private DesignDataSet.TDesignFormRow[] mW_e21c09d7361e454782241b8cd39a6c24_Ws { get { return mobjTDesignFormRows; } }
 
         // 画面レイアウトの3ページ（レイアウト／入出力定義書／アクション）の明細
         private List<ERFileCorp> CreateERDesignList(int intFormID) { return GetDetail2(intFormID); }
@@ -77,7 +77,7 @@ namespace TalroLin
         /// <summary>
         /// テーブルページの備考欄（#PARAM_13#）。何を出すかはコードに示されていないので空。
         /// </summary>
-        private string W_e7de1f9c1f164c59968fdb4c3d6c8ab4_W(W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow pobjTableRow)
+        private string W_e7de1f9c1f164c59968fdb4c3d6c8ab4_W(ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow pobjTableRow)
         {
             return "";
         }
@@ -111,8 +111,8 @@ namespace TalroLin
         /// </summary>
         private string BuildTopNavigator(int pintActive)
         {
-            string strSuffix = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76");
-            string[] strPages = new string[] { W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W, W_9a698b2a397e4aae969fed47543a572b_W.Page_FormBunRuiList, W_9a698b2a397e4aae969fed47543a572b_W.W_4a135d3540764e0387bc13997313e794_W };
+            string strSuffix = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76");
+            string[] strPages = new string[] { Common.W_5331af6915e34fa7bf17a2e1ba5a5524_W, Common.Page_FormBunRuiList, Common.W_4a135d3540764e0387bc13997313e794_W };
             string[] strTexts = new string[] { "振舞い", "画面設計", "データモデリング" };
             string[] strActive = new string[] { "menubaractive_systemfurumai", "menubaractive_gamendesign", "menubaractive" };
             W_8b0a2af2e98749fca07bd59ce9029176_W objNavigator = new W_8b0a2af2e98749fca07bd59ce9029176_W();
@@ -122,7 +122,7 @@ namespace TalroLin
                 objNavigator.NaviLine("", i == pintActive ? strActive[i] : "menubarnormal", strPages[i] + strSuffix, "", strTexts[i]);
             }
             objNavigator.NaviLine("", "", "", "", "");
-            return objNavigator.ToHtml("3", "0", "0", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
+            return objNavigator.ToHtml("3", "0", "0", Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
         }
         #endregion
     }

@@ -10,7 +10,7 @@ namespace TalroLin
         #region Method
         /// <summary>エンティティ名を1文字ずつ改行した一覧を構成する文字列を作成する。</summary>
         private static string W_89e5c741c8b14adcb81ff7f37bf3278b_W(
-            List<W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> entityRows,
+            List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> entityRows,
             bool useLastRowTemplate
             )
         {
@@ -19,7 +19,7 @@ namespace TalroLin
             StringBuilder builder = new StringBuilder();
             ETemplate ClassMasterItem = new ETemplate();
             int rowcnt = 0;
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow DT in entityRows)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow DT in entityRows)
             {
                 ClassMasterItem = new ETemplate();
                 string aaaname = "";
@@ -44,11 +44,11 @@ namespace TalroLin
                 if (rowcnt == entityRows.Count - 1 && useLastRowTemplate != false)
                 {
                     //末尾の行である場合
-                    builder.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduJSU8/yfUSeh8P5Ccq5atxfxJkY+0dxdNQ=="), ClassMasterItem));
+                    builder.Append(ESTemplateHelper.GetBodyTemplate(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduJSU8/yfUSeh8P5Ccq5atxfxJkY+0dxdNQ=="), ClassMasterItem));
                 }
                 else
                 {
-                    builder.Append(ESTemplateHelper.GetBodyTemplate(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduLjCmUTCMLqhvC5pA/ifhJk="), ClassMasterItem));
+                    builder.Append(ESTemplateHelper.GetBodyTemplate(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY5YXajXWPfVKjn9ZJGV3yZY+EndmLvf4v6aGC7bTyduLjCmUTCMLqhvC5pA/ifhJk="), ClassMasterItem));
                 }
                 // The counter must advance after the template choice, or the last-row test would
                 // fire one row early.
@@ -66,7 +66,7 @@ namespace TalroLin
 
             // List numbering on the code-master page is one-based and runs across all codes.
             int rowcnt = 1;
-            foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow DT in mobjDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows)
+            foreach (SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow DT in mobjDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRows)
             {
                 //コードのリストから各コードページ作成
                 ShowProgress(DT.Name);
@@ -74,7 +74,7 @@ namespace TalroLin
                 ETemplate classlist = new ETemplate();
                 classlist.AddParamXX(1, rowcnt.ToString());
                 classlist.AddParamXX(2,
-                    W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(DT.Name)));
+                    Common.AddAHtmlLink(DT.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(DT.Name)));
                 classlist.AddParamXX(3, FormatHtmlText(DT.Description));
                 ClassMasterList.Add(classlist);
                 rowcnt += 1;
@@ -86,8 +86,8 @@ namespace TalroLin
                     List<ETemplate> NestDetailOfClassList = new List<ETemplate>();
                     // The code values belonging to this code become the detail rows of its own
                     // page.
-                    W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow[] Classdt = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRows(DT.MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
-                    foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow parentdt in Classdt)
+                    SettingDataSet.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow[] Classdt = Common.GetDONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRows(DT.MDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
+                    foreach (SettingDataSet.DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODORRow parentdt in Classdt)
                     {
                         classlist = new ETemplate();
                         classlist.AddParamXX(1, DetailKouDepth1_Row.ToString());
@@ -118,7 +118,7 @@ namespace TalroLin
             // line-then-placeholder pattern.
             string bodystr1 = ESTemplateHelper.GetBodyTemplate("CodeMasterListLine", ClassMasterList);
             bodystr1 = ESTemplateHelper.GetBodyTemplate("CodeMasterList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_924cf18a587e40239542261e087e2601_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.CodeMasterList), "コードマスタ", "", "");
+            CreateHtmlPage(Common.W_924cf18a587e40239542261e087e2601_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.CodeMasterList), "コードマスタ", "", "");
         }
         /// <summary>種別一覧の生成</summary>
         private void CreateSyubetsuList()
@@ -132,7 +132,7 @@ namespace TalroLin
             int rowcnt = 1;
             {
                 // Each category writes its own page and adds one row to the category list.
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow DT in mobjDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRows)
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow DT in mobjDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRows)
                 {
                     //種別単位(マスター)のページ作成。
                     ShowProgress(DT.Name); 
@@ -149,11 +149,11 @@ namespace TalroLin
             }
             string bodystr = ESTemplateHelper.GetBodyTemplate("SyubetsuListLine", syubetsulist);
             bodystr = ESTemplateHelper.GetBodyTemplate("SyubetsuList").Replace(DETAILPARAM_EACHPAGE, bodystr);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_ed84d78f270b4aa39e44ae9821e3be21_W, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.SyubetsuList), "種別一覧");
+            CreateHtmlPage(Common.W_ed84d78f270b4aa39e44ae9821e3be21_W, bodystr, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.SyubetsuList), "種別一覧");
         }
         /// <summary>種別のHTML生成</summary>
         private ETemplate W_33392fe42b4341ee8e72c308a488eac2_W(
-            int rowNumber, W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow, List<int> classifiedIds)
+            int rowNumber, ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow, List<int> classifiedIds)
         {
             // Returns the category-list row for one category, and writes that category's own page
             // as a side effect.
@@ -172,18 +172,18 @@ namespace TalroLin
             }
             else
             {
-                titlename = W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W;
-                syubetsuhtmlname = W_9a698b2a397e4aae969fed47543a572b_W.W_9428d84bdd6943688f895517c214c072_W;
+                titlename = Common.W_5775b8f149814925b95d8df2ed3fc8e5_W;
+                syubetsuhtmlname = Common.W_9428d84bdd6943688f895517c214c072_W;
             }
             StringBuilder sb = new StringBuilder();
             // For a real category, only entities with IsOutput true that belong to that category
             // id are listed.
             if (objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow != null)
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] dtklist =
-                    (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select(
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] dtklist =
+                    (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select(
                             "IsOutput = true AND DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=" + objDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drow in dtklist)
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drow in dtklist)
                 {
                     // Each entity adds a link followed by "、". The resulting text is escaped as a
                     // whole before it is placed in the list row.
@@ -195,19 +195,19 @@ namespace TalroLin
             }
             else
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] dtklistindependence = null;
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] dtklistindependence = null;
                 // With no collected ids, only entities whose category id is -1 are treated as
                 // unclassified. Otherwise the NOT IN filter takes every output entity outside the
                 // listed categories.
                 if (classifiedIds.Count == 0)
                 {
-                    dtklistindependence = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=-1");
+                    dtklistindependence = (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=-1");
                 }
                 else
                 {
-                    dtklistindependence = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(classifiedIds));
+                    dtklistindependence = (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])((DataTable)Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + Common.ToInClause(classifiedIds));
                 }
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drow in dtklistindependence)
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow drow in dtklistindependence)
                 {                    
                     sb.Append(" <a href=\"" + FormatHtmlText(drow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR) + ".htm\">" + FormatHtmlText(drow.EntityName) + "</a>、");
                     ClassMasterItem = W_e0af520c2ced46a0b17583ff1b09748b_W(rowcnt, titlename, drow);
@@ -226,25 +226,25 @@ namespace TalroLin
             }
             else
             {
-                CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_9428d84bdd6943688f895517c214c072_W, bodystr, "#DATAMODELLING_NAVIGATOR#",
+                CreateHtmlPage(Common.W_9428d84bdd6943688f895517c214c072_W, bodystr, "#DATAMODELLING_NAVIGATOR#",
                     DataModelingNavigator(ListTypeEnum.SyubetsuList), "種別ﾘｽﾄ未分類");
             }
             
             //種別一覧のエンティティ一覧行の部品生成
             ClassMasterItem = new ETemplate();
             ClassMasterItem.AddParamXX(1, rowNumber.ToString());
-            ClassMasterItem.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(syubetsuhtmlname, FormatHtmlText(titlename)));
+            ClassMasterItem.AddParamXX(2, Common.AddAHtmlLink(syubetsuhtmlname, FormatHtmlText(titlename)));
             ClassMasterItem.AddParamXX(3, FormatHtmlText(sb.ToString()));
 
             return ClassMasterItem;
         }
         /// <summary>種別から含まれるエンティティ</summary>
         private ETemplate W_e0af520c2ced46a0b17583ff1b09748b_W(int 
-            pintRowNumber,string syubetsuName, W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow)
+            pintRowNumber,string syubetsuName, ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow)
         {
             ETemplate ClassMasterItem = new ETemplate();
             ClassMasterItem.AddParamXX(1, pintRowNumber.ToString());
-            ClassMasterItem.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR,FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.EntityName)));
+            ClassMasterItem.AddParamXX(2, Common.AddAHtmlLink(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR,FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.EntityName)));
             ClassMasterItem.AddParamXX(3, FormatHtmlText(syubetsuName));
             ClassMasterItem.AddParamXX(4, FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR));
             ClassMasterItem.AddParamXX(5, FormatHtmlText(objDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow.DONT_DISASSEMBLE_ME488291146f0d4ab2a7672e6a1ff6ac5bMELVODOR));
@@ -268,19 +268,19 @@ namespace TalroLin
             int colno = 1;
 
             List<int> mascata = new List<int>();
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] dommasterdt;
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] dommasterdt;
 
             //種別グループで作成
-            foreach (DataRow drow in ((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup).Select("", "Sort ASC"))
+            foreach (DataRow drow in ((DataTable)Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup).Select("", "Sort ASC"))
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow groupRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)drow;
+                ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow groupRow = (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)drow;
                 // A fresh list per group, so each group page shows only its own domains.
                 EachGroupDomainList = new List<ETemplate>();
                 //ドメインの数だけページ作成
                 dommasterdt =
-                    (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select(
+                    (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select(
                             "IsOutput = true AND DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR=" + groupRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR);
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow DT in dommasterdt)
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow DT in dommasterdt)
                 {
                     //ドメイン単位のページ作成。
                     ShowProgress(DT.DomainName);
@@ -300,15 +300,15 @@ namespace TalroLin
             //未分類IDのみの設定
             if (mascata.Count == 0)
             {
-                dommasterdt = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR=-1");
+                dommasterdt = (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR=-1");
             }
             else
             {
-                dommasterdt = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(mascata));
+                dommasterdt = (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])((DataTable)Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR).Select("IsOutput = true AND DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + Common.ToInClause(mascata));
             }
             // Unclassified domains are added to the overall list only. No per-domain page and no
             // group page is written for them.
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow DT in dommasterdt)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow DT in dommasterdt)
             {
                 classlist = GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRowContent(colno, DT); 
                 DomainList.Add(classlist);
@@ -319,7 +319,7 @@ namespace TalroLin
             // with unclassified domains at the end.
             string bodystr1 = ESTemplateHelper.GetBodyTemplate("DomainListLine", DomainList);
             bodystr1 = ESTemplateHelper.GetBodyTemplate("DomainList").Replace(DETAILPARAM_EACHPAGE, bodystr1);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_82e637935e33461db15ef662a814bce9_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.DomainList), "ﾄﾞﾒｲﾝ一覧");
+            CreateHtmlPage(Common.W_82e637935e33461db15ef662a814bce9_W, bodystr1, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.DomainList), "ﾄﾞﾒｲﾝ一覧");
         }
 
         #endregion

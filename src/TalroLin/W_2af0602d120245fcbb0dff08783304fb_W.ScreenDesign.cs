@@ -20,7 +20,7 @@ namespace TalroLin
         /// <param name="strReportGroupName"></param>
         /// <returns></returns>
         private ETemplate CreateReportListLine
-            (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow pobjTDesignReportRow, int pintPageIndex, string strReportGroupName)
+            (DesignDataSet.TDesignFormRow pobjTDesignReportRow, int pintPageIndex, string strReportGroupName)
         {
             //モデルの帳票Rowsを登録する
             ShowProgress(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
@@ -33,13 +33,13 @@ namespace TalroLin
             ETemplate objReportListLine = new ETemplate();
             objReportListLine.AddParamXX(1, pintPageIndex.ToString());
             // The link opens in a new window through "_blank".
-            objReportListLine.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(pobjTDesignReportRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+            objReportListLine.AddParamXX(2, Common.AddAHtmlLink(pobjTDesignReportRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
             objReportListLine.AddParamXX(3, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR));
             objReportListLine.AddParamXX(4, FormatHtmlText(strReportGroupName));
             objReportListLine.AddParamXX(5, FormatHtmlText(pobjTDesignReportRow.DONT_DISASSEMBLE_MEc3df556302434c2aac6baf0705a3a6edMELVODOR));
             //業務ID
             //この帳票の所属機能IDから業務名、業務IDを取り出す
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow gyomuRow = W_9a698b2a397e4aae969fed47543a572b_W.W_306a440b9f3f45ddbd721639fb600e56_W(pobjTDesignReportRow.SyozokuKinoID);
+            ERModelDataSet.GMSpecificRow gyomuRow = Common.W_306a440b9f3f45ddbd721639fb600e56_W(pobjTDesignReportRow.SyozokuKinoID);
             // When the owning function has no business row, cells 6 and 7 still get empty text.
             // This way every cell number is set even when the business is not found.
             if (gyomuRow == null)
@@ -75,18 +75,18 @@ namespace TalroLin
 			//全ページAllInOne 通し番号
 			int serialNoAll = 1;
 
-            W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[] objReportArray;
+            DesignDataSet.TDesignFormRow[] objReportArray;
 
-            foreach (DataRow dr in W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Select("", "Sort ASC"))
+            foreach (DataRow dr in Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Select("", "Sort ASC"))
             {
-                W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W objReportGroupRow = (W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W)dr;
+                DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W objReportGroupRow = (DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W)dr;
 
                 // Only forms with IsOutput true, in this group, with the second flag equal to 1
                 // are listed. They are sorted by two columns so the row order and its numbers stay
                 // stable between runs. The group ID is an integer joined straight into the filter
                 // text.
                 objReportArray
-                    = (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[])W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(
+                    = (DesignDataSet.TDesignFormRow[])Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(
                     "IsOutput=True And DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR=" + objReportGroupRow.ReportGroupID + " AND DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1
                     , "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC"
                     );
@@ -98,7 +98,7 @@ namespace TalroLin
                 pageIndex4List = 1;
                 strReportLinks = "";
 
-                foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow hyo in objReportArray)
+                foreach (DesignDataSet.TDesignFormRow hyo in objReportArray)
                 {
                     listReportListLine.Add(CreateReportListLine(hyo, pageIndex4List, objReportGroupRow.Name));
                     // serialNoAll is never reset, so the combined list numbers rows across all
@@ -109,7 +109,7 @@ namespace TalroLin
 
                     // Every link is followed by "、", including the last one, so a non-empty string
                     // always ends with that separator.
-                    strReportLinks = strReportLinks + W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(hyo.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, hyo.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, "_blank") + "、";
+                    strReportLinks = strReportLinks + Common.AddAHtmlLink(hyo.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, hyo.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, "_blank") + "、";
 
                     pageIndex4List++;
                     serialNoAll++;
@@ -133,14 +133,14 @@ namespace TalroLin
             if (listOutputedReportGroup.Count == 0)
             {
                 //なし
-                objReportArray = (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[])W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(
+                objReportArray = (DesignDataSet.TDesignFormRow[])Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(
                        "IsOutput=True And  DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1, "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
             }
             else
             {
                 //ほかにあり
-                objReportArray = (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[])W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(
-                       "IsOutput=True And DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(listOutputedReportGroup) + " AND DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1
+                objReportArray = (DesignDataSet.TDesignFormRow[])Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select(
+                       "IsOutput=True And DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR NOT IN " + Common.ToInClause(listOutputedReportGroup) + " AND DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1
                        , "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
             }
 
@@ -154,13 +154,13 @@ namespace TalroLin
 
             strReportLinks = "";
 
-            foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow hyo in objReportArray)
+            foreach (DesignDataSet.TDesignFormRow hyo in objReportArray)
             {
-                listReportListLine.Add(CreateReportListLine(hyo, pageIndex4List, W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W));
+                listReportListLine.Add(CreateReportListLine(hyo, pageIndex4List, Common.W_5775b8f149814925b95d8df2ed3fc8e5_W));
                 // serialNoAll carries on from the grouped forms, so the combined list has one
                 // unbroken sequence.
-                listReportListLineAllInOne.Add(CreateReportListLine(hyo, serialNoAll, W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W));
-                strReportLinks = strReportLinks + W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(hyo.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, hyo.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, "_blank") + "、";
+                listReportListLineAllInOne.Add(CreateReportListLine(hyo, serialNoAll, Common.W_5775b8f149814925b95d8df2ed3fc8e5_W));
+                strReportLinks = strReportLinks + Common.AddAHtmlLink(hyo.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, hyo.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR, "_blank") + "、";
                 pageIndex4List++;
 
                 serialNoAll++;
@@ -183,10 +183,10 @@ namespace TalroLin
             // The rows fill DETAILPARAM_EACHPAGE, and the marker is swapped for the combined page
             // name so the page can link to it.
             strReportListLines = ESTemplateHelper.GetBodyTemplate("ReportList").Replace(DETAILPARAM_EACHPAGE, strReportListLines)
-                .Replace("#ES_REPORTLIST_ALLINONE#", W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne);//ReportListAllInOnepage
+                .Replace("#ES_REPORTLIST_ALLINONE#", Common.Page_ReportListAllInOne);//ReportListAllInOnepage
 
             //帳票ﾘｽﾄを出力する
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
+            CreateHtmlPage(Common.Page_ReportListAllInOne, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
                     GetGamenDesignSubNavigator(ListTypeEnum.ReportList),
                     "帳票ﾘｽﾄAllInOne", htmlgamendesignheader, "");
 
@@ -196,10 +196,10 @@ namespace TalroLin
             // The overview page uses the same marker replacement as the combined list, so it also
             // links to the combined page.
             strReportListLines = ESTemplateHelper.GetBodyTemplate("ReportBunruiList").Replace(DETAILPARAM_EACHPAGE, strReportListLines)
-                .Replace("#ES_REPORTLIST_ALLINONE#", W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportListAllInOne);//ReportListAllInOnepage
+                .Replace("#ES_REPORTLIST_ALLINONE#", Common.Page_ReportListAllInOne);//ReportListAllInOnepage
 
             //帳票ﾘｽﾄを出力する
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_ReportBunRuiList, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
+            CreateHtmlPage(Common.Page_ReportBunRuiList, strReportListLines, "#GAMENDESIGN_NAVIGATOR#",
                     GetGamenDesignSubNavigator(ListTypeEnum.ReportList),
                     "帳票ﾘｽﾄAllInOne", htmlgamendesignheader, "");
         }
@@ -218,7 +218,7 @@ namespace TalroLin
             List<ETemplate> GamenFlowListLine = new List<ETemplate>();
 
             // Each diagram row makes two things: a line in the diagram list and a page of its own.
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow gamenRow in this.mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlow)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow gamenRow in this.mobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlow)
             {
                 //モデルの画面Rowsを登録する
                 ShowProgress(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
@@ -232,7 +232,7 @@ namespace TalroLin
                 // The list numbers diagrams from 1 in the order of the collection. Unlike the
                 // report links, this link has no "_blank" target.
                 objGamenFlowListLine.AddParamXX(1, pageIndex4List.ToString());
-                objGamenFlowListLine.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
+                objGamenFlowListLine.AddParamXX(2, Common.AddAHtmlLink(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR)));
                 objGamenFlowListLine.AddParamXX(3, FormatHtmlText(gamenRow.Description.ToString()));
 
                 GamenFlowListLine.Add(objGamenFlowListLine);
@@ -246,8 +246,8 @@ namespace TalroLin
                 objGamenFlowListLine.AddParamXX(3, FormatHtmlText(gamenRow.Description));
                 objGamenFlowListLine.AddParamXX(4, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
 
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc =
-                    W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(gamenRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow[] objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc =
+                    Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRows(gamenRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
 
                 List<ETemplate> GamenFlowLineAccessoryLine = new List<ETemplate>();
                 // Attachment numbers start at 1 for each diagram. A diagram with no attachments
@@ -256,14 +256,14 @@ namespace TalroLin
                 {
                     int accNo = 1;
                     
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objGamenFlowLineAccessoryRow in objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc)
+                    foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessoryRow objGamenFlowLineAccessoryRow in objeachDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows_GamenFlowacc)
                     {
                         ETemplate objGamenFlowLineAccessoryLine = new ETemplate();
                         objGamenFlowLineAccessoryLine.AddParamXX(1, accNo.ToString());
                         // Both the URL path and the name are passed through
                         // FormatHtmlText before the link is built, and the
                         // link opens in a new window.
-                        objGamenFlowLineAccessoryLine.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(FormatHtmlText(objGamenFlowLineAccessoryRow.URLPath), FormatHtmlText(objGamenFlowLineAccessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
+                        objGamenFlowLineAccessoryLine.AddParamXX(2, Common.AddAHtmlLink(FormatHtmlText(objGamenFlowLineAccessoryRow.URLPath), FormatHtmlText(objGamenFlowLineAccessoryRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR), "_blank"));
                         objGamenFlowLineAccessoryLine.AddParamXX(3, FormatHtmlText(objGamenFlowLineAccessoryRow.Description));
 
                         GamenFlowLineAccessoryLine.Add(objGamenFlowLineAccessoryLine);
@@ -295,7 +295,7 @@ namespace TalroLin
 
 
             //画面遷移図ﾘｽﾄを出力する
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.Page_GamenFlowList, strLines, "#GAMENDESIGN_NAVIGATOR#"
+            CreateHtmlPage(Common.Page_GamenFlowList, strLines, "#GAMENDESIGN_NAVIGATOR#"
                     , GetGamenDesignSubNavigator(ListTypeEnum.GamenFlowList), strPageNameTitle, htmlgamendesignheader, "");
         }
         #endregion
@@ -335,27 +335,27 @@ namespace TalroLin
                     // The same suffix is added to every file name, so the three parameters must be
                     // base names that do not already have it.
                     DivBody.NaviLine
-                            ("", "menubaractive_gamendesign", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
+                            ("", "menubaractive_gamendesign", pstrGamenLayoutFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
                     DivBody.NaviLine
-                            ("", "menubarnormal", pstrGamenIOItemFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
+                            ("", "menubarnormal", pstrGamenIOItemFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
                     DivBody.NaviLine
-                            ("", "menubarnormal", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
+                            ("", "menubarnormal", pstrGamenActionFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
                 case ListTypeEnum.GamenIOItem:
                     DivBody.NaviLine
-                            ("", "menubarnormal", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
+                            ("", "menubarnormal", pstrGamenLayoutFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
                     DivBody.NaviLine
-                            ("", "menubaractive_gamendesign", pstrGamenIOItemFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
+                            ("", "menubaractive_gamendesign", pstrGamenIOItemFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
                     DivBody.NaviLine
-                            ("", "menubarnormal", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
+                            ("", "menubarnormal", pstrGamenActionFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
                 case ListTypeEnum.GamenAction:
                     DivBody.NaviLine
-                            ("", "menubarnormal", pstrGamenLayoutFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
+                            ("", "menubarnormal", pstrGamenLayoutFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "レイアウト");
                     DivBody.NaviLine
-                            ("", "menubarnormal", pstrGamenIOItemFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
+                            ("", "menubarnormal", pstrGamenIOItemFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "入出力定義書");
                     DivBody.NaviLine
-                            ("", "menubaractive_gamendesign", pstrGamenActionFileName + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
+                            ("", "menubaractive_gamendesign", pstrGamenActionFileName + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"), "", "アクション");
                     break;
             }
             // This empty last cell comes after the links in every case, so it is added even when
@@ -369,7 +369,7 @@ namespace TalroLin
                     ("3"
                     , "0"
                     , "0"
-                    , W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg==")
+                    , Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg==")
                     );
         }
 

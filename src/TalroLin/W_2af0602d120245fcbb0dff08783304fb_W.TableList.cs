@@ -22,10 +22,10 @@ namespace TalroLin {
             // for each table's columns and again for its function rows, so the numbers always
             // start at 1 within each list.
             int lindex = 1;
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow dr in mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow dr in mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows)
             {
                 ShowProgress(dr.EntityName);
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow tByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow(dr.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
+                ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow tByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = Common.GetDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow(dr.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
 
                 String wDomainName = "";
                 String wDomainLink = "";
@@ -39,7 +39,7 @@ namespace TalroLin {
                 }
                 else
                 {
-                    wDomainName = W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W;
+                    wDomainName = Common.W_5775b8f149814925b95d8df2ed3fc8e5_W;
                 }
 
                 addNewRow = new ETemplate();
@@ -47,15 +47,15 @@ namespace TalroLin {
 
                 // The entity name links to the table's own page, which is written later in the
                 // second loop to the same link value. The page opens in a new window.
-                addNewRow.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(dr.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(dr.EntityName.ToString()), "_blank"));
-                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(wDomainLink))
+                addNewRow.AddParamXX(2, Common.AddAHtmlLink(dr.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(dr.EntityName.ToString()), "_blank"));
+                if (Common.IsEmpty(wDomainLink))
                 {
                     //URLがない時はFolderNameで置き替える。
                     addNewRow.AddParamXX(3, FormatHtmlText(wDomainName));
                 }
                 else
                 {
-                    addNewRow.AddParamXX(3, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(wDomainLink, FormatHtmlText(wDomainName)));
+                    addNewRow.AddParamXX(3, Common.AddAHtmlLink(wDomainLink, FormatHtmlText(wDomainName)));
                 }
 
                 addNewRow.AddParamXX(4, FormatHtmlText(dr.DONT_DISASSEMBLE_ME137a7efa51f647d0a1a3019f6e673a91MELVODOR.ToString()));
@@ -69,16 +69,16 @@ namespace TalroLin {
             // first and then the frame.
             tString = ESTemplateHelper.GetBodyTemplate("TableListLine" , awList);
             tString = ESTemplateHelper.GetBodyTemplate("TableList").Replace(DETAILPARAM_EACHPAGE , tString);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_4a135d3540764e0387bc13997313e794_W, tString, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.TableList), "ﾃｰﾌﾞﾙﾘｽﾄ");
+            CreateHtmlPage(Common.W_4a135d3540764e0387bc13997313e794_W, tString, "#DATAMODELLING_NAVIGATOR#", DataModelingNavigator(ListTypeEnum.TableList), "ﾃｰﾌﾞﾙﾘｽﾄ");
 
             // The list built above has already been written, so the same variable is reused here
             // to collect rows for the all-in-one overview across all tables.
             awList = new System.Collections.Generic.List<ETemplate>();
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow ddr in mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow ddr in mobjDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows)
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow bByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR;
+                ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow bByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR;
 
-                bByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow(ddr.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
+                bByDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = Common.GetDONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow(ddr.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
 
                 String wnfDomainName;
                 String wnfDomainLink;
@@ -90,7 +90,7 @@ namespace TalroLin {
                 }
                 else
                 {
-                    wnfDomainName = W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W;
+                    wnfDomainName = Common.W_5775b8f149814925b95d8df2ed3fc8e5_W;
                     // Set explicitly here because this pair is declared without an initial value,
                     // and both branches must assign it before it is used.
                     wnfDomainLink = "";
@@ -100,14 +100,14 @@ namespace TalroLin {
                 // columns.
                 aList = new System.Collections.Generic.List<ETemplate>();
 
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[] columnRows =
-                    (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select(
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[] columnRows =
+                    (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select(
                         "DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + ddr.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR,
                         "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow column in columnRows)
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow column in columnRows)
                 {
-                    W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow codeMaster = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow(column.CodeMasterID);
+                    SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow codeMaster = Common.GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow(column.CodeMasterID);
                     String codeMasterName = "";
                     String codeMasterLink = "";
                     // A column with no code master gets an empty name and link, so the code master
@@ -124,14 +124,14 @@ namespace TalroLin {
                     addNewRow.AddParamXX(1, lindex.ToString());
                     addNewRow.AddParamXX(2, FormatHtmlText(column.ColumnName));
                     addNewRow.AddParamXX(3, FormatHtmlText(column.ColumnNameDB));
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(wnfDomainLink))
+                    if (Common.IsEmpty(wnfDomainLink))
                     {
                         //URLがない時はFolderNameで置き替える。
                         addNewRow.AddParamXX(4, FormatHtmlText(wnfDomainName));
                     }
                     else
                     {
-                        addNewRow.AddParamXX(4, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(wnfDomainLink, FormatHtmlText(wnfDomainName)));
+                        addNewRow.AddParamXX(4, Common.AddAHtmlLink(wnfDomainLink, FormatHtmlText(wnfDomainName)));
                     }
                     addNewRow.AddParamXX(5, FormatHtmlText(column.ColumnName.ToString()));
                     addNewRow.AddParamXX(6, FormatHtmlText(column.ColumnNameDB.ToString()));
@@ -144,13 +144,13 @@ namespace TalroLin {
                     addNewRow.AddParamXX(13, FormatHtmlText(column.IsAutoIdentity.ToString()));
                     addNewRow.AddParamXX(14, FormatHtmlText(column.IsIndex.ToString()));
                     addNewRow.AddParamXX(15, FormatHtmlText(column.DefaultValue.ToString()));
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(codeMasterLink))
+                    if (Common.IsEmpty(codeMasterLink))
                     {
                         addNewRow.AddParamXX(16, FormatHtmlText(codeMasterName));
                     }
                     else
                     {
-                        addNewRow.AddParamXX(16, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(codeMasterLink, FormatHtmlText(codeMasterName)));
+                        addNewRow.AddParamXX(16, Common.AddAHtmlLink(codeMasterLink, FormatHtmlText(codeMasterName)));
                     }
                     addNewRow.AddParamXX(17, FormatHtmlText(column.Description.ToString()));
                     // The column's draw colour becomes an inline style on the row, so the colour
@@ -174,13 +174,13 @@ namespace TalroLin {
                     addNewRow.AddParamXX(10, FormatHtmlText(column.IsAutoIdentity.ToString()));
                     addNewRow.AddParamXX(11, FormatHtmlText(column.IsIndex.ToString()));
                     addNewRow.AddParamXX(12, FormatHtmlText(column.DefaultValue.ToString()));
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(codeMasterLink))
+                    if (Common.IsEmpty(codeMasterLink))
                     {
                         addNewRow.AddParamXX(13, FormatHtmlText(codeMasterName));
                     }
                     else
                     {
-                        addNewRow.AddParamXX(13, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(codeMasterLink, FormatHtmlText(codeMasterName)));
+                        addNewRow.AddParamXX(13, Common.AddAHtmlLink(codeMasterLink, FormatHtmlText(codeMasterName)));
                     }
                     addNewRow.AddParamXX(14, FormatHtmlText(column.Description.ToString()));
                     addNewRow.Add("#CSS_STYLE01#", "color:" + column.TCDrawColor);
@@ -228,20 +228,20 @@ namespace TalroLin {
                 String functionTypeName = "";
                 String functionText = "";
 
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W[] accessRows = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_WsByDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(ddr.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W access in accessRows)
+                ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] accessRows = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_WsByDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(ddr.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                foreach (ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W access in accessRows)
                 {
                     // Cleared on each pass, so a missing function row gives empty cells instead of
                     // the previous function's values.
                     ownerName = "";
                     functionTypeName = "";
                     functionText = "";
-                    W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow functionRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(access.DONT_DISASSEMBLE_ME918671cd21d840ffbd2ce6bda464d54bMELVODOR);
+                    DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow functionRow = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(access.DONT_DISASSEMBLE_ME918671cd21d840ffbd2ce6bda464d54bMELVODOR);
                     // The access row is listed even when its function cannot be found. Only the
                     // owner, type and text are left empty.
                     if (functionRow != null)
                     {
-                        W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow ownerRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(functionRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
+                        ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow ownerRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(functionRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                         if (ownerRow != null)
                         {
                             ownerName = ownerRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
@@ -251,16 +251,16 @@ namespace TalroLin {
                         switch ((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)functionRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType)
                         {
                             case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.Screen:
-                                functionTypeName = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3RrEwoD+mbco2XMgBfDFAaAB/L1uv481Anmrd6QiTeBD");
+                                functionTypeName = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3RrEwoD+mbco2XMgBfDFAaAB/L1uv481Anmrd6QiTeBD");
                                 break;
                             case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.Batch:
-                                functionTypeName = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ==");
+                                functionTypeName = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ==");
                                 break;
                             case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.Report:
-                                functionTypeName = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg==");
+                                functionTypeName = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg==");
                                 break;
                         }
-                        functionText = W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(functionRow.Text);
+                        functionText = Common.GetKinouDisplayName(functionRow.Text);
                     }
                     crudRow = new ETemplate();
                     crudRow.AddParamXX(1, crudIndex.ToString());
@@ -293,7 +293,7 @@ namespace TalroLin {
             tString = ESTemplateHelper.GetBodyTemplate("TableColumnAllInOneFrame").Replace(DETAILPARAM_EACHPAGE , tString);
             // Written only after every table page, because the overview rows are collected inside
             // the second loop.
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_ee74a8d777f744f78c42244c7adbf5af_W, tString, "#DATAMODELLING_NAVIGATOR#", "", "ﾃｰﾌﾞﾙﾘｽﾄAllInOne", "", "");
+            CreateHtmlPage(Common.W_ee74a8d777f744f78c42244c7adbf5af_W, tString, "#DATAMODELLING_NAVIGATOR#", "", "ﾃｰﾌﾞﾙﾘｽﾄAllInOne", "", "");
         }
     }
 }

@@ -3,7 +3,7 @@ namespace TalroLin {
     using System.Windows.Forms;
     using System.Data;
     using System.IO;
-    using static W_c9bb0b8fdb28472c9f039e96cd316641_W;
+    using static ERModelDataSet;
     
     
     /// <summary>
@@ -34,7 +34,7 @@ namespace TalroLin {
         /// built from the structure stored here.
         /// </summary>
         private void CreateOutputFolders() {
-            mobjDownloadFolderSturct = W_9a698b2a397e4aae969fed47543a572b_W.W_76916ffa060649ef92c6922d4b2aeb63_W(W_fbb83a68a3e24297b4b1fca17ef39e94_W);
+            mobjDownloadFolderSturct = Common.W_76916ffa060649ef92c6922d4b2aeb63_W(W_fbb83a68a3e24297b4b1fca17ef39e94_W);
             // Each folder is created only when it is missing, so running again into an existing
             // output folder does not fail.
             if ((System.IO.Directory.Exists(mobjDownloadFolderSturct.pages) == false)) {
@@ -51,8 +51,8 @@ namespace TalroLin {
             }
             // Copies the bundled script and resource files into the new folders, with overwrite
             // enabled so a repeat run refreshes them.
-            W_9a698b2a397e4aae969fed47543a572b_W.W_d2537f32aee544eca4fb6b5a061d52bd_W(W_9a698b2a397e4aae969fed47543a572b_W.W_48eac07259a24119b505caf0d83e2c7f_W(), mobjDownloadFolderSturct.script, true);
-            W_9a698b2a397e4aae969fed47543a572b_W.W_d2537f32aee544eca4fb6b5a061d52bd_W(W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder(), mobjDownloadFolderSturct.res, true);
+            Common.W_d2537f32aee544eca4fb6b5a061d52bd_W(Common.W_48eac07259a24119b505caf0d83e2c7f_W(), mobjDownloadFolderSturct.script, true);
+            Common.W_d2537f32aee544eca4fb6b5a061d52bd_W(Common.GetDataFolder(), mobjDownloadFolderSturct.res, true);
         }
         
         private string GetPagePath(string pstrPageID) {
@@ -76,7 +76,7 @@ namespace TalroLin {
         /// </summary>
         private string FormatHtmlText(string content) {
             string result = "";
-            result = content.Replace("\r\n", "<br/>").Replace("\n", "<br/>").Replace("#nbsp;#", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
+            result = content.Replace("\r\n", "<br/>").Replace("\n", "<br/>").Replace("#nbsp;#", Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g="));
             switch (result) {
                 case "True":
                     result = "●";
@@ -90,9 +90,9 @@ namespace TalroLin {
         
         private void WritePageFile(string pstrPageID, string pEncodingContent) {
             // The page suffix is a hidden string, passed on undecoded, and may hold folder separators.
-            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(GetPagePath(pstrPageID + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))));
-            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(GetPagePath((pstrPageID 
-                            + W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))), 
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(GetPagePath(pstrPageID + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))));
+            Common.WriteFile(GetPagePath((pstrPageID 
+                            + Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYepRIcNbjYYIk35JXO5W76"))), 
                         pEncodingContent, System.IO.FileMode.Create);
         }
         
@@ -106,19 +106,19 @@ namespace TalroLin {
         private void CreateHtmlPage(
                     string pstrPageID, string pEncodingContent, string pstrNAVIGATOR, string pstrSUBNAVIGATOR, string pEncodingTitle, string header, 
                     string footer, ETemplate pHTMLContentsStruct) {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(header)) {
+            if (Common.IsEmpty(header)) {
                 header = htmldatamodellingheader;
             }
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(footer)) {
+            if (Common.IsEmpty(footer)) {
                 footer = htmlfooter;
             }
             string pBodyContent;
             pBodyContent = ESTemplateHelper.GetHeaderFooterTemplate(header, footer, pEncodingContent);
-            pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTfUuWy9J+y1o/O9g5SQahahBt+DiEkJa7/UCJnnzJQidA=="), pstrNAVIGATOR);
-            pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTeT97ZbsIo2qhUTJXHikCN8y6AmVBjcuioYUvrNPPSzNtVvMhuP0ykZ"), pstrSUBNAVIGATOR);
+            pBodyContent = pBodyContent.Replace(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTfUuWy9J+y1o/O9g5SQahahBt+DiEkJa7/UCJnnzJQidA=="), pstrNAVIGATOR);
+            pBodyContent = pBodyContent.Replace(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2Iob8zDpjJid/BHXlOV/MTeT97ZbsIo2qhUTJXHikCN8y6AmVBjcuioYUvrNPPSzNtVvMhuP0ykZ"), pstrSUBNAVIGATOR);
             if ((GESExtensions.IsEmpty(pEncodingTitle) == false)) {
                 // Title formatting
-                pBodyContent = pBodyContent.Replace(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHMZ9ru1t4AU4m33+AOV/z3gXlOvRKYT3a"), pEncodingTitle);
+                pBodyContent = pBodyContent.Replace(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHMZ9ru1t4AU4m33+AOV/z3gXlOvRKYT3a"), pEncodingTitle);
             }
             if ((pHTMLContentsStruct != null)) {
                 foreach (TParam p in pHTMLContentsStruct.Params) {
@@ -154,7 +154,7 @@ namespace TalroLin {
         ///作成処理
         ///</summary>
         public override void Execute() {
-            W_5e5b4b7428114669ab93d9e5636ff0ca_W(W_9a698b2a397e4aae969fed47543a572b_W.W_a33fb63a63944cbfa32bb9b21f8296bd_W);
+            W_5e5b4b7428114669ab93d9e5636ff0ca_W(Common.W_a33fb63a63944cbfa32bb9b21f8296bd_W);
             try {
                 // Create body templates
                 ESTemplateHelper.Connect();
@@ -177,7 +177,7 @@ namespace TalroLin {
                 mdecProgressStep = (tempProgress / mdecTotalCount);
                 mdecProgressValue = 0;
                 W_832b5bff0aba4d61a219002f71e9c569_W(0);
-                ShowProgress(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveuyVkgq4YIFNRyNBJJGerVvS8m64EqRDgtsfGnqNpLraiFrRCl3DRcpP6erE0kgJZTOOMJaqfJSjqePFclfAuQKxEks/eIhGfSQ=="));
+                ShowProgress(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveuyVkgq4YIFNRyNBJJGerVvS8m64EqRDgtsfGnqNpLraiFrRCl3DRcpP6erE0kgJZTOOMJaqfJSjqePFclfAuQKxEks/eIhGfSQ=="));
                 // Create directory
                 CreateOutputFolders();
                 // Cancellation is checked only between stages, so a stage that has started runs to
@@ -185,7 +185,7 @@ namespace TalroLin {
                 if ((W_4fee939ca2fa4573ad516659ba02ad33_W.DialogResult == System.Windows.Forms.DialogResult.Cancel)) {
                     return;
                 }
-                ShowProgress(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYSi03jh8Zsyo2umaznkvq9boBxkCZevdH1Wer0+7Mt88F0DFEuQcGQ"));
+                ShowProgress(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYSi03jh8Zsyo2umaznkvq9boBxkCZevdH1Wer0+7Mt88F0DFEuQcGQ"));
                 CreateIndexPage();
                 if ((W_4fee939ca2fa4573ad516659ba02ad33_W.DialogResult == System.Windows.Forms.DialogResult.Cancel)) {
                     return;
@@ -202,17 +202,17 @@ namespace TalroLin {
                 if ((W_4fee939ca2fa4573ad516659ba02ad33_W.DialogResult == System.Windows.Forms.DialogResult.Cancel)) {
                     return;
                 }
-                ShowProgress(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abbvML6U67DWr0PC7vo/Ntt/GHX2ci2fPNs2NeeLq55pAJGq75nFcYL"));
+                ShowProgress(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abbvML6U67DWr0PC7vo/Ntt/GHX2ci2fPNs2NeeLq55pAJGq75nFcYL"));
                 ApplyPageTemplates();
                 if ((W_4fee939ca2fa4573ad516659ba02ad33_W.DialogResult == System.Windows.Forms.DialogResult.Cancel)) {
                     return;
                 }
                 // Created flag
                 this.OptionFlag = true;
-                W_ec9c7ff0b4b9477aa63769d8b7f32978_W(W_77ecdd8dd15f40edbee420801f589ce8_W(), W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7cZLfxfET+1Tx33nvTc9P7xV6dyihrtDMaZPz8tWL6n"));
+                W_ec9c7ff0b4b9477aa63769d8b7f32978_W(W_77ecdd8dd15f40edbee420801f589ce8_W(), Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7cZLfxfET+1Tx33nvTc9P7xV6dyihrtDMaZPz8tWL6n"));
             }
             catch (System.Exception ex) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowException(ex);
+                Common.ShowException(ex);
             }
             finally {
                 W_e12a0f6f62c24707abd5f57fbddfba77_W();
@@ -228,16 +228,16 @@ namespace TalroLin {
             // Create index page
             string IndexContentsTemplate;
             IndexContentsTemplate = ESTemplateHelper.GetBodyTemplate("HyoShi");
-            WritePageFile(W_9a698b2a397e4aae969fed47543a572b_W.W_584da603c5c0452ba94a12891fd7c559_W, IndexContentsTemplate);
+            WritePageFile(Common.W_584da603c5c0452ba94a12891fd7c559_W, IndexContentsTemplate);
             // Create script
             System.Text.StringBuilder sbScript = new System.Text.StringBuilder();
             sbScript.Append((" <script language=\"javascript\"> " 
                             + (" window.location.href = \"./pages/" 
-                            + (W_9a698b2a397e4aae969fed47543a572b_W.W_584da603c5c0452ba94a12891fd7c559_W + ".htm\";"))));
+                            + (Common.W_584da603c5c0452ba94a12891fd7c559_W + ".htm\";"))));
             sbScript.Append(" </script> ");
             string strIndexFile = System.IO.Path.Combine(W_fbb83a68a3e24297b4b1fca17ef39e94_W, "index.htm");
             // Create index file
-            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(strIndexFile, sbScript.ToString(), System.IO.FileMode.Create);
+            Common.WriteFile(strIndexFile, sbScript.ToString(), System.IO.FileMode.Create);
         }
         
         /// <summary>
@@ -273,7 +273,7 @@ namespace TalroLin {
             // Add last
             Navigator_objN.NaviLine("", "", "", "", "");
             // Create HTML for system navigation table
-            return Navigator_objN.ToHtml("3", "0", "0", W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
+            return Navigator_objN.ToHtml("3", "0", "0", Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaYml1NhnuE2ImBjYeBtppHH3Xur+4fO7YRaw6eOd45E7qnRVK0ZGHrY5snBKk6ks8CW9ZWNeouMg=="));
         }
         
         /// <summary>
@@ -293,16 +293,16 @@ namespace TalroLin {
             string targetCondition = (" ( DiagramBunRui=" + (1 + " ) AND "));
             ESDiagramGroupRow tempDiagramGroupRow;
             DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] GyomuStageMapRows;
-            foreach (System.Data.DataRow dr in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC")) {
+            foreach (System.Data.DataRow dr in Common.ERModel.ESDiagramGroup.Select("", "Sort ASC")) {
                 tempDiagramGroupRow = ((ESDiagramGroupRow)(dr));
-                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + ("DiagramGroupID=" + tempDiagramGroupRow.DiagramGroupID)), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
+                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(Common.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + ("DiagramGroupID=" + tempDiagramGroupRow.DiagramGroupID)), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
                 returnText = OutputBunRuiGyomuList(GyomuStageMapRows, tempDiagramGroupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR);
                 // DiagramGroupID Record
                 listDiagramGroupID.Add(tempDiagramGroupRow.DiagramGroupID);
                 // Header
                 header = new ETemplate();
                 header.AddParamXX(1, FormatHtmlText(cnt.ToString()));
-                header.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(tempDiagramGroupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(tempDiagramGroupRow.Name)));
+                header.AddParamXX(2, Common.AddAHtmlLink(tempDiagramGroupRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR, FormatHtmlText(tempDiagramGroupRow.Name)));
                 header.AddParamXX(3, FormatHtmlText(GyomuStageMapRows.Length.ToString()));
                 header.AddParamXX(4, FormatHtmlText(returnText));
                 structs.Add(header);
@@ -311,17 +311,17 @@ namespace TalroLin {
             // "NOT IN" with an empty list is not valid filter syntax, so the case with no groups
             // is handled with an always-true condition instead.
             if ((listDiagramGroupID.Count == 0)) {
-                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + "1=1"), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
+                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(Common.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + "1=1"), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
             }
             else {
-                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + ("DiagramGroupID NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(listDiagramGroupID))), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
+                GyomuStageMapRows = ((DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])(Common.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select((targetCondition + ("DiagramGroupID NOT IN " + Common.ToInClause(listDiagramGroupID))), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC")));
             }
-            returnText = OutputBunRuiGyomuList(GyomuStageMapRows, W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui);
+            returnText = OutputBunRuiGyomuList(GyomuStageMapRows, Common.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui);
             header = new ETemplate();
             // cnt has already been moved past the last group, so the unclassified row gets the
             // next number; with three groups, it is numbered 4.
             header.AddParamXX(1, FormatHtmlText(cnt.ToString()));
-            header.AddParamXX(2, W_9a698b2a397e4aae969fed47543a572b_W.AddAHtmlLink(W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui, FormatHtmlText(W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W)));
+            header.AddParamXX(2, Common.AddAHtmlLink(Common.W_5331af6915e34fa7bf17a2e1ba5a5524_W_NoBunrui, FormatHtmlText(Common.W_5775b8f149814925b95d8df2ed3fc8e5_W)));
             header.AddParamXX(3, FormatHtmlText(GyomuStageMapRows.Length.ToString()));
             header.AddParamXX(4, FormatHtmlText(returnText));
             structs.Add(header);
@@ -329,7 +329,7 @@ namespace TalroLin {
             // placed into the list template at the detail placeholder.
             bodyContentTemplate = ESTemplateHelper.GetBodyTemplate("GyomuBunruiListLine", structs);
             bodyContentTemplate = ESTemplateHelper.GetBodyTemplate("GyomuBunruiList").Replace(DETAILPARAM_EACHPAGE, bodyContentTemplate);
-            CreateHtmlPage(W_9a698b2a397e4aae969fed47543a572b_W.W_5331af6915e34fa7bf17a2e1ba5a5524_W, bodyContentTemplate, 
+            CreateHtmlPage(Common.W_5331af6915e34fa7bf17a2e1ba5a5524_W, bodyContentTemplate, 
                     "#SYSTEMFURUMAI_NAVIGATOR#", CreateSystemFurumaiNavigator(ListTypeEnum.GyomuList), 
                     "業務一覧", htmlsystemfurumaiheader, 
                     "");

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-    public partial class W_46df8d161245434abc2085ae3de7162f_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public partial class W_46df8d161245434abc2085ae3de7162f_W : GSCForm
     {
         #region プロパティ
 
@@ -70,7 +70,7 @@ namespace TalroLin
             cboBodyGroup.Items.Add("");
             InstrBodyGroupID.Add(-1);
             {
-                DsESTemplate.TBodyGroupRow[] rows = W_9a698b2a397e4aae969fed47543a572b_W.W_87bb39a9c23e40d1a25923910d2f7738_W();
+                DsESTemplate.TBodyGroupRow[] rows = Common.W_87bb39a9c23e40d1a25923910d2f7738_W();
                 foreach (DsESTemplate.TBodyGroupRow row in rows)
                 {
                     cboBodyGroup.Items.Add(row.Name);
@@ -88,7 +88,7 @@ namespace TalroLin
                 case 0://ヘッダ
                     btnOK.Left = cboBodyGroup.Left;
 
-                    DsESTemplate.THeaderRow headerRow = W_9a698b2a397e4aae969fed47543a572b_W.W_b47b194e8ff04525b23cae2073a25220_W(this.InstrTParentID);
+                    DsESTemplate.THeaderRow headerRow = Common.W_b47b194e8ff04525b23cae2073a25220_W(this.InstrTParentID);
                     if (headerRow != null)
                     {
                         txtName.Text = headerRow.Name;
@@ -105,7 +105,7 @@ namespace TalroLin
                     //ヘッダ
                     // 他要素との被ぶさりチェック用
                     {
-                        DsESTemplate.THeaderRow[] _rows = W_9a698b2a397e4aae969fed47543a572b_W.W_8fb89ed9a1c74a13ba2eb2622b4ad80f_W();
+                        DsESTemplate.THeaderRow[] _rows = Common.W_8fb89ed9a1c74a13ba2eb2622b4ad80f_W();
                         foreach (DsESTemplate.THeaderRow _row in _rows)
                         {
                             if (_row.TDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR != headerRow.TDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR)
@@ -119,7 +119,7 @@ namespace TalroLin
                 case 1://フッタ
                     btnOK.Left = cboBodyGroup.Left;
 
-                    DsESTemplate.TFooterRow footerRow = W_9a698b2a397e4aae969fed47543a572b_W.W_f53df78db93040af8a860e756fac642c_W(this.InstrTParentID);
+                    DsESTemplate.TFooterRow footerRow = Common.W_f53df78db93040af8a860e756fac642c_W(this.InstrTParentID);
                     if (footerRow != null)
                     {
                         txtName.Text = footerRow.Name;
@@ -136,7 +136,7 @@ namespace TalroLin
                     //フッタ
                     //被ぶさりチェック用
                     {
-                        DsESTemplate.TFooterRow[] _rows = W_9a698b2a397e4aae969fed47543a572b_W.W_016428d4624740c69a1e50530f7c53d4_W();
+                        DsESTemplate.TFooterRow[] _rows = Common.W_016428d4624740c69a1e50530f7c53d4_W();
                         foreach (DsESTemplate.TFooterRow _row in _rows)
                         {
                             if (_row.TFooterID != footerRow.TFooterID)
@@ -152,7 +152,7 @@ namespace TalroLin
                     this.btnTBodyParam.Visible = true;
                     this.btnTParamEdit.Visible = true;
                     this.cboBodyGroup.Visible = true;
-                    DsESTemplate.TBodyRow bodyRow = W_9a698b2a397e4aae969fed47543a572b_W.W_0fc9f9cf01be4706a100c910d262718e_W(this.InstrTParentID);
+                    DsESTemplate.TBodyRow bodyRow = Common.W_0fc9f9cf01be4706a100c910d262718e_W(this.InstrTParentID);
                     if (bodyRow != null)
                     {
                         txtName.Text = bodyRow.Name;
@@ -173,7 +173,7 @@ namespace TalroLin
                     //ボディ
                     //被ぶさりチェック用
                     {
-                        DsESTemplate.TBodyRow[] _rows = W_9a698b2a397e4aae969fed47543a572b_W.W_d16cbfa89846498d890899ef6cfb1a56_W();
+                        DsESTemplate.TBodyRow[] _rows = Common.W_d16cbfa89846498d890899ef6cfb1a56_W();
                         foreach (DsESTemplate.TBodyRow _row in _rows)
                         {
                             if (_row.TBodyID != bodyRow.TBodyID)
@@ -198,15 +198,15 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
+            if (Common.IsEmpty(txtName.Text))
             {
-                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
+                GSCForm.ShowMessage(string.Format(Common.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
                 txtName.Focus();
                 return;
             }
             if (InstrHoldUpName.FindIndex(name => name == txtName.Text) > -1)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
                 txtName.Focus();
                 return;
             }
@@ -214,7 +214,7 @@ namespace TalroLin
             switch (this.InstrInputType)
             {
                 case 0://ヘッダ
-                    DsESTemplate.THeaderRow headerRow = W_9a698b2a397e4aae969fed47543a572b_W.W_b47b194e8ff04525b23cae2073a25220_W(this.InstrTParentID);
+                    DsESTemplate.THeaderRow headerRow = Common.W_b47b194e8ff04525b23cae2073a25220_W(this.InstrTParentID);
                     if (headerRow != null)
                     {
                         headerRow.Name = txtName.Text;
@@ -232,7 +232,7 @@ namespace TalroLin
                     }
                     break;
                 case 1://フッタ
-                    DsESTemplate.TFooterRow footerRow = W_9a698b2a397e4aae969fed47543a572b_W.W_f53df78db93040af8a860e756fac642c_W(this.InstrTParentID);
+                    DsESTemplate.TFooterRow footerRow = Common.W_f53df78db93040af8a860e756fac642c_W(this.InstrTParentID);
                     if (footerRow != null)
                     {
                         footerRow.Name = txtName.Text;
@@ -250,7 +250,7 @@ namespace TalroLin
                     }
                     break;
                 case 2://ボディ
-                    DsESTemplate.TBodyRow bodyRow = W_9a698b2a397e4aae969fed47543a572b_W.W_0fc9f9cf01be4706a100c910d262718e_W(this.InstrTParentID);
+                    DsESTemplate.TBodyRow bodyRow = Common.W_0fc9f9cf01be4706a100c910d262718e_W(this.InstrTParentID);
                     if (bodyRow != null)
                     {
                         bodyRow.Name = txtName.Text;
@@ -277,7 +277,7 @@ namespace TalroLin
             if (TheDesign != null)
             {
                 TheDesign.W_07c54f52a8994a19977cff1b7d5d3a96_W(this.InstrTParentID, this.InstrInputType, txtName.Text);
-                TheDesign.SetMsg(W_9a698b2a397e4aae969fed47543a572b_W.W_5cf616951c53449d8db24d8d802591da_W + "【" + System.DateTime.Now.ToLocalTime().ToString() + "】");
+                TheDesign.SetMsg(Common.W_5cf616951c53449d8db24d8d802591da_W + "【" + System.DateTime.Now.ToLocalTime().ToString() + "】");
             }
         }
 
@@ -289,7 +289,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
         {
             List<string> giffNames = new List<string> { };
-            DsESTemplate.TConstRow[] rows = W_9a698b2a397e4aae969fed47543a572b_W.W_bd1b4acc13004806a634f096a6ceff3d_W();
+            DsESTemplate.TConstRow[] rows = Common.W_bd1b4acc13004806a634f096a6ceff3d_W();
             foreach (DsESTemplate.TConstRow row in rows)
             {
                 giffNames.Add(row.Name);
@@ -326,7 +326,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
         {
             List<string> giffNames = new List<string> { };
-            DsESTemplate.TParamRow[] rows = W_9a698b2a397e4aae969fed47543a572b_W.GetTParamRows(-1);
+            DsESTemplate.TParamRow[] rows = Common.GetTParamRows(-1);
             foreach (DsESTemplate.TParamRow row in rows)
             {
                 giffNames.Add(row.Name);
@@ -352,7 +352,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
         {
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(this.partsStr))
+            if (!Common.IsEmpty(this.partsStr))
             {
                 ESTemplateHelper.TEInsertContent(txtContent, this.partsStr);
                 txtContent.Focus();
@@ -400,7 +400,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a96()
         {
             List<string> giffNames = new List<string> { };
-            DsESTemplate.TParamRow[] rows = W_9a698b2a397e4aae969fed47543a572b_W.GetTParamRows(this.InstrTParentID);
+            DsESTemplate.TParamRow[] rows = Common.GetTParamRows(this.InstrTParentID);
             foreach (DsESTemplate.TParamRow row in rows)
             {
                 giffNames.Add(row.Name);

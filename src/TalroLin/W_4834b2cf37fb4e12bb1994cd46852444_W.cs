@@ -7,7 +7,7 @@ namespace TalroLin
     /// <summary>
     /// 特殊項目：エンティティの各項目が特殊項目（IsSpecialColumn）かどうかを選び、OK でモデルに書く
     /// </summary>
-    public sealed class W_4834b2cf37fb4e12bb1994cd46852444_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_4834b2cf37fb4e12bb1994cd46852444_W : GSCForm
     {
         private DataGridView dgvColumns;
         private Button btnOK;
@@ -46,7 +46,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             dgvColumns.Rows.Clear();
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow in Common.GetTableColumnRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
                 dgvColumns.Rows.Add(lobjRow.ColumnID, lobjRow.IsSpecialColumn, lobjRow.ColumnName, lobjRow.ColumnNameDB);
             }
@@ -63,7 +63,7 @@ namespace TalroLin
             dgvColumns.EndEdit();
             foreach (DataGridViewRow lobjItem in dgvColumns.Rows)
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow((int)lobjItem.Cells[0].Value);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow((int)lobjItem.Cells[0].Value);
                 if (lobjRow != null)
                 {
                     lobjRow.IsSpecialColumn = Convert.ToBoolean(lobjItem.Cells[1].Value);

@@ -9,7 +9,7 @@ namespace TalroLin
     /// 一覧編集画面（ID・名称・並び順）の基底。
     /// 0:表示、1:更新、2:追加 は派生画面が実装する。3:削除、4:閉じる。
     /// </summary>
-    public class W_511d55ad7fa94d8d998482707f4e5fec_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public class W_511d55ad7fa94d8d998482707f4e5fec_W : GSCForm
     {
         /// <summary>見出し</summary>
         protected Label W_11c1516a039c408b8c4eba2a927983f4_W;
@@ -48,7 +48,7 @@ namespace TalroLin
             {
                 return;
             }
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
+            if (!Common.IsEmpty(row.Cells[0].Value))
             {
                 W_fb1a31ce67914669b7921dc0c3642b16_W.Add(int.Parse(row.Cells[0].Value.ToString()));
             }
@@ -80,11 +80,11 @@ namespace TalroLin
             foreach (DataGridViewRow row in pobjGrid.Rows)
             {
                 string value = Convert.ToString(row.Cells[pintColumn].Value).Trim();
-                bool empty = W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(value);
+                bool empty = Common.IsEmpty(value);
                 if (empty || values.Contains(value.ToUpper()))
                 {
                     pobjGrid.CurrentCell = row.Cells[pintColumn];
-                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(empty ? W_9a698b2a397e4aae969fed47543a572b_W.W_1ffacfc6f60343bb8c09d9b4f7206618_W : W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                    Common.ShowWarning(empty ? Common.W_1ffacfc6f60343bb8c09d9b4f7206618_W : Common.W_243d740dfb74444db92d327df32a9307_W);
                     return false;
                 }
                 values.Add(value.ToUpper());

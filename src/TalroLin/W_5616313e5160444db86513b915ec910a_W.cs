@@ -21,12 +21,12 @@ namespace TalroLin
 		public override void Execute()
 		{
 			// ステータスバーをチェンジ
-			W_5e5b4b7428114669ab93d9e5636ff0ca_W( W_9a698b2a397e4aae969fed47543a572b_W.W_c8741ac13f8b48f9aaa4b67249989c40_W );
+			W_5e5b4b7428114669ab93d9e5636ff0ca_W( Common.W_c8741ac13f8b48f9aaa4b67249989c40_W );
 
 			StringBuilder errorNames = new System.Text.StringBuilder();
 
 			// その他とするDBオブジェクトのインスタンス化
-			W_816c82a98aed40b197b6f88af22cad71_W otherDb = W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType);
+			W_816c82a98aed40b197b6f88af22cad71_W otherDb = W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType);
 			// 表示用の処理を取得
 			decimal step = (decimal)this.W_77ecdd8dd15f40edbee420801f589ce8_W() / (decimal)W_68616a198fa04e889d3b6bc33775da5c_W.Count;
 			int progress = 0;
@@ -44,7 +44,7 @@ namespace TalroLin
 				// the change.
 				Application.DoEvents();
 				// 対象外機能DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR
-				int entityId = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(name);
+				int entityId = Common.GetDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(name);
 
 				try
 				{
@@ -54,10 +54,10 @@ namespace TalroLin
 					if (entityId > 0)
 					{
 						// 対象外のDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR
-						if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_47c3a1460fcf4a98a19de7cc017be2e8_W, name)) == DialogResult.Yes)
+						if (Common.ShowYesNo(string.Format(Common.W_47c3a1460fcf4a98a19de7cc017be2e8_W, name)) == DialogResult.Yes)
 						{
 							// 対象外機能DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORから削除 
-							W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(entityId);
+							Common.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(entityId);
 							// その他とする
 							otherDb.W_b92450e90a314d86baf7d96be554c224_W(name);
 						}
@@ -83,9 +83,9 @@ namespace TalroLin
 				}
 			}
 			// The error report is shown only when at least one name failed.
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(errorNames.ToString()))
+			if (!Common.IsEmpty(errorNames.ToString()))
 			{
-				W_9a698b2a397e4aae969fed47543a572b_W.W_9ee4a664f2ec4329b2cb9cc222e4e769_W(W_9a698b2a397e4aae969fed47543a572b_W.W_bfa1d9ff6b7842798e96187470308ba0_W, errorNames.ToString());
+				Common.W_9ee4a664f2ec4329b2cb9cc222e4e769_W(Common.W_bfa1d9ff6b7842798e96187470308ba0_W, errorNames.ToString());
 			}
 
 			// This final call runs on both a normal finish and a cancel, because break only leaves
@@ -115,15 +115,15 @@ namespace TalroLin
 			string entityName = "";
 
 			// ステータスバーをチェンジ
-			W_5e5b4b7428114669ab93d9e5636ff0ca_W( W_9a698b2a397e4aae969fed47543a572b_W.W_765f7910afc043be85e4c124bad10b99_W );
+			W_5e5b4b7428114669ab93d9e5636ff0ca_W( Common.W_765f7910afc043be85e4c124bad10b99_W );
 
 			// 表示用の処理数を取得
 			decimal step = (decimal)W_77ecdd8dd15f40edbee420801f589ce8_W() / (decimal)SelectedDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.Count;
 			int progress = 0;
 			foreach (int id in SelectedDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList)
 			{
-				W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow row =
-					W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(id);
+				ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow row =
+					Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(id);
 				if (row != null)
 				{
 					// When no row is found for an id, the name from the previous item is shown
@@ -169,12 +169,12 @@ namespace TalroLin
 			decimal step = ((decimal)W_77ecdd8dd15f40edbee420801f589ce8_W() / 25);
 
 			// ステータスバーをチェンジ
-			W_5e5b4b7428114669ab93d9e5636ff0ca_W( W_9a698b2a397e4aae969fed47543a572b_W.W_a33fb63a63944cbfa32bb9b21f8296bd_W );
+			W_5e5b4b7428114669ab93d9e5636ff0ca_W( Common.W_a33fb63a63944cbfa32bb9b21f8296bd_W );
 			// This resets the bar to 0 before the first stage.
 			W_832b5bff0aba4d61a219002f71e9c569_W( progress );
 
 			// 選択したプロジェクトの取得
-			W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W project = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+			SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W project = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
 
 			#region ステータスバー表示処理
 			// 名称
@@ -212,89 +212,89 @@ namespace TalroLin
 			// ダイヤグラム数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "ダイヤグラム数");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_ea611a23a63b48249b0782b0c4f5ea27_W = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows().Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_ea611a23a63b48249b0782b0c4f5ea27_W = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRows().Length.ToString();
 			// Each count is stored as text for display, then parsed back to add to the total.
 			// Every stored value must therefore stay a plain integer string, or int.Parse throws.
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_ea611a23a63b48249b0782b0c4f5ea27_W); // 合計値算出
 
 			// 対象機能数
-			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxJGW3b1CN/pCKxWU/SoxpXjpQ1yllG50T+Jmpkm58ruR"));
+			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxJGW3b1CN/pCKxWU/SoxpXjpQ1yllG50T+Jmpkm58ruR"));
 			progress += (int)step;
 			// The number passed selects which category of item is counted. Each stage uses its own
 			// number, and the number decides which figure the count lands in.
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_5c8c46f9614b4136a0c66285f97e7e3c_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(106).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_5c8c46f9614b4136a0c66285f97e7e3c_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(106).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_5c8c46f9614b4136a0c66285f97e7e3c_W); // 合計値算出
 
 			// 対象外機能数
-			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxCs2uzkiLUbemF+vYzsimQblC2fePsR0zUzXI2iSFrSIG/LJvfLyjzM="));
+			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxCs2uzkiLUbemF+vYzsimQblC2fePsR0zUzXI2iSFrSIG/LJvfLyjzM="));
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_4a164c8f64e9496fb0ac191ae8f43e97_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(107).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_4a164c8f64e9496fb0ac191ae8f43e97_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(107).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_4a164c8f64e9496fb0ac191ae8f43e97_W); // 合計値算出
 
 			// 対象外機能数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "対象外機能");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_b0c38eb50d584e6f8a303539ca0920be_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(114).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_b0c38eb50d584e6f8a303539ca0920be_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(114).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_b0c38eb50d584e6f8a303539ca0920be_W); // 合計値算出
 
 			// 業務処理数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "業務処理");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_0b1cbcf432804f6e904d7cd78a0a1cc5_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(108).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_0b1cbcf432804f6e904d7cd78a0a1cc5_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(108).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_0b1cbcf432804f6e904d7cd78a0a1cc5_W); // 合計値算出
 
 			// 業務データ数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "業務データ");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_13732dc874b74cc7a45a404d561c6fab_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(100).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_13732dc874b74cc7a45a404d561c6fab_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(100).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_13732dc874b74cc7a45a404d561c6fab_W); // 合計値算出
 
 			// 人手作業数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "人手作業");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_c47dd9ef4d6949a8b83525688fb3adb1_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(109).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_c47dd9ef4d6949a8b83525688fb3adb1_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(109).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_c47dd9ef4d6949a8b83525688fb3adb1_W); // 合計値算出
 
 			// 対象外機能処理数
-			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ=="));
+			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ=="));
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_58dd5640222f48dfb89a79b2435fc768_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(110).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_58dd5640222f48dfb89a79b2435fc768_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(110).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_58dd5640222f48dfb89a79b2435fc768_W); // 合計値算出
 
 			// 対象外機能コンポーネント数
-			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg=="));
+			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg=="));
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_9e4f2ee9a4734f61b717d313916ac9d4_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(111).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_9e4f2ee9a4734f61b717d313916ac9d4_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(111).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_9e4f2ee9a4734f61b717d313916ac9d4_W); // 合計値算出
 
 			// コンポーネント数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "コンポーネント");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_775650eb3b0f401291872e85f2a405f7_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(99).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_775650eb3b0f401291872e85f2a405f7_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(99).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_775650eb3b0f401291872e85f2a405f7_W); // 合計値算出
 
 			// テーブル
-			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="));
+			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="));
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_474d909a94204aeba3a9b0a0904fec25_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(4).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_474d909a94204aeba3a9b0a0904fec25_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(4).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_474d909a94204aeba3a9b0a0904fec25_W); // 合計値算出
 
 			// テーブル数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "テーブル数");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_f52a2b7d668d4b0e9ec6fb031085ecaa_W = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_f52a2b7d668d4b0e9ec6fb031085ecaa_W = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_f52a2b7d668d4b0e9ec6fb031085ecaa_W); // 合計値算出
 
 			// カラム数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "コラム数");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_065479f37bb341d9a3c1da649c1f4255_W = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRows().Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_065479f37bb341d9a3c1da649c1f4255_W = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRows().Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_065479f37bb341d9a3c1da649c1f4255_W); // 合計値算出
 
 			// テーブル関連数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "テーブル関連数");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_87000fde7dc944bb99c263c01f38e1f8_W = W_9a698b2a397e4aae969fed47543a572b_W.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRowsERTableRelations().Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_87000fde7dc944bb99c263c01f38e1f8_W = Common.GetERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRowsERTableRelations().Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_87000fde7dc944bb99c263c01f38e1f8_W); // 合計値算出
 
 			// 再帰関連数
@@ -302,7 +302,7 @@ namespace TalroLin
 			progress += (int)step;
 			// The argument true picks the recursive subset of rows, so this count is separate from
 			// the table relations counted just above.
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_603ac6aab51f49fea4a2d4c4682c3a95_W = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRowsDONT_DISASSEMBLE_MEdd313708674e4808b196ffd6f07a1761MELVODOR(true).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_603ac6aab51f49fea4a2d4c4682c3a95_W = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRowsDONT_DISASSEMBLE_MEdd313708674e4808b196ffd6f07a1761MELVODOR(true).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_603ac6aab51f49fea4a2d4c4682c3a95_W); // 合計値算出
 
 			// 利用画面数
@@ -316,7 +316,7 @@ namespace TalroLin
 			// WEBサービス数
 			W_ec9c7ff0b4b9477aa63769d8b7f32978_W(progress, "利用画面数");
 			progress += (int)step;
-			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_3fd41dd2b7824aec9336880c50ba4960_W = W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(104).Length.ToString();
+			this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_3fd41dd2b7824aec9336880c50ba4960_W = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRowsByDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum(104).Length.ToString();
 			total += int.Parse(this.mW_9a6e15a7b82b451493e4e31bbbc15dba_W.W_3fd41dd2b7824aec9336880c50ba4960_W); // 合計値算出
 
 			// This sets the bar to full, since the truncated steps never reach the maximum on

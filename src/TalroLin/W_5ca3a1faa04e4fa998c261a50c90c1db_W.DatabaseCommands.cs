@@ -13,7 +13,7 @@ namespace TalroLin
         /// <summary>プロジェクトのデータベースの種類の処理</summary>
         private static W_816c82a98aed40b197b6f88af22cad71_W GetDB()
         {
-            return W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType);
+            return W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType);
         }
 
         /// <summary>プロジェクト情報（コマンド 23）</summary>
@@ -28,12 +28,12 @@ namespace TalroLin
         /// <summary>DDL出力（コマンド 26）：モデルの全テーブルの CREATE TABLE 文を、プロジェクトのデータベースの書き方でファイルに書く</summary>
         public void W_ef90fc9aef10422382a2903c98d62a07_W()
         {
-            string lstrFile = W_9a698b2a397e4aae969fed47543a572b_W.W_fbfa90af3cf74c34a66d35e33c8bf13e_W("DDL (*.sql)|*.sql", "ddl.sql");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrFile))
+            string lstrFile = Common.W_fbfa90af3cf74c34a66d35e33c8bf13e_W("DDL (*.sql)|*.sql", "ddl.sql");
+            if (Common.IsEmpty(lstrFile))
             {
                 return;
             }
-            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(lstrFile, GetDB().CreateDDL(), FileMode.Create);
+            Common.WriteFile(lstrFile, GetDB().CreateDDL(), FileMode.Create);
         }
 
         /// <summary>データベース接続（コマンド 29）：接続先を入力して確かめる</summary>
@@ -50,9 +50,9 @@ namespace TalroLin
         /// </summary>
         public void W_1cf4222a6fb745248e4a3a81d58a5730_W()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.W_63c51178d2d7439e869f8e017d0b198b_W();
+            Common.W_63c51178d2d7439e869f8e017d0b198b_W();
             System.Collections.Generic.List<string> lobjSql = GetDB().Sync();
-            W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(lobjSql.Count == 0 ? "データベースはモデルと同じです。" : string.Join(";" + Environment.NewLine, lobjSql));
+            GSCForm.ShowMessage(lobjSql.Count == 0 ? "データベースはモデルと同じです。" : string.Join(";" + Environment.NewLine, lobjSql));
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace TalroLin
         /// </summary>
         public void W_38d782e43b48418191b5094e0b28abf7_W(Form pobjForm, TreeView pobjTree)
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.W_63c51178d2d7439e869f8e017d0b198b_W();
+            Common.W_63c51178d2d7439e869f8e017d0b198b_W();
             W_38d782e43b48418191b5094e0b28abf7_WRead(pobjForm);
         }
 
@@ -73,7 +73,7 @@ namespace TalroLin
             {
                 lobjDB.ReadIntoModel(lobjDB.ReadColumns(lobjConnection));
             }
-            ((W_63206ca152d94e78b62d923d04f0a444_W)pobjForm).DoAction(10);
+            ((GSCForm)pobjForm).DoAction(10);
         }
 
         // 次のコマンドは、何をするかを示すものが無い（呼び出し・コントロール名・コメント・渡されるクラスのどれにも）。

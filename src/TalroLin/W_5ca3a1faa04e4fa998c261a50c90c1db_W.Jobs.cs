@@ -20,7 +20,7 @@ namespace TalroLin
             using (Form lobjSelect = new Form())
             {
                 CheckedListBox lobjList = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().OrderBy(r => r.EntityName))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow in Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().OrderBy(r => r.EntityName))
                 {
                     lobjList.Items.Add(new KeyValuePairItem(lobjRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, lobjRow.EntityName));
                 }

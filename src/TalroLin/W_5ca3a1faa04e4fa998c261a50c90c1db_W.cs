@@ -51,8 +51,8 @@ namespace TalroLin
         /// </summary>
         public void SetDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR(W_90c4005a08344f58a90627c654f21877_W pobjDatabaseType)
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow().DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)pobjDatabaseType;
-            W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
+            Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow().DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)pobjDatabaseType;
+            Common.W_2234e8c6668f4978a6b315308b00e5d7_W();
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace TalroLin
             {
                 return;
             }
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(e.Label))
+            if (Common.IsEmpty(e.Label))
             {
                 e.CancelEdit = true;
                 return;
@@ -94,7 +94,7 @@ namespace TalroLin
         private void RenameRow(TreeNode pobjNode, string pstrName)
         {
             int lintID = int.Parse(pobjNode.Name);
-            W_c9bb0b8fdb28472c9f039e96cd316641_W lobjModel = W_9a698b2a397e4aae969fed47543a572b_W.ERModel;
+            ERModelDataSet lobjModel = Common.ERModel;
             switch ((W_05e7b54d613d4933953b7aaa70279232_W)pobjNode.Tag)
             {
                 case W_05e7b54d613d4933953b7aaa70279232_W.W_dc6c378726084d88806e70bb80fc0ef3_W:
@@ -178,11 +178,11 @@ namespace TalroLin
         /// </summary>
         public void W_09525e8bcc9e46df8c9a2f7b85ee8af1_W(Form pobjForm)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORDataTable lobjTable = W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow lobjRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow)lobjTable.NewRow();
+            ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORDataTable lobjTable = Common.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR;
+            ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow lobjRow = (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow)lobjTable.NewRow();
             lobjRow.Name = "新しい分類";
             lobjRow.Sort = NextSort(lobjTable);
-            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
+            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
             lobjTable.Rows.Add(lobjRow);
             W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
             lobjMain.W_d1981586cda54f8e9b0e0ba7e1f1be3f_W();
@@ -224,7 +224,7 @@ namespace TalroLin
             {
                 return;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmEntity.OptionLevel);
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lfrmEntity.OptionLevel);
             if (lobjRow != null)
             {
                 lobjRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = pintFolderID;
@@ -240,7 +240,7 @@ namespace TalroLin
             W_c723752437544513b78779e5beec9faa_W lfrmEntity = new W_c723752437544513b78779e5beec9faa_W(pintEntityID);
             lfrmEntity.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
             lfrmEntity.ShowDialog(pobjForm);
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
             TreeNode lobjNode = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W, pintEntityID);
             if (lobjNode == null)
             {
@@ -260,12 +260,12 @@ namespace TalroLin
         /// </summary>
         public void W_a21b65928dc24de988aa37e95301fdbd_W(Form pobjForm, TreeView pobjTree, int pintEntityID)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
-            if (lobjRow == null || W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(string.Format("「{0}」を削除しますか？", lobjRow.EntityName)) != DialogResult.Yes)
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
+            if (lobjRow == null || GSCForm.ShowYesNo(string.Format("「{0}」を削除しますか？", lobjRow.EntityName)) != DialogResult.Yes)
             {
                 return;
             }
-            W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
+            Common.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
             TreeNode lobjNode = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W, pintEntityID);
             if (lobjNode != null)
             {
@@ -279,13 +279,13 @@ namespace TalroLin
         /// </summary>
         public int CopyTable(int pintEntityID, Form pobjForm)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W lobjModel = W_9a698b2a397e4aae969fed47543a572b_W.ERModel;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjSource = lobjModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Find(pintEntityID);
+            ERModelDataSet lobjModel = Common.ERModel;
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjSource = lobjModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Find(pintEntityID);
             if (lobjSource == null)
             {
                 return -1;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjCopy = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow)CopyRow(lobjSource, "DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR");
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjCopy = (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow)CopyRow(lobjSource, "DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR");
             lobjCopy.EntityName = lobjSource.EntityName + "_コピー";
             if (!lobjSource.IsNull("TableName"))
             {
@@ -361,11 +361,11 @@ namespace TalroLin
         /// </summary>
         public void W_f0473608ca8d4a79ae8cd8457018343e_WGroup(Form pobjForm)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupDataTable lobjTable = W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lobjRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)lobjTable.NewRow();
-            lobjRow.Name = W_9a698b2a397e4aae969fed47543a572b_W.W_5775b8f149814925b95d8df2ed3fc8e5_W;
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupDataTable lobjTable = Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup;
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lobjRow = (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)lobjTable.NewRow();
+            lobjRow.Name = Common.W_5775b8f149814925b95d8df2ed3fc8e5_W;
             lobjRow.Sort = NextSort(lobjTable);
-            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
+            lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
             lobjTable.Rows.Add(lobjRow);
             W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
             lobjMain.W_21b9c433cfbe47fd894474bb18a22843_W();
@@ -392,8 +392,8 @@ namespace TalroLin
         /// </summary>
         public void W_330f346956494efd9eed9b2547c5e29d_W(TreeView pobjTree, int pintDomainID)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(pintDomainID);
-            if (lobjRow == null || W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(string.Format("「{0}」を削除しますか？", lobjRow.DomainName)) != DialogResult.Yes)
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(pintDomainID);
+            if (lobjRow == null || GSCForm.ShowYesNo(string.Format("「{0}」を削除しますか？", lobjRow.DomainName)) != DialogResult.Yes)
             {
                 return;
             }
@@ -428,7 +428,7 @@ namespace TalroLin
             {
                 return;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lfrmDiagram.OptionLevel);
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lfrmDiagram.OptionLevel);
             if (lobjRow.DiagramGroupID != lintGroupID)
             {
                 lobjParent = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.ESER_DiagramGroup, lobjRow.DiagramGroupID) ?? pobjTree.Nodes[2];
@@ -451,13 +451,13 @@ namespace TalroLin
             W_138eed81946c473685d4cccc950bf4ed_W lobjWindow = FindDiagramWindow(pobjForm, pintDiagramID);
             if (lobjWindow == null)
             {
-                if (W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pintDiagramID) == null)
+                if (Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pintDiagramID) == null)
                 {
                     return;
                 }
                 lobjWindow = new W_138eed81946c473685d4cccc950bf4ed_W(pintDiagramID, (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm);
                 lobjWindow.MdiParent = pobjForm;
-                lobjWindow.Text = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pintDiagramID).DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
+                lobjWindow.Text = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pintDiagramID).DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
                 lobjWindow.Show();
             }
             lobjWindow.WindowState = FormWindowState.Maximized;
@@ -513,7 +513,7 @@ namespace TalroLin
                 W_138eed81946c473685d4cccc950bf4ed_W lobjWindow = FindDiagramWindow(pobjForm, lintDiagramID);
                 if (lobjWindow != null)
                 {
-                    lobjWindow.Text = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lintDiagramID).DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
+                    lobjWindow.Text = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lintDiagramID).DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace TalroLin
                 return;
             }
             int lintDiagramID = int.Parse(lobjNode.Name);
-            if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(string.Format("「{0}」を削除しますか？", lobjNode.Text)) != DialogResult.Yes)
+            if (GSCForm.ShowYesNo(string.Format("「{0}」を削除しますか？", lobjNode.Text)) != DialogResult.Yes)
             {
                 return;
             }
@@ -538,7 +538,7 @@ namespace TalroLin
             {
                 lobjWindow.Close();
             }
-            foreach (DataSet lobjSet in new DataSet[] { W_9a698b2a397e4aae969fed47543a572b_W.ERModel, W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel })
+            foreach (DataSet lobjSet in new DataSet[] { Common.ERModel, Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel })
             {
                 foreach (DataTable lobjTable in lobjSet.Tables)
                 {
@@ -568,15 +568,15 @@ namespace TalroLin
                 return;
             }
             int lintSourceID = int.Parse(lobjNode.Name);
-            W_c9bb0b8fdb28472c9f039e96cd316641_W lobjModel = W_9a698b2a397e4aae969fed47543a572b_W.ERModel;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjSource = lobjModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Find(lintSourceID);
+            ERModelDataSet lobjModel = Common.ERModel;
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjSource = lobjModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Find(lintSourceID);
             if (lobjSource == null)
             {
                 return;
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjCopy = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)CopyRow(lobjSource, DiagramIDColumn);
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjCopy = (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow)CopyRow(lobjSource, DiagramIDColumn);
             lobjCopy.DiagramBunRui = 0;
-            lobjCopy.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
+            lobjCopy.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
             int lintCopyID = lobjCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
 
             Dictionary<int, int> lobjTableIDs = new Dictionary<int, int>();
@@ -586,13 +586,13 @@ namespace TalroLin
                 lobjShapeCopy["DiagramID"] = lintCopyID;
                 lobjTableIDs.Add((int)lobjShape["TableID"], (int)lobjShapeCopy["TableID"]);
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDataTable lobjLines = lobjModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR;
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLine in lobjLines.Select(DiagramIDColumn + "=" + lintSourceID))
+            ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORDataTable lobjLines = lobjModel.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR;
+            foreach (ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLine in lobjLines.Select(DiagramIDColumn + "=" + lintSourceID))
             {
                 bool lblnTables = !lobjLine.IsNull("SourceNodeIsNode") && lobjLine.SourceNodeIsNode && !lobjLine.IsNull("TargetNodeIsNode") && lobjLine.TargetNodeIsNode;
                 if (lblnTables && lobjTableIDs.ContainsKey(lobjLine.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID) && lobjTableIDs.ContainsKey(lobjLine.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID))
                 {
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLineCopy = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow)CopyRow(lobjLine, lobjLines.PrimaryKey[0].ColumnName);
+                    ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow lobjLineCopy = (ERModelDataSet.ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODORRow)CopyRow(lobjLine, lobjLines.PrimaryKey[0].ColumnName);
                     lobjLineCopy.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = lintCopyID;
                     lobjLineCopy.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID = lobjTableIDs[lobjLine.SourceDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID];
                     lobjLineCopy.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID = lobjTableIDs[lobjLine.TargetDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORID];
@@ -618,9 +618,9 @@ namespace TalroLin
         /// </summary>
         public void W_3eda4c78b9ff4dfdb16735f7c49d87fb_W(Form pobjForm)
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W))
+            if (Common.IsEmpty(Common.W_96caa683df7341a7827ff358e51a440b_W))
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
+                Common.ShowWarning(Common.W_d97dfbb638cb410eb0cb86071c87362e_W);
                 return;
             }
             W_2af0602d120245fcbb0dff08783304fb_W.CreateDocument();

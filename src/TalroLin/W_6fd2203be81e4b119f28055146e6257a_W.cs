@@ -42,12 +42,12 @@ namespace TalroLin
                     DataGridViewRow row = pobjGrid.CurrentRow;
                     // A row with a saved id also removes its stored detail record. Unsaved rows
                     // are only removed from the grid.
-                    if (!(W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value)))
+                    if (!(Common.IsEmpty(row.Cells[0].Value)))
                     {
-                        W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow objESDetail = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(int.Parse(row.Cells[0].Value.ToString()));
+                        SettingDataSet.ESDetailRow objESDetail = Common.W_a19c4201805344f1b621a4227f46d892_W(int.Parse(row.Cells[0].Value.ToString()));
                         if ((objESDetail) != null)
                         {
-                            W_9a698b2a397e4aae969fed47543a572b_W.W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESDetail.RemoveESDetailRow(objESDetail);
+                            Common.W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.ESDetail.RemoveESDetailRow(objESDetail);
                         }
                     }
                     pobjGrid.Rows.RemoveAt(pobjGrid.CurrentRow.Index);
@@ -104,15 +104,15 @@ namespace TalroLin
             int intSortNo = 1;
             foreach (DataGridViewRow row in pobjGrid.Rows)
             {
-                W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow objESDetail;
-                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
+                SettingDataSet.ESDetailRow objESDetail;
+                if (Common.IsEmpty(row.Cells[0].Value))
                 {
                     //新規に追加された列
-                    objESDetail = W_9a698b2a397e4aae969fed47543a572b_W.W_3409dac8fcae42d4b77763f7fe7e32a9_W(pintESId);
+                    objESDetail = Common.W_3409dac8fcae42d4b77763f7fe7e32a9_W(pintESId);
                 }
                 else
                 {
-                    objESDetail = W_9a698b2a397e4aae969fed47543a572b_W.W_a19c4201805344f1b621a4227f46d892_W(int.Parse(row.Cells[0].Value.ToString()));
+                    objESDetail = Common.W_a19c4201805344f1b621a4227f46d892_W(int.Parse(row.Cells[0].Value.ToString()));
                 }
                 objESDetail.DONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR = pintESId;
                 objESDetail.Bango = row.Cells[Column_Bango].Value.ToString();

@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// 基本オプション（BaseOptions 行）の編集。0:表示 1:OK
     /// </summary>
-    public sealed class W_7f3d7ac736104480af326d613a24f839_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_7f3d7ac736104480af326d613a24f839_W : GSCForm
     {
         private CheckBox chkIsAutoMakeDFBody;
         private CheckBox chkIsFormToFormShowContent;
@@ -22,7 +22,7 @@ namespace TalroLin
         //表示
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow row = W_9a698b2a397e4aae969fed47543a572b_W.GetBaseOptionsRow();
+            SettingDataSet.BaseOptionsRow row = Common.GetBaseOptionsRow();
             chkIsAutoMakeDFBody.Checked = row.IsAutoMakeDFBody;
             chkIsFormToFormShowContent.Checked = row.IsFormToFormShowContent;
             txtFormToFormShowContent.Text = row.FormToFormShowContent;
@@ -31,7 +31,7 @@ namespace TalroLin
         //OK
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow row = W_9a698b2a397e4aae969fed47543a572b_W.GetBaseOptionsRow();
+            SettingDataSet.BaseOptionsRow row = Common.GetBaseOptionsRow();
             row.IsAutoMakeDFBody = chkIsAutoMakeDFBody.Checked;
             row.IsFormToFormShowContent = chkIsFormToFormShowContent.Checked;
             row.FormToFormShowContent = txtFormToFormShowContent.Text;

@@ -6,7 +6,7 @@ namespace TalroLin
     /// アクション編集（アクション一覧 W_fab7f255… の追加・プロパティから開く）。
     /// アクションID・アクション名・イベント名・概要を画面項目のアクション行に書く。
     /// </summary>
-    public partial class W_8da6fa2cb1784ba09f9a114d3402e5bf_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public partial class W_8da6fa2cb1784ba09f9a114d3402e5bf_W : GSCForm
     {
         /// <summary>画面項目の ID（アクション行の DONT_…37ae51cd…）</summary>
         private int gamenNo = -1;
@@ -26,9 +26,9 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(lblTitle);
-            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow lobjActionRow =
-                W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(actionId);
+            Common.SetTitleLabel(lblTitle);
+            DesignDataSet.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow lobjActionRow =
+                Common.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(actionId);
             if (lobjActionRow != null)
             {
                 txtActionID.Text = lobjActionRow.ActionID;
@@ -43,9 +43,9 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
-            W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow lobjActionRow =
-                W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(actionId) ??
-                W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(gamenNo);
+            DesignDataSet.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow lobjActionRow =
+                Common.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(actionId) ??
+                Common.AddDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(gamenNo);
             lobjActionRow.ActionID = txtActionID.Text.Trim();
             lobjActionRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtActionName.Text.Trim();
             lobjActionRow.EventName = txtEventName.Text.Trim();

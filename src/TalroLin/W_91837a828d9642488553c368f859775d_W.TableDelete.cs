@@ -8,7 +8,7 @@ namespace TalroLin
         /// </summary>
         public static void W_742863d35cb84fd89a2c7492d6e89742_W(W_a6043b63a207443dbf62aeb2184c1acf_W pobjMain, int pintID)
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintID);
+            Common.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintID);
             if (pobjMain != null)
             {
                 pobjMain.DoAction(10);

@@ -37,8 +37,8 @@ namespace TalroLin
         /// </summary>
         public static void W_51d167a8bc5d41d985a2bac905bd9d69_W()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.GetDataFolder();
-            W_9a698b2a397e4aae969fed47543a572b_W.GetW_9daac3cf4b424cefac41b1b6d3598491_WPath();
+            Common.GetDataFolder();
+            Common.GetW_9daac3cf4b424cefac41b1b6d3598491_WPath();
         }
     }
 }

@@ -10,13 +10,13 @@ namespace TalroLin
         /// <summary>プロジェクト名</summary>
         public static string DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR
         {
-            get { return W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR; }
+            get { return Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR; }
         }
 
         /// <summary>最終更新日時</summary>
         public static DateTime UpdateDate
         {
-            get { return W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().UpdateDate; }
+            get { return Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().UpdateDate; }
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 
 namespace TalroLin
 {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : GSCForm
     {
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a920()
 		{
@@ -83,9 +83,9 @@ namespace TalroLin
 					W_ca153b59da69453f87139f041c2789d7_W.Checked = true;
 					break;
 				default:
-					throw new System.Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+					throw new System.Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
 			}
-			W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+			SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingRow = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
 			settingRow.DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOR = (int)mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum;
 			if (this.ActiveMdiChild != null)
 			{
@@ -138,15 +138,15 @@ namespace TalroLin
 				{
 					DoAction(8);
 				}
-				else if (!W_63206ca152d94e78b62d923d04f0a444_W.SharedFlag && 
-					W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_5afb08ceb57545fe8502060d97b63f94_W) != System.Windows.Forms.DialogResult.Yes)
+				else if (!GSCForm.SharedFlag && 
+					GSCForm.ShowYesNo(Common.W_5afb08ceb57545fe8502060d97b63f94_W) != System.Windows.Forms.DialogResult.Yes)
 				{
 					e.Cancel = true;
 				}
 			}
 			catch (System.Exception ex)
 			{
-				W_63206ca152d94e78b62d923d04f0a444_W.ShowException(ex);
+				GSCForm.ShowException(ex);
 				e.Cancel = false;
 			}
 		}
@@ -236,7 +236,7 @@ namespace TalroLin
 				return;
 			}
 
-			W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_9a01c91230984984ad57c98a9dbe2c8c_W);
+			Common.ShowWarning(Common.W_9a01c91230984984ad57c98a9dbe2c8c_W);
 		}
 
 		private void W_465844025d1048259fb8626937deb0e2_W(System.Object sender, System.Windows.Forms.ItemDragEventArgs e)
@@ -255,7 +255,7 @@ namespace TalroLin
 			}
 			catch (System.Exception ex)
 			{
-				W_63206ca152d94e78b62d923d04f0a444_W.ShowException(ex);
+				GSCForm.ShowException(ex);
 			}
 		}
 
@@ -345,20 +345,20 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a933()
 		{
-			string vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W;
-			if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(vipNumber))
+			string vipNumber =  Common.W_25c4003540294c60aae0cc8786b68543_W;
+			if (Common.IsEmpty(vipNumber))
 			{
-				vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYZBf1r++tvL5xI+spHMM4crYvbVW51f3c=");
+				vipNumber =  Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYZBf1r++tvL5xI+spHMM4crYvbVW51f3c=");
 			}
 
 			System.Diagnostics.Process.Start
 			(
-				W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
-				W_9a698b2a397e4aae969fed47543a572b_W.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
+				Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
+				Common.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
 				"\r\n?subject=EvviVan バグ報告_【" + vipNumber + "：" + 
-				W_9a698b2a397e4aae969fed47543a572b_W.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=" +
+				Common.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=" +
 				"\r\n【報告者氏名】%0D%0A" +
-				"\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
+				"\r\n" + Common.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
 				"\r\n【VIP番号】%0D%0A" +
 				"\r\n" + vipNumber + "%0D%0A%0D%0A" +
 				"\r\n【バグ説明】（再現手順や、画面ハードコピーなどをいただければ助かります）%0D%0A%0D%0A"
@@ -377,20 +377,20 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a934()
 		{
-			string vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W;
-			if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(vipNumber))
+			string vipNumber =  Common.W_25c4003540294c60aae0cc8786b68543_W;
+			if (Common.IsEmpty(vipNumber))
 			{
-				vipNumber =  W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYZBf1r++tvL5xI+spHMM4crYvbVW51f3c=");
+				vipNumber =  Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYZBf1r++tvL5xI+spHMM4crYvbVW51f3c=");
 			}
 
 			System.Diagnostics.Process.Start
 			(
-				W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
-				W_9a698b2a397e4aae969fed47543a572b_W.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
+				Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
+				Common.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
 				"\r\n?subject=EvviVan 改良提案_【" + vipNumber + "：" + 
-				W_9a698b2a397e4aae969fed47543a572b_W.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=" +
+				Common.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=" +
 				"\r\n【提案者氏名】%0D%0A" +
-				"\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
+				"\r\n" + Common.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
 				"\r\n【VIP番号】%0D%0A" +
 				"\r\n" + vipNumber + "%0D%0A%0D%0A" +
 				"\r\n【機能改良提案説明】%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A" +
@@ -412,7 +412,7 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a935()
 		{
-			W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage("VIP開発協力会員登録記入フォームをご送付いただいた後、ご登録内容の審査次第でVIPキーを発行します。\n\n" + 
+			GSCForm.ShowMessage("VIP開発協力会員登録記入フォームをご送付いただいた後、ご登録内容の審査次第でVIPキーを発行します。\n\n" + 
 				"VIPキーをお持ちいただいたご利用者様にEvviVan最新バージョンをより早く共有でき、" +
 				"DB同期とリバースなどの機能を制限解除でき、それに改良提案も優先対応させていただきます。");
 
@@ -422,8 +422,8 @@ namespace TalroLin
 			{
 				System.Diagnostics.Process.Start
 				(
-					W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
-					W_9a698b2a397e4aae969fed47543a572b_W.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
+					Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
+					Common.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
 					"\r\n?subject=EvviVan VIP開発協力会員登録申込_" 
 					+ form.OptionText 
 					+ "&body=" +
@@ -448,7 +448,7 @@ namespace TalroLin
 					"\r\n【SqlEndiaへのご寄付頂いた方ですか？】(*)%0D%0A" + form.OptionText01 + "%0D%0A%0D%0A" +
 					"\r\n記入注意事項：%0D%0A\r\n①(*)項目は必須入力項目となります。%0D%0A" + 
 					"\r\n②ご記入いただいた内容により、訂正していただくこと或はVIP登録を断る場合もあります、予めご了承ください。\r\n%0D%0A%0D%0A" +
-					"\r\n【認証コード】%0D%0A\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_2361cde6905f4094b2b9a3af74e0f481_W(W_9a698b2a397e4aae969fed47543a572b_W.W_089a7f7de4a54a4d9c673be4fd7703be_W())
+					"\r\n【認証コード】%0D%0A\r\n" + Common.W_2361cde6905f4094b2b9a3af74e0f481_W(Common.W_089a7f7de4a54a4d9c673be4fd7703be_W())
 				);
 			}
 		}
@@ -487,7 +487,7 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a938()
 		{
-			System.Diagnostics.Process.Start(W_9a698b2a397e4aae969fed47543a572b_W.W_d90e293df31a4055914b5697b820b408_W);
+			System.Diagnostics.Process.Start(Common.W_d90e293df31a4055914b5697b820b408_W);
 		}
 
 		private void W_77f0f5c20a474597b93040f0b3ec43c3_W(System.Object sender, System.EventArgs e)

@@ -7,7 +7,7 @@ using BrabeNia;
 
 namespace TalroLin
 {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : GSCForm
     {
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a941()
         {
@@ -90,7 +90,7 @@ namespace TalroLin
             ShowMessage("EvviVanを基本設計ツールとして現行開発プロセスに取り込もうとする利用者さんはご連絡ください。（例えば、貴社社内の決まった仕様書規範に合わせるため、EvviVan作成文書への書式変更、成果物追加、コード作成要求など．）\n\nなお、EvviVanは個人開発ソフトのため、製品化納期を保証することができません。予めご了承ください。");
             // In a mailto URI, line breaks inside the subject and body must be written as %0D%0A.
             // The raw \r\n pieces split the literal into readable lines for the person editing it.
-            Process.Start(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + W_9a698b2a397e4aae969fed47543a572b_W.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "\r\n?subject=EvviVan 製品化相談_【" + W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W + "：" + W_9a698b2a397e4aae969fed47543a572b_W.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=\r\n★☆★☆★☆EvviVan 製品化要件★☆★☆★☆%0D%0A%0D%0A\r\n【氏名】%0D%0A\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A\r\n【VIP番号】%0D%0A\r\n" + W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W + "%0D%0A%0D%0A\r\n【要件説明】%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A\r\n感謝の言葉：%0D%0A\r\n皆様からの応援こそが私の最大のエネルギー源です。%0D%0A%0D%0A\r\n");
+            Process.Start(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") + Common.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "\r\n?subject=EvviVan 製品化相談_【" + Common.W_25c4003540294c60aae0cc8786b68543_W + "：" + Common.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=\r\n★☆★☆★☆EvviVan 製品化要件★☆★☆★☆%0D%0A%0D%0A\r\n【氏名】%0D%0A\r\n" + Common.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A\r\n【VIP番号】%0D%0A\r\n" + Common.W_25c4003540294c60aae0cc8786b68543_W + "%0D%0A%0D%0A\r\n【要件説明】%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A\r\n感謝の言葉：%0D%0A\r\n皆様からの応援こそが私の最大のエネルギー源です。%0D%0A%0D%0A\r\n");
         }
 
         private void W_de92009c846343b78e05777f8d4b5da0_W(object sender, System.EventArgs e)
@@ -119,7 +119,7 @@ namespace TalroLin
         {
             // The second argument, from 1 to 4, pairs with a different source value in each of the
             // four commands that open this form.
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_06ba9c97080e41dbbcee66b4bd8b5d84_W,1);
+            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_06ba9c97080e41dbbcee66b4bd8b5d84_W,1);
             frm.ShowDialog();
         }
 
@@ -140,7 +140,7 @@ namespace TalroLin
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a950()
         {
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_2eb50336b451408393493be0defeb12c_W,2);
+            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_2eb50336b451408393493be0defeb12c_W,2);
             frm.ShowDialog();
         }
 
@@ -151,7 +151,7 @@ namespace TalroLin
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a951()
         {
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_cdcbd40933ed4c36bd5a709f1c7deda7_W,3);
+            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_cdcbd40933ed4c36bd5a709f1c7deda7_W,3);
             frm.ShowDialog();
         }
 
@@ -162,7 +162,7 @@ namespace TalroLin
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a952()
         {
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(W_9a698b2a397e4aae969fed47543a572b_W.W_96bc2f5b158d4b648ea6236a46f010f4_W,4);
+            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_96bc2f5b158d4b648ea6236a46f010f4_W,4);
             frm.ShowDialog();
         }
 
@@ -175,7 +175,7 @@ namespace TalroLin
         {
             // Only an explicit No cancels. Any other dialog result continues with the copy to the
             // model.
-            if (ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_faa106d3f05e45f0829abb7e583d744e_W) == DialogResult.No)
+            if (ShowYesNo(Common.W_faa106d3f05e45f0829abb7e583d744e_W) == DialogResult.No)
             {
                 return;
             }
@@ -229,7 +229,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a954()
         {
             // Only an explicit No cancels. Any other dialog result goes on to copy.
-            if (ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_63da8550ac3e49c2b2690f0ec005e7ec_W) == DialogResult.No) {
+            if (ShowYesNo(Common.W_63da8550ac3e49c2b2690f0ec005e7ec_W) == DialogResult.No) {
                 return;
             }
 
@@ -237,7 +237,7 @@ namespace TalroLin
                 // The tree node's Name must hold the numeric key of the table, or int.Parse throws
                 // before anything is copied.
                 int pkID = mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.CopyTable(int.Parse(W_ac196b9d2e6b4325a1f781347fbacf59_W.SelectedNode.Name), this);
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow row = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pkID);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow row = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pkID);
                 // If no row comes back for the new key, the tree is left unchanged even though
                 // CopyTable has already run.
                 if (row != null)
@@ -285,12 +285,12 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a956()
         {
             // Here only Yes proceeds, unlike the copy commands, which stop only on No.
-            if (ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_8477bab8d03c492faa3e18ec5ad8122a_W) == DialogResult.Yes)
+            if (ShowYesNo(Common.W_8477bab8d03c492faa3e18ec5ad8122a_W) == DialogResult.Yes)
             {
                 // The completion message is shown only after this call returns, so a throw skips
                 // it.
-                W_9a698b2a397e4aae969fed47543a572b_W.W_b63ba63a9f2543e7b5912c2341c17528_W();
-                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_d026a225c4064ef599a0e8e6157ae0d2_W);
+                Common.W_b63ba63a9f2543e7b5912c2341c17528_W();
+                ShowMessage(Common.W_d026a225c4064ef599a0e8e6157ae0d2_W);
             }
         }
 
@@ -323,16 +323,16 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a958()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W pjSysFolderRow = W_9a698b2a397e4aae969fed47543a572b_W.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W pjSysFolderRow = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
             string filePath = Path.Combine(pjSysFolderRow.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR, "index.htm");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(filePath))
+            if (Common.Exists(filePath))
             {
                 ProcessStartInfo si = new ProcessStartInfo();
-                si.FileName = W_9a698b2a397e4aae969fed47543a572b_W.W_2008ba8d183c43baafe2c84e48049d8f_W();
+                si.FileName = Common.W_2008ba8d183c43baafe2c84e48049d8f_W();
                 // The path is wrapped in quotes so that a folder containing spaces still reaches
                 // the launched program as one argument.
                 si.Arguments = "\"" + filePath + "\"";
-                si.WorkingDirectory = W_9a698b2a397e4aae969fed47543a572b_W.W_18d35bfbc5df4b489169b4a7671d5c93_W();
+                si.WorkingDirectory = Common.W_18d35bfbc5df4b489169b4a7671d5c93_W();
                 // Any failure to start the viewer is swallowed, so nothing is reported to the
                 // user.
                 try
@@ -347,7 +347,7 @@ namespace TalroLin
             {
                 // This message is shown when index.htm is not found in the project's system
                 // folder, which usually means the documentation has not been generated yet.
-                ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_09e947312a094266b385e9fec760ec8f_W);
+                ShowMessage(Common.W_09e947312a094266b385e9fec760ec8f_W);
             }
         }
 
@@ -368,17 +368,17 @@ namespace TalroLin
             W_5fe1f5e6b35d4991b123c5c0a424785d_W r = new W_5fe1f5e6b35d4991b123c5c0a424785d_W();
             r.Run();
 
-            string newFileName = W_9a698b2a397e4aae969fed47543a572b_W.W_80fedd24b3b9457092d4f46ce638c874_W();
+            string newFileName = Common.W_80fedd24b3b9457092d4f46ce638c874_W();
             // FileMode.Create replaces any existing file of the same name instead of failing.
-            W_9a698b2a397e4aae969fed47543a572b_W.WriteFile(newFileName, W_9a698b2a397e4aae969fed47543a572b_W.W_d3df97d2a5da47c4afc76bf733d78451_W(r.mW_9a6e15a7b82b451493e4e31bbbc15dba_W), FileMode.Create);
+            Common.WriteFile(newFileName, Common.W_d3df97d2a5da47c4afc76bf733d78451_W(r.mW_9a6e15a7b82b451493e4e31bbbc15dba_W), FileMode.Create);
 
             // The viewer opens only if the file now exists, so a write that left no file opens
             // nothing.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.Exists(newFileName)) {
+            if (Common.Exists(newFileName)) {
                 ProcessStartInfo si = new ProcessStartInfo();
-                si.FileName = W_9a698b2a397e4aae969fed47543a572b_W.W_2008ba8d183c43baafe2c84e48049d8f_W();
+                si.FileName = Common.W_2008ba8d183c43baafe2c84e48049d8f_W();
                 si.Arguments = "\"" + newFileName + "\"";
-                si.WorkingDirectory = W_9a698b2a397e4aae969fed47543a572b_W.W_18d35bfbc5df4b489169b4a7671d5c93_W();
+                si.WorkingDirectory = Common.W_18d35bfbc5df4b489169b4a7671d5c93_W();
                 try {
                     System.Diagnostics.Process p = System.Diagnostics.Process.Start(si);
                 } catch {
@@ -425,7 +425,7 @@ namespace TalroLin
             // into the diagram settings.
             mnuIsColumnDetailShow.Checked = !mnuIsColumnDetailShow.Checked;
 
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow diagramRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow diagramRow = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             // The setting is stored before the refresh, so the redraw reads the new value.
             diagramRow.IsShowColumnDetail  = mnuIsColumnDetailShow.Checked;
 
@@ -453,7 +453,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a963()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(W_9a698b2a397e4aae969fed47543a572b_W.W_3663d36ab52a44baba69fdb9db1163e8_W);
+            Common.W_08e917ce1afc4cdaa0b8dc7788f9de27_W(Common.W_3663d36ab52a44baba69fdb9db1163e8_W);
         }
 
         private void tbEvviVanKinoHome_Click(object sender, System.EventArgs e) {
@@ -476,11 +476,11 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a965() {
             ProcessStartInfo si = new ProcessStartInfo();
-            si.FileName = W_9a698b2a397e4aae969fed47543a572b_W.W_2008ba8d183c43baafe2c84e48049d8f_W();
+            si.FileName = Common.W_2008ba8d183c43baafe2c84e48049d8f_W();
             // The whole URL, query string included, is quoted as one argument for the launched
             // program.
-            si.Arguments = "\"" + W_9a698b2a397e4aae969fed47543a572b_W.W_c1a596118ef34ffd93350a4527386b29_W + "?pageid=komaknowhow\"";
-            si.WorkingDirectory = W_9a698b2a397e4aae969fed47543a572b_W.W_18d35bfbc5df4b489169b4a7671d5c93_W();
+            si.Arguments = "\"" + Common.W_c1a596118ef34ffd93350a4527386b29_W + "?pageid=komaknowhow\"";
+            si.WorkingDirectory = Common.W_18d35bfbc5df4b489169b4a7671d5c93_W();
             try {
                 System.Diagnostics.Process p = System.Diagnostics.Process.Start(si);
             } catch {

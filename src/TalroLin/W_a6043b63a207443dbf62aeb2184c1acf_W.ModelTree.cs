@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W:W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W:GSCForm
     {
         private W_5ca3a1faa04e4fa998c261a50c90c1db_W mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W = new W_5ca3a1faa04e4fa998c261a50c90c1db_W();
         private DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = (DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum)3;
@@ -49,14 +49,14 @@ namespace TalroLin
         /// reason as the tooltip. Included items get regular style and an empty tooltip, so a
         /// reused style never carries over.
         /// </summary>
-        private void W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(System.Windows.Forms.TreeNode pobjParentNode, global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow pobjDomainRow)
+        private void W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(System.Windows.Forms.TreeNode pobjParentNode, global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow pobjDomainRow)
         {
             TreeNode lobjERModelChildNode = new TreeNode();
             lobjERModelChildNode.Name = pobjDomainRow.W_d0c22887315c4b9ca1d5e94b1a346e6a_W.ToString();
             lobjERModelChildNode.Text = pobjDomainRow.DomainName;
             // A new TreeNode has no font of its own, so this always applies the base font. The
             // style variants below are derived from it.
-            if (lobjERModelChildNode.NodeFont == null) lobjERModelChildNode.NodeFont = W_9a698b2a397e4aae969fed47543a572b_W.GetESObjDONT_DISASSEMBLE_MEfc87f5e538b74316b1ad78f5e528eb3aMELVODOR("MS UI Gothic", 9, 0);
+            if (lobjERModelChildNode.NodeFont == null) lobjERModelChildNode.NodeFont = Common.GetESObjDONT_DISASSEMBLE_MEfc87f5e538b74316b1ad78f5e528eb3aMELVODOR("MS UI Gothic", 9, 0);
             if (!pobjDomainRow.IsOutput)
             {
                 lobjERModelChildNode.NodeFont = new System.Drawing.Font(lobjERModelChildNode.NodeFont, System.Drawing.FontStyle.Italic);
@@ -82,7 +82,7 @@ namespace TalroLin
         /// </summary>
         public void W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(int pintDomainID)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(pintDomainID);
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(pintDomainID);
             if (lobjRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR == -1)
             {
                 W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(W_ac196b9d2e6b4325a1f781347fbacf59_W.Nodes[0], lobjRow);
@@ -109,7 +109,7 @@ namespace TalroLin
         /// </summary>
         public void W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(int pintEntityID)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
             if (lobjEntityRow != null)
             {
                 if (lobjEntityRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR == -1)
@@ -134,12 +134,12 @@ namespace TalroLin
         /// Builds an entity leaf using the same italic and tooltip rule as domains. The Name is the
         /// entity key, which is what callers look up by.
         /// </summary>
-        private void W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(System.Windows.Forms.TreeNode pobjParentNode, global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow pobjEntityRow)
+        private void W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(System.Windows.Forms.TreeNode pobjParentNode, global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow pobjEntityRow)
         {
             TreeNode lobjERModelChildNode = new TreeNode();
             lobjERModelChildNode.Name = pobjEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR.ToString();
             lobjERModelChildNode.Text = pobjEntityRow.EntityName;
-            if (lobjERModelChildNode.NodeFont == null) lobjERModelChildNode.NodeFont = W_9a698b2a397e4aae969fed47543a572b_W.GetESObjDONT_DISASSEMBLE_MEfc87f5e538b74316b1ad78f5e528eb3aMELVODOR("MS UI Gothic", 9, 0);
+            if (lobjERModelChildNode.NodeFont == null) lobjERModelChildNode.NodeFont = Common.GetESObjDONT_DISASSEMBLE_MEfc87f5e538b74316b1ad78f5e528eb3aMELVODOR("MS UI Gothic", 9, 0);
             if (!pobjEntityRow.IsOutput)
             {
                 lobjERModelChildNode.NodeFont = new System.Drawing.Font(lobjERModelChildNode.NodeFont, System.Drawing.FontStyle.Italic);
@@ -171,9 +171,9 @@ namespace TalroLin
             // diagrams. Reordering the roots breaks every method in this class.
             TreeNode lobjDomainNode = W_ac196b9d2e6b4325a1f781347fbacf59_W.Nodes[1];//"ドメイン";
             lobjDomainNode.Nodes.Clear();
-            foreach (System.Data.DataRow lDMRow in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC"))
+            foreach (System.Data.DataRow lDMRow in Common.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC"))
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow lDomainRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow)lDMRow;
+                ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow lDomainRow = (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow)lDMRow;
                 TreeNode lobjERModelChildNode = new TreeNode();
                 lobjERModelChildNode.Name = lDomainRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR.ToString();
                 lobjERModelChildNode.Text = lDomainRow.Name;
@@ -182,28 +182,28 @@ namespace TalroLin
                 lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_dc6c378726084d88806e70bb80fc0ef3_W;
                 lobjERModelChildNode.ContextMenuStrip = CtxMnuEntity;
                 lobjDomainNode.Nodes.Add(lobjERModelChildNode);
-                foreach (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lRow in (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=" + lDomainRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR.ToString(), "EntityName ASC"))
+                foreach (global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lRow in (global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=" + lDomainRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR.ToString(), "EntityName ASC"))
                 {
                     W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(lobjERModelChildNode, lRow);
                 }
                 // Each folder key is recorded so the leftover query below can exclude it.
                 lobjIDList.Add(lDomainRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR);
             }
-            global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] drARs;
+            global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] drARs;
             // When there are no folders the NOT IN filter cannot be built, so every entity goes
             // under the root.
             if (lobjIDList.Count == 0)
             {
-                drARs = (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("", "EntityName ASC");
+                drARs = (global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("", "EntityName ASC");
             }
             else
             {
                 // Entities whose folder key matches none of the listed folders are placed directly
                 // under the folder root. This covers the -1 key and keys of folders that no longer
                 // exist, so no entity is dropped from the tree.
-                drARs = (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + ToInClause(lobjIDList), "EntityName ASC");
+                drARs = (global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + ToInClause(lobjIDList), "EntityName ASC");
             }
-            foreach (global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lRow in drARs)
+            foreach (global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lRow in drARs)
             {
                 W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(lobjDomainNode, lRow);
             }
@@ -221,9 +221,9 @@ namespace TalroLin
             #region グループ
             TreeNode lobjGroupNode = W_ac196b9d2e6b4325a1f781347fbacf59_W.Nodes[0];//"グループ";
             lobjGroupNode.Nodes.Clear();
-            foreach (System.Data.DataRow ldrRow in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup.Select("", "Sort ASC"))
+            foreach (System.Data.DataRow ldrRow in Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup.Select("", "Sort ASC"))
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lGroupRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)ldrRow;
+                ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow lGroupRow = (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroupRow)ldrRow;
                 TreeNode lobjERModelChildNode = new TreeNode();
                 lobjERModelChildNode.Name = lGroupRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR.ToString();
                 lobjERModelChildNode.Text = lGroupRow.Name;
@@ -232,24 +232,24 @@ namespace TalroLin
                 lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_e6d319ec6d3a4719a01e0e3dba07cfe7_W;
                 lobjERModelChildNode.ContextMenuStrip = W_3eb27bc45b3d4bd797890e31a3b59ff8_W;
                 lobjGroupNode.Nodes.Add(lobjERModelChildNode);
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR=" + lGroupRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR.ToString()))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lRow in (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR=" + lGroupRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR.ToString()))
                 {
                     W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(lobjERModelChildNode, lRow);
                 }
                 lobjIDList.Add(lGroupRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR);
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] rows;
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[] rows;
             // With no groups, every domain is shown under the group root. Otherwise only those
             // whose group key matches no listed group are shown there.
             if (lobjIDList.Count == 0)
             {
-                rows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("");
+                rows = (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("");
             }
             else
             {
-                rows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + ToInClause(lobjIDList));
+                rows = (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR NOT IN " + ToInClause(lobjIDList));
             }
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lRow in rows)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lRow in rows)
             {
                 W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(lobjGroupNode, lRow);
             }
@@ -260,12 +260,12 @@ namespace TalroLin
         /// Builds a diagram leaf and returns it so callers can work with the new node. It follows
         /// the same italic and tooltip rule as the other leaves.
         /// </summary>
-        private System.Windows.Forms.TreeNode W_dda6faaac2614ea4bdb3ad628d01866e_W(System.Windows.Forms.TreeNode pobjParentNode, global::TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow pobjDiagramRow)
+        private System.Windows.Forms.TreeNode W_dda6faaac2614ea4bdb3ad628d01866e_W(System.Windows.Forms.TreeNode pobjParentNode, global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow pobjDiagramRow)
         {
             TreeNode lobjERModelChildNode = new TreeNode();
             lobjERModelChildNode.Name = pobjDiagramRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR.ToString();
             lobjERModelChildNode.Text = pobjDiagramRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
-            if (lobjERModelChildNode.NodeFont == null) lobjERModelChildNode.NodeFont = W_9a698b2a397e4aae969fed47543a572b_W.GetESObjDONT_DISASSEMBLE_MEfc87f5e538b74316b1ad78f5e528eb3aMELVODOR("MS UI Gothic", 9, 0);
+            if (lobjERModelChildNode.NodeFont == null) lobjERModelChildNode.NodeFont = Common.GetESObjDONT_DISASSEMBLE_MEfc87f5e538b74316b1ad78f5e528eb3aMELVODOR("MS UI Gothic", 9, 0);
             if (!pobjDiagramRow.IsOutput)
             {
                 lobjERModelChildNode.NodeFont = new System.Drawing.Font(lobjERModelChildNode.NodeFont, System.Drawing.FontStyle.Italic);
@@ -318,9 +318,9 @@ namespace TalroLin
             // appended must be a complete condition. That is why the no-group case appends "1=1".
             string lstrFilter = " ( DiagramBunRui=1 OR DiagramBunRui=2 OR DiagramBunRui=0 ) AND ";
 
-            foreach (System.Data.DataRow ldrRow in W_9a698b2a397e4aae969fed47543a572b_W.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
+            foreach (System.Data.DataRow ldrRow in Common.ERModel.ESDiagramGroup.Select("", "Sort ASC"))
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow lDiagramGroupRow = (W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)ldrRow;
+                ERModelDataSet.ESDiagramGroupRow lDiagramGroupRow = (ERModelDataSet.ESDiagramGroupRow)ldrRow;
                 TreeNode lobjERModelChildNode = new TreeNode();
                 lobjERModelChildNode.Name = lDiagramGroupRow.DiagramGroupID.ToString();
                 lobjERModelChildNode.Text = lDiagramGroupRow.Name;
@@ -331,23 +331,23 @@ namespace TalroLin
                 lobjDiagramNode.Nodes.Add(lobjERModelChildNode);
                 // Diagrams are shown per group and sorted by their name column. The group ID is
                 // inserted into the filter as a number.
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "DiagramGroupID=" + lDiagramGroupRow.DiagramGroupID, "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC"))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lRow in (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "DiagramGroupID=" + lDiagramGroupRow.DiagramGroupID, "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC"))
                 {
                     W_dda6faaac2614ea4bdb3ad628d01866e_W(lobjERModelChildNode, lRow);
                 }
                 lobjIDList.Add(lDiagramGroupRow.DiagramGroupID);
             }
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] drDiagramRows;
+            ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] drDiagramRows;
             if (lobjIDList.Count == 0)
             {
 
-                drDiagramRows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "1=1", "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
+                drDiagramRows = (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "1=1", "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
             }
             else
             {
-                drDiagramRows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "DiagramGroupID NOT IN " + ToInClause(lobjIDList), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
+                drDiagramRows = (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Select(lstrFilter + "DiagramGroupID NOT IN " + ToInClause(lobjIDList), "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
             }
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lRow in drDiagramRows)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lRow in drDiagramRows)
             {
                 W_dda6faaac2614ea4bdb3ad628d01866e_W(lobjDiagramNode, lRow);
             }
@@ -361,7 +361,7 @@ namespace TalroLin
             // Compares the model version string with the current one. If they differ, it rebuilds
             // the definitions and then stores the new version. Nothing happens when there is no
             // config row.
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lObjConfigRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lObjConfigRow = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             if (lObjConfigRow != null)
             {
                 string lobjERDBVersion = W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W();
@@ -378,7 +378,7 @@ namespace TalroLin
                 {
                     //DBバージョンが初期化されていなかった場合への対応(ルート変更対応)
                     lObjConfigRow.ERDBVersion = lobjERDBVersion;
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
+                    Common.W_2234e8c6668f4978a6b315308b00e5d7_W();
                 }
                 // The steps run in a fixed order: first message, refresh, second message, then
                 // store the version and save last. The stored version only changes after the
@@ -387,11 +387,11 @@ namespace TalroLin
                 {
                     // The message text marks its line breaks with a #ENTERKEY# placeholder, which
                     // is turned into CRLF here.
-                    W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_947508deb9064460beec7728839905de_W.Replace("#ENTERKEY#", "\r\n"));
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_b63ba63a9f2543e7b5912c2341c17528_W();
-                    W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_4551f257fbff47878212c87912d010c0_W);
+                    GSCForm.ShowMessage(Common.W_947508deb9064460beec7728839905de_W.Replace("#ENTERKEY#", "\r\n"));
+                    Common.W_b63ba63a9f2543e7b5912c2341c17528_W();
+                    GSCForm.ShowMessage(Common.W_4551f257fbff47878212c87912d010c0_W);
                     lObjConfigRow.ERDBVersion = lobjERDBVersion;
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
+                    Common.W_2234e8c6668f4978a6b315308b00e5d7_W();
                 }
             }
         }

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-	public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : W_63206ca152d94e78b62d923d04f0a444_W
+	public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : GSCForm
 	{
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
@@ -22,7 +22,7 @@ namespace TalroLin
 
             // 色々設定する
             W_f7046d8fc3894ca687ca0beaba671728_W appInfo = new W_f7046d8fc3894ca687ca0beaba671728_W();
-            Text = appInfo.W_aaeaa69e81984372882102bdd0c29a9f_W + "[" + W_9a698b2a397e4aae969fed47543a572b_W.GetW_96caa683df7341a7827ff358e51a440b_W() + "]";
+            Text = appInfo.W_aaeaa69e81984372882102bdd0c29a9f_W + "[" + Common.GetW_96caa683df7341a7827ff358e51a440b_W() + "]";
 
 
             //ツリー作成
@@ -49,7 +49,7 @@ namespace TalroLin
             {
                 // Every setting below is read from this one row; the row accessor is assumed to
                 // return an existing row.
-                W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+                SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingRow = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
                 //１．表示モードを設定する
                 {
                     // The stored integer is cast straight to the mode enum; a value that matches
@@ -71,7 +71,7 @@ namespace TalroLin
                             W_c0e4c7cfbdbb4d8a99ecf930cfb6979d_W.Checked = true;
                             break;
                         default:
-                            throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+                            throw new Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
                     }
 
                     // Reading the column-detail value can throw when the stored field is missing;
@@ -93,7 +93,7 @@ namespace TalroLin
                         // This call throws when the newer key is absent; the three visibility
                         // changes run only when it succeeds, and on failure only the last item is
                         // hidden while the others keep their designer state.
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_63c51178d2d7439e869f8e017d0b198b_W();
+                        Common.W_63c51178d2d7439e869f8e017d0b198b_W();
                         W_60819e4bcf5644a1be0e508e1b128fc7_W.Visible = false;
                         W_a1e2a4e122b647629b5acff9b8ada33b_W.Visible = true;
                         W_a003ad36e4ad45248a348acb4e965679_W.Visible = true;
@@ -105,7 +105,7 @@ namespace TalroLin
 
 
                     {
-                        W_5fdca4ff91ea457aa82d1b6e68362476_W initializer = new W_5fdca4ff91ea457aa82d1b6e68362476_W();
+                        SCUpdateCheck initializer = new SCUpdateCheck();
                         initializer.W_877217a4618c4a469864698e039f7347_W();
 
                         //２．ちまちました設定をする
@@ -140,7 +140,7 @@ namespace TalroLin
                                     mnuIsColumnDetailShow.Checked = settingRow.IsShowColumnDetail;
                                     break;
                                 default:
-                                    throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+                                    throw new Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
                             }
 
                             // Maximised only after the settings are applied; the border style was
@@ -149,7 +149,7 @@ namespace TalroLin
 
                             //３．初回実行時の処理を行う
                             {
-                                W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow periodRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow();
+                                SettingDataSet.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow periodRow = Common.GetDONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow();
 
                                 // The check time is set to one second after the start moment, so a
                                 // period start of exactly tomorrow already counts as "before the
@@ -158,7 +158,7 @@ namespace TalroLin
                                 if (LastOperationTime <= periodRow.DONT_DISASSEMBLE_ME840c3505aa35450f9e4969e2d5026e9fMELVODOR.AddDays(-1))
                                 {
                                     SharedFlag = true;
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_f5ec4fa881434af6a17f379d29ddbb67_W();
+                                    Common.W_f5ec4fa881434af6a17f379d29ddbb67_W();
                                 }
 
                                 // Inside the period only when the check time falls between the
@@ -176,19 +176,19 @@ namespace TalroLin
                                         // With an empty stored value the prompt is skipped and the
                                         // online step runs at once; otherwise it runs unless the
                                         // user answers No.
-                                        if (!GESExtensions.IsEmpty(W_9a698b2a397e4aae969fed47543a572b_W.W_25c4003540294c60aae0cc8786b68543_W))
+                                        if (!GESExtensions.IsEmpty(Common.W_25c4003540294c60aae0cc8786b68543_W))
                                         {
                                             // The flag is raised only around the call and lowered
                                             // after it, so any handler that reads it sees it set
                                             // just while that call runs.
                                             SharedFlag = true;
-                                            W_9a698b2a397e4aae969fed47543a572b_W.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
+                                            Common.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
                                             SharedFlag = false;
                                         }
-                                        else if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_bbe0dd3f578d4a5fb084648f22002e19_W) != DialogResult.No)
+                                        else if (Common.ShowYesNo(Common.W_bbe0dd3f578d4a5fb084648f22002e19_W) != DialogResult.No)
                                         {
                                             SharedFlag = true;
-                                            W_9a698b2a397e4aae969fed47543a572b_W.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
+                                            Common.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
                                             SharedFlag = false;
                                         }
                                     }
@@ -199,12 +199,12 @@ namespace TalroLin
                                     // shown, so a later start goes straight to this branch again
                                     // even if the program is closed at the prompt.
                                     periodRow.DONT_DISASSEMBLE_ME55ed231988b64247b8d17d9c2a035613MELVODOR = false;
-                                    W_9a698b2a397e4aae969fed47543a572b_W.W_2234e8c6668f4978a6b315308b00e5d7_W();
-                                    DialogResult answer = W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_bbe0dd3f578d4a5fb084648f22002e19_W);
+                                    Common.W_2234e8c6668f4978a6b315308b00e5d7_W();
+                                    DialogResult answer = Common.ShowYesNo(Common.W_bbe0dd3f578d4a5fb084648f22002e19_W);
                                     if (answer == DialogResult.No)
                                     {
                                         SharedFlag = true;
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_f5ec4fa881434af6a17f379d29ddbb67_W();
+                                        Common.W_f5ec4fa881434af6a17f379d29ddbb67_W();
                                         // Returning here skips the first-run page and the closing
                                         // status message.
                                         return;
@@ -212,7 +212,7 @@ namespace TalroLin
                                     else
                                     {
                                         SharedFlag = true;
-                                        W_9a698b2a397e4aae969fed47543a572b_W.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
+                                        Common.W_c50c23b176db4079bc27d865fc544c4c_W(W_91837a828d9642488553c368f859775d_W.W_036ca7a1d3464e6591ca094e7d69d767_W());
                                         SharedFlag = false;
                                     }
                                 }
@@ -225,7 +225,7 @@ namespace TalroLin
                                     W_e6e432a65e0b4fccae407a968af86d6a_W();
                                 }
 
-                                W_846279af6e1a4d86bd01e586cd5651d1_W(W_9a698b2a397e4aae969fed47543a572b_W.W_5f56431b4f394083be9d998dedc02dcf_W);
+                                W_846279af6e1a4d86bd01e586cd5651d1_W(Common.W_5f56431b4f394083be9d998dedc02dcf_W);
                             }
                         }
                     }
@@ -243,10 +243,10 @@ namespace TalroLin
             {
                 // The query text is appended to a base address and passed through the same helper
                 // used below; an empty result means no page is opened.
-                string url = W_9a698b2a397e4aae969fed47543a572b_W.W_6ffa2fb4d48344e99ee1cf9611c713e6_W(W_9a698b2a397e4aae969fed47543a572b_W.W_1d89625da60840529dfa2573c180015d_W + "?cmd=firstrun&soft=evvivan");
+                string url = Common.W_6ffa2fb4d48344e99ee1cf9611c713e6_W(Common.W_1d89625da60840529dfa2573c180015d_W + "?cmd=firstrun&soft=evvivan");
                 if (!GESExtensions.IsEmpty(url))
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.W_6ffa2fb4d48344e99ee1cf9611c713e6_W(url);
+                    Common.W_6ffa2fb4d48344e99ee1cf9611c713e6_W(url);
 
                     W_1bf356fd52b54d19ab6ab93fc200a4f5_W browserForm = new W_1bf356fd52b54d19ab6ab93fc200a4f5_W(url, false)
                     {
@@ -277,7 +277,7 @@ namespace TalroLin
             {
                 // When the table has no rows the tree is filled at load time; any exception is
                 // passed to the shared error handler instead of ending the load.
-                if (W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Rows.Count == 0)
+                if (Common.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Rows.Count == 0)
                 {
                     mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.W_dd5000c1c9f440cd98595c81479a6f1a_W(this, W_ac196b9d2e6b4325a1f781347fbacf59_W, W_479f8b508bf84d0682c1b542d48c925b_W);
                 }
@@ -358,17 +358,17 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a96()
         {
             // An empty path means the user cancelled, and nothing changes.
-            string path = W_9a698b2a397e4aae969fed47543a572b_W.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(path))
+            string path = Common.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
+            if (!Common.IsEmpty(path))
             {
                 // The current data is cleared before the new path is stored, so it is not written
                 // to the new folder.
-                W_9a698b2a397e4aae969fed47543a572b_W.W_e1a635a9f80746649b5b944a1d7cc308_W();
-                W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
-                W_9a698b2a397e4aae969fed47543a572b_W.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
+                Common.W_e1a635a9f80746649b5b944a1d7cc308_W();
+                Common.W_96caa683df7341a7827ff358e51a440b_W = path;
+                Common.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
                 W_91837a828d9642488553c368f859775d_W.W_51d167a8bc5d41d985a2bac905bd9d69_W();
                 DoAction(0);
-                W_846279af6e1a4d86bd01e586cd5651d1_W(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_18ae6abb5e264233ba68054fdd8582a3_W, W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W));
+                W_846279af6e1a4d86bd01e586cd5651d1_W(string.Format(Common.W_18ae6abb5e264233ba68054fdd8582a3_W, Common.W_96caa683df7341a7827ff358e51a440b_W));
             }
         }
 
@@ -382,12 +382,12 @@ namespace TalroLin
         }
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a97()
         {
-            string path = W_9a698b2a397e4aae969fed47543a572b_W.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(path))
+            string path = Common.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
+            if (!Common.IsEmpty(path))
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_e1a635a9f80746649b5b944a1d7cc308_W();
-                W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
-                W_9a698b2a397e4aae969fed47543a572b_W.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
+                Common.W_e1a635a9f80746649b5b944a1d7cc308_W();
+                Common.W_96caa683df7341a7827ff358e51a440b_W = path;
+                Common.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
                 W_91837a828d9642488553c368f859775d_W.W_51d167a8bc5d41d985a2bac905bd9d69_W();
                 DoAction(0);
             }
@@ -416,20 +416,20 @@ namespace TalroLin
                 child.Save();
             }
 
-            W_9a698b2a397e4aae969fed47543a572b_W.W_e1a635a9f80746649b5b944a1d7cc308_W();
+            Common.W_e1a635a9f80746649b5b944a1d7cc308_W();
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a98()
         {
             // With no current path there is nothing to save to, so only a message is shown.
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W))
+            if (Common.IsEmpty(Common.W_96caa683df7341a7827ff358e51a440b_W))
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_d97dfbb638cb410eb0cb86071c87362e_W);
+                Common.ShowWarning(Common.W_d97dfbb638cb410eb0cb86071c87362e_W);
             }
             else
             {
                 W_1a1c53699af14a089c36ebcd98a3b7c6_W();
-                W_846279af6e1a4d86bd01e586cd5651d1_W(W_9a698b2a397e4aae969fed47543a572b_W.W_5cf616951c53449d8db24d8d802591da_W);
+                W_846279af6e1a4d86bd01e586cd5651d1_W(Common.W_5cf616951c53449d8db24d8d802591da_W);
             }
         }
 
@@ -444,10 +444,10 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a99()
         {
-            string path = W_9a698b2a397e4aae969fed47543a572b_W.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
-            if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(path))
+            string path = Common.W_bc039a3c15f74b0b84fb9f537755fdb0_W();
+            if (!Common.IsEmpty(path))
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.W_96caa683df7341a7827ff358e51a440b_W = path;
+                Common.W_96caa683df7341a7827ff358e51a440b_W = path;
                 DoAction(8);
             }
         }
@@ -637,14 +637,14 @@ namespace TalroLin
                     W_c0e4c7cfbdbb4d8a99ecf930cfb6979d_W.Checked = true;
                     break;
                 default:
-                    throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+                    throw new Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
             }
 
             // The tree takes the new mode, the shared save call runs with a value held by the
             // class with one-letter-style name, and the tree is redrawn, in that order so the
             // redraw sees the new mode.
             mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.SetDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR(pobjDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR);
-            W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_f452854f7df64e6db1035adbaacdb5c0_W);
+            GSCForm.ShowMessage(Common.W_f452854f7df64e6db1035adbaacdb5c0_W);
             mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.W_cb24b3e36e3a43088bfabb5e1098f566_W(this);
         }
     }

@@ -30,16 +30,16 @@ namespace TalroLin
 			W_c042ab6cc3864996879f63af2d724b28_W.HeaderText = "分類名称";
 
 			//フッター表示
-			W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(W_11c1516a039c408b8c4eba2a927983f4_W);
+			Common.SetTitleLabel(W_11c1516a039c408b8c4eba2a927983f4_W);
 
 			//ヘッダー表示、選択状態、画像
-			W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(W_fc3fed1eade2432f86719f2b66bd04ae_W);
+			Common.SetGridStyle(W_fc3fed1eade2432f86719f2b66bd04ae_W);
 
 			// Rows are loaded in ascending Sort order, so the grid shows the saved order. Column 0
 			// holds the ID, column 1 the name and column 2 the sort value, all as strings.
-			foreach (System.Data.DataRow dr in W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Select("", "Sort ASC"))
+			foreach (System.Data.DataRow dr in Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Select("", "Sort ASC"))
 			{
-				W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W reportGroup = (W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W)dr;
+				DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W reportGroup = (DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W)dr;
 				System.Windows.Forms.DataGridViewRow NewRow = new System.Windows.Forms.DataGridViewRow();
 				W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows.Add(NewRow);
 				// The row is fetched again by index after Add, because Cells are set on the row
@@ -76,19 +76,19 @@ namespace TalroLin
 				{
 					// The ID may no longer exist in the model. In that case it is skipped, so
 					// nothing is detached and nothing is removed.
-					W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W deletedGroup = W_9a698b2a397e4aae969fed47543a572b_W.GetW_772ca2dc8db946a888fdfd10dc1ad856_W(deletedId);
+					DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W deletedGroup = Common.GetW_772ca2dc8db946a888fdfd10dc1ad856_W(deletedId);
 					if (deletedGroup != null)
 					{
 						//出力帳票削除確認
-						W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[] designForms = (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow[])W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select("DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR=" + deletedId + " AND DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1, "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
-						foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow designForm in designForms)
+						DesignDataSet.TDesignFormRow[] designForms = (DesignDataSet.TDesignFormRow[])Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Select("DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR=" + deletedId + " AND DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR=" + 1, "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC");
+						foreach (DesignDataSet.TDesignFormRow designForm in designForms)
 						{
 							// Designs linked to the deleted category get -1 in place of its ID.
 							// This keeps them from pointing at a removed row.
 							designForm.DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR = -1;
 						}
 
-						W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.W_2167929abbfe4fd2a13639b16b34217c_W(deletedGroup);
+						Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.W_2167929abbfe4fd2a13639b16b34217c_W(deletedGroup);
 					}
 				}
 
@@ -97,16 +97,16 @@ namespace TalroLin
 				{
 					// A blank ID cell marks a row added on this screen. Any other value must parse
 					// as an int and match an existing group.
-					if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[0].Value))
+					if (!Common.IsEmpty(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[0].Value))
 					{
 						//更新
 						int reportGroupId = int.Parse(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[0].Value.ToString());
-						W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W existingGroup = W_9a698b2a397e4aae969fed47543a572b_W.GetW_772ca2dc8db946a888fdfd10dc1ad856_W(reportGroupId);
+						DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W existingGroup = Common.GetW_772ca2dc8db946a888fdfd10dc1ad856_W(reportGroupId);
 						// A row whose ID no longer resolves aborts the whole save with an
 						// exception, before the commit.
 						if (existingGroup == null)
 						{
-							throw new System.Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_38ea342f7bb94606a36afd54e9cbf3ab_W);
+							throw new System.Exception(Common.W_38ea342f7bb94606a36afd54e9cbf3ab_W);
 						}
 						existingGroup.Name = W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[1].Value.ToString();
 						// The sort cell is parsed with int.Parse, so any non-numeric text typed
@@ -116,10 +116,10 @@ namespace TalroLin
 					else
 					{
 						//新規追加
-						W_55b204ce908342fbb8b6c8eec0109970_W.W_772ca2dc8db946a888fdfd10dc1ad856_W newGroup = W_9a698b2a397e4aae969fed47543a572b_W.W_8c61b4e6d59a41728cc3140642b0c7d7_W();
+						DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W newGroup = Common.W_8c61b4e6d59a41728cc3140642b0c7d7_W();
 						newGroup.Name = W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[1].Value.ToString();
 						newGroup.Sort = int.Parse(W_fc3fed1eade2432f86719f2b66bd04ae_W.Rows[i].Cells[2].Value.ToString());
-						newGroup.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid();
+						newGroup.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
 					}
 				}
 
@@ -128,11 +128,11 @@ namespace TalroLin
 				{
 					// An empty grid clears the whole table. With no rows the update loop above
 					// changes nothing, so this is the only path that drops every row.
-					W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Clear();
+					Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Clear();
 				}
 
 				//データベースにコミットします
-				W_9a698b2a397e4aae969fed47543a572b_W.W_b7a98a1d449343ef826e86c5b76522e1_W();
+				Common.W_b7a98a1d449343ef826e86c5b76522e1_W();
 
 				//変更保持
 				OptionFlag = true;

@@ -10,7 +10,7 @@ namespace TalroLin
 	/// 業務説明書の編集画面です。業務（図形）ごとの説明（業務ID・名前・概要・事前/事後条件・入出力データ）と、
 	/// 基本・通常・例外の三つのシナリオ（個別処理詳細）を編集します。グリッドの読み書きは FlowGridAction が行います。
 	/// </summary>
-	public partial class W_b0ba1619b1cc4fb3b3079517a0f82b79_W : W_63206ca152d94e78b62d923d04f0a444_W
+	public partial class W_b0ba1619b1cc4fb3b3079517a0f82b79_W : GSCForm
 	{
 		/// <summary>
 		/// 説明書を編集する業務（図形）の ID
@@ -45,21 +45,21 @@ namespace TalroLin
 		/// </summary>
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
 		{
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.W_306a440b9f3f45ddbd721639fb600e56_W(mintItemID);
+			ERModelDataSet.GMSpecificRow lobjRow = Common.W_306a440b9f3f45ddbd721639fb600e56_W(mintItemID);
 			if (lobjRow == null)
 			{
-				lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.AddGMSpecificRow(mintItemID);
+				lobjRow = Common.AddGMSpecificRow(mintItemID);
 			}
-			txtGyoMuID.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["GyoMuID"]);
-			txtGyoMuMeiSyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["GyoMuMeiSyo"]);
-			txtGyoMuGaiyo.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["GyoMuGaiyo"]);
-			txtJizenJyoken.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["JizenJyoken"]);
-			txtJigoJyoken.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["JigoJyoken"]);
-			txtInputData.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["InputData"]);
-			txtOutputData.Text = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(lobjRow["OutputData"]);
+			txtGyoMuID.Text = Common.ToStr(lobjRow["GyoMuID"]);
+			txtGyoMuMeiSyo.Text = Common.ToStr(lobjRow["GyoMuMeiSyo"]);
+			txtGyoMuGaiyo.Text = Common.ToStr(lobjRow["GyoMuGaiyo"]);
+			txtJizenJyoken.Text = Common.ToStr(lobjRow["JizenJyoken"]);
+			txtJigoJyoken.Text = Common.ToStr(lobjRow["JigoJyoken"]);
+			txtInputData.Text = Common.ToStr(lobjRow["InputData"]);
+			txtOutputData.Text = Common.ToStr(lobjRow["OutputData"]);
 			// この業務の図（業務のある図）の機能は関連処理に並べない
 			int lintGyomuID = -1;
-			W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjItemRow = W_9a698b2a397e4aae969fed47543a572b_W.GetTItemRow(mintItemID);
+			DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjItemRow = Common.GetTItemRow(mintItemID);
 			if (lobjItemRow != null)
 			{
 				lintGyomuID = lobjItemRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
@@ -74,7 +74,7 @@ namespace TalroLin
 				mobjAction.SetKanrenSyoriColumn(larrColumns[2], lintGyomuID);
 				mobjAction.SetTimingColumn(larrColumns[3]);
 				mobjAction.SetSystemUserColumn(larrColumns[4]);
-				mobjAction.SetGridRows(W_9a698b2a397e4aae969fed47543a572b_W.W_3a58530ab161459d99ac7a6ae536f490_W(mintItemID, i + 1), larrGrids[i],
+				mobjAction.SetGridRows(Common.W_3a58530ab161459d99ac7a6ae536f490_W(mintItemID, i + 1), larrGrids[i],
 					larrColumns[0], larrColumns[1], larrColumns[2], larrColumns[3], larrColumns[4]);
 			}
 		}
@@ -84,7 +84,7 @@ namespace TalroLin
 		/// </summary>
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
 		{
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.GMSpecificRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.W_306a440b9f3f45ddbd721639fb600e56_W(mintItemID);
+			ERModelDataSet.GMSpecificRow lobjRow = Common.W_306a440b9f3f45ddbd721639fb600e56_W(mintItemID);
 			lobjRow.GyoMuID = txtGyoMuID.Text;
 			lobjRow.GyoMuMeiSyo = txtGyoMuMeiSyo.Text;
 			lobjRow.GyoMuGaiyo = txtGyoMuGaiyo.Text;
@@ -92,7 +92,7 @@ namespace TalroLin
 			lobjRow.JigoJyoken = txtJigoJyoken.Text;
 			lobjRow.InputData = txtInputData.Text;
 			lobjRow.OutputData = txtOutputData.Text;
-			W_9a698b2a397e4aae969fed47543a572b_W.RemoveGMSpecificDetailRows(mintItemID);
+			Common.RemoveGMSpecificDetailRows(mintItemID);
 			DataGridView[] larrGrids = GetGrids();
 			for (int i = 0; i < larrGrids.Length; i++)
 			{
@@ -156,28 +156,28 @@ namespace TalroLin
 		private void SetIDLists(int pintGyomuID)
 		{
 			mobjTimingIDList = new List<int> { -1 };
-			foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetESDetailRows(1)) mobjTimingIDList.Add(lobjRow.DetailID);
+			foreach (SettingDataSet.ESDetailRow lobjRow in Common.GetESDetailRows(1)) mobjTimingIDList.Add(lobjRow.DetailID);
 			mobjSystemUserIDList = new List<int> { -1 };
-			foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetESDetailRows(2)) mobjSystemUserIDList.Add(lobjRow.DetailID);
+			foreach (SettingDataSet.ESDetailRow lobjRow in Common.GetESDetailRows(2)) mobjSystemUserIDList.Add(lobjRow.DetailID);
 			mobjMessageIDList = new List<int> { -1 };
-			foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESCBunRuiRow lobjBunRuiRow in W_9a698b2a397e4aae969fed47543a572b_W.GetESCBunRuiRows(1))
+			foreach (SettingDataSet.ESCBunRuiRow lobjBunRuiRow in Common.GetESCBunRuiRows(1))
 			{
-				foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESCDetailRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetESCDetailRows(lobjBunRuiRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR)) mobjMessageIDList.Add(lobjRow.DetailID);
+				foreach (SettingDataSet.ESCDetailRow lobjRow in Common.GetESCDetailRows(lobjBunRuiRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR)) mobjMessageIDList.Add(lobjRow.DetailID);
 			}
 			mobjKanrenSyoriIDList = new List<int> { -1 };
-			foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDesignFormRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.ProjectModel.TDesignForm.Select("", "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC"))
+			foreach (DesignDataSet.TDesignFormRow lobjRow in Common.ProjectModel.TDesignForm.Select("", "DONT_DISASSEMBLE_ME20f92a4139884096b8ac2b3cfd71740aMELVODOR ASC, DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR ASC"))
 			{
 				int lintKind = lobjRow.DONT_DISASSEMBLE_MEd8cd9d7170c94aafac168ad623316576MELVODOR;
 				if (lintKind == 0 || lintKind == 1) mobjKanrenSyoriIDList.Add(lobjRow.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
 			}
 			List<string> lobjKinouTextList = new List<string>();
-			using (DataView lobjDataView = new DataView(W_9a698b2a397e4aae969fed47543a572b_W.ProjectModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR))
+			using (DataView lobjDataView = new DataView(Common.ProjectModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR))
 			{
 				lobjDataView.RowFilter = "DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType=" + ((int)ItemEnum.Kinou).ToString();
 				lobjDataView.Sort = "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC";
 				foreach (DataRowView lobjDataRowView in lobjDataView)
 				{
-					W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow)lobjDataRowView.Row;
+					DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow lobjRow = (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow)lobjDataRowView.Row;
 					if (lobjRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR != pintGyomuID && !lobjKinouTextList.Exists(s => s.Trim().ToUpper() == lobjRow.Text.Trim().ToUpper()))
 					{
 						lobjKinouTextList.Add(lobjRow.Text);

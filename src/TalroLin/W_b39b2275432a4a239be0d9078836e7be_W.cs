@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// 項目名の一括変更：論理名と物理名の一覧（1 行 1 項目、同じ行どうしが対）と、変換の向き・大文字小文字の区別を受け取る
     /// </summary>
-    public sealed class W_b39b2275432a4a239be0d9078836e7be_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_b39b2275432a4a239be0d9078836e7be_W : GSCForm
     {
         private TextBox txtLogicColumns;
         private TextBox txtPhysicalColumns;

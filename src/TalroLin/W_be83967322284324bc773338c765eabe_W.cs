@@ -6,7 +6,7 @@ namespace TalroLin
 	/// <summary>
 	/// グリッド整列の基準（図形のどの点をグリッドに合わせるか）を選ぶ画面です。
 	/// </summary>
-	public partial class W_be83967322284324bc773338c765eabe_W : W_63206ca152d94e78b62d923d04f0a444_W
+	public partial class W_be83967322284324bc773338c765eabe_W : GSCForm
 	{
 		/// <summary>
 		/// 選ばれた基準（開いた時は呼び出し元の基準）

@@ -25,9 +25,9 @@ namespace TalroLin
         /// <summary>新規エンティティのグループ（0 以下は指定なし）</summary>
         public int ParentEntityID = 0;
         /// <summary>呼び出し元のメイン画面</summary>
-        public W_63206ca152d94e78b62d923d04f0a444_W mW_b12e8b4ddce9497691bbf9d0363fdd34_W;
+        public GSCForm mW_b12e8b4ddce9497691bbf9d0363fdd34_W;
         /// <summary>削除するエンティティの関連を持つダイアグラム（指定がなければモデル全体）</summary>
-        W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow m_DiaformDiagram;
+        ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow m_DiaformDiagram;
 
         // 戻り値
         public string ReturnEntityName = "";
@@ -104,7 +104,7 @@ namespace TalroLin
         bool DataValidated() { return CheckInput(); }
         bool W_2801df5364464d76907aea40ed8efbcf_W() { return CheckInput(); }
         void MoveRow(int pintSrcRowIndex, int pintDesRowIndex) { MoveRow(dgvSemi, pintSrcRowIndex, pintDesRowIndex); }
-        void SetEntityColumnRowToForm(W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow pobjEntityColumnRow) { SetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRowToForm(pobjEntityColumnRow); }
+        void SetEntityColumnRowToForm(ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow pobjEntityColumnRow) { SetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRowToForm(pobjEntityColumnRow); }
         /// <summary>送り元・送り先の選択欄を作る（両方を一度に作る）</summary>
         void init_cboSrcTable() { W_034b647ad2a94b908bbf137781c28e21_W(); }
         /// <summary>送り先の選択欄に続けて、保存済みの項目リレーションをグリッドに読み込む</summary>
@@ -132,7 +132,7 @@ namespace TalroLin
         void RefreshColumnGrid()
         {
             dgvColumns.Rows.Clear();
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjColumnRow in W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjColumnRow in Common.GetTableColumnRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
                 SetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRowToForm(lobjColumnRow);
             }
@@ -145,11 +145,11 @@ namespace TalroLin
         {
             foreach (DataGridViewRow lobjRow in dgvColumns.Rows)
             {
-                if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjRow.Cells[0].Value))
+                if (Common.IsEmpty(lobjRow.Cells[0].Value))
                 {
                     continue;
                 }
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjColumnRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(int.Parse(lobjRow.Cells[0].Value.ToString()));
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjColumnRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(int.Parse(lobjRow.Cells[0].Value.ToString()));
                 if (lobjColumnRow != null)
                 {
                     lobjRow.DefaultCellStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml(lobjColumnRow.TCDrawColor);
@@ -161,8 +161,8 @@ namespace TalroLin
 
 namespace TalroLin
 {
-    using ER = W_c9bb0b8fdb28472c9f039e96cd316641_W;
-    using PJ = W_5a475265683c48dd974e1f174fb0043e_W;
+    using ER = ERModelDataSet;
+    using PJ = SettingDataSet;
 
     /// <summary>
     /// 旧版の読込（frmEntityEdit の部分）が読める名前で呼ぶ表・列を、データセットの表・列に結ぶ

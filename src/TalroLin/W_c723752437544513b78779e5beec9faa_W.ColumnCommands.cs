@@ -2,7 +2,7 @@
 
 namespace TalroLin
 {
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
     {
         /// <summary>
         /// Imports column rows from an Excel template into the grid. Rows whose physical name
@@ -11,7 +11,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a925()
         {
-            if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_ca4f0938789c4b72af53c567d9fd2895_W) != System.Windows.Forms.DialogResult.Yes)
+            if (GSCForm.ShowYesNo(Common.W_ca4f0938789c4b72af53c567d9fd2895_W) != System.Windows.Forms.DialogResult.Yes)
             {
                 return;
             }
@@ -24,13 +24,13 @@ namespace TalroLin
             bool isAppendMessageReturn = false;
 
             //読込ファイル選択ダイアログを表示          
-            string filePath = W_9a698b2a397e4aae969fed47543a572b_W.FileSelectOnly("ﾃｰﾌﾞﾙ取込Excelﾃﾝﾌﾟﾚｰﾄ|*.xls");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(filePath))
+            string filePath = Common.FileSelectOnly("ﾃｰﾌﾞﾙ取込Excelﾃﾝﾌﾟﾚｰﾄ|*.xls");
+            if (Common.IsEmpty(filePath))
             {
                 return;
             }
             //Excelファイル読み込み
-            System.Data.DataSet dsReadExcel = W_9a698b2a397e4aae969fed47543a572b_W.W_93c766c82dcb433fb19bf4d17a1c25c5_W(filePath, "data");
+            System.Data.DataSet dsReadExcel = Common.W_93c766c82dcb433fb19bf4d17a1c25c5_W(filePath, "data");
             //読み込みデータあり
             if (dsReadExcel != null && dsReadExcel.Tables.Count > 0)
             {
@@ -42,8 +42,8 @@ namespace TalroLin
                 // Excel rows with the same name add two grid rows.
                 foreach (System.Windows.Forms.DataGridViewRow dr in this.W_7200e5fced894fe59921cb3c0b2dfbb4_W.Rows)
                 {
-                    physicalNameList.Add(W_9a698b2a397e4aae969fed47543a572b_W.ToStr(dr.Cells[3].Value).Trim());
-                    logicalNameList.Add(W_9a698b2a397e4aae969fed47543a572b_W.ToStr(dr.Cells[4].Value).Trim());
+                    physicalNameList.Add(Common.ToStr(dr.Cells[3].Value).Trim());
+                    logicalNameList.Add(Common.ToStr(dr.Cells[4].Value).Trim());
                 }
 
                 for (int r = 0; r < dsReadExcel.Tables[0].Rows.Count; r++)
@@ -62,7 +62,7 @@ namespace TalroLin
                          if (checkMessageFlg)
                          {
                              checkMessageFlg = false;
-                             if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_c2710b4139dd496aac388c48f66e016e_W)== System.Windows.Forms.DialogResult.Yes)
+                             if (GSCForm.ShowYesNo(Common.W_c2710b4139dd496aac388c48f66e016e_W)== System.Windows.Forms.DialogResult.Yes)
                              {
                                  isAppendMessageReturn = true;
                              }
@@ -96,7 +96,7 @@ namespace TalroLin
                     }
                      
                     //テーブルデータのプロパティを入れる
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[1]))
+                    if (Common.IsEmpty(row[1]))
                     {
                         dataGridRow.Cells[1].Value = false;
                     }
@@ -104,7 +104,7 @@ namespace TalroLin
                     {
                         dataGridRow.Cells[1].Value = true;
                     }
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[2]))
+                    if (Common.IsEmpty(row[2]))
                     {
                         dataGridRow.Cells[2].Value = false;
                     }
@@ -126,7 +126,7 @@ namespace TalroLin
                     // "10．2" are both stored as "10,2".
                     dataGridRow.Cells[6].Value = row[6].ToString().Replace(".", ",").Replace("．", ",");
 
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[7].ToString()))
+                    if (Common.IsEmpty(row[7].ToString()))
                     {
                         dataGridRow.Cells[7].Value = false;
                     }
@@ -135,7 +135,7 @@ namespace TalroLin
                         dataGridRow.Cells[7].Value = true;
                     }
 
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[8].ToString()))
+                    if (Common.IsEmpty(row[8].ToString()))
                     {
                         dataGridRow.Cells[8].Value = false;
                     }
@@ -143,7 +143,7 @@ namespace TalroLin
                     {
                         dataGridRow.Cells[8].Value = true;
                     }
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[9].ToString()))
+                    if (Common.IsEmpty(row[9].ToString()))
                     {
                         dataGridRow.Cells[9].Value = false;
                     }
@@ -151,7 +151,7 @@ namespace TalroLin
                     {
                         dataGridRow.Cells[9].Value = true;
                     }
-                    if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row[W_c4e4ab3472c24c7ebfc0543e4d570f85_W].ToString()))
+                    if (Common.IsEmpty(row[W_c4e4ab3472c24c7ebfc0543e4d570f85_W].ToString()))
                     {
                         dataGridRow.Cells[W_c4e4ab3472c24c7ebfc0543e4d570f85_W].Value = false;
                     }
@@ -178,12 +178,12 @@ namespace TalroLin
 
                 // The success message and the follow-up call run only when the workbook produced
                 // at least one table.
-                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_88e9b1ddd2c445879aa213e5c025b59f_W);
+                GSCForm.ShowMessage(Common.W_88e9b1ddd2c445879aa213e5c025b59f_W);
                 this.W_7022f2bc441243f987be59e93f9c975b_W(false);
             }
             else
             {
-                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_18fc714dbcf443ca8a3a901d6a7616dd_W);
+                GSCForm.ShowMessage(Common.W_18fc714dbcf443ca8a3a901d6a7616dd_W);
             }
         }
         private void W_ea80161bdc90425faae9088f234c0e7c_W(object sender, System.EventArgs e)
@@ -194,7 +194,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a926()
         {
             // The text is replaced in place by the helper's converted form.
-            this.W_5f07a167427648b38ba34278182336f6_W.Text = W_9a698b2a397e4aae969fed47543a572b_W.ChangeHalfWidch(this.W_5f07a167427648b38ba34278182336f6_W.Text);
+            this.W_5f07a167427648b38ba34278182336f6_W.Text = Common.ChangeHalfWidch(this.W_5f07a167427648b38ba34278182336f6_W.Text);
         }
         private void W_5f07a167427648b38ba34278182336f6_W_Leave(object sender, System.EventArgs e)
         {
@@ -203,7 +203,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a927()
         {
-            this.W_e1fea51389ae48b882171c0a70ef722b_W.Text = W_9a698b2a397e4aae969fed47543a572b_W.ChangeHalfWidch(this.W_e1fea51389ae48b882171c0a70ef722b_W.Text);
+            this.W_e1fea51389ae48b882171c0a70ef722b_W.Text = Common.ChangeHalfWidch(this.W_e1fea51389ae48b882171c0a70ef722b_W.Text);
         }
         private void W_e1fea51389ae48b882171c0a70ef722b_W_Leave(object sender, System.EventArgs e)
         {
@@ -216,7 +216,7 @@ namespace TalroLin
             // opened.
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == 0)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
+                Common.ShowWarning(Common.W_380df326ac414857933c4e6be716575a_W);
                 return;
             }
 
@@ -255,7 +255,7 @@ namespace TalroLin
         {
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == 0)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
+                Common.ShowWarning(Common.W_380df326ac414857933c4e6be716575a_W);
                 return;
             }
 
@@ -267,9 +267,9 @@ namespace TalroLin
             {
                 foreach (System.Windows.Forms.DataGridViewRow row in this.W_7200e5fced894fe59921cb3c0b2dfbb4_W.Rows)
                 {
-                    if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(row.Cells[0].Value))
+                    if (!Common.IsEmpty(row.Cells[0].Value))
                     {
-                        W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow objCREColumn = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(int.Parse(row.Cells[0].Value.ToString()));
+                        ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow objCREColumn = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(int.Parse(row.Cells[0].Value.ToString()));
                         if ((objCREColumn) != null)
                         {
                             // TCDrawColor must be an HTML colour string, or

@@ -1,6 +1,6 @@
 
 namespace TalroLin {
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W {
+    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm {
 
         private void txtDONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
             if (e.Control) {
@@ -25,25 +25,25 @@ namespace TalroLin {
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a914() {
-            if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_c3fe856c9ef74f589dccb71d692889c5_W) != System.Windows.Forms.DialogResult.Yes) {
+            if (GSCForm.ShowYesNo(Common.W_c3fe856c9ef74f589dccb71d692889c5_W) != System.Windows.Forms.DialogResult.Yes) {
                 return;
             }
 
-            var filename = W_9a698b2a397e4aae969fed47543a572b_W.FileSelectOnly("テキストファイル|*.csv;*.txt");
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(filename))
+            var filename = Common.FileSelectOnly("テキストファイル|*.csv;*.txt");
+            if (Common.IsEmpty(filename))
                 return;
 
-            string text = W_9a698b2a397e4aae969fed47543a572b_W.ReadFile(filename);
+            string text = Common.ReadFile(filename);
             var sr = new System.IO.StringReader(text);
 
             string lineTEST = sr.ReadLine();
 
             while (lineTEST != null) {
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lineTEST)) {
+                if (!Common.IsEmpty(lineTEST)) {
                     string[] items = lineTEST.Split(',');
 
                     if (items.Length != 4 && items.Length != 5) {
-                        W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_84a23efae9ea4a58b1da50559ff2173c_W);
+                        Common.ShowWarning(Common.W_84a23efae9ea4a58b1da50559ff2173c_W);
                         return;
                     }
                     var dr = mW_06761250b2464ccf9805a581ca7edd37_WAction.AddColumn(W_7200e5fced894fe59921cb3c0b2dfbb4_W);
@@ -80,7 +80,7 @@ namespace TalroLin {
 
         private void W_c723752437544513b78779e5beec9faa_W_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
             if (mblnSaveFlg == false) {
-                if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_abdb027c93fc491393d8f17f3cc89b2e_W) == System.Windows.Forms.DialogResult.Yes) {
+                if (GSCForm.ShowYesNo(Common.W_abdb027c93fc491393d8f17f3cc89b2e_W) == System.Windows.Forms.DialogResult.Yes) {
 
                     if (W_2801df5364464d76907aea40ed8efbcf_W()) {
                         ExecuteCommand(6);
@@ -97,9 +97,9 @@ namespace TalroLin {
             W_9d58324508dc44aa907df87e40ca9970_W.Columns.Clear();
             W_9d58324508dc44aa907df87e40ca9970_W.Rows.Clear();
 
-            var drs = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+            var drs = (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow dr in drs) {
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow dr in drs) {
                 newCol = new System.Windows.Forms.DataGridViewTextBoxColumn();
                 newCol.HeaderText = dr.ColumnName;
                 newCol.Name = "col" + dr.ColumnID;
@@ -110,10 +110,10 @@ namespace TalroLin {
 
             System.Windows.Forms.DataGridViewRow ndr = new System.Windows.Forms.DataGridViewRow();
 
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow dr in drs) {
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow dr in drs) {
                 try {
-                    if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(dr.SampleData)) {
-                        var sampledatas = dr.SampleData.Split(W_9a698b2a397e4aae969fed47543a572b_W.StringSeperator);
+                    if (!Common.IsEmpty(dr.SampleData)) {
+                        var sampledatas = dr.SampleData.Split(Common.StringSeperator);
 
                         if (sampledatas.Length > W_9d58324508dc44aa907df87e40ca9970_W.Rows.Count) {
                             var def = sampledatas.Length - W_9d58324508dc44aa907df87e40ca9970_W.Rows.Count;
@@ -131,14 +131,14 @@ namespace TalroLin {
                         }
                     }
                 } catch (System.Exception ex ) {
-                    W_9a698b2a397e4aae969fed47543a572b_W.WriteLog(ex);
+                    Common.WriteLog(ex);
                 }
             }
         }
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a915() {
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_380df326ac414857933c4e6be716575a_W);
+                Common.ShowWarning(Common.W_380df326ac414857933c4e6be716575a_W);
                 return;
             }
 
@@ -152,7 +152,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a916() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                Common.ShowWarning(Common.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -172,7 +172,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a917() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                Common.ShowWarning(Common.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -209,7 +209,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a918() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                Common.ShowWarning(Common.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -227,7 +227,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a919() {
             if (W_9d58324508dc44aa907df87e40ca9970_W.Columns.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2356f901866141258842fe6f6f47aa15_W);
+                Common.ShowWarning(Common.W_2356f901866141258842fe6f6f47aa15_W);
                 return;
             }
 
@@ -249,7 +249,7 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a920() {
             if (lstSrcColumns.SelectedIndex < 0 || W_cda257edcb3b45af86351ecc870c6d22_W.SelectedIndex < 0 || cboSrcTable.SelectedIndex < 0 || cboDesTable.SelectedIndex < 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_2139b44cf30c44d0b422e58f4ae845d8_W);
+                Common.ShowWarning(Common.W_2139b44cf30c44d0b422e58f4ae845d8_W);
                 return;
             }
 
@@ -263,13 +263,13 @@ namespace TalroLin {
                     int.Parse(row.Cells[1].Value.ToString()) == srcColumnID &&
                     int.Parse(row.Cells[2].Value.ToString()) == desTableID &&
                     int.Parse(row.Cells[3].Value.ToString()) == desColumnID) {
-                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_52e5deed269b4284bd34b84c4c133d63_W);
+                    Common.ShowWarning(Common.W_52e5deed269b4284bd34b84c4c133d63_W);
                     return;
                 } else if (int.Parse(row.Cells[0].Value.ToString()) == desTableID &&
                     int.Parse(row.Cells[1].Value.ToString()) == desColumnID &&
                     int.Parse(row.Cells[2].Value.ToString()) == srcTableID &&
                     int.Parse(row.Cells[3].Value.ToString()) == srcColumnID) {
-                    W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_52e5deed269b4284bd34b84c4c133d63_W);
+                    Common.ShowWarning(Common.W_52e5deed269b4284bd34b84c4c133d63_W);
                     return;
                 }
             }
@@ -296,18 +296,18 @@ namespace TalroLin {
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a921() {
             if (W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.Count == 0) {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_7adc8e7c9e9b4197a5babf4541679196_W);
+                Common.ShowWarning(Common.W_7adc8e7c9e9b4197a5babf4541679196_W);
                 return;
             }
 
             if (W_dac6d322e6744a6b869efa855e0a96ee_W.CurrentRow != null && W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.Count > 0) {
-                if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_cc86481259c048b193a3d7a43348f3c2_W) == System.Windows.Forms.DialogResult.Yes) {
+                if (GSCForm.ShowYesNo(Common.W_cc86481259c048b193a3d7a43348f3c2_W) == System.Windows.Forms.DialogResult.Yes) {
                     W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.RemoveAt(W_dac6d322e6744a6b869efa855e0a96ee_W.CurrentRow.Index);
                
                     SetSaveFlag(false);
                 }
             } else {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_7adc8e7c9e9b4197a5babf4541679196_W);
+                Common.ShowWarning(Common.W_7adc8e7c9e9b4197a5babf4541679196_W);
             }
         }
 
@@ -322,7 +322,7 @@ namespace TalroLin {
             }
 
             //削除してもいいですか???
-            if (W_9a698b2a397e4aae969fed47543a572b_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_8fa8fd1f9e6944a5b62b55509b2b2727_W) == System.Windows.Forms.DialogResult.Yes) {
+            if (Common.ShowYesNo(Common.W_8fa8fd1f9e6944a5b62b55509b2b2727_W) == System.Windows.Forms.DialogResult.Yes) {
                 W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.Clear();
                 
                 SetSaveFlag(false);
@@ -337,8 +337,8 @@ namespace TalroLin {
             W_cda257edcb3b45af86351ecc870c6d22_W.Items.Clear();
             W_b75c9ebd7afe4fbc93e899375ef65337_W = new System.Collections.Generic.List<int>();
             if (cboDesTable.SelectedIndex > -1) {
-                var drs = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + W_c79a3375b904458db54646883a2bb708_W[cboDesTable.SelectedIndex], "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow dr in drs) {
+                var drs = (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + W_c79a3375b904458db54646883a2bb708_W[cboDesTable.SelectedIndex], "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow dr in drs) {
                     W_cda257edcb3b45af86351ecc870c6d22_W.Items.Add(dr.ColumnName);
                     W_b75c9ebd7afe4fbc93e899375ef65337_W.Add(dr.ColumnID);
                 }
@@ -365,7 +365,7 @@ namespace TalroLin {
             }
 
 
-            W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.SelectColor(W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor);
+            W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor = Common.SelectColor(W_dac6d322e6744a6b869efa855e0a96ee_W.Rows[mW_67d566d58b4e455b93124b385e579acd_WCR].Cells[8].Style.BackColor);
         }
 
         private void dgvColumnRelation_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e) {

@@ -12,7 +12,7 @@ using Microsoft.Win32;
 
 namespace TalroLin
 {
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
     {
         List<int> mobjDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODORList = new List<int>();
         List<int> W_9c952efa9e7d41ab92702985b4931502_W = new List<int>();
@@ -63,7 +63,7 @@ namespace TalroLin
         /// </summary>
         private string W_9c2a8cc9e0be4762be98b490abd06916_W(int pintCodeMasterID)
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow objCodeMasterRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow(pintCodeMasterID);
+            SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow objCodeMasterRow = Common.GetDONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow(pintCodeMasterID);
             if (objCodeMasterRow == null)
             {
                 return "";
@@ -79,7 +79,7 @@ namespace TalroLin
         /// Adds one grid row for a column. Cells 0 to 9 use fixed positions, and the later cells
         /// use index fields. The row's text colour comes from the column's stored HTML colour.
         /// </summary>
-        private void SetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRowToForm(W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow pobjEntityColumnRow)
+        private void SetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRowToForm(ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow pobjEntityColumnRow)
         {
             System.Windows.Forms.DataGridViewRow objItemRow = mW_06761250b2464ccf9805a581ca7edd37_WAction.AddColumn(W_7200e5fced894fe59921cb3c0b2dfbb4_W);
             objItemRow.DefaultCellStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml(pobjEntityColumnRow.TCDrawColor);
@@ -96,7 +96,7 @@ namespace TalroLin
             }
             else
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning("[" + pobjEntityColumnRow.ColumnName + "]" + W_9a698b2a397e4aae969fed47543a572b_W.W_2dc135a0bff2458690127eaa861b858f_W);
+                Common.ShowWarning("[" + pobjEntityColumnRow.ColumnName + "]" + Common.W_2dc135a0bff2458690127eaa861b858f_W);
             }
             //IsNullNabled
             objItemRow.Cells[6].Value = pobjEntityColumnRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR;
@@ -121,7 +121,7 @@ namespace TalroLin
             }
             // The domain name cell is filled only when the domain id resolves to a row. With -1 or
             // an unknown id, the cell stays empty.
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow objDomainRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(pobjEntityColumnRow.W_d0c22887315c4b9ca1d5e94b1a346e6a_W);
+            ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow objDomainRow = Common.GetDONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow(pobjEntityColumnRow.W_d0c22887315c4b9ca1d5e94b1a346e6a_W);
             if (objDomainRow != null)
             {
                 objItemRow.Cells[W_af179b4d3e714b09a9d411b6a5c18d55_W].Value = objDomainRow.DomainName;
@@ -145,7 +145,7 @@ namespace TalroLin
         {
             if (DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR > 0)
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
                 if (objEntityRow != null)
                 {
                     cboSrcTable.Items.Clear();
@@ -154,7 +154,7 @@ namespace TalroLin
 
                     lstSrcColumns.Items.Clear();
                     W_572afbdabf254a2db145713c62372391_W = new List<int>();
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow objEntityColumnRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + objEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC"))
+                    foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow objEntityColumnRow in (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[]) Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + objEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC"))
                     {
                         lstSrcColumns.Items.Add(objEntityColumnRow.ColumnName);
                         W_572afbdabf254a2db145713c62372391_W.Add(objEntityColumnRow.ColumnID);
@@ -173,9 +173,9 @@ namespace TalroLin
             // Destination entities are grouped by the group's Sort value and sorted by name within
             // each group. The current entity is always left out. The id list is kept in the same
             // order as the combo box items.
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC"))
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objGroupRow in (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[]) Common.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC"))
             {
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=" + objGroupRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR, "EntityName ASC"))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=" + objGroupRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR, "EntityName ASC"))
                 {
                     if (objEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR != DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR)
                     {
@@ -189,7 +189,7 @@ namespace TalroLin
             //그 외 row
             if (objGroupIDList.Count == 0)
             {
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("", "EntityName ASC"))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[]) Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("", "EntityName ASC"))
                 {
                     if (objEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR != DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR)
                     {
@@ -200,7 +200,7 @@ namespace TalroLin
             }
             else
             {
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(objGroupIDList), "EntityName ASC"))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objEntityRow in (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[]) Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR NOT IN " + Common.ToInClause(objGroupIDList), "EntityName ASC"))
                 {
                     if (objEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR != DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR)
                     {
@@ -227,20 +227,20 @@ namespace TalroLin
             //기존 row 지우고 다시 before - row 조정으로는 문제를 완전히 해결 못함
             W_dac6d322e6744a6b869efa855e0a96ee_W.Rows.Clear();
             W_4003ff788f134e5db2f83d1897815c38_W = new List<string>();
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow ere in W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow ere in Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow srcEntityRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(ere.SrcDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow srcColumnRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(ere.SrcColumnID);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow srcEntityRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(ere.SrcDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow srcColumnRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(ere.SrcColumnID);
 
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow desEntityRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(ere.DesDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow desColumnRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(ere.DesColumnID);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow desEntityRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(ere.DesDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow desColumnRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow(ere.DesColumnID);
 
                 // A relation whose entity or column no longer resolves is removed from the model
                 // and is not shown. This also keeps the rows shown in the grid in line with the
                 // keys the save step will delete.
                 if (srcEntityRow == null || srcColumnRow == null || desEntityRow == null || desColumnRow == null)
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow(ere.SrcDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, ere.SrcColumnID, ere.DesDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, ere.DesColumnID);
+                    Common.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow(ere.SrcDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, ere.SrcColumnID, ere.DesDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR, ere.DesColumnID);
                     continue;
                 }
 
@@ -278,16 +278,16 @@ namespace TalroLin
                 // The keys are written with a literal comma, but they are split on
                 // StringSeperator. A key is only used when the split gives exactly four parts, so
                 // any key that splits differently is skipped and its relation is not removed.
-                string[] str = strKey.Split(W_9a698b2a397e4aae969fed47543a572b_W.StringSeperator);
+                string[] str = strKey.Split(Common.StringSeperator);
                 if (str.Length == 4)
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow(int.Parse(str[0]), int.Parse(str[1]), int.Parse(str[2]), int.Parse(str[3]));
+                    Common.RemoveDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow(int.Parse(str[0]), int.Parse(str[1]), int.Parse(str[2]), int.Parse(str[3]));
                 }
             }
             W_4003ff788f134e5db2f83d1897815c38_W = new List<string>();
             foreach (System.Windows.Forms.DataGridViewRow objItemRow in W_dac6d322e6744a6b869efa855e0a96ee_W.Rows)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow(
+                Common.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelationRow(
                     int.Parse(objItemRow.Cells[0].Value.ToString()),
                     int.Parse(objItemRow.Cells[1].Value.ToString()),
                     int.Parse(objItemRow.Cells[2].Value.ToString()),

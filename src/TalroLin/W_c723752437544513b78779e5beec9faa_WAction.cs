@@ -62,7 +62,7 @@ namespace TalroLin
                 pcms.Items.Add("コピー", null, delegate(object sender, EventArgs e)
                 {
                     object lobjValue = pdgv.CurrentCell == null ? null : pdgv.CurrentCell.Value;
-                    if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjValue))
+                    if (!Common.IsEmpty(lobjValue))
                     {
                         Clipboard.SetText(lobjValue.ToString());
                     }
@@ -102,11 +102,11 @@ namespace TalroLin
         public DataTable ExecuteSql(string pstrSql, string pstrTableName)
         {
             DataTable lobjTable = new DataTable(pstrTableName);
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(pstrSql))
+            if (Common.IsEmpty(pstrSql))
             {
                 return lobjTable;
             }
-            using (DbConnection lobjConnection = W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(W_9a698b2a397e4aae969fed47543a572b_W.DBType).Open())
+            using (DbConnection lobjConnection = W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType).Open())
             {
                 using (DbCommand lobjCommand = lobjConnection.CreateCommand())
                 {
@@ -115,7 +115,7 @@ namespace TalroLin
                     {
                         lobjTable.Load(lobjReader);
                         int lintCount = lobjTable.Columns.Count > 0 ? lobjTable.Rows.Count : lobjReader.RecordsAffected;
-                        W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(pstrTableName + " : " + lintCount);
+                        GSCForm.ShowMessage(pstrTableName + " : " + lintCount);
                     }
                 }
             }

@@ -7,7 +7,7 @@ namespace TalroLin
     /// コード一覧（ESDetail：種類 1:タイミング、2:システム利用者、3:コントロール規則、4:システムカラー）の編集。
     /// 0:表示 1:OK 2:追加 3:削除 4:上へ 5:下へ
     /// </summary>
-    public class W_c763e6da46af4389878075688dc99edb_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public class W_c763e6da46af4389878075688dc99edb_W : GSCForm
     {
         /// <summary>一覧操作</summary>
         private W_6fd2203be81e4b119f28055146e6257a_W mobjGridAction = new W_6fd2203be81e4b119f28055146e6257a_W();
@@ -28,10 +28,10 @@ namespace TalroLin
         //表示
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.SetTitleLabel(lblTitle);
-            W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(dgrdMain);
+            Common.SetTitleLabel(lblTitle);
+            Common.SetGridStyle(dgrdMain);
             dgrdMain.Rows.Clear();
-            foreach (W_5a475265683c48dd974e1f174fb0043e_W.ESDetailRow r in W_9a698b2a397e4aae969fed47543a572b_W.GetESDetailRows(mintESId))
+            foreach (SettingDataSet.ESDetailRow r in Common.GetESDetailRows(mintESId))
             {
                 dgrdMain.Rows.Add(r.DetailID.ToString(), r.Bango, r.Name, r.Description);
             }

@@ -8,7 +8,7 @@ namespace TalroLin
 	/// CRUD マトリクス画面です。業務（システム作業・システム機能・画面）ごとに、使うテーブルと
 	/// その作成・参照・更新・削除を登録します。グリッドの読み書きは W_edcc71590a4e4f619bf60ff84dc0d346_W が行います。
 	/// </summary>
-	public partial class W_cffb1279330e472883d6d83172d3be23_W : W_63206ca152d94e78b62d923d04f0a444_W
+	public partial class W_cffb1279330e472883d6d83172d3be23_W : GSCForm
 	{
 		/// <summary>
 		/// 業務コンボの項目に並ぶ業務（図形）の ID
@@ -60,7 +60,7 @@ namespace TalroLin
 			mobjAction.LoadMenuTypes(null, cboMenuType, cboMenu, dgvCRUD);
 			cboEntity.Items.Clear();
 			mobjEntityIDList.Clear();
-			foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow in W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows())
+			foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow in Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows())
 			{
 				cboEntity.Items.Add(lobjEntityRow.EntityName);
 				mobjEntityIDList.Add(lobjEntityRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
@@ -122,8 +122,8 @@ namespace TalroLin
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a94()
 		{
 			if (dgvCRUD.CurrentRow == null) return;
-			string lstrID = W_9a698b2a397e4aae969fed47543a572b_W.ToStr(dgvCRUD.CurrentRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnId].Value);
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrID))
+			string lstrID = Common.ToStr(dgvCRUD.CurrentRow.Cells[W_edcc71590a4e4f619bf60ff84dc0d346_W.ColumnId].Value);
+			if (!Common.IsEmpty(lstrID))
 			{
 				mobjRemovedIDList.Add(int.Parse(lstrID));
 			}
@@ -150,7 +150,7 @@ namespace TalroLin
 			dgvCRUD.EndEdit();
 			foreach (int lintID in mobjRemovedIDList)
 			{
-				W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_W(lintID);
+				ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W lobjRow = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_W(lintID);
 				if (lobjRow != null) lobjRow.Table.Rows.Remove(lobjRow);
 			}
 			mobjRemovedIDList.Clear();

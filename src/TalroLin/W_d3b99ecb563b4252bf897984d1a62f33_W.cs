@@ -7,7 +7,7 @@ namespace TalroLin
     /// 名称入力画面（テンプレートのヘッダー・フッター・ボディ新規）
     /// 既存名称と同じ名称は登録できません。
     /// </summary>
-    public partial class W_d3b99ecb563b4252bf897984d1a62f33_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public partial class W_d3b99ecb563b4252bf897984d1a62f33_W : GSCForm
     {
         /// <summary>
         /// 既存名称（重複チェック用）
@@ -27,15 +27,15 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
+            if (Common.IsEmpty(txtName.Text))
             {
-                W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(string.Format(W_9a698b2a397e4aae969fed47543a572b_W.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
+                GSCForm.ShowMessage(string.Format(Common.W_45d742df07b84d7f9868af919276b3ad_W, "名称"));
                 txtName.Focus();
                 return;
             }
             if (InstrHoldUpName.Contains(txtName.Text))
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+                Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
                 txtName.Focus();
                 return;
             }

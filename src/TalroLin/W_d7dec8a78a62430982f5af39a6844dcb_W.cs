@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// ツール（メイン画面を隠している間に表示する画面）。呼び出し元は何も読み取らない。
     /// </summary>
-    public sealed class W_d7dec8a78a62430982f5af39a6844dcb_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_d7dec8a78a62430982f5af39a6844dcb_W : GSCForm
     {
         private Button btnClose;
 

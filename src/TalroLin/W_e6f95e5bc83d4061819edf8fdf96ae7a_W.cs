@@ -7,7 +7,7 @@ namespace TalroLin
     /// <summary>
     /// 項目の色：エンティティの各項目の描画色（TCDrawColor）を選び、OK でモデルに書く
     /// </summary>
-    public sealed class W_e6f95e5bc83d4061819edf8fdf96ae7a_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_e6f95e5bc83d4061819edf8fdf96ae7a_W : GSCForm
     {
         private DataGridView dgvColumns;
         private Button btnOK;
@@ -46,7 +46,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
             dgvColumns.Rows.Clear();
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow in W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow in Common.GetTableColumnRows(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
                 DataGridViewRow lobjItem = dgvColumns.Rows[dgvColumns.Rows.Add(lobjRow.ColumnID, lobjRow.ColumnName, lobjRow.ColumnNameDB, "")];
                 lobjItem.Cells[3].Style.BackColor = ColorTranslator.FromHtml(lobjRow.TCDrawColor);
@@ -66,7 +66,7 @@ namespace TalroLin
                 return;
             }
             DataGridViewCell lobjCell = dgvColumns.Rows[mintRowIndex].Cells[3];
-            lobjCell.Style.BackColor = W_9a698b2a397e4aae969fed47543a572b_W.SelectColor(lobjCell.Style.BackColor);
+            lobjCell.Style.BackColor = Common.SelectColor(lobjCell.Style.BackColor);
         }
 
         private void dgvColumns_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
@@ -80,7 +80,7 @@ namespace TalroLin
         {
             foreach (DataGridViewRow lobjItem in dgvColumns.Rows)
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow((int)lobjItem.Cells[0].Value);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow((int)lobjItem.Cells[0].Value);
                 if (lobjRow != null)
                 {
                     lobjRow.TCDrawColor = ColorTranslator.ToHtml(lobjItem.Cells[3].Style.BackColor);

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 namespace TalroLin {
 	/// <summary>
 	/// Abstract base for the directory views; it only forwards to
-	/// W_9a698b2a397e4aae969fed47543a572b_W, so derived views share one source for settings and
+	/// Common, so derived views share one source for settings and
 	/// selection.
 	/// </summary>
 	public abstract partial class W_e7d3533f0d214d7b8278fee42ef6b069_WImpl : 
@@ -14,7 +14,7 @@ namespace TalroLin {
 		protected bool IsDetailMode() {
 			// The settings row is read fresh on each call, so a change to the detail-column
 			// setting shows up the next time this is called.
-			W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingsRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+			SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow settingsRow = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
 			return settingsRow.IsShowColumnDetail;
 		}
 		#region Scc
@@ -23,13 +23,13 @@ namespace TalroLin {
 		/// currently reports as selected.
 		/// </summary>
 		protected DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType() {
-			return W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType();
+			return Common.GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType();
 		}
 		protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR() {
-			return W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR();
+			return Common.GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR();
 		}
 		protected W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR() {
-			return W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR();
+			return Common.GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR();
 		}
 		#endregion Scc
 	}

@@ -13,7 +13,7 @@ namespace TalroLin
             {
                 return new ModelDesigner.RelationDrawer();
             }
-            throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W);
+            throw new Exception(Common.W_24c617fce96d4139bbab9a703ffb0ece_W);
         }
     }
 }

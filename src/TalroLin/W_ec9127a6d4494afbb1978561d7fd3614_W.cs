@@ -7,7 +7,7 @@ namespace TalroLin
     /// VIP開発協力会員申請（名前と寄付の有無を入力する）。
     /// OK で OptionFlag を立て、名前を OptionText、寄付の回答を OptionText01 に返す。
     /// </summary>
-    public sealed class W_ec9127a6d4494afbb1978561d7fd3614_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_ec9127a6d4494afbb1978561d7fd3614_W : GSCForm
     {
         /// <summary>寄付の回答</summary>
         public string OptionText01 = "";
@@ -29,7 +29,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
+            if (Common.IsEmpty(txtName.Text))
             {
                 txtName.Focus();
                 return;

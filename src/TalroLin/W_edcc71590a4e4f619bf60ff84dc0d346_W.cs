@@ -56,22 +56,22 @@ namespace TalroLin
 			foreach(System.Windows.Forms.DataGridViewRow lDataGridViewRow in pDataGridView.Rows)
 			{
 				lstrIndex = lDataGridViewRow.Cells[0].Value.ToString();
-				W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W ldsPermission;
+				ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W ldsPermission;
 				// The Id cell decides whether a new record is created or an existing one is looked
 				// up. Rows from AddRow start with an empty Id, and LoadPermissions overwrites that
 				// Id with the stored one.
-				if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrIndex))
+				if (Common.IsEmpty(lstrIndex))
 				{
-					ldsPermission = W_9a698b2a397e4aae969fed47543a572b_W.CreateW_f8adae7c854c4271a9c2d14e89ca2004_W();
+					ldsPermission = Common.CreateW_f8adae7c854c4271a9c2d14e89ca2004_W();
 				}
 				else
 				{
-					ldsPermission = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_W(int.Parse(lstrIndex));
+					ldsPermission = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_W(int.Parse(lstrIndex));
 					// If the Id parses but matches no record, the row is still saved, as a new
 					// record, so no edited row is dropped.
 					if (ldsPermission == null)
 					{
-						ldsPermission = W_9a698b2a397e4aae969fed47543a572b_W.CreateW_f8adae7c854c4271a9c2d14e89ca2004_W();
+						ldsPermission = Common.CreateW_f8adae7c854c4271a9c2d14e89ca2004_W();
 					}
 				}
 				ldsPermission.DONT_DISASSEMBLE_ME918671cd21d840ffbd2ce6bda464d54bMELVODOR = pintGroupId;
@@ -91,8 +91,8 @@ namespace TalroLin
 			// stored permissions through this method.
 			if (pDataGridView.Rows.Count > 0)
 			{
-				W_9a698b2a397e4aae969fed47543a572b_W.W_e1a635a9f80746649b5b944a1d7cc308_W();
-				W_9a698b2a397e4aae969fed47543a572b_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_5cf616951c53449d8db24d8d802591da_W);
+				Common.W_e1a635a9f80746649b5b944a1d7cc308_W();
+				Common.ShowMessage(Common.W_5cf616951c53449d8db24d8d802591da_W);
 			}
 		} 
 		#endregion
@@ -104,9 +104,9 @@ namespace TalroLin
 		public void LoadMenuTypes(ComboBox pcboSystem, ComboBox pcboMenuType, ComboBox pcboMenu, DataGridView pDataGridView)
 		{
             pcboMenuType.Items.Clear();
-            pcboMenuType.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ=="));
-			pcboMenuType.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg=="));
-            pcboMenuType.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3RrEwoD+mbco2XMgBfDFAaAB/L1uv481Anmrd6QiTeBD"));
+            pcboMenuType.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mM3XHXwtRjyOCAaEEo3u4erHLsMZZxAXhQ=="));
+			pcboMenuType.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mHWDueACHFf7Wip1ElhCVBjPjMzM4ozkVg=="));
+            pcboMenuType.Items.Add(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3RrEwoD+mbco2XMgBfDFAaAB/L1uv481Anmrd6QiTeBD"));
 			pcboMenu.Items.Clear();
 			pDataGridView.Rows.Clear();
 		} 
@@ -122,29 +122,29 @@ namespace TalroLin
 			// Combo index 0, 1 and 2 map to the three menu-type codes below, in the order
 			// LoadMenuTypes adds them. Reordering the combo items breaks this mapping.
 			int lintMenuChoice = pcboMenuType.SelectedIndex;
-			W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[] ldreSCEDataRows;
+			DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow[] ldreSCEDataRows;
 			switch(lintMenuChoice)
 			{
 				case 0:
-                    ldreSCEDataRows = (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow [])
-						W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintParentId + " AND DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + 110, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+                    ldreSCEDataRows = (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow [])
+						Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintParentId + " AND DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + 110, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 					break;
 				case 1:
-                    ldreSCEDataRows = (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow [])
-						W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintParentId + " AND DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + 111, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+                    ldreSCEDataRows = (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow [])
+						Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintParentId + " AND DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + 111, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 					break;
 				case 2:
-                    ldreSCEDataRows = (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow [])
-						W_9a698b2a397e4aae969fed47543a572b_W.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintParentId + " AND DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + 104, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+                    ldreSCEDataRows = (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow [])
+						Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR.Select("DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR=" + pintParentId + " AND DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType= " + 104, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 					break;
 				// With no selection (-1) or an unexpected index, the combo and grid stay cleared
 				// and the owner's list stays empty.
 				default:
 					return;
 			}
-			foreach (W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow ldreSCEDataRow in ldreSCEDataRows)
+			foreach (DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow ldreSCEDataRow in ldreSCEDataRows)
 			{
-				pcboMenu.Items.Add(W_9a698b2a397e4aae969fed47543a572b_W.GetKinouDisplayName(ldreSCEDataRow.Text));
+				pcboMenu.Items.Add(Common.GetKinouDisplayName(ldreSCEDataRow.Text));
                 // This list is kept parallel to the menu combo items, so a combo index selects the
                 // matching entry here.
                 pOwner.W_5c6695a42fb1463d83ad3920e38dd42a_W.Add(ldreSCEDataRow.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR);
@@ -159,7 +159,7 @@ namespace TalroLin
         /// </summary>
         public string GetEntityName(int pintEntityId)
 		{
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow ldsEntityRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityId);
+			ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow ldsEntityRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityId);
 			if(ldsEntityRow!=null)
 				return ldsEntityRow.EntityName;
 			return "";
@@ -174,8 +174,8 @@ namespace TalroLin
 		{
 			pDataGridView.Rows.Clear();
             pOwner.mobjDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList = new List<int>();
-			W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W [] larrEntity = W_9a698b2a397e4aae969fed47543a572b_W.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pintGroupId);
-			foreach(W_c9bb0b8fdb28472c9f039e96cd316641_W.W_f8adae7c854c4271a9c2d14e89ca2004_W ldsPermission in larrEntity)
+			ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W [] larrEntity = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pintGroupId);
+			foreach(ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W ldsPermission in larrEntity)
 			{
 			    System.Windows.Forms.DataGridViewRow pDataGridViewRow = AddRow(pDataGridView);
                 pDataGridViewRow.Cells[ColumnId].Value = ldsPermission.DONT_DISASSEMBLE_MEce48f59127ad49198781c9383d03b26cMELVODOR;

@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// 名称選択画面（機能変数・共通変数・個別変数の挿入）
     /// </summary>
-    public partial class W_f06a2c6b92ec4cc097c2e82c7fd96379_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public partial class W_f06a2c6b92ec4cc097c2e82c7fd96379_W : GSCForm
     {
         public W_f06a2c6b92ec4cc097c2e82c7fd96379_W(List<string> pobjNames)
         {
@@ -24,7 +24,7 @@ namespace TalroLin
         {
             if (lstName.SelectedIndex < 0)
             {
-                W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
+                Common.ShowWarning(Common.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
                 return;
             }
             OptionText = lstName.SelectedItem.ToString();

@@ -9,7 +9,7 @@ namespace TalroLin {
     /// <summary>
     /// ヘッダーボディーフッター設定クラス
     /// </summary>
-    public class W_f2c910589b844201a75d555d00ec4a0b_W : W_63206ca152d94e78b62d923d04f0a444_W {
+    public class W_f2c910589b844201a75d555d00ec4a0b_W : GSCForm {
 
         public const int COLUMN_Header = 0;
         public const int COLUMN_Footer = 1;
@@ -189,7 +189,7 @@ namespace TalroLin {
             switch (nColumn) {
                 case COLUMN_Header:
                     listName = new List<string>();
-                    DsESTemplate.THeaderRow[] rowsHeader = W_9a698b2a397e4aae969fed47543a572b_W.W_8fb89ed9a1c74a13ba2eb2622b4ad80f_W();
+                    DsESTemplate.THeaderRow[] rowsHeader = Common.W_8fb89ed9a1c74a13ba2eb2622b4ad80f_W();
                     foreach (DsESTemplate.THeaderRow rowHeader in rowsHeader) {
                         listName.Add(rowHeader.Name);
                     }
@@ -200,14 +200,14 @@ namespace TalroLin {
 
                     // OKボタンが押下される
                     if (frmHeader.OptionFlag) {
-                        DsESTemplate.THeaderRow rowNewHeader = W_9a698b2a397e4aae969fed47543a572b_W.W_3ba00afcdf364815b94dc5f0ca15c2b7_W();
+                        DsESTemplate.THeaderRow rowNewHeader = Common.W_3ba00afcdf364815b94dc5f0ca15c2b7_W();
                         rowNewHeader.Name = frmHeader.OptionText;
                         ResetHeaderTree();
                     }
                     break;
                 case COLUMN_Footer:
                     listName = new List<string>();
-                    DsESTemplate.TFooterRow[] rowsFooter = W_9a698b2a397e4aae969fed47543a572b_W.W_016428d4624740c69a1e50530f7c53d4_W();
+                    DsESTemplate.TFooterRow[] rowsFooter = Common.W_016428d4624740c69a1e50530f7c53d4_W();
                     foreach (DsESTemplate.TFooterRow rowFooter in rowsFooter) {
                         listName.Add(rowFooter.Name);
                     }
@@ -218,7 +218,7 @@ namespace TalroLin {
 
                     // OKボタンが押下される
                     if (frmFooter.OptionFlag) {
-                        DsESTemplate.TFooterRow rowNewFooter = W_9a698b2a397e4aae969fed47543a572b_W.W_d7d62ebb62624e7286f5d429d32950ff_W();
+                        DsESTemplate.TFooterRow rowNewFooter = Common.W_d7d62ebb62624e7286f5d429d32950ff_W();
                         rowNewFooter.Name = frmFooter.OptionText;
                         ResetFooterTree();
                     }
@@ -229,7 +229,7 @@ namespace TalroLin {
                 // selected.
                 case COLUMN_BodyGroup:
                     listName = new List<string>();
-                    DsESTemplate.TBodyRow[] rowsBody = W_9a698b2a397e4aae969fed47543a572b_W.W_d16cbfa89846498d890899ef6cfb1a56_W();
+                    DsESTemplate.TBodyRow[] rowsBody = Common.W_d16cbfa89846498d890899ef6cfb1a56_W();
                     foreach (DsESTemplate.TBodyRow rowBody in rowsBody) {
                         listName.Add(rowBody.Name);
                     }
@@ -239,7 +239,7 @@ namespace TalroLin {
 
                     // OKボタンが押下される
                     if (frmBody.OptionFlag) {
-                        DsESTemplate.TBodyRow rowNewBody = W_9a698b2a397e4aae969fed47543a572b_W.W_93b6dfaf2de14fc48386c19e6681aa56_W();
+                        DsESTemplate.TBodyRow rowNewBody = Common.W_93b6dfaf2de14fc48386c19e6681aa56_W();
                         rowNewBody.Name = frmBody.OptionText;
                         //TBodyGroup指定
                         if (nColumn == COLUMN_BodyGroup) {
@@ -267,18 +267,18 @@ namespace TalroLin {
 
             // The row is removed from the data first and then from the tree; an editor still open
             // on the same item is closed afterwards.
-            if (W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(W_9a698b2a397e4aae969fed47543a572b_W.W_7a6ff5f2e1324066b4822d3b0a2286c3_W) == DialogResult.Yes) {
+            if (GSCForm.ShowYesNo(Common.W_7a6ff5f2e1324066b4822d3b0a2286c3_W) == DialogResult.Yes) {
                 switch (nColumn) {
                     case COLUMN_Header:
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_c587d9d762b24d4b92233dfb96bb8d48_W(nItemID);
+                        Common.W_c587d9d762b24d4b92233dfb96bb8d48_W(nItemID);
                         W_582bfe8903f942ad9d294ed928eab7f0_W(nItemID, nColumn);
                         break;
                     case COLUMN_Footer:
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_0ed423c48dd3496982e15d6d8f32cd82_W(nItemID);
+                        Common.W_0ed423c48dd3496982e15d6d8f32cd82_W(nItemID);
                         W_582bfe8903f942ad9d294ed928eab7f0_W(nItemID, nColumn);
                         break;
                     case COLUMN_Body:
-                        W_9a698b2a397e4aae969fed47543a572b_W.W_3749e027a24e4a50a12c24406d1d0dce_W(nItemID);
+                        Common.W_3749e027a24e4a50a12c24406d1d0dce_W(nItemID);
                         W_582bfe8903f942ad9d294ed928eab7f0_W(nItemID, nColumn);
                         break;
                 }
@@ -522,7 +522,7 @@ namespace TalroLin {
             nodHeader.Tag = COLUMN_Header.ToString();
 
             // ヘッダーツリーの取得
-            foreach (DsESTemplate.THeaderRow rowHeader in W_9a698b2a397e4aae969fed47543a572b_W.W_8fb89ed9a1c74a13ba2eb2622b4ad80f_W()) {
+            foreach (DsESTemplate.THeaderRow rowHeader in Common.W_8fb89ed9a1c74a13ba2eb2622b4ad80f_W()) {
                 TreeNode nod = new TreeNode();
                 nod.Name = rowHeader.TDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR.ToString();	//ID
                 nod.Text = rowHeader.Name;	//ヘッダー名
@@ -550,7 +550,7 @@ namespace TalroLin {
             nodFooter.Tag = COLUMN_Footer.ToString();
 
             // フッターツリーの取得
-            foreach (DsESTemplate.TFooterRow rowFooter in W_9a698b2a397e4aae969fed47543a572b_W.W_016428d4624740c69a1e50530f7c53d4_W()) {
+            foreach (DsESTemplate.TFooterRow rowFooter in Common.W_016428d4624740c69a1e50530f7c53d4_W()) {
                 TreeNode nod = new TreeNode();
                 nod.Name = rowFooter.TFooterID.ToString();	//ID
                 nod.Text = rowFooter.Name;	//フッター名
@@ -594,7 +594,7 @@ namespace TalroLin {
             nodBody.Tag = 2.ToString();
 
             // ボディグループ取得
-            foreach (DsESTemplate.TBodyGroupRow rowBodyGroup in W_9a698b2a397e4aae969fed47543a572b_W.W_87bb39a9c23e40d1a25923910d2f7738_W()) {
+            foreach (DsESTemplate.TBodyGroupRow rowBodyGroup in Common.W_87bb39a9c23e40d1a25923910d2f7738_W()) {
                 TreeNode nod = new TreeNode();
                 nod.Name = rowBodyGroup.TBodyGroupID.ToString();	//ID
                 nod.Text = rowBodyGroup.Name;	//グループ名
@@ -608,7 +608,7 @@ namespace TalroLin {
                 nodBody.Nodes.Add(nod);
 
                 // ***ボディ取得***//
-                foreach (DsESTemplate.TBodyRow rowBody in W_9a698b2a397e4aae969fed47543a572b_W.W_d16cbfa89846498d890899ef6cfb1a56_W(rowBodyGroup.TBodyGroupID)) {
+                foreach (DsESTemplate.TBodyRow rowBody in Common.W_d16cbfa89846498d890899ef6cfb1a56_W(rowBodyGroup.TBodyGroupID)) {
                     AddTBodyTreeNode(nod, rowBody);
                 }
 
@@ -620,12 +620,12 @@ namespace TalroLin {
             // ボディ取得(TBodyGroup未設定分
             DsESTemplate.TBodyRow[] rows;
             if (listNot.Count == 0) {
-                rows = W_9a698b2a397e4aae969fed47543a572b_W.W_d16cbfa89846498d890899ef6cfb1a56_W(-1);
+                rows = Common.W_d16cbfa89846498d890899ef6cfb1a56_W(-1);
             } else {
                 // Bodies whose TBodyGroupID is not one of the listed group IDs are shown directly
                 // under the Body root, ordered by ShowTOrder. When no groups exist, the branch
                 // above fetches with -1 instead, so the filter is never built from an empty list.
-                rows = (DsESTemplate.TBodyRow[]) W_9a698b2a397e4aae969fed47543a572b_W.ESTemplate.TBody.Select("TBodyGroupID NOT IN " + W_9a698b2a397e4aae969fed47543a572b_W.ToInClause(listNot) + " ", "ShowTOrder ASC");
+                rows = (DsESTemplate.TBodyRow[]) Common.ESTemplate.TBody.Select("TBodyGroupID NOT IN " + Common.ToInClause(listNot) + " ", "ShowTOrder ASC");
             }
             foreach (DsESTemplate.TBodyRow rowBody in rows) {
                 AddTBodyTreeNode(nodBody, rowBody);

@@ -7,7 +7,7 @@ namespace TalroLin
     /// <summary>
     /// バージョン情報（タイトルとバージョンはアセンブリから取る）
     /// </summary>
-    public sealed class W_f7046d8fc3894ca687ca0beaba671728_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed class W_f7046d8fc3894ca687ca0beaba671728_W : GSCForm
     {
         /// <summary>タイトル</summary>
         public string W_aaeaa69e81984372882102bdd0c29a9f_W;

@@ -9,7 +9,7 @@ namespace TalroLin
     /// ボタンが格納された
     /// 並び替え機能を持つアクション一覧
     /// </summary>
-    public class W_fab7f255dcfa455895f56fb86504246d_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public class W_fab7f255dcfa455895f56fb86504246d_W : GSCForm
     {
         /// <summary>
         /// Grid column indexes; SetActionRowValues and the ID reads assume the same order as the
@@ -65,7 +65,7 @@ namespace TalroLin
         /// 	アクション行に値設定
         /// </summary>
         private void SetActionRowValues(DataGridViewRow pGridRow,
-            W_55b204ce908342fbb8b6c8eec0109970_W.
+            DesignDataSet.
                 DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow pobjActionRow
             )
         {
@@ -88,23 +88,23 @@ namespace TalroLin
         {
             // The helper runs before ReadOnly is set and before Rows.Clear, so the grid is reset
             // each time the list is reloaded.
-            W_9a698b2a397e4aae969fed47543a572b_W.SetGridStyle(dgvActionList);
+            Common.SetGridStyle(dgvActionList);
             dgvActionList.ReadOnly = true;
 
             DataGridViewRow ercGridRow = new DataGridViewRow();
 
             // Clearing first keeps a repeat load from duplicating rows.
             dgvActionList.Rows.Clear();
-            W_55b204ce908342fbb8b6c8eec0109970_W.
+            DesignDataSet.
                 DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow[] ercobjs =
-                    W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRows(gamenNo);
+                    Common.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRows(gamenNo);
             foreach (
-                W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow Message in
+                DesignDataSet.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow Message in
                     ercobjs)
             {
                 // The helper returns a grid row that SetActionRowValues fills; rows appear in the
                 // order the lookup returns them.
-                ercGridRow = W_9a698b2a397e4aae969fed47543a572b_W.AddGridRow(dgvActionList);
+                ercGridRow = Common.AddGridRow(dgvActionList);
                 SetActionRowValues(ercGridRow, Message);
             }
         }
@@ -131,9 +131,9 @@ namespace TalroLin
             // reached.
             foreach (DataGridViewRow ercGridRow in dgvActionList.Rows)
             {
-                W_55b204ce908342fbb8b6c8eec0109970_W.
+                DesignDataSet.
                     DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow ercobjActionRow =
-                        W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(int.Parse(ercGridRow.Cells[0].Value.ToString()));
+                        Common.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(int.Parse(ercGridRow.Cells[0].Value.ToString()));
                 ercobjActionRow.
                     DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR = ercSortNo;
                 ercSortNo += 1;
@@ -168,10 +168,10 @@ namespace TalroLin
                 if (ercEditForm.OptionFlag)
                 {
                     var ercNewGridRow =
-                        W_9a698b2a397e4aae969fed47543a572b_W.AddGridRow(dgvActionList);
-                    W_55b204ce908342fbb8b6c8eec0109970_W.
+                        Common.AddGridRow(dgvActionList);
+                    DesignDataSet.
                         DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow
-                        ercobjUpdatedRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(
+                        ercobjUpdatedRow = Common.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(
                                 ercEditForm.OptionLevel
                                 );
                     SetActionRowValues(ercNewGridRow,
@@ -198,9 +198,9 @@ namespace TalroLin
                 DataGridViewRow ercGridRow = dgvActionList.CurrentRow;
                 // The stored row is removed only when the helper returns false for the ID cell;
                 // the grid row is removed in either case.
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(ercGridRow.Cells[0].Value))
+                if (!Common.IsEmpty(ercGridRow.Cells[0].Value))
                 {
-                    W_9a698b2a397e4aae969fed47543a572b_W.
+                    Common.
                         RemoveDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(int.Parse(ercGridRow.Cells[0].Value.ToString()));
                 }
                 // The grid row goes after the stored row, because the ID is read from this row
@@ -224,7 +224,7 @@ namespace TalroLin
         {
             // Only the grid order changes here; the new order is written to the rows when the
             // dialog closes.
-            W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToUp(dgvActionList);
+            Common.MoveRowToUp(dgvActionList);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a95()
         {
-            W_9a698b2a397e4aae969fed47543a572b_W.MoveRowToDown(dgvActionList);
+            Common.MoveRowToDown(dgvActionList);
         }
 
         /// <summary>
@@ -265,9 +265,9 @@ namespace TalroLin
                 ercEditForm.ShowDialog();
                 if (ercEditForm.OptionFlag)
                 {
-                    W_55b204ce908342fbb8b6c8eec0109970_W.
+                    DesignDataSet.
                         DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow
-                        ercobjUpdatedRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(
+                        ercobjUpdatedRow = Common.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(
                                 ercEditForm.OptionLevel
                                 );
                     // The same grid row is refilled in place, so its position and the pending sort

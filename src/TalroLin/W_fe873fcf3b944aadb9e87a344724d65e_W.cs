@@ -7,7 +7,7 @@ namespace TalroLin
 	/// Dialog for picking an object type and a name. It is valid only when the name is non-blank
 	/// and not already taken, case-insensitively, within that type's list.
 	/// </summary>
-	public class W_fe873fcf3b944aadb9e87a344724d65e_W : W_63206ca152d94e78b62d923d04f0a444_W
+	public class W_fe873fcf3b944aadb9e87a344724d65e_W : GSCForm
 	{
         #region "EVVIVAN非依存処理領域"
 		#region フォーム デザイナで生成されたコード
@@ -40,7 +40,7 @@ namespace TalroLin
 			System.Windows.Forms.ListViewItem listViewItem2 = new System.Windows.Forms.ListViewItem("ヘッダー", 0);
 			System.Windows.Forms.ListViewItem listViewItem3 = new System.Windows.Forms.ListViewItem("フッター", 1);
 			System.Windows.Forms.ListViewItem listViewItem4 = new System.Windows.Forms.ListViewItem("画面", 2);
-			System.Windows.Forms.ListViewItem listViewItem5 = new System.Windows.Forms.ListViewItem(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="), 4);
+			System.Windows.Forms.ListViewItem listViewItem5 = new System.Windows.Forms.ListViewItem(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557abH/0p1CNTwhv+qDKDCSErFZysfb2A/OyVcOF5vDsocdw=="), 4);
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(W_fe873fcf3b944aadb9e87a344724d65e_W));
 			this.lblTitle = new System.Windows.Forms.Label();
 			this.lsvObject = new System.Windows.Forms.ListView();
@@ -196,15 +196,15 @@ namespace TalroLin
 			if (lsvObject.SelectedIndices.Count == 0)
 			{
 				//[メッセージボックスの表示]から登録したメッセージの表示
-				W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
+				GSCForm.ShowMessage(Common.W_34f0ab39a0d446adaec63a70c1d4a30b_W);
 				lsvObject.Focus();
 				return;
 			}
 			//名前がブランクの判断
-			if (W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(txtName.Text))
+			if (Common.IsEmpty(txtName.Text))
 			{
 				//[メッセージボックスの表示]から登録したメッセージの表示
-				W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(W_9a698b2a397e4aae969fed47543a572b_W.W_1ffacfc6f60343bb8c09d9b4f7206618_W);
+				GSCForm.ShowMessage(Common.W_1ffacfc6f60343bb8c09d9b4f7206618_W);
 				txtName.Focus();
 				return;
 			}
@@ -219,7 +219,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -230,7 +230,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -241,7 +241,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -252,7 +252,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;
@@ -263,7 +263,7 @@ namespace TalroLin
 						return content.Trim().ToUpper() == txtName.Text.Trim().ToUpper();
 						}) > - 1)
 					{
-						W_9a698b2a397e4aae969fed47543a572b_W.ShowWarning(W_9a698b2a397e4aae969fed47543a572b_W.W_243d740dfb74444db92d327df32a9307_W);
+						Common.ShowWarning(Common.W_243d740dfb74444db92d327df32a9307_W);
 						return;
 					}
 					break;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace TalroLin
 {
     // このファイルはエンティティ定義画面 W_c723752437544513b78779e5beec9faa_W の一部（読込・行編集・登録・入力チェック）
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : W_63206ca152d94e78b62d923d04f0a444_W
+    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
     {
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
@@ -33,7 +33,7 @@ namespace TalroLin
 
             //Entityのデータタイプ(ユーザー定義)
             cboEntityType.Items.Clear();
-            foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow objEntityDataTypeRow in ModCommon.SettingModel.EntityDataType)
+            foreach (SettingDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTypeRow objEntityDataTypeRow in ModCommon.SettingModel.EntityDataType)
             {
                 cboEntityType.Items.Add(objEntityDataTypeRow.TypeName);
             }
@@ -44,7 +44,7 @@ namespace TalroLin
             cboCodeMaster.Items.Clear();
             mobjCodeMasterIDList.Clear();
             mobjCodeMasterNameList.Clear();
-            foreach (W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow objCodeMasterRow in ModCommon.SettingModel.CodeMaster)
+            foreach (SettingDataSet.DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODORRow objCodeMasterRow in ModCommon.SettingModel.CodeMaster)
             {
                 cboCodeMaster.Items.Add(objCodeMasterRow.Name);
                 mobjCodeMasterIDList.Add(objCodeMasterRow.MCodeMasterID);
@@ -59,7 +59,7 @@ namespace TalroLin
             // A 0 is added with the blank first item so that mobjDomainList indexes line up with
             // cboDomain indexes.
             mobjDomainList.Add(0);
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow objDomainRow in ModCommon.ERModel.Domain)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow objDomainRow in ModCommon.ERModel.Domain)
             {
                 cboDomain.Items.Add(objDomainRow.DomainName);
                 mobjDomainList.Add(objDomainRow.DomainID);
@@ -70,7 +70,7 @@ namespace TalroLin
             // Index 0 of the list pairs with the blank first item, so list positions match combo
             // positions one for one; -1 stands for no parent.
             mobjParentEntityIDList.Add(-1);
-            foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objParentEntityRow in ModCommon.ERModel.ParentEntity)
+            foreach (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow objParentEntityRow in ModCommon.ERModel.ParentEntity)
             {
                 cboParentEntity.Items.Add(objParentEntityRow.Name);
                 mobjParentEntityIDList.Add(objParentEntityRow.ParentEntityID);
@@ -124,8 +124,8 @@ namespace TalroLin
                     // Only columns whose owning-entity field equals this entity's ID are loaded,
                     // sorted ascending on the second field, so the grid shows them in stored
                     // order.
-                    W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[] objRows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])ModCommon.ERModel.EntityColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + objEntityRow.EntityID, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
-                    foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow objEntityColumnRow in objRows)
+                    ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[] objRows = (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow[])ModCommon.ERModel.EntityColumn.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + objEntityRow.EntityID, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+                    foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow objEntityColumnRow in objRows)
                     {
                         SetEntityColumnRowToForm(objEntityColumnRow);
                     }
@@ -304,7 +304,7 @@ namespace TalroLin
             }
 
             //ＥＮＴＩＴＹが存在するかチェック
-            var objRows = (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])ModCommon.ERModel.Entity.Select("Trim(TableName) = '" + txtingLName.Text.Trim().Replace("'", "''") + "'");
+            var objRows = (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])ModCommon.ERModel.Entity.Select("Trim(TableName) = '" + txtingLName.Text.Trim().Replace("'", "''") + "'");
             if (objRows.Length > 0)
             {
                 // A match is allowed only when it is this same entity being edited; a new entity,

@@ -6,7 +6,7 @@ namespace BrabeNia.Tests
 {
     public class BaseFormTests
     {
-        public class CommandForm : SCW_63206ca152d94e78b62d923d04f0a444_W
+        public class CommandForm : GSCForm
         {
             public List<string> Ran = new List<string>();
             public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90() { Ran.Add("0"); }

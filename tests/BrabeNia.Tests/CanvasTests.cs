@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Linq;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using H = TalroLin.Common;
 using Canvas = TalroLin.DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR;
 using Line = TalroLin.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR;
 using Shape = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR;

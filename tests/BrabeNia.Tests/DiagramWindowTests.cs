@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using H = TalroLin.Common;
 using Window = TalroLin.W_138eed81946c473685d4cccc950bf4ed_W;
 using Canvas = TalroLin.DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR;
 using Shape = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR;
@@ -16,7 +16,7 @@ using ShapeKind = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cME
 using Process = TalroLin.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum;
 using DiagramKind = TalroLin.W_b53c424c380a4f1da8a5e0a9af0d2853_W;
 using EventArgs9d = TalroLin.W_9db28f9878564daf9b7641fc224677fb_W;
-using PrintOptions = BelreLin.form.SCW_23269a05ce174474a1efe42cb00f8ae1_W;
+using PrintOptions = BelreLin.form.SCPrintOptionForm;
 using TableShape = ErdEditor.Shapes.TableControl;
 
 namespace BrabeNia.Tests
@@ -50,7 +50,7 @@ namespace BrabeNia.Tests
 
         private static Canvas CanvasOf(Window pobjWindow) { return pobjWindow.W_5a208e5ed1824e288ecde83047aa8300_W; }
 
-        private static W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow Row(Window pobjWindow)
+        private static ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow Row(Window pobjWindow)
         {
             return H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pobjWindow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
         }

@@ -7,8 +7,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
-using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+using H = TalroLin.Common;
+using ER = TalroLin.ERModelDataSet;
 using Dialog = TalroLin.W_c723752437544513b78779e5beec9faa_W;
 
 namespace BrabeNia.Tests
@@ -287,7 +287,7 @@ namespace BrabeNia.Tests
             using (Dialog lobjDialog = Open(lobjEntity.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
                 TabControl lobjTabs = Get<TabControl>(lobjDialog, "tabControl");
-                W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = H.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+                SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = H.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
                 int lintDBType = lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR;
                 try
                 {

@@ -7,7 +7,7 @@ using System.IO;
 using System.Linq;
 using Microsoft.CSharp;
 using Xunit;
-using Helper = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using Helper = TalroLin.Common;
 
 namespace BrabeNia.Tests
 {
@@ -55,7 +55,7 @@ namespace BrabeNia.Tests
                 new[] { typeof(Helper).Assembly.Location, "System.dll", "System.Data.dll", "System.Drawing.dll", "System.Windows.Forms.dll" }, exe);
             options.GenerateExecutable = true;
             CompilerResults compiled = new CSharpCodeProvider().CompileAssemblyFromSource(options,
-                "class P { static void Main() { TalroLin.W_9a698b2a397e4aae969fed47543a572b_W.W_c50c23b176db4079bc27d865fc544c4c_W(\"1.0\");" +
+                "class P { static void Main() { TalroLin.Common.W_c50c23b176db4079bc27d865fc544c4c_W(\"1.0\");" +
                 " System.Console.Write(\"went on\"); } }");
             Assert.Empty(compiled.Errors);
 

@@ -5,9 +5,9 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
-using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
-using DF = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
+using H = TalroLin.Common;
+using ER = TalroLin.ERModelDataSet;
+using DF = TalroLin.DesignDataSet;
 
 namespace BrabeNia.Tests
 {

@@ -6,8 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
-using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+using H = TalroLin.Common;
+using ER = TalroLin.ERModelDataSet;
 using DBType = TalroLin.W_90c4005a08344f58a90627c654f21877_W;
 
 // The jobs share the helper's model and settings with the other tests, so the tests run one at a time.
@@ -186,7 +186,7 @@ namespace BrabeNia.Tests
 
                 Assert.True(lobjForm.OptionFlag);
             }
-            W_5a475265683c48dd974e1f174fb0043e_W.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = H.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = H.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
             Assert.Equal("Sales", lobjProject.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR);
             Assert.Equal("Ann", lobjProject.DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR);
         }

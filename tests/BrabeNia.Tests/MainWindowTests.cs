@@ -14,7 +14,7 @@ using HarmonyLib;
 using Microsoft.CSharp;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using H = TalroLin.Common;
 using Main = TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W;
 using Entity = TalroLin.W_c723752437544513b78779e5beec9faa_W;
 
@@ -246,13 +246,13 @@ class P {
             try
             {
                 GSCConst.W_f7bad8506bf745078147aeb88669fe81_W = lstrPrefix + "check";
-                string lstrInstalled = SCW_5fdca4ff91ea457aa82d1b6e68362476_W.W_723160bcdc8a4ba1a31785a282ef04c6_W();
+                string lstrInstalled = SCUpdateCheck.W_723160bcdc8a4ba1a31785a282ef04c6_W();
                 foreach (string lstrVersion in new[] { "99.9", lstrInstalled })
                 {
                     lstrReply = lstrVersion;
                     lstrAsked = null;
                     string lstrOffer = null;
-                    new SCW_5fdca4ff91ea457aa82d1b6e68362476_W().W_877217a4618c4a469864698e039f7347_W();
+                    new SCUpdateCheck().W_877217a4618c4a469864698e039f7347_W();
                     for (int i = 0; i < 40 && lstrOffer == null; i++)
                     {
                         Thread.Sleep(100);
@@ -327,9 +327,9 @@ class P {
         {
             Directory.CreateDirectory(mstrFolder);
             H.W_96caa683df7341a7827ff358e51a440b_W = mstrFolder;
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTable lobjTable = H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR;
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTable lobjTable = H.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR;
             // an entity as an older version saved it: no output flag, no folder
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjOld = lobjTable.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjOld = lobjTable.NewDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow();
             lobjOld.EntityName = "Old";
             lobjTable.AddDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lobjOld);
             lobjOld["IsOutput"] = DBNull.Value;

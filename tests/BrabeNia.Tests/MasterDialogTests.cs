@@ -4,8 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
-using ST = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
+using H = TalroLin.Common;
+using ST = TalroLin.SettingDataSet;
 
 namespace BrabeNia.Tests
 {
@@ -224,7 +224,7 @@ namespace BrabeNia.Tests
             lobjGroups.DoAction(2);
             lobjGrid.Rows[1].Cells[2].Value = "0";
             lobjGroups.DoAction(1);
-            Assert.Equal(new[] { "ダイアグラムグループ2", "Sales" }, H.ERModel.ESDiagramGroup.Select("", "Sort ASC").Select(r => ((TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W.ESDiagramGroupRow)r).Name));
+            Assert.Equal(new[] { "ダイアグラムグループ2", "Sales" }, H.ERModel.ESDiagramGroup.Select("", "Sort ASC").Select(r => ((TalroLin.ERModelDataSet.ESDiagramGroupRow)r).Name));
             Assert.Equal(-1, H.ERModel.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR.Single().DiagramGroupID);
         }
 

@@ -7,10 +7,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
-using DF = TalroLin.W_55b204ce908342fbb8b6c8eec0109970_W;
-using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
-using PJ = TalroLin.W_5a475265683c48dd974e1f174fb0043e_W;
+using H = TalroLin.Common;
+using DF = TalroLin.DesignDataSet;
+using ER = TalroLin.ERModelDataSet;
+using PJ = TalroLin.SettingDataSet;
 
 namespace BrabeNia.Tests
 {

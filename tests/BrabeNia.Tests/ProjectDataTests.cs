@@ -2,8 +2,8 @@ using System;
 using System.IO;
 using TalroLin;
 using Xunit;
-using H = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
-using ER = TalroLin.W_c9bb0b8fdb28472c9f039e96cd316641_W;
+using H = TalroLin.Common;
+using ER = TalroLin.ERModelDataSet;
 
 namespace BrabeNia.Tests
 {
@@ -90,9 +90,9 @@ namespace BrabeNia.Tests
         [Fact]
         public void TheShippedSettingsHoldNoUsagePeriodThatPasses()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W lobjSet = new W_5a475265683c48dd974e1f174fb0043e_W();
+            SettingDataSet lobjSet = new SettingDataSet();
             lobjSet.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DefaultSetting.xml"), System.Data.XmlReadMode.IgnoreSchema);
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow lobjPeriod = lobjSet.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR[0];
+            SettingDataSet.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow lobjPeriod = lobjSet.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR[0];
             DateTime ldtmNow = DateTime.Now;
             Assert.False(lobjPeriod.DONT_DISASSEMBLE_ME840c3505aa35450f9e4969e2d5026e9fMELVODOR <= ldtmNow && ldtmNow <= lobjPeriod.DONT_DISASSEMBLE_ME3696ae2750c04402a05312608cf8fb9fMELVODOR
                 && lobjPeriod.DONT_DISASSEMBLE_ME55ed231988b64247b8d17d9c2a035613MELVODOR);

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using ICSharpCode.TextEditor;
 using TalroLin;
 using Xunit;
-using Helper = TalroLin.W_9a698b2a397e4aae969fed47543a572b_W;
+using Helper = TalroLin.Common;
 using TemplateHelper = SelnoMex.ESTemplateHelper;
 
 namespace BrabeNia.Tests

@@ -50,7 +50,7 @@ namespace BelreLin.form
         /// GSCConst fails with a TypeInitializationException and stays unusable for the rest of the
         /// process.
         /// </summary>
-        internal static string W_b7f54ecf713c40879e3189146574bff0_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaFFYLr2oIUqARDK4HLJGzj3rYybF22lNygQEzReFbnxmnZPYCLypXlAiYbghDCC+CDQkX63aoh7ZTE6VQrUzB1At4GC3tde+BCKsU9MqqZAfN93bUI8/lJ");
+        internal static string W_b7f54ecf713c40879e3189146574bff0_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaFFYLr2oIUqARDK4HLJGzj3rYybF22lNygQEzReFbnxmnZPYCLypXlAiYbghDCC+CDQkX63aoh7ZTE6VQrUzB1At4GC3tde+BCKsU9MqqZAfN93bUI8/lJ");
         /// <summary>
         /// Kept as a plain literal, unlike the neighbouring fields that are run through the method
         /// at load time.
@@ -74,8 +74,8 @@ namespace BelreLin.form
 		/// <summary>
 		/// This value is computed once, when the class is first loaded, and is not computed again.
 		/// </summary>
-		public static string W_c1a596118ef34ffd93350a4527386b29_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwFLiO9TQnwOIIsxnNgzvyCyvxDwAEEsopw==");
-		public static string W_541ea53c019e4c90a2231cc3874c9730_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwP/M5y9n6ZMefm7JFiR2e8E=");
+		public static string W_c1a596118ef34ffd93350a4527386b29_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwFLiO9TQnwOIIsxnNgzvyCyvxDwAEEsopw==");
+		public static string W_541ea53c019e4c90a2231cc3874c9730_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwP/M5y9n6ZMefm7JFiR2e8E=");
         /// <summary>
         /// This URL is not used by the update check below, which requests a different field.
         /// </summary>
@@ -83,45 +83,45 @@ namespace BelreLin.form
 		/// <summary>
 		/// Permanent機能 署名検査用のクラス公開鍵
 		/// </summary>
-        public static string W_50b28ba5c80d44399bd5912164a3d2df_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwMMusTm814Bd2BpdZDTITc9VsgPpNkFUgt8oDRW5XiwA");
+        public static string W_50b28ba5c80d44399bd5912164a3d2df_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwMMusTm814Bd2BpdZDTITc9VsgPpNkFUgt8oDRW5XiwA");
 		/// <summary>
 		/// Permanent機能 チェック機能：お知らせバッチング設定チェックファイル
 		/// </summary>
-        public static string W_f7bad8506bf745078147aeb88669fe81_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwOZBmMIN+K8RNkg5DcxfPlDUaFpYb4a0h7PyJBzUg/ez");
+        public static string W_f7bad8506bf745078147aeb88669fe81_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwOZBmMIN+K8RNkg5DcxfPlDUaFpYb4a0h7PyJBzUg/ez");
 		/// <summary>
 		/// Permanent機能 チェック機能：お知らせ各版改正詳細
 		/// </summary>
-        public static string W_db3a5fac868641609f3bf0924dbb2eed_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwM9rezLLITNMMzRfQT/DtAnsE+YiV1KKOXrcyBwvdR/l");
+        public static string W_db3a5fac868641609f3bf0924dbb2eed_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwM9rezLLITNMMzRfQT/DtAnsE+YiV1KKOXrcyBwvdR/l");
 		/// <summary>
 		/// Permanent機能 チェック機能：お知らせ媒体ダウンロードサイト暗号化複合化キー
 		/// </summary>
-        public static string W_3b3740a7f92d4938b87e6c189fef51f7_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwMKS+69EEbzDcIONchiZ3se2t92ZyfvJQz04NMKioqwI");
+        public static string W_3b3740a7f92d4938b87e6c189fef51f7_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwMKS+69EEbzDcIONchiZ3se2t92ZyfvJQz04NMKioqwI");
 		/// <summary>
 		/// Permanent機能 チェック機能：お知らせメッセージ出力ファイル定義情報
 		/// </summary>
-        public static string W_b1af000d129b4bb8a2c7cdcec2224edb_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwCZBWkmvKRpyEERSgpQo6Q4tit3wrGswRw==");
+        public static string W_b1af000d129b4bb8a2c7cdcec2224edb_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwCZBWkmvKRpyEERSgpQo6Q4tit3wrGswRw==");
 		/// <summary>
 		/// Permanent機能 チェック機能：お知らせメッセージ HTML内容⇒メッセージ変換定義
 		/// </summary>
-        public static string W_9bc4e56be75040a9a12a9f249aef5215_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwEwF2uXxvqa8qtqYFP+sJAExcIH6K57gYCx74eFcAjL+3dPem5aw3aU1+BzmfYlDxriEXny+VfvYy0uKMIAJKZqGn7HF80oeAw==");
+        public static string W_9bc4e56be75040a9a12a9f249aef5215_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwEwF2uXxvqa8qtqYFP+sJAExcIH6K57gYCx74eFcAjL+3dPem5aw3aU1+BzmfYlDxriEXny+VfvYy0uKMIAJKZqGn7HF80oeAw==");
 		/// <summary>
 		/// Permanent機能 チェック機能：お知らせメッセージ媒体ファイル定義情報
 		/// </summary>
-        public static string W_912c1f2005e241a4a7416715c0a4648e_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6pyhs4mcp80WCYOncgDZzMKgcqZ4a8AkVroMjYkBuVuch4G9D8vAwnxnuJe36ZCl/uX3IG8QQxRk");
+        public static string W_912c1f2005e241a4a7416715c0a4648e_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6pyhs4mcp80WCYOncgDZzMKgcqZ4a8AkVroMjYkBuVuch4G9D8vAwnxnuJe36ZCl/uX3IG8QQxRk");
 		/// <summary>
 		/// Like the other computed fields, this one depends on the other class being ready before
 		/// GSCConst is first used.
 		/// </summary>
-		public static string W_a20b14e2153b474393d6af24b47bfd36_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwDku9NAv53jCjzPdAAQDyQhQrgUDl8Mqlap9GMIMBz/l");
-        public static string W_afd1129470dc4cbcb8d84ba1a0711c0e_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxGEBEIjrIBGp8j6+3FBYQD8DJ2sAqEqfs6K8hcpw0cgYhvtFwC/dIhln7KvMxn3yHpdmUChatDCDBNHBdJ9aRBEdoCAz4c5o/20j5MMNtufGwS+a3yAixEejziKA7jt9AA==");
-        public static string W_17d8443a39ef4a95a85364ca60a2f612_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxGEBEIjrIBGp8j6+3FBYQD8DJ2sAqEqfs6K8hcpw0cgYhvtFwC/dIhlMexwubyk9jJtahEzVkgtlSIT40lPKbnEc5FXLmwRoNA==");
-        public static string W_432d04d2112c4a00bfe611b79d798c0a_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYHyKBtDuCF7chD2GpanIBejv6WtPRt3k/XWxbp5tTIS0D2Pal7AcvNkOqa/TvQ8DsjuXd9ofgKJp9Fqhq8WdqBG6HLDNPJqRA=");
+		public static string W_a20b14e2153b474393d6af24b47bfd36_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYfWv0gL6Xi6vin6VJAdoSJGD/qRPlKDH0wXcUdm9HxwDku9NAv53jCjzPdAAQDyQhQrgUDl8Mqlap9GMIMBz/l");
+        public static string W_afd1129470dc4cbcb8d84ba1a0711c0e_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxGEBEIjrIBGp8j6+3FBYQD8DJ2sAqEqfs6K8hcpw0cgYhvtFwC/dIhln7KvMxn3yHpdmUChatDCDBNHBdJ9aRBEdoCAz4c5o/20j5MMNtufGwS+a3yAixEejziKA7jt9AA==");
+        public static string W_17d8443a39ef4a95a85364ca60a2f612_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxGEBEIjrIBGp8j6+3FBYQD8DJ2sAqEqfs6K8hcpw0cgYhvtFwC/dIhlMexwubyk9jJtahEzVkgtlSIT40lPKbnEc5FXLmwRoNA==");
+        public static string W_432d04d2112c4a00bfe611b79d798c0a_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYHyKBtDuCF7chD2GpanIBejv6WtPRt3k/XWxbp5tTIS0D2Pal7AcvNkOqa/TvQ8DsjuXd9ofgKJp9Fqhq8WdqBG6HLDNPJqRA=");
 
         /// <summary>
         /// Several of these inputs share a long common prefix and differ only at the end, so copy
         /// the whole literal when editing one.
         /// </summary>
-        public static string W_d89d8c64cfbb47debf1b8d5d126bae2b_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu5996gHjR8x2mElcEw2aZuPVJ6SE2fCR4+q2kusnk+0WKy0V/IlXAnzJqHh8/nv5NiU2k5pgLs/jX6+iiBYKyhTcQh9+o/a7IA==");
+        public static string W_d89d8c64cfbb47debf1b8d5d126bae2b_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu5996gHjR8x2mElcEw2aZuPVJ6SE2fCR4+q2kusnk+0WKy0V/IlXAnzJqHh8/nv5NiU2k5pgLs/jX6+iiBYKyhTcQh9+o/a7IA==");
 		/// <summary>
 		/// Permanent機能 装飾背景色
 		/// </summary>
@@ -129,7 +129,7 @@ namespace BelreLin.form
 		/// <summary>
 		/// Permanent機能 装飾ヘッドテキスト背景色
 		/// </summary>
-        public static string W_d9311dabcfb14d0d8311006a48557408_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZl3audLeliUT23SMc03t8hfsNmR9y1FllBVDsucuLv7SPKbUp045eXa10j4+P+DTI=");
+        public static string W_d9311dabcfb14d0d8311006a48557408_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZl3audLeliUT23SMc03t8hfsNmR9y1FllBVDsucuLv7SPKbUp045eXa10j4+P+DTI=");
 		#endregion
 
 		#region FileNameDefine
@@ -141,46 +141,46 @@ namespace BelreLin.form
 		/// <summary>
 		/// DesignerName
 		/// </summary>
-		public static string W_77508db1c3a7492082e108cc9d262949_WName = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu88Wp8MEtg0wQvj5B+44yALZWRANjo8z4EUhtSc9jVVl5ykExteYW2ZISeyWgKi5c0PPsuQ5X0QP692mxko1Y9M=");
+		public static string W_77508db1c3a7492082e108cc9d262949_WName = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu88Wp8MEtg0wQvj5B+44yALZWRANjo8z4EUhtSc9jVVl5ykExteYW2ZISeyWgKi5c0PPsuQ5X0QP692mxko1Y9M=");
         /// <summary>
         /// SCDataModel
         /// </summary>
-        public static string W_b74672fa3cc14e3da5abf7366deccc1c_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mMXfhguLj+Fvn8kSwuCRseWLKiwfxdJf1Q==");
+        public static string W_b74672fa3cc14e3da5abf7366deccc1c_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mMXfhguLj+Fvn8kSwuCRseWLKiwfxdJf1Q==");
         /// <summary>
         /// All file-name fields in this region are computed when the class loads, and the value
         /// does not change afterwards unless code overwrites it.
         /// </summary>
-        public static string W_0eb55092c2884aee8d60f81ba5be47c9_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3cu9Kq0ll5bI5h6vAQdGAXhctG2VIVeSA9JnpkaYwcRs");
+        public static string W_0eb55092c2884aee8d60f81ba5be47c9_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYWgPMBPKKg3cu9Kq0ll5bI5h6vAQdGAXhctG2VIVeSA9JnpkaYwcRs");
         /// <summary>
         /// SCLog 客户端日志（Local）
         /// </summary>
-        public static string W_06ba9c97080e41dbbcee66b4bd8b5d84_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7cZLfxfET+1fTLQ0y+vh1/N/VLO3dae7ZxoSE9VuPAU2zy67nX+SgYCtxYSuzundjuC9suZ18DD");
+        public static string W_06ba9c97080e41dbbcee66b4bd8b5d84_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7cZLfxfET+1fTLQ0y+vh1/N/VLO3dae7ZxoSE9VuPAU2zy67nX+SgYCtxYSuzundjuC9suZ18DD");
         /// <summary>
         /// SCLocalProfile 客户端Profile（Local）
         /// </summary>
-        public static string W_2eb50336b451408393493be0defeb12c_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7llU6Kgflo1d1wnil+JpVutWRjhTdEq9BmAuJrtc+XraHj/4ONQv8ba87cW56FKtw==");
+        public static string W_2eb50336b451408393493be0defeb12c_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7llU6Kgflo1d1wnil+JpVutWRjhTdEq9BmAuJrtc+XraHj/4ONQv8ba87cW56FKtw==");
         /// <summary>
         /// SCUpgrade
         /// </summary>
-        public static string W_cdcbd40933ed4c36bd5a709f1c7deda7_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY45aAOxy6OlIvYbCm4Gs2cVLHAoHkaer8XajA+gXmZir0JYRxHqOwzj0WXydZ0h1lKBZJ+gzsiLzJpFLnDx+RQx+rFF+/y3ZxrSP5BUhY0COL8+8ieZbKu");
+        public static string W_cdcbd40933ed4c36bd5a709f1c7deda7_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY45aAOxy6OlIvYbCm4Gs2cVLHAoHkaer8XajA+gXmZir0JYRxHqOwzj0WXydZ0h1lKBZJ+gzsiLzJpFLnDx+RQx+rFF+/y3ZxrSP5BUhY0COL8+8ieZbKu");
         /// <summary>
         /// SCWindow ウィンドウ履歴
         /// </summary>
-        public static string W_b958d7082e7a4067a9be43a88cfe7792_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY45aAOxy6OlIvYbCm4Gs2cbBBsqnTwAZd3kPUSrjUXZQJ88pxpIGRGOsxhAkbZXmygDmsaoyoI0Q==");
+        public static string W_b958d7082e7a4067a9be43a88cfe7792_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aY45aAOxy6OlIvYbCm4Gs2cbBBsqnTwAZd3kPUSrjUXZQJ88pxpIGRGOsxhAkbZXmygDmsaoyoI0Q==");
         /// <summary>
         /// SCWindowOption ウィンドウ履歴の配置情報？
         /// </summary>
-        public static string W_ebeffcc7e9664c73adc260327a1bc162_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveuyVkgq4YIFNRbtxlc4rACjRbKzureM4uK1PLocaTNBF1");
+        public static string W_ebeffcc7e9664c73adc260327a1bc162_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveuyVkgq4YIFNRbtxlc4rACjRbKzureM4uK1PLocaTNBF1");
 		/// <summary>
 		/// SCWindow ウィンドウ履歴(MDI)
 		/// </summary>
-        public static string W_b57776d90cda4964877e7df2e4c29ecd_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7CwZOuDccFoOt3RwPiuJvRzKo30Yi3q+mVfDJhRoLOg");
+        public static string W_b57776d90cda4964877e7df2e4c29ecd_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557ab8K8QHnPveu7CwZOuDccFoOt3RwPiuJvRzKo30Yi3q+mVfDJhRoLOg");
 
         /// <summary>
         /// Declared last, so this is the final initializer to run and the last that can fail the
         /// load of the class.
         /// </summary>
-        public static string W_96bc2f5b158d4b648ea6236a46f010f4_W = W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mDL0rR2aKaNHwHkmcQozMAwCI3EZaroWQwHFwWzLCTdQLw+gZbK3Rz4=");
+        public static string W_96bc2f5b158d4b648ea6236a46f010f4_W = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aYt1R9HbAbyxOBubAu/iDNg69dO5DJMhi9al3eGLN86mDL0rR2aKaNHwHkmcQozMAwCI3EZaroWQwHFwWzLCTdQLw+gZbK3Rz4=");
 		#endregion
     
     }

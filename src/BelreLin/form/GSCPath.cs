@@ -17,7 +17,7 @@ namespace BelreLin.form
 		{
 			// Joins the temp folder with the name from the other class plus ".png", so every call
 			// yields the same fixed file path.
-			return Path.Combine(W_6ad2d1ca06594e559972dcf222d3c677_W(), W_9a698b2a397e4aae969fed47543a572b_W.CreateGuid() + ".png");
+			return Path.Combine(W_6ad2d1ca06594e559972dcf222d3c677_W(), Common.CreateGuid() + ".png");
 		}
     }
 }

@@ -6,7 +6,7 @@ namespace BelreLin.form {
         public static void ExitApplication() {
             // The flag is set before any exit attempt, so other code can see shutdown even if a
             // later step ends the process.
-            SCW_63206ca152d94e78b62d923d04f0a444_W.SharedFlag = true;
+            GSCForm.SharedFlag = true;
             // The exit steps escalate and each one is guarded. A later step runs only if the
             // earlier one returns without ending the process.
             try {

@@ -24,18 +24,18 @@ namespace DtsWingdows.Model
             /// </summary>
             public string CreateSelectSql(int pintEntityID)
             {
-                W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow = W_9a698b2a397e4aae969fed47543a572b_W.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
+                ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjEntityRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
                 if (lobjEntityRow == null)
                 {
                     return "";
                 }
                 List<string> lobjColumns = new List<string>();
-                foreach (W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjColumnRow in W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRows(pintEntityID))
+                foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjColumnRow in Common.GetTableColumnRows(pintEntityID))
                 {
                     lobjColumns.Add("    " + pobjBuilder.QuoteName(lobjColumnRow.ColumnNameDB) + " AS " + pobjBuilder.QuoteName(lobjColumnRow.ColumnName));
                 }
                 string lstrTable = pobjBuilder.QuoteName(lobjEntityRow.TableName);
-                if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lobjEntityRow["SchemaName"]))
+                if (!Common.IsEmpty(lobjEntityRow["SchemaName"]))
                 {
                     lstrTable = pobjBuilder.QuoteName(lobjEntityRow.SchemaName) + "." + lstrTable;
                 }

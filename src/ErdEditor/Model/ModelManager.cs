@@ -7,33 +7,33 @@ using TalroLin;
 namespace ErdEditor.Model
 {
     /// <summary>
-    /// ER モデルの読み出し（TableControl と EntityBoxDrawer の名前）。共通処理（W_9a698b2a…）の行を
+    /// ER モデルの読み出し（TableControl と EntityBoxDrawer の名前）。共通処理（Common）の行を
     /// それらのファイルが使う名前で返す。列の型の文字だけはインスタンスで求める。
     /// </summary>
     public class ModelManager
     {
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W ERModel => W_9a698b2a397e4aae969fed47543a572b_W.ERModel;
+        public static ERModelDataSet ERModel => Common.ERModel;
 
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow GetTableShapeRow(int pintID) => W_9a698b2a397e4aae969fed47543a572b_W.GetTableShapeRow(pintID);
+        public static ERModelDataSet.TableShapeRow GetTableShapeRow(int pintID) => Common.GetTableShapeRow(pintID);
 
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.TableRow GetTableRow(int pintEntityID) => W_9a698b2a397e4aae969fed47543a572b_W.GetTableRow(pintEntityID);
+        public static ERModelDataSet.TableRow GetTableRow(int pintEntityID) => Common.GetTableRow(pintEntityID);
 
-        public static W_55b204ce908342fbb8b6c8eec0109970_W.TObjectRow GetTObjectRow(int pintID) => W_9a698b2a397e4aae969fed47543a572b_W.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
+        public static DesignDataSet.TObjectRow GetTObjectRow(int pintID) => Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
 
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.TableColumnRow[] GetTableColumnRows(int pintEntityID) =>
-            W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRows(pintEntityID).Select(r => (W_c9bb0b8fdb28472c9f039e96cd316641_W.TableColumnRow)r).ToArray();
+        public static ERModelDataSet.TableColumnRow[] GetTableColumnRows(int pintEntityID) =>
+            Common.GetTableColumnRows(pintEntityID).Select(r => (ERModelDataSet.TableColumnRow)r).ToArray();
 
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.TableColumnRow GetTableColumnRow(int pintColumnID) => W_9a698b2a397e4aae969fed47543a572b_W.GetTableColumnRow(pintColumnID);
+        public static ERModelDataSet.TableColumnRow GetTableColumnRow(int pintColumnID) => Common.GetTableColumnRow(pintColumnID);
 
         /// <summary>テーブルのある列が元か先になっている列の関連</summary>
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.TableColumnRelationRow[] GetTableColumnRelationRows_TableAndColumn(int pintEntityID, int pintColumnID) =>
-            W_9a698b2a397e4aae969fed47543a572b_W.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelation
+        public static ERModelDataSet.TableColumnRelationRow[] GetTableColumnRelationRows_TableAndColumn(int pintEntityID, int pintColumnID) =>
+            Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelation
                 .Where(r => (r.SrcDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == pintEntityID && r.SrcColumnID == pintColumnID) ||
                             (r.DesDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == pintEntityID && r.DesColumnID == pintColumnID))
-                .Select(r => (W_c9bb0b8fdb28472c9f039e96cd316641_W.TableColumnRelationRow)r).ToArray();
+                .Select(r => (ERModelDataSet.TableColumnRelationRow)r).ToArray();
 
         /// <summary>塗り色の行。エンティティは色を持たないので無い。</summary>
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.ColorRow GetColorRow(int pintColorID) => null;
+        public static ERModelDataSet.ColorRow GetColorRow(int pintColorID) => null;
 
         public static Font GetDefaultFont() => ErDiagram.DiagramStyles.DiagramFont;
 
@@ -43,17 +43,17 @@ namespace ErdEditor.Model
         /// <summary>幅（半角の数）まで空白で埋める</summary>
         public static string PadString(string pstrText, int pintWidth) => (pstrText ?? "") + new string(' ', Math.Max(0, pintWidth - GetStringLength(pstrText)));
 
-        public static string DecodeString(string pstrValue) => W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W(pstrValue);
+        public static string DecodeString(string pstrValue) => Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W(pstrValue);
 
-        public static string UnknownValueMessage => W_9a698b2a397e4aae969fed47543a572b_W.W_24c617fce96d4139bbab9a703ffb0ece_W;
+        public static string UnknownValueMessage => Common.W_24c617fce96d4139bbab9a703ffb0ece_W;
 
         /// <summary>列の型の文字：型に長さがあれば「型(長さ)」</summary>
-        public string GetColumnTypeText(W_c9bb0b8fdb28472c9f039e96cd316641_W.TableColumnRow pobjColumn)
+        public string GetColumnTypeText(ERModelDataSet.TableColumnRow pobjColumn)
         {
-            W_c9bb0b8fdb28472c9f039e96cd316641_W.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = pobjColumn;
+            ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRow lobjRow = pobjColumn;
             string lstrType = lobjRow.IsNull("DataType") ? "" : lobjRow.DataType;
             string lstrLength = lobjRow.IsNull("DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR") ? "" : lobjRow.DONT_DISASSEMBLE_ME97bbeb2236a0463bb2166d61a2619252MELVODOR;
-            return W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(lstrLength) ? lstrType : lstrType + "(" + lstrLength + ")";
+            return Common.IsEmpty(lstrLength) ? lstrType : lstrType + "(" + lstrLength + ")";
         }
     }
 

@@ -7,7 +7,7 @@ namespace TalroLin
     /// （ERDiagram.ERRelation、ErdEditor の TableControl、EvviVan の EntityBoxDrawer・ERShapeFactory）のための呼び名。
     /// 呼び名の型は本当の行を包み、本当の行との間で暗黙に変換できる。
     /// </summary>
-    public partial class W_c9bb0b8fdb28472c9f039e96cd316641_W
+    public partial class ERModelDataSet
     {
         public readonly TableShapeDataTable TableShape = new TableShapeDataTable();
 

@@ -10,14 +10,14 @@ namespace TalroLin
     /// 共通処理：作図キャンバス、図形と線、その描画が使うもの（ERManager / SharedModels / AppGlobals /
     /// ERDataAccess / DataStore / Messages の名前でも呼ばれる）。
     /// </summary>
-    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    public static partial class Common
     {
         #region 表示設定
 
         /// <summary>ER 図の表示レベル（設定行の値。空なら Column）</summary>
         public static DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum GetDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODORType()
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjRow = GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjRow = GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             return lobjRow == null || lobjRow.IsNull("DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOR") ? DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum.Column :
                 (DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum)lobjRow.DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOR;
         }
@@ -36,7 +36,7 @@ namespace TalroLin
 
         private static W_067e04cdd7f244b5b756dc779e6c3d7a_W ReadNameDisplay(string pstrColumn)
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjRow = GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
+            SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjRow = GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             return lobjRow == null || lobjRow.IsNull(pstrColumn) ? W_067e04cdd7f244b5b756dc779e6c3d7a_W.Logical : (W_067e04cdd7f244b5b756dc779e6c3d7a_W)(int)lobjRow[pstrColumn];
         }
 
@@ -65,17 +65,17 @@ namespace TalroLin
         }
 
         /// <summary>画面・帳票設計のデータセット（ErDesigner の名前）</summary>
-        public static W_55b204ce908342fbb8b6c8eec0109970_W DesignSurfaceModel => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel;
+        public static DesignDataSet DesignSurfaceModel => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel;
 
         /// <summary>描画中の例外（帳票項目 DrawingHelper の名前）</summary>
         public static void HandleException(Exception pobjException) { HandleError(pobjException); }
 
         /// <summary>画面・帳票設計のデータセット（レイアウトの領域 RegionAction の名前）</summary>
-        public static W_55b204ce908342fbb8b6c8eec0109970_W GameDataModel => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel;
+        public static DesignDataSet GameDataModel => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel;
 
         /// <summary>レイアウトの領域（縦・横とも）を表示順に</summary>
-        public static W_55b204ce908342fbb8b6c8eec0109970_W.LayoutItemsRow[] GetRegionRows(int pintLayoutId) =>
-            (W_55b204ce908342fbb8b6c8eec0109970_W.LayoutItemsRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.LayoutItems.Select("ParentId=" + pintLayoutId, "DisplayOrder ASC");
+        public static DesignDataSet.LayoutItemsRow[] GetRegionRows(int pintLayoutId) =>
+            (DesignDataSet.LayoutItemsRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.LayoutItems.Select("ParentId=" + pintLayoutId, "DisplayOrder ASC");
 
         #endregion
 
@@ -97,13 +97,13 @@ namespace TalroLin
         /// <summary>ダイヤグラムに置いたテーブルの図形の行を除く</summary>
         public static void RemoveDiagramShapeRow(int pintID) => RemoveRow(ERModel.TableShape, pintID);
 
-        public static W_c9bb0b8fdb28472c9f039e96cd316641_W.TableShapeRow GetTableShapeRow(int pintID) => ERModel.TableShape.Find(pintID);
+        public static ERModelDataSet.TableShapeRow GetTableShapeRow(int pintID) => ERModel.TableShape.Find(pintID);
 
         /// <summary>設計の線の行を除く</summary>
         public static void RemoveTLineRow(int pintID) => RemoveRow(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR, pintID);
 
         /// <summary>図形の行（フロー部品の名前 TControl）</summary>
-        public static W_55b204ce908342fbb8b6c8eec0109970_W.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow GetTControlRow(int pintID) => GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
+        public static DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow GetTControlRow(int pintID) => GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(pintID);
 
         public static void RemoveTControlRow(int pintID) => RemoveRow(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR, pintID);
 
@@ -114,9 +114,9 @@ namespace TalroLin
         public static void RemoveControlDetails(int pintID) => RemoveRows(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODOR, "DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR=" + pintID);
 
         /// <summary>図形の画像（結んだ設計書）の行</summary>
-        public static W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow GetImageRow(int pintItemID) => GetImageObjRow(pintItemID);
+        public static DesignDataSet.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow GetImageRow(int pintItemID) => GetImageObjRow(pintItemID);
 
-        public static W_55b204ce908342fbb8b6c8eec0109970_W.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow AddImageRow(int pintItemID, int pintFormID) => AddDONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow(pintItemID, pintFormID);
+        public static DesignDataSet.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow AddImageRow(int pintItemID, int pintFormID) => AddDONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODORRow(pintItemID, pintFormID);
 
         public static void RemoveImageRow(int pintItemID) => RemoveRows(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODOR, "ItemID=" + pintItemID);
 
@@ -131,17 +131,17 @@ namespace TalroLin
         /// <summary>画面から画面への線の文字か（まだ文字が無いか、設定の文字のままか）</summary>
         public static bool IsFormToFormText(string pstrText)
         {
-            W_5a475265683c48dd974e1f174fb0043e_W.BaseOptionsRow lobjOptions = GetBaseOptionsRow();
+            SettingDataSet.BaseOptionsRow lobjOptions = GetBaseOptionsRow();
             return IsEmpty(pstrText) ||
                 (lobjOptions != null && !lobjOptions.IsNull("FormToFormShowContent") && pstrText == lobjOptions.FormToFormShowContent);
         }
 
         /// <summary>表部品の列と行</summary>
-        public static W_55b204ce908342fbb8b6c8eec0109970_W.TCtlTableColumnObjRow[] GetTCtlTableColumnObjRows(int pintObjectID) =>
-            (W_55b204ce908342fbb8b6c8eec0109970_W.TCtlTableColumnObjRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TCtlTableColumnObj.Select("ObjectID=" + pintObjectID, "ColumnObjID ASC");
+        public static DesignDataSet.TCtlTableColumnObjRow[] GetTCtlTableColumnObjRows(int pintObjectID) =>
+            (DesignDataSet.TCtlTableColumnObjRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TCtlTableColumnObj.Select("ObjectID=" + pintObjectID, "ColumnObjID ASC");
 
-        public static W_55b204ce908342fbb8b6c8eec0109970_W.TCtlTableRowObjRow[] GetTableRowRows(int pintObjectID) =>
-            (W_55b204ce908342fbb8b6c8eec0109970_W.TCtlTableRowObjRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TCtlTableRowObj.Select("ObjectID=" + pintObjectID, "RowObjID ASC");
+        public static DesignDataSet.TCtlTableRowObjRow[] GetTableRowRows(int pintObjectID) =>
+            (DesignDataSet.TCtlTableRowObjRow[])DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TCtlTableRowObj.Select("ObjectID=" + pintObjectID, "RowObjID ASC");
 
         #endregion
     }

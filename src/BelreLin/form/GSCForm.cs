@@ -8,7 +8,7 @@ namespace BelreLin.form
 	/// <summary>
 	/// フォームクラスです。
 	/// </summary>
-	public class SCW_63206ca152d94e78b62d923d04f0a444_W : Form
+	public class GSCForm : Form
 	{		
 
 		/// <summary>
@@ -37,7 +37,7 @@ namespace BelreLin.form
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
-		public SCW_63206ca152d94e78b62d923d04f0a444_W() : base()
+		public GSCForm() : base()
 		{
 			InitializeComponent();            
 		}
@@ -277,10 +277,10 @@ namespace BelreLin.form
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SCW_63206ca152d94e78b62d923d04f0a444_W));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GSCForm));
 			this.SuspendLayout();
 			// 
-			// SCW_63206ca152d94e78b62d923d04f0a444_W
+			// GSCForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

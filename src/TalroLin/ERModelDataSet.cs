@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// 型付きデータセット：ER モデル（エンティティ・カラム・ドメイン・ダイアグラム・リレーション・CRUD・業務）
     /// </summary>
-    public partial class W_c9bb0b8fdb28472c9f039e96cd316641_W : DataSet
+    public partial class ERModelDataSet : DataSet
     {
         public readonly DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTable DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR = new DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataTable();
         public readonly DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnDataTable DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn = new DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnDataTable();
@@ -25,7 +25,7 @@ namespace TalroLin
         public readonly GMSpecificDetailDataTable GMSpecificDetail = new GMSpecificDetailDataTable();
         public readonly GMSyoKinoDetailDataTable GMSyoKinoDetail = new GMSyoKinoDetailDataTable();
 
-        public W_c9bb0b8fdb28472c9f039e96cd316641_W()
+        public ERModelDataSet()
         {
             DataSetName = "W_c9bb0b8fdb28472c9f039e96cd316641_W";
             Tables.AddRange(new DataTable[] { DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR, DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumn, DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORColumnRelation, DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR, DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORGroup, DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR, ESDiagramGroup, DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODOR, DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORAccessory, ERDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR, CRUDOutputList, CRUDOutputDetail, CRUD, GMSpecific, GMSpecificDetail, GMSyoKinoDetail });

@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// 型付きデータセット：プロジェクト・設定（設定行・利用期間・プロジェクト行・コードマスタ・区分明細）
     /// </summary>
-    public partial class W_5a475265683c48dd974e1f174fb0043e_W : DataSet
+    public partial class SettingDataSet : DataSet
     {
         public readonly DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORDataTable DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODOR = new DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORDataTable();
         public readonly DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORDataTable DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR = new DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORDataTable();
@@ -26,7 +26,7 @@ namespace TalroLin
         public readonly OutputSettingDataTable OutputSetting = new OutputSettingDataTable();
         public readonly PageSettingDataTable PageSetting = new PageSettingDataTable();
 
-        public W_5a475265683c48dd974e1f174fb0043e_W()
+        public SettingDataSet()
         {
             DataSetName = "W_5a475265683c48dd974e1f174fb0043e_W";
             Tables.AddRange(new DataTable[] { DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODOR, DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR, Project, BaseOptions, DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORDataType, DONT_DISASSEMBLE_MEb57cc109039c4a11841d3370df7fd695MELVODOR, DONT_DISASSEMBLE_MEe625c6aa64dc43d28ec75912f36f4800MELVODOR, ESDetail, ESCDetail, ESCBunRui, DONT_DISASSEMBLE_MEc69cefc903fb48e79f12dffb62f582d5MELVODOR, OutputSetting, PageSetting });

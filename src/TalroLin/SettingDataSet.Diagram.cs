@@ -1,7 +1,7 @@
 namespace TalroLin
 {
     /// <summary>設定：ER の線が使う多重度の文字（ERRelation の名前 DefaultSettingRow）</summary>
-    public partial class W_5a475265683c48dd974e1f174fb0043e_W
+    public partial class SettingDataSet
     {
         /// <summary>
         /// 多重度ごとの線の元側（Cardinality）と先側（SourceCardinality）の文字。リレーションシップ作成画面

@@ -12,7 +12,7 @@ namespace TalroLin
     /// 共通処理：読める名前（Common / ModCommon / DocumentCommon / objEntityCommon / ESLibMgr / DataManager / DataStore /
     /// MainBuffer / CmnLib / ESCMain / ERDataAccess / DoNotEdit / GESExtensions から呼ばれる名前）。同じ処理のメンバーを呼ぶ。
     /// </summary>
-    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    public static partial class Common
     {
         public static string Decrypt(string pstrValue) { return W_7f37bf5a22c94610a6f2207d4edcc89f_W(pstrValue); }
         public static string DecryptString(string pstrValue) { return W_7f37bf5a22c94610a6f2207d4edcc89f_W(pstrValue); }
@@ -104,7 +104,7 @@ namespace TalroLin
         /// <summary>各ページの最後に付ける文（空なら付けない）</summary>
         public static string footerText = "";
         /// <summary>プログラムのバージョン</summary>
-        public static string GetBuildStamp() { return typeof(W_9a698b2a397e4aae969fed47543a572b_W).Assembly.GetName().Version.ToString(); }
+        public static string GetBuildStamp() { return typeof(Common).Assembly.GetName().Version.ToString(); }
         #endregion
     }
 }

@@ -5,7 +5,7 @@ namespace TalroLin
     /// <summary>
     /// 共通処理：プロジェクトフォルダの下のフォルダ（プロジェクトパス W_96caa683… を使う）
     /// </summary>
-    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    public static partial class Common
     {
         /// <summary>
         /// 添付ファイルのフォルダ（プロジェクトフォルダ\添付フォルダ名）。無ければ作る。

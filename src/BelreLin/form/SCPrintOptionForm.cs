@@ -10,7 +10,7 @@ namespace BelreLin.form
 	/// <summary>
 	/// 印刷オプション画面です。
 	/// </summary>
-	public class SCW_23269a05ce174474a1efe42cb00f8ae1_W : SCW_63206ca152d94e78b62d923d04f0a444_W
+	public class SCPrintOptionForm : GSCForm
 	{
 		/// <summary>
 		/// This is static, so the chosen percentage carries over to later instances of the dialog.
@@ -44,7 +44,7 @@ namespace BelreLin.form
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
-		public SCW_23269a05ce174474a1efe42cb00f8ae1_W()
+		public SCPrintOptionForm()
 		{
 			/// <summary>
 			/// 画面部品を初期化
@@ -183,7 +183,7 @@ namespace BelreLin.form
 		private void PrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			//画像が指定されているかつ存在している
-			if (!W_9a698b2a397e4aae969fed47543a572b_W.IsEmpty(printImagePath) && GSCFile.Exists(printImagePath))
+			if (!Common.IsEmpty(printImagePath) && GSCFile.Exists(printImagePath))
 			{
 				// The image is loaded on every PrintPage call, whatever the layout.
 				System.Drawing.Image img = System.Drawing.Image.FromFile(printImagePath);
@@ -310,7 +310,7 @@ namespace BelreLin.form
 						printPageIndex = 0;
 						// Any other layout value ends the job and resets the page index before
 						// throwing.
-						throw new Exception(W_9a698b2a397e4aae969fed47543a572b_W.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaOlTs4ZJilVTHdr0G9gM1cK6cpVmFgex7ezNjvN/2F2SejggzTkRHVkxfruTNFVBmOpZn5iB8HK6TNO+4bFDSqUaK19Y9GV8TJErgr3Pqjr1cp+KHnlIXZVI2+d8pjOJE="));
+						throw new Exception(Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaOlTs4ZJilVTHdr0G9gM1cK6cpVmFgex7ezNjvN/2F2SejggzTkRHVkxfruTNFVBmOpZn5iB8HK6TNO+4bFDSqUaK19Y9GV8TJErgr3Pqjr1cp+KHnlIXZVI2+d8pjOJE="));
 				}
 			}
 		}
@@ -382,7 +382,7 @@ namespace BelreLin.form
 				{
 					// The preview dialog uses this form's icon from its resources. If the lookup
 					// fails, the preview is still shown with its default icon and window state.
-					System.ComponentModel.ComponentResourceManager resourceManager = new System.ComponentModel.ComponentResourceManager(typeof(SCW_23269a05ce174474a1efe42cb00f8ae1_W));
+					System.ComponentModel.ComponentResourceManager resourceManager = new System.ComponentModel.ComponentResourceManager(typeof(SCPrintOptionForm));
 					previewDialog.Icon = (System.Drawing.Icon)resourceManager.GetObject("$this.Icon");
 					previewDialog.WindowState = FormWindowState.Maximized;
 				}
@@ -517,7 +517,7 @@ namespace BelreLin.form
 		/// デザイナ サポートに必要なメソッドです。このメソッドの内容をコード エディタで変更しないでください。
 		/// </summary>
 		private void InitializeComponent() {
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SCW_23269a05ce174474a1efe42cb00f8ae1_W));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SCPrintOptionForm));
 			this.lblPrintType = new System.Windows.Forms.Label();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.radioWidthBase = new System.Windows.Forms.RadioButton();
@@ -652,7 +652,7 @@ namespace BelreLin.form
 			this.btnOK.UseVisualStyleBackColor = false;
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			// 
-			// SCW_23269a05ce174474a1efe42cb00f8ae1_W
+			// SCPrintOptionForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

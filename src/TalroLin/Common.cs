@@ -17,7 +17,7 @@ namespace TalroLin
     /// <summary>
     /// 共通処理（Common / ModCommon / DocumentCommon / ESLibMgr / DataManager … の各名でも呼ばれる）
     /// </summary>
-    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    public static partial class Common
     {
         /// <summary>
         /// 隠し文字列。復号はせず、与えられた値をそのまま返す。
@@ -47,31 +47,31 @@ namespace TalroLin
         /// <summary>情報メッセージ</summary>
         public static DialogResult ShowMessage(string message)
         {
-            return W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(message);
+            return GSCForm.ShowMessage(message);
         }
 
         /// <summary>例外メッセージ</summary>
         public static void ShowException(Exception pobjException)
         {
-            W_63206ca152d94e78b62d923d04f0a444_W.ShowException(pobjException);
+            GSCForm.ShowException(pobjException);
         }
 
         /// <summary>はい／いいえ</summary>
         public static DialogResult ShowYesNo(string message)
         {
-            return W_63206ca152d94e78b62d923d04f0a444_W.ShowYesNo(message);
+            return GSCForm.ShowYesNo(message);
         }
 
         /// <summary>警告メッセージ</summary>
         public static void ShowWarning(string message)
         {
-            W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(message);
+            GSCForm.ShowMessage(message);
         }
 
         /// <summary>見出しと一覧（エラーになった名前など）を一つのメッセージで表示する</summary>
         public static void W_9ee4a664f2ec4329b2cb9cc222e4e769_W(string pstrTitle, string pstrList)
         {
-            W_63206ca152d94e78b62d923d04f0a444_W.ShowMessage(pstrTitle + Environment.NewLine + pstrList);
+            GSCForm.ShowMessage(pstrTitle + Environment.NewLine + pstrList);
         }
 
         /// <summary>フォルダ選択。キャンセル時は空文字</summary>

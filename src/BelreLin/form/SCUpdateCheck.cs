@@ -10,14 +10,14 @@ using System.Security.Cryptography;
 
 namespace BelreLin.form
 {
-    public sealed class SCW_5fdca4ff91ea457aa82d1b6e68362476_W
+    public sealed class SCUpdateCheck
     {
-        public SCW_5fdca4ff91ea457aa82d1b6e68362476_W()
+        public SCUpdateCheck()
         {
 
         }
 
-        ~SCW_5fdca4ff91ea457aa82d1b6e68362476_W()
+        ~SCUpdateCheck()
         {
 
         }

@@ -7,7 +7,7 @@ namespace TalroLin
     /// （FormDesign の DesignDrawHelper、FlowDesigner の ControlFactory、ErdEditor の TableControl、
     /// ErDesigner の LayoutItem）のための呼び名。呼び名の型は本当の行を包み、暗黙に変換できる。
     /// </summary>
-    public partial class W_55b204ce908342fbb8b6c8eec0109970_W
+    public partial class DesignDataSet
     {
         public readonly TCtlTableColumnObjDataTable TCtlTableColumnObj = new TCtlTableColumnObjDataTable();
         public readonly TCtlTableRowObjDataTable TCtlTableRowObj = new TCtlTableRowObjDataTable();

@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// 型付きデータセット：画面・帳票設計（設計書・分類・図形・連線・画面アクション）
     /// </summary>
-    public partial class W_55b204ce908342fbb8b6c8eec0109970_W : DataSet
+    public partial class DesignDataSet : DataSet
     {
         public readonly TDesignFormDataTable TDesignForm = new TDesignFormDataTable();
         public readonly TReportGroupDataTable TReportGroup = new TReportGroupDataTable();
@@ -19,7 +19,7 @@ namespace TalroLin
         public readonly DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODORDataTable DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODOR = new DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODORDataTable();
         public readonly DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODORDataTable DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODOR = new DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODORDataTable();
 
-        public W_55b204ce908342fbb8b6c8eec0109970_W()
+        public DesignDataSet()
         {
             DataSetName = "W_55b204ce908342fbb8b6c8eec0109970_W";
             Tables.AddRange(new DataTable[] { TDesignForm, TReportGroup, TGamenGroup, TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR, TDONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR, DONT_DISASSEMBLE_ME354e1d06fc784934af7330d36fb43546MELVODOR, DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODOR, DONT_DISASSEMBLE_MEd80cf65daea94c9d8767c00f7d9476baMELVODOR, DONT_DISASSEMBLE_ME3ca76f96d1d7499abf530641243e2776MELVODOR, DONT_DISASSEMBLE_MEc2a51c1739cf4365939501950959c3adMELVODOR });

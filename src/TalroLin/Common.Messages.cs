@@ -7,7 +7,7 @@ namespace TalroLin
     /// 隠されたメッセージ・ページ名・URL は復号せず、どのファイルにも宣言がないものは自分のメンバー名を値に持つ。
     /// GSCConst にあるものは GSCConst の値をそのまま返す。
     /// </summary>
-    public static partial class W_9a698b2a397e4aae969fed47543a572b_W
+    public static partial class Common
     {
         #region 隠しメッセージ・ページ名・URL・既定名
         public static string W_06a1cf0350454be9b57ffab38fb31abe_W = "W_06a1cf0350454be9b57ffab38fb31abe_W";
