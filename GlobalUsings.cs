@@ -20,7 +20,7 @@ global using ESTemplateHelper = SelnoMex.ESTemplateHelper;
 global using ETemplate = SelnoMex.ETemplate;
 global using TParam = SelnoMex.TParam;
 global using DsESTemplate = TalroLin.DsESTemplate;
-// HTML design-document export (W_2af0602d…): the names its parts use for the navigator, project info, the template
+// HTML design-document export (HtmlGeneCreater): the names its parts use for the navigator, project info, the template
 // engine and the typed DataSets.
 global using HTMLNavigator = TalroLin.W_8b0a2af2e98749fca07bd59ce9029176_W;
 global using HtmlNavigator = TalroLin.W_8b0a2af2e98749fca07bd59ce9029176_W;

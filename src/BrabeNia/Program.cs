@@ -11,7 +11,7 @@ namespace BrabeNia {
             Application.EnableVisualStyles();
             // This must run before any window is created, or it throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W());
+            Application.Run(new TalroLin.FrmMain());
         }
     }
 }

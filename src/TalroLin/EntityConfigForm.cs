@@ -5,13 +5,13 @@ using System.Drawing;
 using DtsWingdows.Model;
 namespace TalroLin
 {
-    // このファイルはエンティティ定義画面 W_c723752437544513b78779e5beec9faa_W の一部（保存・削除・SQLアシスト）
+    // このファイルはエンティティ定義画面 frmEntityEdit の一部（保存・削除・SQLアシスト）
     using ProjectDataSet = SettingDataSet;
-    using BaseForm = W_c723752437544513b78779e5beec9faa_W;
+    using BaseForm = frmEntityEdit;
     using SqlBuilder = W_816c82a98aed40b197b6f88af22cad71_W;
     using DatabaseType = W_90c4005a08344f58a90627c654f21877_W;
 
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
+    public sealed partial class frmEntityEdit : GSCForm
     {
         #region データ設定
         /// <summary>

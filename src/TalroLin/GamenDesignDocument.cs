@@ -5,7 +5,7 @@ using System.Data;
 
 namespace TalroLin
 {
-	public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
+	public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
 	{
 		/// <summary>
 		/// Builds the sub navigation bar with a 2px spacer first and an empty filler cell last.

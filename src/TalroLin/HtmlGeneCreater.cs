@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace TalroLin
 {
-	public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
+	public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
 		{
         #region Gamenレイアウト
         /// <summary>

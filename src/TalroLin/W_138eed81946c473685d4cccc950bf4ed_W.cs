@@ -41,7 +41,7 @@ namespace TalroLin
         /// </summary>
         private float mfltZoomRate = 100;
 
-        private W_a6043b63a207443dbf62aeb2184c1acf_W mfrmParent;
+        private FrmMain mfrmParent;
         private bool mblnTableNewMouseDown;
         private int mintDropTableID;
         private W_59b657441c1142a1b206608782823c19_W mGuideKind;
@@ -65,7 +65,7 @@ namespace TalroLin
         /// <summary>
         /// フォームを初期化するコンストラクタ
         /// </summary>
-        public W_138eed81946c473685d4cccc950bf4ed_W(int pintDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, W_a6043b63a207443dbf62aeb2184c1acf_W pW_b12e8b4ddce9497691bbf9d0363fdd34_W)
+        public W_138eed81946c473685d4cccc950bf4ed_W(int pintDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, FrmMain pW_b12e8b4ddce9497691bbf9d0363fdd34_W)
         {
             InitializeComponent();
             // The diagram ID is held both here and on the canvas control; both must be set before
@@ -263,7 +263,7 @@ namespace TalroLin
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a91()
         {
             DoAction((int)DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum.W_a25debe7bb694792b677b3ce1abd69fa_W);
-            W_c723752437544513b78779e5beec9faa_W lfrmODSE = new W_c723752437544513b78779e5beec9faa_W();
+            frmEntityEdit lfrmODSE = new frmEntityEdit();
             lfrmODSE.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = mfrmParent;
             lfrmODSE.ShowDialog();
             if (lfrmODSE.OptionFlag == true)

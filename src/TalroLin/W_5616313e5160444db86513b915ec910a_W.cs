@@ -108,7 +108,7 @@ namespace TalroLin
 		/// <summary>
 		/// This value is passed unchanged to the call made for each selected id.
 		/// </summary>
-		public W_a6043b63a207443dbf62aeb2184c1acf_W mW_b12e8b4ddce9497691bbf9d0363fdd34_W;
+		public FrmMain mW_b12e8b4ddce9497691bbf9d0363fdd34_W;
 
 		public override void Execute()
 		{

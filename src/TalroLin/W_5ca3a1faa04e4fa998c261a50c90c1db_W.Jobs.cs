@@ -16,7 +16,7 @@ namespace TalroLin
         public void W_67d947ed02b9464189e4290a14090ad2_W(Form pobjForm)
         {
             W_67d947ed02b9464189e4290a14090ad2_WProgress lobjJob = new W_67d947ed02b9464189e4290a14090ad2_WProgress();
-            lobjJob.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
+            lobjJob.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (FrmMain)pobjForm;
             using (Form lobjSelect = new Form())
             {
                 CheckedListBox lobjList = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };

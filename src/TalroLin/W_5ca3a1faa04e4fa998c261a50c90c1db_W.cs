@@ -40,7 +40,7 @@ namespace TalroLin
         /// </summary>
         public void W_cb24b3e36e3a43088bfabb5e1098f566_W(Form pobjForm)
         {
-            W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
+            FrmMain lobjMain = (FrmMain)pobjForm;
             lobjMain.W_21b9c433cfbe47fd894474bb18a22843_W();
             lobjMain.W_d1981586cda54f8e9b0e0ba7e1f1be3f_W();
             lobjMain.W_1937f9c7379e47e4b076e56129e83bc9_W();
@@ -184,7 +184,7 @@ namespace TalroLin
             lobjRow.Sort = NextSort(lobjTable);
             lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
             lobjTable.Rows.Add(lobjRow);
-            W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
+            FrmMain lobjMain = (FrmMain)pobjForm;
             lobjMain.W_d1981586cda54f8e9b0e0ba7e1f1be3f_W();
             TreeView lobjTree = MainTree(lobjMain);
             BeginRename(lobjTree, FindNode(lobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_dc6c378726084d88806e70bb80fc0ef3_W, lobjRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR));
@@ -217,8 +217,8 @@ namespace TalroLin
 
         private void NewEntity(Form pobjForm, int pintFolderID)
         {
-            W_c723752437544513b78779e5beec9faa_W lfrmEntity = new W_c723752437544513b78779e5beec9faa_W();
-            lfrmEntity.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
+            frmEntityEdit lfrmEntity = new frmEntityEdit();
+            lfrmEntity.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (FrmMain)pobjForm;
             lfrmEntity.ShowDialog(pobjForm);
             if (!lfrmEntity.OptionFlag)
             {
@@ -228,7 +228,7 @@ namespace TalroLin
             if (lobjRow != null)
             {
                 lobjRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR = pintFolderID;
-                ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(lobjRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                ((FrmMain)pobjForm).W_2190006d6ff34f98929dc3ce73fa2cf8_WTreeNode(lobjRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
             }
         }
 
@@ -237,8 +237,8 @@ namespace TalroLin
         /// </summary>
         public void W_7155e79c6fb5456090306b3190482674_W(TreeView pobjTree, int pintEntityID, Form pobjForm)
         {
-            W_c723752437544513b78779e5beec9faa_W lfrmEntity = new W_c723752437544513b78779e5beec9faa_W(pintEntityID);
-            lfrmEntity.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
+            frmEntityEdit lfrmEntity = new frmEntityEdit(pintEntityID);
+            lfrmEntity.mW_b12e8b4ddce9497691bbf9d0363fdd34_W = (FrmMain)pobjForm;
             lfrmEntity.ShowDialog(pobjForm);
             ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(pintEntityID);
             TreeNode lobjNode = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W, pintEntityID);
@@ -352,7 +352,7 @@ namespace TalroLin
             lfrmDomain.ShowDialog(pobjForm);
             if (lfrmDomain.OptionFlag)
             {
-                ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(lfrmDomain.OptionLevel);
+                ((FrmMain)pobjForm).W_f0473608ca8d4a79ae8cd8457018343e_WTreeNode(lfrmDomain.OptionLevel);
             }
         }
 
@@ -367,7 +367,7 @@ namespace TalroLin
             lobjRow.Sort = NextSort(lobjTable);
             lobjRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR = Common.CreateGuid();
             lobjTable.Rows.Add(lobjRow);
-            W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm;
+            FrmMain lobjMain = (FrmMain)pobjForm;
             lobjMain.W_21b9c433cfbe47fd894474bb18a22843_W();
             TreeView lobjTree = MainTree(lobjMain);
             BeginRename(lobjTree, FindNode(lobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_e6d319ec6d3a4719a01e0e3dba07cfe7_W, lobjRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR));
@@ -382,7 +382,7 @@ namespace TalroLin
             lfrmDomain.ShowDialog(pobjForm);
             if (lfrmDomain.OptionFlag)
             {
-                ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_21b9c433cfbe47fd894474bb18a22843_W();
+                ((FrmMain)pobjForm).W_21b9c433cfbe47fd894474bb18a22843_W();
                 pobjTree.SelectedNode = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_c052eb06d14a453792dbe463a22b4b6a_W, pintDomainID);
             }
         }
@@ -455,7 +455,7 @@ namespace TalroLin
                 {
                     return;
                 }
-                lobjWindow = new W_138eed81946c473685d4cccc950bf4ed_W(pintDiagramID, (W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm);
+                lobjWindow = new W_138eed81946c473685d4cccc950bf4ed_W(pintDiagramID, (FrmMain)pobjForm);
                 lobjWindow.MdiParent = pobjForm;
                 lobjWindow.Text = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(pintDiagramID).DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR;
                 lobjWindow.Show();
@@ -508,7 +508,7 @@ namespace TalroLin
             lfrmDiagram.ShowDialog(pobjForm);
             if (lfrmDiagram.OptionFlag)
             {
-                ((W_a6043b63a207443dbf62aeb2184c1acf_W)pobjForm).W_1937f9c7379e47e4b076e56129e83bc9_W();
+                ((FrmMain)pobjForm).W_1937f9c7379e47e4b076e56129e83bc9_W();
                 pobjTree.SelectedNode = FindNode(pobjTree.Nodes, W_05e7b54d613d4933953b7aaa70279232_W.W_a219e90f798846c1a0c75c258a3895a8_W, lintDiagramID);
                 W_138eed81946c473685d4cccc950bf4ed_W lobjWindow = FindDiagramWindow(pobjForm, lintDiagramID);
                 if (lobjWindow != null)
@@ -623,7 +623,7 @@ namespace TalroLin
                 Common.ShowWarning(Common.W_d97dfbb638cb410eb0cb86071c87362e_W);
                 return;
             }
-            W_2af0602d120245fcbb0dff08783304fb_W.CreateDocument();
+            HtmlGeneCreater.CreateDocument();
         }
 
         #endregion

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-    // このファイルはエンティティ定義画面 W_c723752437544513b78779e5beec9faa_W の一部（読込・行編集・登録・入力チェック）
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
+    // このファイルはエンティティ定義画面 frmEntityEdit の一部（読込・行編集・登録・入力チェック）
+    public sealed partial class frmEntityEdit : GSCForm
     {
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {

@@ -30,11 +30,11 @@ namespace BrabeNia.Tests
         /// The main window the diagram windows belong to (not shown; its tree roots are made by the tree controller as after
         /// the start-up checks; the new-table command adds its tree node there)
         /// </summary>
-        private static readonly W_a6043b63a207443dbf62aeb2184c1acf_W Main = NewMain();
+        private static readonly FrmMain Main = NewMain();
 
-        private static W_a6043b63a207443dbf62aeb2184c1acf_W NewMain()
+        private static FrmMain NewMain()
         {
-            W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = new W_a6043b63a207443dbf62aeb2184c1acf_W();
+            FrmMain lobjMain = new FrmMain();
             new W_5ca3a1faa04e4fa998c261a50c90c1db_W().W_99da429d2bc1464cbef8f56cdc6fdc80_W(Field<TreeView>(lobjMain, "W_ac196b9d2e6b4325a1f781347fbacf59_W"));
             return lobjMain;
         }
@@ -92,7 +92,7 @@ namespace BrabeNia.Tests
             {
                 using (DialogDriver lobjDriver = new DialogDriver())
                 {
-                    lobjDriver.On<W_c723752437544513b78779e5beec9faa_W>(f =>
+                    lobjDriver.On<frmEntityEdit>(f =>
                     {
                         Field<TextBox>(f, "W_5f07a167427648b38ba34278182336f6_W").Text = "Invoice";
                         Field<TextBox>(f, "W_e1fea51389ae48b882171c0a70ef722b_W").Text = "T_INVOICE";
@@ -107,7 +107,7 @@ namespace BrabeNia.Tests
                 using (DialogDriver lobjDriver = new DialogDriver())
                 {
                     string lstrOpened = null;
-                    lobjDriver.On<W_c723752437544513b78779e5beec9faa_W>(f => lstrOpened = Field<TextBox>(f, "W_e1fea51389ae48b882171c0a70ef722b_W").Text);
+                    lobjDriver.On<frmEntityEdit>(f => lstrOpened = Field<TextBox>(f, "W_e1fea51389ae48b882171c0a70ef722b_W").Text);
                     Call(lobjNew, "OnDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0));
                     Assert.Equal("T_INVOICE", lstrOpened);
                 }
@@ -421,10 +421,10 @@ namespace BrabeNia.Tests
         [Fact]
         public void TheColumnDetailCommandRedrawsTheOpenDiagram()
         {
-            using (W_a6043b63a207443dbf62aeb2184c1acf_W lobjMain = new W_a6043b63a207443dbf62aeb2184c1acf_W())
+            using (FrmMain lobjMain = new FrmMain())
             {
                 // shown without its load (command 0, which ends at the licence check): the test begins behind it
-                lobjMain.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), lobjMain, "W_a6043b63a207443dbf62aeb2184c1acf_W_Load");
+                lobjMain.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), lobjMain, "FrmMain_Load");
                 lobjMain.Show();
                 Window lobjWindow = new Window(H.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow("Detail", DiagramKind.W_ba5cefb30b8b45c7a1b796b29f9e65d9_W).DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR, lobjMain) { MdiParent = lobjMain };
                 lobjWindow.Show();

@@ -9,7 +9,7 @@ using TalroLin;
 using Xunit;
 using H = TalroLin.Common;
 using ER = TalroLin.ERModelDataSet;
-using Dialog = TalroLin.W_c723752437544513b78779e5beec9faa_W;
+using Dialog = TalroLin.frmEntityEdit;
 
 namespace BrabeNia.Tests
 {

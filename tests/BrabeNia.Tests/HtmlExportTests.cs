@@ -96,7 +96,7 @@ namespace BrabeNia.Tests
                 }
             };
             lobjWatch.Start();
-            bool lblnDone = W_2af0602d120245fcbb0dff08783304fb_W.CreateDocument();
+            bool lblnDone = HtmlGeneCreater.CreateDocument();
             lobjWatch.Dispose();
             Assert.Null(lstrMessage);
             Assert.True(lblnDone);

@@ -154,7 +154,7 @@ namespace BrabeNia.Tests
             SetDBType(DBType.W_0fc296309fcd4aceaf2b416c44b0f51b_W);
             ProjectDB().ReadIntoModel(Catalog("T_ORDER ORDER_NO NO key integer", "T_ORDER NOTE_TEXT YES - character varying(40)", "T_ORDER AMOUNT YES - numeric(10,2)", "T_ORDER SHIPPED YES - date"));
 
-            using (W_c723752437544513b78779e5beec9faa_W lobjDialog = EntityDialogTests.Open(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().Single().DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
+            using (frmEntityEdit lobjDialog = EntityDialogTests.Open(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows().Single().DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR))
             {
                 Assert.Equal("T_ORDER", EntityDialogTests.Get<TextBox>(lobjDialog, "txtTableName").Text);
                 Assert.Equal(new[] { "ORDER_NO INT  True", "NOTE_TEXT VARCHAR 40 False", "AMOUNT DECIMAL 10,2 False", "SHIPPED DATE  False" },

@@ -15,8 +15,8 @@ using Microsoft.CSharp;
 using TalroLin;
 using Xunit;
 using H = TalroLin.Common;
-using Main = TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W;
-using Entity = TalroLin.W_c723752437544513b78779e5beec9faa_W;
+using Main = TalroLin.FrmMain;
+using Entity = TalroLin.frmEntityEdit;
 
 namespace BrabeNia.Tests
 {
@@ -111,7 +111,7 @@ using System; using System.Collections; using System.Windows.Forms;
 using BelreLin.form;
 class P {
     [STAThread] static void Main() {
-        TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W main = new TalroLin.W_a6043b63a207443dbf62aeb2184c1acf_W();
+        TalroLin.FrmMain main = new TalroLin.FrmMain();
         main.FormClosing += delegate {
             TreeView tree = (TreeView)main.GetType().GetField(""W_ac196b9d2e6b4325a1f781347fbacf59_W"", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
             Console.Write(""roots="" + tree.Nodes.Count + "";menus="" + main.MainMenuStrip.Items.Count + "";"");

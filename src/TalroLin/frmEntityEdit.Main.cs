@@ -12,16 +12,16 @@ using Microsoft.Win32;
 
 namespace TalroLin
 {
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
+    public sealed partial class frmEntityEdit : GSCForm
     {
         List<int> mobjDONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODORList = new List<int>();
         List<int> W_9c952efa9e7d41ab92702985b4931502_W = new List<int>();
         List<int> W_f611ce37e6d44d37aff29b65f4fff196_W = new List<int>();
         List<int> W_450b1f06fa9644f5b98472d0bd0cf99c_W = new List<int>();
         List<string> mobjCodeMasterNameList = new List<string>();
-        W_c723752437544513b78779e5beec9faa_WAction mW_06761250b2464ccf9805a581ca7edd37_WAction = new W_c723752437544513b78779e5beec9faa_WAction();
+        frmEntityEditAction mW_06761250b2464ccf9805a581ca7edd37_WAction = new frmEntityEditAction();
 
-        public W_c723752437544513b78779e5beec9faa_W()
+        public frmEntityEdit()
         {
             W_52d501fba5de44da8d70ebcaf3dd9806_W();
         }
@@ -30,7 +30,7 @@ namespace TalroLin
         /// The entity id is set only after initialisation. Any loading that depends on it must
         /// therefore run later than the constructor.
         /// </summary>
-        public W_c723752437544513b78779e5beec9faa_W(int pintEntityID)
+        public frmEntityEdit(int pintEntityID)
         {
             W_52d501fba5de44da8d70ebcaf3dd9806_W();
             DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR = pintEntityID;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace TalroLin {
-    public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W {
+    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W {
         /// <summary>
         /// Builds one output's page: a category header strip, the matching item columns, then one
         /// row per business function holding that function's CRUD marks for each item. When the

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W
+    public sealed partial class frmEntityEdit
     {
         private System.ComponentModel.IContainer components;
 
@@ -504,7 +504,7 @@ namespace TalroLin
             this.SetButton(this.cmdTou, "cmdTou", "登録", new System.EventHandler(this.cmdTou_Click));
             this.cmdTou.Location = new System.Drawing.Point(840, 8);
             // 
-            // W_c723752437544513b78779e5beec9faa_W
+            // frmEntityEdit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -516,7 +516,7 @@ namespace TalroLin
             this.MinimizeBox = false;
             this.Name = "W_c723752437544513b78779e5beec9faa_W";
             this.Text = "エンティティ定義";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.W_c723752437544513b78779e5beec9faa_W_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEntityEdit_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.EntityConfigForm_KeyDown);
             this.Load += new System.EventHandler(this.frmEntityEdit_Load);
             this.pnlEntity.ResumeLayout(false);

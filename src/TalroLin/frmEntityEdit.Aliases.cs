@@ -7,7 +7,7 @@ namespace TalroLin
     /// エンティティ定義画面の結合部：三つのファイル（W_c7237…、EntityConfigForm、frmEntityEdit）が
     /// 別の名前で呼ぶ同じメンバー・コントロールを一つに結ぶ。
     /// </summary>
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W
+    public sealed partial class frmEntityEdit
     {
         // 項目グリッドの列位置（0～9 は固定位置で書かれている）
         const int W_c4e4ab3472c24c7ebfc0543e4d570f85_W = 10;   // IsIndex
@@ -50,8 +50,8 @@ namespace TalroLin
         /// <summary>グリッドから削除した保存済み項目のID（保存時にモデルから削除する）</summary>
         List<int> m_cColmnID = new List<int>();
         List<int> mobjNo { get { return m_cColmnID; } }
-        W_c723752437544513b78779e5beec9faa_WAction m_gridAction { get { return mW_06761250b2464ccf9805a581ca7edd37_WAction; } }
-        W_c723752437544513b78779e5beec9faa_WAction mobjAction { get { return mW_06761250b2464ccf9805a581ca7edd37_WAction; } }
+        frmEntityEditAction m_gridAction { get { return mW_06761250b2464ccf9805a581ca7edd37_WAction; } }
+        frmEntityEditAction mobjAction { get { return mW_06761250b2464ccf9805a581ca7edd37_WAction; } }
         int m_intColumnIndex { get { return mW_f51ee1ea405b4993bbb8a1691d00b226_W; } set { mW_f51ee1ea405b4993bbb8a1691d00b226_W = value; } }
         int m_intRowIndex { get { return mW_67d566d58b4e455b93124b385e579acd_W; } set { mW_67d566d58b4e455b93124b385e579acd_W = value; } }
         int m_intCodeMasterSelectedIndex { get { return W_4d0e5cc73c1c4d8da9b4e4f2de8a01ce_W; } set { W_4d0e5cc73c1c4d8da9b4e4f2de8a01ce_W = value; } }
@@ -167,7 +167,7 @@ namespace TalroLin
     /// <summary>
     /// 旧版の読込（frmEntityEdit の部分）が読める名前で呼ぶ表・列を、データセットの表・列に結ぶ
     /// </summary>
-    internal static class W_c723752437544513b78779e5beec9faa_WNames
+    internal static class frmEntityEditNames
     {
         extension(ER pobjModel)
         {

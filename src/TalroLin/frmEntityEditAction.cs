@@ -9,7 +9,7 @@ namespace TalroLin
     /// エンティティ定義画面のグリッド操作（項目行・項目リレーション行の追加、クリップボード、
     /// コードマスタの貼り付け、SQLの実行）
     /// </summary>
-    public sealed class W_c723752437544513b78779e5beec9faa_WAction
+    public sealed class frmEntityEditAction
     {
         /// <summary>
         /// 項目グリッドに新しい行を追加する。ID（セル0）は空で、保存時に採番される。

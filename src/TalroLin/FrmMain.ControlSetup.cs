@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W
+    public sealed partial class FrmMain
     {
         /// <summary>
         /// テーブルノードの並べ替え（SortTableNodesByText の別名）
@@ -19,7 +19,7 @@ namespace TalroLin
         private void W_52d501fba5de44da8d70ebcaf3dd9806_W()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(W_a6043b63a207443dbf62aeb2184c1acf_W));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMain));
             this.mnuMain = new System.Windows.Forms.MenuStrip();
             this.W_ac196b9d2e6b4325a1f781347fbacf59_W = new System.Windows.Forms.TreeView();
             this.splitter1 = new System.Windows.Forms.Splitter();
@@ -656,7 +656,7 @@ namespace TalroLin
             this.stsMsg.Name = "stsMsg";
             this.W_963be4150f934ae5bdcc104b1b02ece5_W.Name = "W_963be4150f934ae5bdcc104b1b02ece5_W";
             // 
-            // W_a6043b63a207443dbf62aeb2184c1acf_W
+            // FrmMain
             // 
             this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Controls.Add(this.splitter1);
@@ -669,8 +669,8 @@ namespace TalroLin
             this.MainMenuStrip = this.mnuMain;
             this.Name = "W_a6043b63a207443dbf62aeb2184c1acf_W";
             this.ShowInTaskbar = true;
-            this.Load += new System.EventHandler(this.W_a6043b63a207443dbf62aeb2184c1acf_W_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.W_a6043b63a207443dbf62aeb2184c1acf_W_FormClosing);
+            this.Load += new System.EventHandler(this.FrmMain_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmMain_FormClosing);
             this.mnuMain.ResumeLayout(false);
             this.mnuMain.PerformLayout();
             this.stsMsg.ResumeLayout(false);

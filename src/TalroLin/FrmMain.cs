@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace TalroLin {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : GSCForm {
+    public sealed partial class FrmMain : GSCForm {
         /// <summary>
         /// Static, so one value is shared by every instance of this window in the process rather
         /// than held per form; it starts as false until something sets it.

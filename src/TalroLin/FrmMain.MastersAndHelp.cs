@@ -7,7 +7,7 @@ using BrabeNia;
 
 namespace TalroLin
 {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : GSCForm
+    public sealed partial class FrmMain : GSCForm
     {
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a941()
         {

@@ -2,7 +2,7 @@ using System;
 
 namespace TalroLin
 {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : GSCForm
+    public sealed partial class FrmMain : GSCForm
     {
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a920()
 		{
@@ -130,7 +130,7 @@ namespace TalroLin
 			ExecuteCommand(24);
 		}
 
-		private void W_a6043b63a207443dbf62aeb2184c1acf_W_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void FrmMain_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			try
 			{

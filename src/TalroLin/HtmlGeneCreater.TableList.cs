@@ -3,7 +3,7 @@ namespace TalroLin {
     using System.Collections.Generic;
 
 
-    public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
     {
         /// <summary>
         /// Writes three kinds of page from the same table rows: the table list, one page per table,

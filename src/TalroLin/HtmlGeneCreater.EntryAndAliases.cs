@@ -5,7 +5,7 @@ namespace TalroLin
     /// <summary>
     /// HTMLドキュメント(設計書)出力：入口と、各部分が別名で呼ぶメンバーのつなぎ。
     /// </summary>
-    public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
     {
         /// <summary>
         /// 設計書を作成する（メインウィンドウのコマンド19から、ツリーコントローラ経由で呼ぶ）。
@@ -14,7 +14,7 @@ namespace TalroLin
         /// </summary>
         public static bool CreateDocument()
         {
-            W_2af0602d120245fcbb0dff08783304fb_W objCreater = new W_2af0602d120245fcbb0dff08783304fb_W();
+            HtmlGeneCreater objCreater = new HtmlGeneCreater();
             objCreater.W_fbb83a68a3e24297b4b1fca17ef39e94_W = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR;
             objCreater.Run();
             return objCreater.OptionFlag;

@@ -9,7 +9,7 @@ namespace TalroLin {
     /// <summary>
     ///このクラスは、そのER情報からHTMLドキュメント(設計書)を操作します。
     ///</summary>
-    public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W {
+    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W {
         private const string htmlsystemfurumaiheader = "htmlsystemfurumaiheader";
         private const string htmlgamendesignheader = "htmlgamendesignheader";
         private const string htmldatamodellingheader = "htmldatamodellingheader";

@@ -1,6 +1,6 @@
 
 namespace TalroLin {
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm {
+    public sealed partial class frmEntityEdit : GSCForm {
 
         private void txtDONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
             if (e.Control) {
@@ -78,7 +78,7 @@ namespace TalroLin {
             mblnSaveFlg = saveFlag;
         }
 
-        private void W_c723752437544513b78779e5beec9faa_W_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
+        private void frmEntityEdit_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
             if (mblnSaveFlg == false) {
                 if (GSCForm.ShowYesNo(Common.W_abdb027c93fc491393d8f17f3cc89b2e_W) == System.Windows.Forms.DialogResult.Yes) {
 

@@ -4,7 +4,7 @@ using System.Text;
 
 namespace TalroLin
 {
-    public sealed partial class W_2af0602d120245fcbb0dff08783304fb_W : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
     {
         private string OutputBunRuiGyomuList(ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow, string pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR)
         {

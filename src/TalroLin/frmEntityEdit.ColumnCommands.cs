@@ -2,7 +2,7 @@
 
 namespace TalroLin
 {
-    public sealed partial class W_c723752437544513b78779e5beec9faa_W : GSCForm
+    public sealed partial class frmEntityEdit : GSCForm
     {
         /// <summary>
         /// Imports column rows from an Excel template into the grid. Rows whose physical name

@@ -4,12 +4,12 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-    public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W:GSCForm
+    public sealed partial class FrmMain:GSCForm
     {
         private W_5ca3a1faa04e4fa998c261a50c90c1db_W mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W = new W_5ca3a1faa04e4fa998c261a50c90c1db_W();
         private DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = (DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum)3;
 
-        public W_a6043b63a207443dbf62aeb2184c1acf_W()
+        public FrmMain()
         {
             //この呼び出しは、Windows フォーム デザイナで必要です。
             W_52d501fba5de44da8d70ebcaf3dd9806_W();

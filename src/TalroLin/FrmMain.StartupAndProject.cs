@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace TalroLin
 {
-	public sealed partial class W_a6043b63a207443dbf62aeb2184c1acf_W : GSCForm
+	public sealed partial class FrmMain : GSCForm
 	{
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
@@ -267,7 +267,7 @@ namespace TalroLin
             }
         }
 
-        private void W_a6043b63a207443dbf62aeb2184c1acf_W_Load(object sender, EventArgs e)
+        private void FrmMain_Load(object sender, EventArgs e)
         {
             // Every command goes through this dispatcher with a number; the number picks the
             // action, so the handlers below share numbers in pairs for a menu item and a toolbar
