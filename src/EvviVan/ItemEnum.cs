@@ -2,7 +2,7 @@ namespace EvviVan
 {
     /// <summary>
     /// 関連処理の種類（個別処理詳細の GMFlowKanrenSyoriType に保存する値、TItem の図形の種類）。
-    /// 機能は図形の種類 111（システム機能。CRUD の W_edcc7159… が 110/111/104 を作業/機能/画面として読む）。
+    /// 機能は図形の種類 111（システム機能。CRUD の CRUDGridAction が 110/111/104 を作業/機能/画面として読む）。
     /// HTML 出力（HtmlGeneCreater.BusinessList.cs）は同じ値を図形の種類の 帳票レイアウト・帳票レイアウトサブ・帳票処理フロー図 として読む。
     /// </summary>
     internal enum ItemEnum

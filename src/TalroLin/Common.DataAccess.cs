@@ -142,15 +142,15 @@ namespace TalroLin
         #region CRUD・業務
 
         /// <summary>CRUD 行を作って追加する</summary>
-        public static ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W CreateW_f8adae7c854c4271a9c2d14e89ca2004_W() => AddRow(ERModel.CRUD);
+        public static ERModelDataSet.CRUDRow CreateW_f8adae7c854c4271a9c2d14e89ca2004_W() => AddRow(ERModel.CRUD);
 
-        public static ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W GetW_f8adae7c854c4271a9c2d14e89ca2004_W(int pintID) => ERModel.CRUD.Find(pintID);
+        public static ERModelDataSet.CRUDRow GetW_f8adae7c854c4271a9c2d14e89ca2004_W(int pintID) => ERModel.CRUD.Find(pintID);
 
-        public static ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(int pintObjectID) =>
-            (ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[])ERModel.CRUD.Select("DONT_DISASSEMBLE_ME918671cd21d840ffbd2ce6bda464d54bMELVODOR=" + pintObjectID, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+        public static ERModelDataSet.CRUDRow[] GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(int pintObjectID) =>
+            (ERModelDataSet.CRUDRow[])ERModel.CRUD.Select("DONT_DISASSEMBLE_ME918671cd21d840ffbd2ce6bda464d54bMELVODOR=" + pintObjectID, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 
-        public static ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] GetW_f8adae7c854c4271a9c2d14e89ca2004_WsByDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(int pintEntityID) =>
-            (ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[])ERModel.CRUD.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + pintEntityID, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
+        public static ERModelDataSet.CRUDRow[] GetW_f8adae7c854c4271a9c2d14e89ca2004_WsByDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(int pintEntityID) =>
+            (ERModelDataSet.CRUDRow[])ERModel.CRUD.Select("DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR=" + pintEntityID, "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR ASC");
 
         public static ERModelDataSet.CRUDOutputDetailRow[] W_7e892f17bd3f4da19098003d15bcb344_WByDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR(int pintID) =>
             (ERModelDataSet.CRUDOutputDetailRow[])ERModel.CRUDOutputDetail.Select("DONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR=" + pintID);
@@ -173,7 +173,7 @@ namespace TalroLin
         public static SettingDataSet.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow GetDONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODORRow() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.DONT_DISASSEMBLE_ME382ade6b845941439532ea575da9e43cMELVODOR.FirstOrDefault();
 
         /// <summary>プロジェクト（システムフォルダー）行。プロジェクトが無くてもあるよう、無ければ名前とフォルダーを空にして作る（保存時に入る）</summary>
-        public static SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W GetW_eff73835486d4536a9b417b3d0bcdcf0_W() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.Project.FirstOrDefault() ??
+        public static SettingDataSet.ProjectRow GetProjectRow() => W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.Project.FirstOrDefault() ??
             AddRow(W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W.Project, "DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR", "", "DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR", "",
                 "DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR", Environment.UserName, "CreateDate", DateTime.Now, "DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR", "");
 
@@ -237,10 +237,10 @@ namespace TalroLin
                 "DONT_DISASSEMBLE_ME1b9da3a1938c48e6ba1e750072d73f56MELVODOR", GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRows(pintItemID).Length + 1,
                 "ActionID", "", "DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR", "", "EventName", "", "Gaiyo", "");
 
-        public static DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W GetW_772ca2dc8db946a888fdfd10dc1ad856_W(int pintID) => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Find(pintID);
+        public static DesignDataSet.TReportGroupRow GetW_772ca2dc8db946a888fdfd10dc1ad856_W(int pintID) => DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Find(pintID);
 
         /// <summary>帳票分類を追加する</summary>
-        public static DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W W_8c61b4e6d59a41728cc3140642b0c7d7_W() => AddRow(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup);
+        public static DesignDataSet.TReportGroupRow W_8c61b4e6d59a41728cc3140642b0c7d7_W() => AddRow(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup);
 
         #endregion
 
@@ -418,7 +418,7 @@ namespace TalroLin
             if (!IsEmpty(W_96caa683df7341a7827ff358e51a440b_W))
             {
                 Directory.CreateDirectory(W_96caa683df7341a7827ff358e51a440b_W);
-                SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+                SettingDataSet.ProjectRow lobjProject = GetProjectRow();
                 // プロジェクト無しで作った行は、最初に保存するフォルダーの名前を取る。フォルダーは「名前を付けて保存」でも今のものにする
                 if (IsEmpty(lobjProject.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR))
                 {
@@ -452,7 +452,7 @@ namespace TalroLin
             ReadXml(ERModel, Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, ERModelFile));
             ReadXml(DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel, Path.Combine(W_96caa683df7341a7827ff358e51a440b_W, DesignFile));
             ReadSetting(W_7dfa687b1f5e4fe9a32fe2cc8813a68f_W);
-            GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR = pstrVersion;
+            GetProjectRow().DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR = pstrVersion;
             W_e1a635a9f80746649b5b944a1d7cc308_W();
         }
 

@@ -23,21 +23,21 @@ namespace TalroLin
         }
 
         /// <summary>テーブル名の表示（論理・物理・両方）</summary>
-        public static W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR()
+        public static NameDisplayMode GetDONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR()
         {
             return ReadNameDisplay("DONT_DISASSEMBLE_MEf8012dab542b4c82a70812dd62b64b71MELVODOR");
         }
 
         /// <summary>列名の表示（論理・物理・両方）</summary>
-        public static W_067e04cdd7f244b5b756dc779e6c3d7a_W GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR()
+        public static NameDisplayMode GetDONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR()
         {
             return ReadNameDisplay("DONT_DISASSEMBLE_ME4ac89976a86b4fef920e9eed77d9af8fMELVODOR");
         }
 
-        private static W_067e04cdd7f244b5b756dc779e6c3d7a_W ReadNameDisplay(string pstrColumn)
+        private static NameDisplayMode ReadNameDisplay(string pstrColumn)
         {
             SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjRow = GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
-            return lobjRow == null || lobjRow.IsNull(pstrColumn) ? W_067e04cdd7f244b5b756dc779e6c3d7a_W.Logical : (W_067e04cdd7f244b5b756dc779e6c3d7a_W)(int)lobjRow[pstrColumn];
+            return lobjRow == null || lobjRow.IsNull(pstrColumn) ? NameDisplayMode.Logical : (NameDisplayMode)(int)lobjRow[pstrColumn];
         }
 
         /// <summary>書体（ERRelation の名前）</summary>

@@ -3,7 +3,7 @@ using System.Drawing;
 namespace TalroLin
 {
     /// <summary>線の土台。ERRelation がスタイルの初期化を上書きする。</summary>
-    public abstract class W_ff9beaf765aa4cd899c131451b37541d_W
+    public abstract class LineBase
     {
         public virtual void ResetStyle()
         {
@@ -45,7 +45,7 @@ namespace TalroLin
     }
 
     /// <summary>線のハンドルの位置：真ん中、元、先</summary>
-    public enum W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum
+    public enum HandlePositionEnum
     {
         W_5dedcbed08fe42ab826559c40cbc51f2_W,
         W_01fb3c1e7d304b6daa7cf9f91f2de160_W,

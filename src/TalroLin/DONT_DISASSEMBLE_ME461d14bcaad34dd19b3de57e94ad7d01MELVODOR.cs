@@ -13,7 +13,7 @@ namespace TalroLin
 	/// live in a data table row looked up by the id field, so most getters and setters go to the
 	/// row on every call rather than caching.
 	/// </summary>
-	public partial class DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR : W_ff9beaf765aa4cd899c131451b37541d_W
+	public partial class DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR : LineBase
 	{
 		/// <summary>
 		/// Row key. Every row getter and setter looks the row up by this value, so it must match an
@@ -1107,9 +1107,9 @@ namespace TalroLin
 		/// </summary>
 		public virtual void Draw(System.Drawing.Graphics pW_7874ee38873e466fb60911de862f95de_W)
 		{
-			IEntityDrawer w_52e6ef3dbccc4385a1a09463624748c8_W = W_e92f594957184cbca7b89430a93dbb64_W.GetW_52e6ef3dbccc4385a1a09463624748c8_W(IEntityDrawerEnum.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR);
+			IEntityDrawer entityDrawer = LineDrawerFactory.GetIEntityDrawer(IEntityDrawerEnum.DONT_DISASSEMBLE_ME461d14bcaad34dd19b3de57e94ad7d01MELVODOR);
 
-			w_52e6ef3dbccc4385a1a09463624748c8_W.Draw(pW_7874ee38873e466fb60911de862f95de_W, this);
+			entityDrawer.Draw(pW_7874ee38873e466fb60911de862f95de_W, this);
 		}
 
 		/// <summary>
@@ -1234,7 +1234,7 @@ namespace TalroLin
 		/// <summary>
 		/// 选中的位置
 		/// </summary>
-		public W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition
+		public HandlePositionEnum W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition
 		{
 			get;
 			set;
@@ -1264,21 +1264,21 @@ namespace TalroLin
 				}
 				// Records which handle was hit for the drag that follows. When nothing is hit, the
 				// previous value is left unchanged.
-				this.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition = W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_5dedcbed08fe42ab826559c40cbc51f2_W;
+				this.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition = HandlePositionEnum.W_5dedcbed08fe42ab826559c40cbc51f2_W;
 			}
 			else
 			{
 				Rectangle rectangle2 = this.GetW_01fb3c1e7d304b6daa7cf9f91f2de160_WSelectRectangle();
 				if (rectangle2.Contains(pW_ed9492a2be36485abb710c9a446a79bd_W))
 				{
-					this.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition = W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_01fb3c1e7d304b6daa7cf9f91f2de160_W;
+					this.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition = HandlePositionEnum.W_01fb3c1e7d304b6daa7cf9f91f2de160_W;
 				}
 				else
 				{
 					Rectangle rectangle3 = this.GetW_cfa8869ee69a40bb9bcbb55a9a52e1ee_WSelectRectangle();
 					if (rectangle3.Contains(pW_ed9492a2be36485abb710c9a446a79bd_W))
 					{
-						this.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition = W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W;
+						this.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition = HandlePositionEnum.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W;
 					}
 				}
 			}

@@ -6,14 +6,14 @@ namespace TalroLin
 {
     /// <summary>
     /// ダイヤグラムの土台（スクロールする描画面）。作図キャンバスがこれを継承し、
-    /// モデルイメージ窓（W_080ca6f6…）はこの型で持ち主を受け取る。
+    /// モデルイメージ窓（FrmModelImage）はこの型で持ち主を受け取る。
     /// </summary>
     public class DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODOR : UserControl
     {
-        public delegate void W_c87348130ef4451e985fec54f519c466_W(object sender, W_9db28f9878564daf9b7641fc224677fb_W e);
-        public delegate void W_d06c0b1270c0496cbc63ae75919108cb_W(object sender, W_9db28f9878564daf9b7641fc224677fb_W e);
-        public delegate void W_e703af1d08fa44ed96add64fc6df88e3_WEventHandler(object sender, W_9db28f9878564daf9b7641fc224677fb_W e);
-        public delegate void W_9dde6c968519402f8fe3f726fcd1079e_W(object sender, W_9db28f9878564daf9b7641fc224677fb_W e);
+        public delegate void W_c87348130ef4451e985fec54f519c466_W(object sender, CanvasEventArgs e);
+        public delegate void W_d06c0b1270c0496cbc63ae75919108cb_W(object sender, CanvasEventArgs e);
+        public delegate void W_e703af1d08fa44ed96add64fc6df88e3_WEventHandler(object sender, CanvasEventArgs e);
+        public delegate void W_9dde6c968519402f8fe3f726fcd1079e_W(object sender, CanvasEventArgs e);
 
         /// <summary>モデルイメージに写した範囲（描画面の座標）。イメージ上の位置を描画面の位置に戻すのに使う。</summary>
         protected Size mobjImageSize = Size.Empty;
@@ -82,7 +82,7 @@ namespace TalroLin
     }
 
     /// <summary>キャンバスが作図ウィンドウへ渡すイベント情報</summary>
-    public class W_9db28f9878564daf9b7641fc224677fb_W : EventArgs
+    public class CanvasEventArgs : EventArgs
     {
         /// <summary>図形 ID</summary>
         public int DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = -1;
@@ -93,7 +93,7 @@ namespace TalroLin
     }
 
     /// <summary>整列の種類</summary>
-    public enum W_107bb7f9fe384afc9e2e5c29c70bc1df_W
+    public enum ShapeAlignEnum
     {
         /// <summary>左揃え</summary>
         W_0cf917f3da274401af4170425c0b5db5_W,

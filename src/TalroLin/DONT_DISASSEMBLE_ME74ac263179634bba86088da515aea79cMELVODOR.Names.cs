@@ -57,7 +57,7 @@ namespace TalroLin
         public Font GetFont() { return ErDiagram.DiagramStyles.DiagramFont; }
         public StringFormat GetStringFormat() { return ErDiagram.DiagramStyles.CenterStringFormat; }
         public string GetDisplayText() { return W_35f5701beeee40d085c9ee38131917c6_W(); }
-        public virtual W_cb0e09cbbf344659953ebf49a6ac7608_W GetShapeStyle() { return W_cb0e09cbbf344659953ebf49a6ac7608_W.Rectangle; }
+        public virtual ShapeStyleEnum GetShapeStyle() { return ShapeStyleEnum.Rectangle; }
         public virtual ImageLayout GetImageLayout() { return ImageLayout.None; }
         public virtual string GetImagePath() { return ""; }
         public bool IsSyunNoShape() { return false; }
@@ -72,7 +72,7 @@ namespace TalroLin
 
     public partial class NoteNode
     {
-        public override W_cb0e09cbbf344659953ebf49a6ac7608_W GetShapeStyle() { return (W_cb0e09cbbf344659953ebf49a6ac7608_W)GetRow().DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR; }
+        public override ShapeStyleEnum GetShapeStyle() { return (ShapeStyleEnum)GetRow().DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR; }
         public override ImageLayout GetImageLayout() { return (ImageLayout)GetRow().ImageLayout; }
         public override string GetImagePath() { return GetRow().ImagePath; }
     }

@@ -3,8 +3,8 @@ namespace TalroLin
     /// <summary>
     /// 図形の種類。TShape 行の種類列に数値のまま保存される。
     /// 作図ウィンドウ、形状描画（DesignControlEnum）、フロー部品（ES_…）、HTML 出力が同じ値を別々の名前で呼ぶので、同じ値の名前はここで並べて持つ。
-    /// Values stated by the statistics job (W_5616313e…): 業務データ 100, 業務処理 108, 人手作業 109,
-    /// コンポーネント 99, テーブル 4; the CRUD grid (W_edcc7159…) reads 110/111/104 as 作業/機能/画面.
+    /// Values stated by the statistics job (MarkOtherObjectsProgress): 業務データ 100, 業務処理 108, 人手作業 109,
+    /// コンポーネント 99, テーブル 4; the CRUD grid (CRUDGridAction) reads 110/111/104 as 作業/機能/画面.
     /// </summary>
     public enum DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum
     {
@@ -103,7 +103,7 @@ namespace TalroLin
     }
 
     /// <summary>図形の描画スタイル（ShapeStyleEnum）。W_a2f0ae6d… は角を丸めた形。</summary>
-    public enum W_cb0e09cbbf344659953ebf49a6ac7608_W
+    public enum ShapeStyleEnum
     {
         Rectangle = 0,
         Oriented = 1,
@@ -113,7 +113,7 @@ namespace TalroLin
     /// <summary>図形を作るときの初期値</summary>
     public class DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORVO
     {
-        public W_cb0e09cbbf344659953ebf49a6ac7608_W DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR = W_cb0e09cbbf344659953ebf49a6ac7608_W.Rectangle;
+        public ShapeStyleEnum DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR = ShapeStyleEnum.Rectangle;
     }
 
     /// <summary>作図ウィンドウのボタン群が使う種類。値は図形の種類と同じ。</summary>

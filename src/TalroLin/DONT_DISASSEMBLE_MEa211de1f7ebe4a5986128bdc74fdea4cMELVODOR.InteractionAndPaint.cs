@@ -133,7 +133,7 @@ namespace TalroLin
             DesignDataSet.TDesignFormRow lobjForm = lobjLink == null ? null : Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TDesignForm.Find(lobjLink.DONT_DISASSEMBLE_MEf9549e61c19a4fb6b4417aacf0578b1eMELVODOR);
             if (lobjForm != null && W_e703af1d08fa44ed96add64fc6df88e3_W != null)
             {
-                W_9db28f9878564daf9b7641fc224677fb_W lobjArgs = new W_9db28f9878564daf9b7641fc224677fb_W();
+                CanvasEventArgs lobjArgs = new CanvasEventArgs();
                 lobjArgs.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = pobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
                 lobjArgs.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = lobjForm.BodyDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR;
                 W_e703af1d08fa44ed96add64fc6df88e3_W(this, lobjArgs);
@@ -205,7 +205,7 @@ namespace TalroLin
         private void RaiseShapeEvent(Delegate pobjHandler, DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR pobjShape, int pintKind)
         {
             if (pobjHandler == null) return;
-            W_9db28f9878564daf9b7641fc224677fb_W lobjArgs = new W_9db28f9878564daf9b7641fc224677fb_W();
+            CanvasEventArgs lobjArgs = new CanvasEventArgs();
             lobjArgs.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = pobjShape.DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
             lobjArgs.W_53298e64f64241ff8417c11ba748455b_W = pintKind;
             pobjHandler.DynamicInvoke(this, lobjArgs);
@@ -306,15 +306,15 @@ namespace TalroLin
         {
             switch (pobjLine.W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_Wition)
             {
-                case W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_5dedcbed08fe42ab826559c40cbc51f2_W:
+                case HandlePositionEnum.W_5dedcbed08fe42ab826559c40cbc51f2_W:
                     pobjLine.SetMiddleLineX(pobjLine.GetMiddleLineX() + dx);
                     pobjLine.SetMiddleLineY(pobjLine.GetMiddleLineY() + dy);
                     break;
-                case W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_01fb3c1e7d304b6daa7cf9f91f2de160_W:
+                case HandlePositionEnum.W_01fb3c1e7d304b6daa7cf9f91f2de160_W:
                     pobjLine.SetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR(pobjLine.GetDONT_DISASSEMBLE_ME57a1317d5a74428fb3b5389f9ec097b5MELVODOR() + dx);
                     pobjLine.SetDONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR(pobjLine.GetDONT_DISASSEMBLE_MEc7808e4ef7474f1e8a276215fd2abef8MELVODOR() + dy);
                     break;
-                case W_ef7dd07af34246f787e170f5b7d4587e_WPoW_bd96faf1c6b04ac6adff00f25244e432_WitionEnum.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W:
+                case HandlePositionEnum.W_cfa8869ee69a40bb9bcbb55a9a52e1ee_W:
                     pobjLine.SetDONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR(pobjLine.GetDONT_DISASSEMBLE_MEe0024c2f308343448ddfdb5a4095e944MELVODOR() + dx);
                     pobjLine.SetDONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR(pobjLine.GetDONT_DISASSEMBLE_ME8666a8112c1443f087ee300543f007c5MELVODOR() + dy);
                     break;
@@ -516,7 +516,7 @@ namespace TalroLin
                 lobjImage.Save(lstrPath, ImageFormat.Png);
                 lobjImageSize = lobjImage.Size;
             }
-            W_080ca6f6b948499a87875a3688ad4255_W lobjWindow = W_080ca6f6b948499a87875a3688ad4255_W.GetW_080ca6f6b948499a87875a3688ad4255_W(this);
+            FrmModelImage lobjWindow = FrmModelImage.GetW_080ca6f6b948499a87875a3688ad4255_W(this);
             lobjWindow.W_09f6ade261624bd397547ddf1a393bb1_W();
             lobjWindow.SetImage(lstrPath);
             mobjImageSize = lobjImageSize;

@@ -495,7 +495,7 @@ namespace TalroLin
 
         #region 整列・重なり順・グリッド
         /// <summary>選んでいる図形を最初に選んだ図形に揃える</summary>
-        public void W_77d54c70769e4ea8b82ec7bca63e55a7_W(W_107bb7f9fe384afc9e2e5c29c70bc1df_W pobjAlign)
+        public void W_77d54c70769e4ea8b82ec7bca63e55a7_W(ShapeAlignEnum pobjAlign)
         {
             List<DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR> llstShapes = GetSelectedShapes();
             if (IsLock || llstShapes.Count < 2) return;
@@ -504,22 +504,22 @@ namespace TalroLin
             {
                 switch (pobjAlign)
                 {
-                    case W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_0cf917f3da274401af4170425c0b5db5_W:
+                    case ShapeAlignEnum.W_0cf917f3da274401af4170425c0b5db5_W:
                         lobjShape.Left = lobjBase.Left;
                         break;
-                    case W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_4b4493bc2def49d2917d327abf5cb0e6_W:
+                    case ShapeAlignEnum.W_4b4493bc2def49d2917d327abf5cb0e6_W:
                         lobjShape.Left = lobjBase.Left + lobjBase.Width / 2 - lobjShape.Width / 2;
                         break;
-                    case W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_9a2fc114fe154c40932708ed99ce68e6_W:
+                    case ShapeAlignEnum.W_9a2fc114fe154c40932708ed99ce68e6_W:
                         lobjShape.Left = lobjBase.Right - lobjShape.Width;
                         break;
-                    case W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_c0f911f91cc2418b956c78ce3169ace3_W:
+                    case ShapeAlignEnum.W_c0f911f91cc2418b956c78ce3169ace3_W:
                         lobjShape.Top = lobjBase.Top;
                         break;
-                    case W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_418d58d402cb487e9b71826a13a3158e_W:
+                    case ShapeAlignEnum.W_418d58d402cb487e9b71826a13a3158e_W:
                         lobjShape.Top = lobjBase.Top + lobjBase.Height / 2 - lobjShape.Height / 2;
                         break;
-                    case W_107bb7f9fe384afc9e2e5c29c70bc1df_W.W_7afd6789b02247a8b898fb17c50dc683_W:
+                    case ShapeAlignEnum.W_7afd6789b02247a8b898fb17c50dc683_W:
                         lobjShape.Top = lobjBase.Bottom - lobjShape.Height;
                         break;
                 }

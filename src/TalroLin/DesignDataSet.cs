@@ -69,15 +69,15 @@ namespace TalroLin
             internal int FooterLayout { get => FooterDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR; set => FooterDONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR = value; }
         }
 
-        public class TReportGroupDataTable : ESDataTable<W_772ca2dc8db946a888fdfd10dc1ad856_W>
+        public class TReportGroupDataTable : ESDataTable<TReportGroupRow>
         {
             public TReportGroupDataTable() : base("TReportGroup", "ReportGroupID") { }
-            public void W_2167929abbfe4fd2a13639b16b34217c_W(W_772ca2dc8db946a888fdfd10dc1ad856_W row) => Rows.Remove(row);
+            public void W_2167929abbfe4fd2a13639b16b34217c_W(TReportGroupRow row) => Rows.Remove(row);
         }
 
-        public class W_772ca2dc8db946a888fdfd10dc1ad856_W : ESDataRow
+        public class TReportGroupRow : ESDataRow
         {
-            internal W_772ca2dc8db946a888fdfd10dc1ad856_W(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
+            internal TReportGroupRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
             public int ReportGroupID { get => Get<int>(); set => Set(value); }
             public string Name { get => Get<string>(); set => Set(value); }
             public int Sort { get => Get<int>(); set => Set(value); }

@@ -296,14 +296,14 @@ namespace TalroLin
             public int GyoMuObjID { get => Get<int>(); set => Set(value); }
         }
 
-        public class CRUDDataTable : ESDataTable<W_f8adae7c854c4271a9c2d14e89ca2004_W>
+        public class CRUDDataTable : ESDataTable<CRUDRow>
         {
             public CRUDDataTable() : base("CRUD", "DONT_DISASSEMBLE_MEce48f59127ad49198781c9383d03b26cMELVODOR") { }
         }
 
-        public class W_f8adae7c854c4271a9c2d14e89ca2004_W : ESDataRow
+        public class CRUDRow : ESDataRow
         {
-            internal W_f8adae7c854c4271a9c2d14e89ca2004_W(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
+            internal CRUDRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
             public int DONT_DISASSEMBLE_MEce48f59127ad49198781c9383d03b26cMELVODOR { get => Get<int>(); set => Set(value); }
             public int DONT_DISASSEMBLE_ME918671cd21d840ffbd2ce6bda464d54bMELVODOR { get => Get<int>(); set => Set(value); }
             public int DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR { get => Get<int>(); set => Set(value); }

@@ -8,8 +8,6 @@ namespace TalroLin
     // このファイルはエンティティ定義画面 frmEntityEdit の一部（保存・削除・SQLアシスト）
     using ProjectDataSet = SettingDataSet;
     using BaseForm = frmEntityEdit;
-    using SqlBuilder = W_816c82a98aed40b197b6f88af22cad71_W;
-    using DatabaseType = W_90c4005a08344f58a90627c654f21877_W;
 
     public sealed partial class frmEntityEdit : GSCForm
     {

@@ -43,7 +43,7 @@ namespace TalroLin
         {
             SettingDataSet.DONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow lobjSetting = Common.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow();
             txtHost.Text = lobjSetting.IsNull("DBHost") ? "localhost" : lobjSetting.DBHost;
-            txtPort.Text = (lobjSetting.IsNull("DBPort") ? W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType).DefaultPort : lobjSetting.DBPort).ToString();
+            txtPort.Text = (lobjSetting.IsNull("DBPort") ? SqlBuilderFactory.GetSqlBuilder(Common.DBType).DefaultPort : lobjSetting.DBPort).ToString();
             txtName.Text = Common.ToStr(lobjSetting["DBName"]);
             txtUser.Text = Common.ToStr(lobjSetting["DBUser"]);
             txtPassword.Text = Common.ToStr(lobjSetting["DBPassword"]);
@@ -59,7 +59,7 @@ namespace TalroLin
             lobjSetting.DBUser = txtUser.Text.Trim();
             lobjSetting.DBPassword = txtPassword.Text;
             Common.W_2234e8c6668f4978a6b315308b00e5d7_W();
-            W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType).Open().Dispose();
+            SqlBuilderFactory.GetSqlBuilder(Common.DBType).Open().Dispose();
             OptionFlag = true;
             ShowMessage("接続しました。");
             Close();

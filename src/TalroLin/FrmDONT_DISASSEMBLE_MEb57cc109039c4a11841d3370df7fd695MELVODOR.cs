@@ -48,7 +48,7 @@ namespace TalroLin
         //OK：名称は必須、一覧の中で重複不可（コードマスタ画面は分類を名称で選び直す）
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
         {
-            if (!W_511d55ad7fa94d8d998482707f4e5fec_W.CheckEntries(dgdHeader, 1))
+            if (!FrmListEditBase.CheckEntries(dgdHeader, 1))
             {
                 return;
             }
@@ -109,10 +109,10 @@ namespace TalroLin
             this.Text = "分類設定";
             this.lblTitle = new Label();
             this.lblTitle.Text = "分類設定";
-            this.dgdHeader = W_511d55ad7fa94d8d998482707f4e5fec_W.LayOut(this, this.lblTitle, new object[] { "分類名称", 180, "説明", 270, "コード", 100 },
-                W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("追加", delegate { InvokeMethod(5); }), W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("削除", delegate { InvokeMethod(6); }),
-                W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↑", delegate { InvokeMethod(3); }), W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("↓", delegate { InvokeMethod(4); }),
-                null, W_511d55ad7fa94d8d998482707f4e5fec_W.NewButton("OK", delegate { InvokeMethod(2); }));
+            this.dgdHeader = FrmListEditBase.LayOut(this, this.lblTitle, new object[] { "分類名称", 180, "説明", 270, "コード", 100 },
+                FrmListEditBase.NewButton("追加", delegate { InvokeMethod(5); }), FrmListEditBase.NewButton("削除", delegate { InvokeMethod(6); }),
+                FrmListEditBase.NewButton("↑", delegate { InvokeMethod(3); }), FrmListEditBase.NewButton("↓", delegate { InvokeMethod(4); }),
+                null, FrmListEditBase.NewButton("OK", delegate { InvokeMethod(2); }));
             this.dgdHeader.Columns[3].Visible = false;
             this.Load += new EventHandler(this.Form_Load);
             this.KeyDown += new KeyEventHandler(this.Form_KeyDown);

@@ -81,7 +81,7 @@ namespace TalroLin
                 return;
             }
             ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow lobjRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(mintDiagramID)
-                ?? Common.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (W_b53c424c380a4f1da8a5e0a9af0d2853_W)cboKind.SelectedIndex);
+                ?? Common.AddDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(txtName.Text.Trim(), (DiagramKindEnum)cboKind.SelectedIndex);
             lobjRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = txtName.Text.Trim();
             lobjRow.DiagramGroupID = ((KeyValuePairItem)cboGroup.SelectedItem).ID;
             lobjRow.IsOutput = chkIsOutput.Checked;

@@ -6,7 +6,7 @@ namespace TalroLin
     /// <summary>
     /// ダイアグラムグループの編集。更新すると OptionFlag を立てる（メイン画面が図のツリーを作り直す）。
     /// </summary>
-    public class FrmDiagramGroup : W_511d55ad7fa94d8d998482707f4e5fec_W
+    public class FrmDiagramGroup : FrmListEditBase
     {
         public FrmDiagramGroup()
         {

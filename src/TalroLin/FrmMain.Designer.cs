@@ -6,7 +6,7 @@ namespace TalroLin
     {
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a920()
 		{
-			W_15bb58728f5e4479b4a4db74fde8f747_W(W_90c4005a08344f58a90627c654f21877_W.W_570d0bb5af2f447684c7454b55da389d_W);
+			W_15bb58728f5e4479b4a4db74fde8f747_W(DatabaseType.W_570d0bb5af2f447684c7454b55da389d_W);
 		}
 
 		private void W_27be31e37ecf46bbbbf17bbed3f4f512_W_Click(System.Object sender, System.EventArgs e)
@@ -16,7 +16,7 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a921()
 		{
-			W_15bb58728f5e4479b4a4db74fde8f747_W(W_90c4005a08344f58a90627c654f21877_W.W_3b9e9f10e797493f9da54c5a2dfa4218_W);
+			W_15bb58728f5e4479b4a4db74fde8f747_W(DatabaseType.W_3b9e9f10e797493f9da54c5a2dfa4218_W);
 		}
 
 		private void W_fcde0f4f61d5425b879506a0a3ba8cb4_W_Click(System.Object sender, System.EventArgs e)
@@ -89,8 +89,8 @@ namespace TalroLin
 			settingRow.DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOR = (int)mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum;
 			if (this.ActiveMdiChild != null)
 			{
-				((W_138eed81946c473685d4cccc950bf4ed_W)this.ActiveMdiChild).Refresh();
-				((W_138eed81946c473685d4cccc950bf4ed_W)this.ActiveMdiChild).W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew();
+				((FrmDiagram)this.ActiveMdiChild).Refresh();
+				((FrmDiagram)this.ActiveMdiChild).W_0b7a132101bd4278ad3f35c248b8ec5c_WDiagramNew();
 			}
 		}
 
@@ -156,19 +156,19 @@ namespace TalroLin
 			System.Windows.Forms.TreeNode node = W_ac196b9d2e6b4325a1f781347fbacf59_W.SelectedNode;
 			if (node != null && node.Tag != null)
 			{
-				switch ((W_05e7b54d613d4933953b7aaa70279232_W)node.Tag)
+				switch ((MainTreeNodeKind)node.Tag)
 				{
-					case W_05e7b54d613d4933953b7aaa70279232_W.W_e6d319ec6d3a4719a01e0e3dba07cfe7_W:
+					case MainTreeNodeKind.W_e6d319ec6d3a4719a01e0e3dba07cfe7_W:
 						break;
-					case W_05e7b54d613d4933953b7aaa70279232_W.W_dc6c378726084d88806e70bb80fc0ef3_W:
+					case MainTreeNodeKind.W_dc6c378726084d88806e70bb80fc0ef3_W:
 						break;
-					case W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W:
+					case MainTreeNodeKind.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W:
 						DoAction(18);
 						break;
-					case W_05e7b54d613d4933953b7aaa70279232_W.W_c052eb06d14a453792dbe463a22b4b6a_W:
+					case MainTreeNodeKind.W_c052eb06d14a453792dbe463a22b4b6a_W:
 						DoAction(12);
 						break;
-					case W_05e7b54d613d4933953b7aaa70279232_W.W_a219e90f798846c1a0c75c258a3895a8_W:
+					case MainTreeNodeKind.W_a219e90f798846c1a0c75c258a3895a8_W:
 						mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W.W_230a1861b43c4c868a45e4b4a84893a1_W(this, int.Parse(node.Name));
 						break;
 				}
@@ -206,7 +206,7 @@ namespace TalroLin
 			{
 				if (child.Tag != null)
 				{
-					if ((W_05e7b54d613d4933953b7aaa70279232_W)child.Tag == W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W)
+					if ((MainTreeNodeKind)child.Tag == MainTreeNodeKind.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W)
 					{
 						if (child.Name.Trim() == itemId.ToString())
 						{
@@ -214,7 +214,7 @@ namespace TalroLin
 							return true;
 						}
 					}
-					else if ((W_05e7b54d613d4933953b7aaa70279232_W)child.Tag == W_05e7b54d613d4933953b7aaa70279232_W.W_dc6c378726084d88806e70bb80fc0ef3_W)
+					else if ((MainTreeNodeKind)child.Tag == MainTreeNodeKind.W_dc6c378726084d88806e70bb80fc0ef3_W)
 					{
 						if (W_5887ef8fe92746eda52f80255d4293a6_W(child, itemId))
 						{
@@ -245,8 +245,8 @@ namespace TalroLin
 			{
 				System.Windows.Forms.TreeView tree = (System.Windows.Forms.TreeView)sender;
 				System.Windows.Forms.TreeNode node = (System.Windows.Forms.TreeNode)e.Item;
-				W_05e7b54d613d4933953b7aaa70279232_W nodeType = (W_05e7b54d613d4933953b7aaa70279232_W)node.Tag;
-				if (nodeType == W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W)
+				MainTreeNodeKind nodeType = (MainTreeNodeKind)node.Tag;
+				if (nodeType == MainTreeNodeKind.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W)
 				{
 					tree.SelectedNode = node;
 					tree.Focus();
@@ -325,7 +325,7 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a931()
 		{
-			W_15bb58728f5e4479b4a4db74fde8f747_W(W_90c4005a08344f58a90627c654f21877_W.W_94869afd62c9480ab534d5b15be9c423_W);
+			W_15bb58728f5e4479b4a4db74fde8f747_W(DatabaseType.W_94869afd62c9480ab534d5b15be9c423_W);
 		}
 
 		private void W_59b7afb9261f4dbeb1c3281e27d68df0_W_Click(System.Object sender, System.EventArgs e)
@@ -335,7 +335,7 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a932()
 		{
-			W_15bb58728f5e4479b4a4db74fde8f747_W(W_90c4005a08344f58a90627c654f21877_W.W_0fc296309fcd4aceaf2b416c44b0f51b_W);
+			W_15bb58728f5e4479b4a4db74fde8f747_W(DatabaseType.W_0fc296309fcd4aceaf2b416c44b0f51b_W);
 		}
 
 		private void W_c0e4c7cfbdbb4d8a99ecf930cfb6979d_W_Click(System.Object sender, System.EventArgs e)
@@ -416,7 +416,7 @@ namespace TalroLin
 				"VIPキーをお持ちいただいたご利用者様にEvviVan最新バージョンをより早く共有でき、" +
 				"DB同期とリバースなどの機能を制限解除でき、それに改良提案も優先対応させていただきます。");
 
-			W_ec9127a6d4494afbb1978561d7fd3614_W form = new W_ec9127a6d4494afbb1978561d7fd3614_W();
+			FrmVipApplication form = new FrmVipApplication();
 			form.ShowDialog();
 			if (form.OptionFlag)
 			{
@@ -476,7 +476,7 @@ namespace TalroLin
 
 		public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a937()
 		{
-			W_f7046d8fc3894ca687ca0beaba671728_W form = new W_f7046d8fc3894ca687ca0beaba671728_W();
+			FrmVersionInfo form = new FrmVersionInfo();
 			form.ShowDialog();
 		}
 

@@ -119,7 +119,7 @@ namespace TalroLin
         {
             // The second argument, from 1 to 4, pairs with a different source value in each of the
             // four commands that open this form.
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_06ba9c97080e41dbbcee66b4bd8b5d84_W,1);
+            FrmCodeList frm = new FrmCodeList(Common.W_06ba9c97080e41dbbcee66b4bd8b5d84_W,1);
             frm.ShowDialog();
         }
 
@@ -140,7 +140,7 @@ namespace TalroLin
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a950()
         {
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_2eb50336b451408393493be0defeb12c_W,2);
+            FrmCodeList frm = new FrmCodeList(Common.W_2eb50336b451408393493be0defeb12c_W,2);
             frm.ShowDialog();
         }
 
@@ -151,7 +151,7 @@ namespace TalroLin
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a951()
         {
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_cdcbd40933ed4c36bd5a709f1c7deda7_W,3);
+            FrmCodeList frm = new FrmCodeList(Common.W_cdcbd40933ed4c36bd5a709f1c7deda7_W,3);
             frm.ShowDialog();
         }
 
@@ -162,7 +162,7 @@ namespace TalroLin
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a952()
         {
-            W_c763e6da46af4389878075688dc99edb_W frm = new W_c763e6da46af4389878075688dc99edb_W(Common.W_96bc2f5b158d4b648ea6236a46f010f4_W,4);
+            FrmCodeList frm = new FrmCodeList(Common.W_96bc2f5b158d4b648ea6236a46f010f4_W,4);
             frm.ShowDialog();
         }
 
@@ -199,8 +199,8 @@ namespace TalroLin
             if (parentNode != null) {
                 List<TreeNode> nodeList = new List<TreeNode>();
                 foreach (TreeNode eachTableNode in parentNode.Nodes) {
-                    W_05e7b54d613d4933953b7aaa70279232_W nodeType = (W_05e7b54d613d4933953b7aaa70279232_W)eachTableNode.Tag;
-                    if (nodeType == W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W) {
+                    MainTreeNodeKind nodeType = (MainTreeNodeKind)eachTableNode.Tag;
+                    if (nodeType == MainTreeNodeKind.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W) {
                         nodeList.Add(eachTableNode);
                     }
                 }
@@ -251,7 +251,7 @@ namespace TalroLin
                     tableNode.SelectedImageIndex = 9;
                     // The Tag must be the table node type, or SortTableNodesByText will not move
                     // this node.
-                    tableNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W;
+                    tableNode.Tag = MainTreeNodeKind.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W;
                     tableNode.ContextMenuStrip = W_69fdf1061c904847bda4250407958122_W;
 
                     // A selected node at the tree root has no parent, so the copy is stored but no
@@ -323,7 +323,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a958()
         {
-            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W pjSysFolderRow = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.ProjectRow pjSysFolderRow = Common.GetProjectRow();
             string filePath = Path.Combine(pjSysFolderRow.DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR, "index.htm");
             if (Common.Exists(filePath))
             {
@@ -365,7 +365,7 @@ namespace TalroLin
         {
             // Run must finish before its result is read on the next lines, because the file is
             // written from that result.
-            W_5fe1f5e6b35d4991b123c5c0a424785d_W r = new W_5fe1f5e6b35d4991b123c5c0a424785d_W();
+            ProjectReportProgress r = new ProjectReportProgress();
             r.Run();
 
             string newFileName = Common.W_80fedd24b3b9457092d4f46ce638c874_W();
@@ -401,7 +401,7 @@ namespace TalroLin
                 // The main window is hidden while the dialog is shown. The finally block brings it
                 // back even if the dialog throws.
                 this.Visible = false;
-                W_d7dec8a78a62430982f5af39a6844dcb_W frm =new W_d7dec8a78a62430982f5af39a6844dcb_W();
+                FrmTool frm =new FrmTool();
                 frm.ShowDialog();
             }
             finally{
@@ -430,7 +430,7 @@ namespace TalroLin
             diagramRow.IsShowColumnDetail  = mnuIsColumnDetailShow.Checked;
 
             if (ActiveMdiChild != null){
-                W_138eed81946c473685d4cccc950bf4ed_W frm = ActiveMdiChild as W_138eed81946c473685d4cccc950bf4ed_W;
+                FrmDiagram frm = ActiveMdiChild as FrmDiagram;
                 frm.Refresh();
             }
         }
@@ -442,7 +442,7 @@ namespace TalroLin
         
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a962()
         {
-            W_7f3d7ac736104480af326d613a24f839_W frmUsuall = new W_7f3d7ac736104480af326d613a24f839_W();
+            FrmBaseOptions frmUsuall = new FrmBaseOptions();
             frmUsuall.ShowDialog();
         }
 
@@ -462,7 +462,7 @@ namespace TalroLin
 
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a964()
         {
-            new W_f2c910589b844201a75d555d00ec4a0b_W().ShowDialog();
+            new FrmTemplateManager().ShowDialog();
         }
 
         private void W_62df3d4e7f6049bd9dd91aaf2fcf0018_W(object sender, System.EventArgs e)

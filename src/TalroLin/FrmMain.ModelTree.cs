@@ -6,7 +6,7 @@ namespace TalroLin
 {
     public sealed partial class FrmMain:GSCForm
     {
-        private W_5ca3a1faa04e4fa998c261a50c90c1db_W mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W = new W_5ca3a1faa04e4fa998c261a50c90c1db_W();
+        private MainTreeController mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W = new MainTreeController();
         private DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum mobjDONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum = (DONT_DISASSEMBLE_ME49cebbe0de8c42d4a66d0262344d7ce8MELVODOREnum)3;
 
         public FrmMain()
@@ -69,7 +69,7 @@ namespace TalroLin
             };
             lobjERModelChildNode.ImageIndex = 8;
             lobjERModelChildNode.SelectedImageIndex = 8;
-            lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_c052eb06d14a453792dbe463a22b4b6a_W;
+            lobjERModelChildNode.Tag = MainTreeNodeKind.W_c052eb06d14a453792dbe463a22b4b6a_W;
             lobjERModelChildNode.ContextMenuStrip = CtxMnuEdit;
             pobjParentNode.Nodes.Add(lobjERModelChildNode);
         }
@@ -152,7 +152,7 @@ namespace TalroLin
             };
             lobjERModelChildNode.ImageIndex = 9;
             lobjERModelChildNode.SelectedImageIndex = 9;
-            lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W;
+            lobjERModelChildNode.Tag = MainTreeNodeKind.W_a9cbbdbb4d5b49cfa38f8c731bdbd2cb_W;
             lobjERModelChildNode.ContextMenuStrip = W_69fdf1061c904847bda4250407958122_W;
             pobjParentNode.Nodes.Add(lobjERModelChildNode);
         }
@@ -179,7 +179,7 @@ namespace TalroLin
                 lobjERModelChildNode.Text = lDomainRow.Name;
                 lobjERModelChildNode.ImageIndex = 3;
                 lobjERModelChildNode.SelectedImageIndex = 4;
-                lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_dc6c378726084d88806e70bb80fc0ef3_W;
+                lobjERModelChildNode.Tag = MainTreeNodeKind.W_dc6c378726084d88806e70bb80fc0ef3_W;
                 lobjERModelChildNode.ContextMenuStrip = CtxMnuEntity;
                 lobjDomainNode.Nodes.Add(lobjERModelChildNode);
                 foreach (global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lRow in (global::TalroLin.ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODOR.Select("DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR=" + lDomainRow.DONT_DISASSEMBLE_ME86010963fa124fda9d2050dccc9572b2MELVODOR.ToString(), "EntityName ASC"))
@@ -229,7 +229,7 @@ namespace TalroLin
                 lobjERModelChildNode.Text = lGroupRow.Name;
                 lobjERModelChildNode.ImageIndex = 5;
                 lobjERModelChildNode.SelectedImageIndex = 6;
-                lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_e6d319ec6d3a4719a01e0e3dba07cfe7_W;
+                lobjERModelChildNode.Tag = MainTreeNodeKind.W_e6d319ec6d3a4719a01e0e3dba07cfe7_W;
                 lobjERModelChildNode.ContextMenuStrip = W_3eb27bc45b3d4bd797890e31a3b59ff8_W;
                 lobjGroupNode.Nodes.Add(lobjERModelChildNode);
                 foreach (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow lRow in (ERModelDataSet.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_MEec9a44a0237e4fe0a67a5a1bc5934ddbMELVODOR.Select("DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR=" + lGroupRow.DONT_DISASSEMBLE_ME935618184adf4e139e05df784dc48e13MELVODOR.ToString()))
@@ -297,7 +297,7 @@ namespace TalroLin
                     lobjERModelChildNode.SelectedImageIndex = 11;
                     break;
             }
-            lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.W_a219e90f798846c1a0c75c258a3895a8_W;
+            lobjERModelChildNode.Tag = MainTreeNodeKind.W_a219e90f798846c1a0c75c258a3895a8_W;
             lobjERModelChildNode.ContextMenuStrip = W_479f8b508bf84d0682c1b542d48c925b_W;
             pobjParentNode.Nodes.Add(lobjERModelChildNode);
             return lobjERModelChildNode;
@@ -326,7 +326,7 @@ namespace TalroLin
                 lobjERModelChildNode.Text = lDiagramGroupRow.Name;
                 lobjERModelChildNode.ImageIndex = 15;
                 lobjERModelChildNode.SelectedImageIndex = 16;
-                lobjERModelChildNode.Tag = W_05e7b54d613d4933953b7aaa70279232_W.ESER_DiagramGroup;
+                lobjERModelChildNode.Tag = MainTreeNodeKind.ESER_DiagramGroup;
                 lobjERModelChildNode.ContextMenuStrip = W_dd42e06b2b8a46bb827184017a3ae6eb_W;
                 lobjDiagramNode.Nodes.Add(lobjERModelChildNode);
                 // Diagrams are shown per group and sorted by their name column. The group ID is

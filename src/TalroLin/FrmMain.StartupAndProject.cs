@@ -21,7 +21,7 @@ namespace TalroLin
             FormBorderStyle = FormBorderStyle.Sizable;
 
             // 色々設定する
-            W_f7046d8fc3894ca687ca0beaba671728_W appInfo = new W_f7046d8fc3894ca687ca0beaba671728_W();
+            FrmVersionInfo appInfo = new FrmVersionInfo();
             Text = appInfo.W_aaeaa69e81984372882102bdd0c29a9f_W + "[" + Common.GetW_96caa683df7341a7827ff358e51a440b_W() + "]";
 
 
@@ -30,7 +30,7 @@ namespace TalroLin
 
             // MdiChildren returns a copy of the array, so closing children inside this loop does
             // not change the sequence being walked.
-            foreach (W_138eed81946c473685d4cccc950bf4ed_W child in MdiChildren)
+            foreach (FrmDiagram child in MdiChildren)
             {
                 ((Form)child).Close();
             }
@@ -55,19 +55,19 @@ namespace TalroLin
                     // The stored integer is cast straight to the mode enum; a value that matches
                     // no case reaches the default and throws, so startup stops here on a bad saved
                     // value.
-                    W_90c4005a08344f58a90627c654f21877_W displayMode = (W_90c4005a08344f58a90627c654f21877_W)settingRow.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR;
+                    DatabaseType displayMode = (DatabaseType)settingRow.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR;
                     switch (displayMode)
                     {
-                        case W_90c4005a08344f58a90627c654f21877_W.W_66021e5cb7384c55892891de3eeda929_W:
+                        case DatabaseType.W_66021e5cb7384c55892891de3eeda929_W:
                             W_fcde0f4f61d5425b879506a0a3ba8cb4_W.Checked = true;
                             break;
-                        case W_90c4005a08344f58a90627c654f21877_W.W_12eaf621644144d587748b2e0d572eee_W:
+                        case DatabaseType.W_12eaf621644144d587748b2e0d572eee_W:
                             W_27be31e37ecf46bbbbf17bbed3f4f512_W.Checked = true;
                             break;
-                        case W_90c4005a08344f58a90627c654f21877_W.W_1ac6e972d3b34e11ad550ce5847d008f_W:
+                        case DatabaseType.W_1ac6e972d3b34e11ad550ce5847d008f_W:
                             W_59b7afb9261f4dbeb1c3281e27d68df0_W.Checked = true;
                             break;
-                        case W_90c4005a08344f58a90627c654f21877_W.W_49cb15c4fa5b468593753e3b188308f5_W:
+                        case DatabaseType.W_49cb15c4fa5b468593753e3b188308f5_W:
                             W_c0e4c7cfbdbb4d8a99ecf930cfb6979d_W.Checked = true;
                             break;
                         default:
@@ -248,7 +248,7 @@ namespace TalroLin
                 {
                     Common.W_6ffa2fb4d48344e99ee1cf9611c713e6_W(url);
 
-                    W_1bf356fd52b54d19ab6ab93fc200a4f5_W browserForm = new W_1bf356fd52b54d19ab6ab93fc200a4f5_W(url, false)
+                    FrmBrowser browserForm = new FrmBrowser(url, false)
                     {
                         FormBorderStyle = FormBorderStyle.Sizable,
                         TopMost = true,
@@ -365,7 +365,7 @@ namespace TalroLin
                 // to the new folder.
                 Common.W_e1a635a9f80746649b5b944a1d7cc308_W();
                 Common.W_96caa683df7341a7827ff358e51a440b_W = path;
-                Common.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
+                Common.W_dc374dc0788944e88f4e196fc278cd39_W(new FrmVersionInfo().W_6c341c02ce624c0981eb10b82c70743c_W);
                 W_91837a828d9642488553c368f859775d_W.W_51d167a8bc5d41d985a2bac905bd9d69_W();
                 DoAction(0);
                 W_846279af6e1a4d86bd01e586cd5651d1_W(string.Format(Common.W_18ae6abb5e264233ba68054fdd8582a3_W, Common.W_96caa683df7341a7827ff358e51a440b_W));
@@ -387,7 +387,7 @@ namespace TalroLin
             {
                 Common.W_e1a635a9f80746649b5b944a1d7cc308_W();
                 Common.W_96caa683df7341a7827ff358e51a440b_W = path;
-                Common.W_dc374dc0788944e88f4e196fc278cd39_W(new W_f7046d8fc3894ca687ca0beaba671728_W().W_6c341c02ce624c0981eb10b82c70743c_W);
+                Common.W_dc374dc0788944e88f4e196fc278cd39_W(new FrmVersionInfo().W_6c341c02ce624c0981eb10b82c70743c_W);
                 W_91837a828d9642488553c368f859775d_W.W_51d167a8bc5d41d985a2bac905bd9d69_W();
                 DoAction(0);
             }
@@ -411,7 +411,7 @@ namespace TalroLin
         /// </summary>
         private void W_1a1c53699af14a089c36ebcd98a3b7c6_W()
         {
-            foreach (W_138eed81946c473685d4cccc950bf4ed_W child in MdiChildren)
+            foreach (FrmDiagram child in MdiChildren)
             {
                 child.Save();
             }
@@ -613,7 +613,7 @@ namespace TalroLin
         }
 
         //ディレクトリの表示方法
-        private void W_15bb58728f5e4479b4a4db74fde8f747_W(W_90c4005a08344f58a90627c654f21877_W pobjDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR)
+        private void W_15bb58728f5e4479b4a4db74fde8f747_W(DatabaseType pobjDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR)
         {
             // All four items are cleared first so only the chosen mode remains checked.
             W_27be31e37ecf46bbbbf17bbed3f4f512_W.Checked = false;
@@ -621,19 +621,19 @@ namespace TalroLin
             W_59b7afb9261f4dbeb1c3281e27d68df0_W.Checked = false;
             W_c0e4c7cfbdbb4d8a99ecf930cfb6979d_W.Checked = false;
 
-            W_90c4005a08344f58a90627c654f21877_W mode = pobjDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR;
+            DatabaseType mode = pobjDONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR;
             switch (mode)
             {
-                case W_90c4005a08344f58a90627c654f21877_W.W_66021e5cb7384c55892891de3eeda929_W:
+                case DatabaseType.W_66021e5cb7384c55892891de3eeda929_W:
                     W_fcde0f4f61d5425b879506a0a3ba8cb4_W.Checked = true;
                     break;
-                case W_90c4005a08344f58a90627c654f21877_W.W_12eaf621644144d587748b2e0d572eee_W:
+                case DatabaseType.W_12eaf621644144d587748b2e0d572eee_W:
                     W_27be31e37ecf46bbbbf17bbed3f4f512_W.Checked = true;
                     break;
-                case W_90c4005a08344f58a90627c654f21877_W.W_1ac6e972d3b34e11ad550ce5847d008f_W:
+                case DatabaseType.W_1ac6e972d3b34e11ad550ce5847d008f_W:
                     W_59b7afb9261f4dbeb1c3281e27d68df0_W.Checked = true;
                     break;
-                case W_90c4005a08344f58a90627c654f21877_W.W_49cb15c4fa5b468593753e3b188308f5_W:
+                case DatabaseType.W_49cb15c4fa5b468593753e3b188308f5_W:
                     W_c0e4c7cfbdbb4d8a99ecf930cfb6979d_W.Checked = true;
                     break;
                 default:

@@ -43,7 +43,7 @@ namespace TalroLin
         /// <summary>プロジェクト行を表示する（プロジェクトが無ければ知らせて閉じる）</summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a90()
         {
-            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.ProjectRow lobjProject = Common.GetProjectRow();
             if (lobjProject == null)
             {
                 Common.ShowWarning(Common.W_d97dfbb638cb410eb0cb86071c87362e_W);
@@ -67,7 +67,7 @@ namespace TalroLin
                 txtName.Focus();
                 return;
             }
-            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.ProjectRow lobjProject = Common.GetProjectRow();
             lobjProject.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR = txtName.Text.Trim();
             lobjProject.DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR = txtDescription.Text;
             lobjProject.DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR = txtAuthor.Text.Trim();

@@ -6,7 +6,7 @@ namespace TalroLin
     /// 変数編集画面（-1：共通変数、ボディID：そのボディの個別変数）
     /// 名称一覧の編集はボディグループ編集画面と同じです。
     /// </summary>
-    public class FrmTParamEdit : W_1db5ef866e3645e8a7af0e9c347aa115_W
+    public class FrmTParamEdit : FrmBodyGroupEdit
     {
         private int InstrTParentID = -1;
 

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace TalroLin
 {
-	public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+	public sealed partial class HtmlGeneCreater : ProgressJobBase
 	{
 		/// <summary>
 		/// Builds the sub navigation bar with a 2px spacer first and an empty filler cell last.
@@ -260,7 +260,7 @@ namespace TalroLin
 		}
 		
 		///MaesNo 画Mn05
-		private void OutReportListEachPage(List<TemplateLineParam> pobjReportListLineList, DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow)
+		private void OutReportListEachPage(List<TemplateLineParam> pobjReportListLineList, DesignDataSet.TReportGroupRow pobjTReportGroupRow)
 		{
 			string strContents = "";
 			
@@ -282,7 +282,7 @@ namespace TalroLin
 		/// Report counterpart of CreateFormBunruiListLine with the same parameter slots; a null
 		/// group links to the uncategorized report page.
 		/// </summary>
-		private TemplateLineParam CreateReportBunruiListLine(int pintBunruiSortNum, int pintDesignReportCount, DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W pobjTReportGroupRow, string pstrFormLinks)
+		private TemplateLineParam CreateReportBunruiListLine(int pintBunruiSortNum, int pintDesignReportCount, DesignDataSet.TReportGroupRow pobjTReportGroupRow, string pstrFormLinks)
 		{
 			TemplateLineParam objFormList = new TemplateLineParam();
 			

@@ -4,7 +4,7 @@ using System.Text;
 
 namespace TalroLin
 {
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
         private string OutputBunRuiGyomuList(ERModelDataSet.DONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow[] pobjDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow, string pstrDONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR)
         {
@@ -276,7 +276,7 @@ namespace TalroLin
                     // the call at line 236.
                     strTemp = ESTemplateHelper.GetBodyTemplate("GyomuSpecificLine");
                     objDictionary = new ETemplate();
-                    objDictionary.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                    objDictionary.AddParamXX(1, FormatHtmlText(ProjectInfo.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                     objDictionary.AddParamXX(2, FormatHtmlText(pobjGMSpecificRow.GyoMuID));
                     objDictionary.AddParamXX(3, FormatHtmlText(pobjGMSpecificRow.GyoMuMeiSyo));
                     objDictionary.AddParamXX(4, FormatHtmlText(pobjGMSpecificRow.JizenJyoken));
@@ -433,7 +433,7 @@ namespace TalroLin
                 objTemp = new ETemplate();
                 // This dictionary feeds the flow's own page, separate from the list entry added
                 // above.
-                objTemp.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                objTemp.AddParamXX(1, FormatHtmlText(ProjectInfo.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                 objTemp.AddParamXX(2, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
                 objTemp.AddParamXX(3, FormatHtmlText(objFurumaiRow.Description));
                 objTemp.AddParamXX(4, FormatHtmlText(objFurumaiRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));

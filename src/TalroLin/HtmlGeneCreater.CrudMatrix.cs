@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 namespace TalroLin {
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W {
+    public sealed partial class HtmlGeneCreater : ProgressJobBase {
         /// <summary>
         /// Builds one output's page: a category header strip, the matching item columns, then one
         /// row per business function holding that function's CRUD marks for each item. When the
@@ -19,8 +19,8 @@ namespace TalroLin {
             ERModelDataSet.CRUDOutputDetailRow[] objDetailRowList = Common.W_7e892f17bd3f4da19098003d15bcb344_WByDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR(pOutputRow.DONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR);
             if (objDetailRowList.Length > 0) {
                 foreach (ERModelDataSet.CRUDOutputDetailRow objDetailRow in objDetailRowList) {
-                    ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(objDetailRow.GyoMuObjID);
-                    foreach (ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrud in objCrudList) {
+                    ERModelDataSet.CRUDRow[] objCrudList = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(objDetailRow.GyoMuObjID);
+                    foreach (ERModelDataSet.CRUDRow objCrud in objCrudList) {
                         // Collects each item id once across all business functions, so an item
                         // used by several functions gets a single column. Items with no row, or
                         // whose IsOutput is false, are left out of the matrix.
@@ -149,7 +149,7 @@ namespace TalroLin {
 
             }
             objLine = new ETemplate();
-            objLine.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+            objLine.AddParamXX(1, FormatHtmlText(ProjectInfo.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
             objLine.AddParamXX(2, FormatHtmlText(pOutputRow.Name));
             objLine.AddParamXX(3, FormatHtmlText(pOutputRow.Description));
             // The count is the number of distinct qualifying item ids, which equals the number of
@@ -173,13 +173,13 @@ namespace TalroLin {
             string strCellHTML = "";
             ETemplate objCellLine = new ETemplate();
             System.Text.StringBuilder objCellLineHTML = new System.Text.StringBuilder();
-            ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] objCrudList = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pDetailRow.GyoMuObjID);
-            List<ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W> objCrudListSort = new List<ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W>(objCrudList);
+            ERModelDataSet.CRUDRow[] objCrudList = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_Ws(pDetailRow.GyoMuObjID);
+            List<ERModelDataSet.CRUDRow> objCrudListSort = new List<ERModelDataSet.CRUDRow>(objCrudList);
             int intIndex = 0;
             foreach (ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow objItemRow in pobjItemRowList) {
                 // Only the first CRUD record found for an item is used; later records with the
                 // same item id are ignored.
-                if (objCrudListSort.FindIndex(delegate(ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; }) == -1) {
+                if (objCrudListSort.FindIndex(delegate(ERModelDataSet.CRUDRow pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; }) == -1) {
                     strCellHTML = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
                     System.Text.StringBuilder objEmptyHTML = new System.Text.StringBuilder();
                     objEmptyHTML.Append(" <table cellpadding=\"2\" cellspacing=\"0\" border=\"0\" width=\"100%\">");
@@ -193,7 +193,7 @@ namespace TalroLin {
                     strCellHTML = objEmptyHTML.ToString();
                 } else {
                     //該当CRUD出力に存在していたら
-                    ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W objCrudRow = objCrudList[objCrudListSort.FindIndex(delegate(ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; })];
+                    ERModelDataSet.CRUDRow objCrudRow = objCrudList[objCrudListSort.FindIndex(delegate(ERModelDataSet.CRUDRow pCrud) { return pCrud.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR == objItemRow.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR; })];
                     string strWriteCrud = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
                     string strReadCrud = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");
                     string strUpdateCrud = Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aZDjyz8RdO8V/RcjCLVl/CifbBojCW8k2g=");

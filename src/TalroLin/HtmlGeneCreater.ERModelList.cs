@@ -1,6 +1,6 @@
 namespace TalroLin
 {
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
         /// <summary>
         /// Builds one column row for a table page. Slots 1 to 11 hold, in order: row number,
@@ -82,7 +82,7 @@ namespace TalroLin
                 // A fresh row object is built for the model page; the list row above is already
                 // stored in listLines, so reusing it would overwrite that entry's columns.
                 line = new ETemplate();
-                line.AddParamXX(1,FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                line.AddParamXX(1,FormatHtmlText(ProjectInfo.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                 line.AddParamXX(2,FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
                 line.AddParamXX(3,FormatHtmlText(modelRow.Description));
                 line.AddParamXX(4,FormatHtmlText(modelRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));

@@ -5,7 +5,7 @@ namespace TalroLin
     /// <summary>
     /// HTMLドキュメント(設計書)出力：入口と、各部分が別名で呼ぶメンバーのつなぎ。
     /// </summary>
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
         /// <summary>
         /// 設計書を作成する（メインウィンドウのコマンド19から、ツリーコントローラ経由で呼ぶ）。
@@ -15,7 +15,7 @@ namespace TalroLin
         public static bool CreateDocument()
         {
             HtmlGeneCreater objCreater = new HtmlGeneCreater();
-            objCreater.W_fbb83a68a3e24297b4b1fca17ef39e94_W = Common.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR;
+            objCreater.W_fbb83a68a3e24297b4b1fca17ef39e94_W = Common.GetProjectRow().DONT_DISASSEMBLE_ME763d30866bfa4fcf854d7b89bf79b0b1MELVODOR;
             objCreater.Run();
             return objCreater.OptionFlag;
         }
@@ -115,7 +115,7 @@ namespace TalroLin
             string[] strPages = new string[] { Common.W_5331af6915e34fa7bf17a2e1ba5a5524_W, Common.Page_FormBunRuiList, Common.W_4a135d3540764e0387bc13997313e794_W };
             string[] strTexts = new string[] { "振舞い", "画面設計", "データモデリング" };
             string[] strActive = new string[] { "menubaractive_systemfurumai", "menubaractive_gamendesign", "menubaractive" };
-            W_8b0a2af2e98749fca07bd59ce9029176_W objNavigator = new W_8b0a2af2e98749fca07bd59ce9029176_W();
+            HtmlNavigator objNavigator = new HtmlNavigator();
             objNavigator.NaviLine("width:2px;", "", "", "", "");
             for (int i = 0; i < strPages.Length; i++)
             {

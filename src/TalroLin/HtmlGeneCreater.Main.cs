@@ -9,7 +9,7 @@ namespace TalroLin {
     /// <summary>
     ///このクラスは、そのER情報からHTMLドキュメント(設計書)を操作します。
     ///</summary>
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W {
+    public sealed partial class HtmlGeneCreater : ProgressJobBase {
         private const string htmlsystemfurumaiheader = "htmlsystemfurumaiheader";
         private const string htmlgamendesignheader = "htmlgamendesignheader";
         private const string htmldatamodellingheader = "htmldatamodellingheader";
@@ -257,7 +257,7 @@ namespace TalroLin {
         /// cell last. The page-ID placeholders in the links are left as they are in this output.
         /// </summary>
         private string CreateSystemFurumaiNavigator(ListTypeEnum pNavigatorType) {
-            W_8b0a2af2e98749fca07bd59ce9029176_W Navigator_objN = new W_8b0a2af2e98749fca07bd59ce9029176_W();
+            HtmlNavigator Navigator_objN = new HtmlNavigator();
             // Add first
             Navigator_objN.NaviLine("width:2px;", "", "", "", "");
             switch (pNavigatorType) {

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace TalroLin
 {
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
         #region Method
         /// <summary>エンティティ名を1文字ずつ改行した一覧を構成する文字列を作成する。</summary>
@@ -100,7 +100,7 @@ namespace TalroLin
 
                     //１つ目のTableRow
                     classlist = new ETemplate();
-                    classlist.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                    classlist.AddParamXX(1, FormatHtmlText(ProjectInfo.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                     classlist.AddParamXX(2, FormatHtmlText(DT.Name));
                     classlist.AddParamXX(3, FormatHtmlText(DT.Description));
 

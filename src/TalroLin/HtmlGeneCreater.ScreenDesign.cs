@@ -9,7 +9,7 @@ namespace TalroLin
     /// <summary>
     /// 画面デザイン書出力クラス
     /// </summary>
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
         #region その他共通のサブ関数/イベントハンドラー
 
@@ -79,7 +79,7 @@ namespace TalroLin
 
             foreach (DataRow dr in Common.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModel.TReportGroup.Select("", "Sort ASC"))
             {
-                DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W objReportGroupRow = (DesignDataSet.W_772ca2dc8db946a888fdfd10dc1ad856_W)dr;
+                DesignDataSet.TReportGroupRow objReportGroupRow = (DesignDataSet.TReportGroupRow)dr;
 
                 // Only forms with IsOutput true, in this group, with the second flag equal to 1
                 // are listed. They are sorted by two columns so the row order and its numbers stay
@@ -241,7 +241,7 @@ namespace TalroLin
                 objGamenFlowListLine = new ETemplate();
                 // This reuses the variable for the single-row data of the diagram's own page. The
                 // line already added to the list is kept as it was.
-                objGamenFlowListLine.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                objGamenFlowListLine.AddParamXX(1, FormatHtmlText(ProjectInfo.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                 objGamenFlowListLine.AddParamXX(2, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
                 objGamenFlowListLine.AddParamXX(3, FormatHtmlText(gamenRow.Description));
                 objGamenFlowListLine.AddParamXX(4, FormatHtmlText(gamenRow.DONT_DISASSEMBLE_ME1aebd7cae157418d899554f8c5ff3ebeMELVODOR));
@@ -315,7 +315,7 @@ namespace TalroLin
         {
             // The menu is built as a row of cells. A 2px spacer comes first, then three links,
             // then an empty closing cell.
-            W_8b0a2af2e98749fca07bd59ce9029176_W DivBody = new W_8b0a2af2e98749fca07bd59ce9029176_W();
+            HtmlNavigator DivBody = new HtmlNavigator();
 
             DivBody.NaviLine
                 ("width:2px;"

@@ -3,7 +3,7 @@ namespace TalroLin {
     using System.Collections.Generic;
 
 
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
         /// <summary>
         /// Writes three kinds of page from the same table rows: the table list, one page per table,
@@ -200,7 +200,7 @@ namespace TalroLin {
                 String tableNote = W_e7de1f9c1f164c59968fdb4c3d6c8ab4_W(ddr);
 
                 ETemplate pageRow = new ETemplate();
-                pageRow.AddParamXX(1, FormatHtmlText(W_a3a127e13ab04eda91e878491e106419_W.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
+                pageRow.AddParamXX(1, FormatHtmlText(ProjectInfo.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR));
                 pageRow.AddParamXX(2, FormatHtmlText(ddr.EntityName));
                 pageRow.AddParamXX(3, FormatHtmlText(ddr.TableName));
                 pageRow.AddParamXX(4, FormatHtmlText(ddr.Gaiyou));
@@ -228,8 +228,8 @@ namespace TalroLin {
                 String functionTypeName = "";
                 String functionText = "";
 
-                ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W[] accessRows = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_WsByDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(ddr.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
-                foreach (ERModelDataSet.W_f8adae7c854c4271a9c2d14e89ca2004_W access in accessRows)
+                ERModelDataSet.CRUDRow[] accessRows = Common.GetW_f8adae7c854c4271a9c2d14e89ca2004_WsByDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR(ddr.DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+                foreach (ERModelDataSet.CRUDRow access in accessRows)
                 {
                     // Cleared on each pass, so a missing function row gives empty cells instead of
                     // the previous function's values.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace TalroLin
 {
-	public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+	public sealed partial class HtmlGeneCreater : ProgressJobBase
 		{
         #region Gamenレイアウト
         /// <summary>

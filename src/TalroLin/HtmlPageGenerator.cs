@@ -5,7 +5,7 @@ using System.Text;
 
 namespace TalroLin
 {
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
 
         private void ApplyPageTemplates()

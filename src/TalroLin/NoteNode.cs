@@ -28,7 +28,7 @@ namespace TalroLin
             lobjRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType = (int)pobjKind;
             lobjRow.DONT_DISASSEMBLE_ME7b815f7ef7184329b565f195b7f959bcMELVODOR = 0;
             lobjRow.Text = "";
-            lobjRow.DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR = (int)(pobjVO == null ? W_cb0e09cbbf344659953ebf49a6ac7608_W.Rectangle : pobjVO.DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR);
+            lobjRow.DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR = (int)(pobjVO == null ? ShapeStyleEnum.Rectangle : pobjVO.DONT_DISASSEMBLE_MEacc4755306e940d1a8d37f72970b94e2MELVODOR);
             lobjRow.ImagePath = "";
             lobjRow.ImageLayout = (int)ImageLayout.None;
             Size lobjSize = GetDefaultSize(pobjKind);

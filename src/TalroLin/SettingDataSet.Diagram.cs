@@ -5,7 +5,7 @@ namespace TalroLin
     {
         /// <summary>
         /// 多重度ごとの線の元側（Cardinality）と先側（SourceCardinality）の文字。リレーションシップ作成画面
-        /// （W_ae094f93…）が「元文字」「先文字」として同じ列を読み書きする。
+        /// （ERRelationForm）が「元文字」「先文字」として同じ列を読み書きする。
         /// </summary>
         public sealed class DefaultSettingRow
         {

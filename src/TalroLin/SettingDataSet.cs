@@ -81,14 +81,14 @@ namespace TalroLin
             public bool DONT_DISASSEMBLE_ME55ed231988b64247b8d17d9c2a035613MELVODOR { get => Get<bool>(); set => Set(value); }
         }
 
-        public class ProjectDataTable : ESDataTable<W_eff73835486d4536a9b417b3d0bcdcf0_W>
+        public class ProjectDataTable : ESDataTable<ProjectRow>
         {
             public ProjectDataTable() : base("Project", null) { }
         }
 
-        public class W_eff73835486d4536a9b417b3d0bcdcf0_W : ESDataRow
+        public class ProjectRow : ESDataRow
         {
-            internal W_eff73835486d4536a9b417b3d0bcdcf0_W(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
+            internal ProjectRow(DataRowBuilder pobjBuilder) : base(pobjBuilder) { }
             public string DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR { get => Get<string>(); set => Set(value); }
             public string DONT_DISASSEMBLE_ME8e47a518e5f6427e8f493c00edadf974MELVODOR { get => Get<string>(); set => Set(value); }
             public DateTime CreateDate { get => Get<DateTime>(); set => Set(value); }

@@ -220,7 +220,7 @@ namespace TalroLin
                 return;
             }
 
-            W_4834b2cf37fb4e12bb1994cd46852444_W form = new W_4834b2cf37fb4e12bb1994cd46852444_W(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+            FrmSpecialColumn form = new FrmSpecialColumn(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
             form.ShowDialog();
         }
         private void btnSpecailColumn_Click(object sender, System.EventArgs e)
@@ -261,7 +261,7 @@ namespace TalroLin
 
             // After the dialog is confirmed, every saved row's fore colour is reapplied from its
             // column type. New rows (empty cell 0) are skipped.
-            W_e6f95e5bc83d4061819edf8fdf96ae7a_W form = new W_e6f95e5bc83d4061819edf8fdf96ae7a_W(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
+            FrmColumnColor form = new FrmColumnColor(DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
             form.ShowDialog();
             if (form.OptionFlag)
             {
@@ -291,7 +291,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a932()
         {
-            W_b39b2275432a4a239be0d9078836e7be_W form = new W_b39b2275432a4a239be0d9078836e7be_W();
+            FrmColumnNameBulkChange form = new FrmColumnNameBulkChange();
             form.ShowDialog();
             if (form.OptionFlag)
             {

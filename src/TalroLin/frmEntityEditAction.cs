@@ -106,7 +106,7 @@ namespace TalroLin
             {
                 return lobjTable;
             }
-            using (DbConnection lobjConnection = W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(Common.DBType).Open())
+            using (DbConnection lobjConnection = SqlBuilderFactory.GetSqlBuilder(Common.DBType).Open())
             {
                 using (DbCommand lobjCommand = lobjConnection.CreateCommand())
                 {

@@ -2,7 +2,7 @@ using System.Text;
 using System.Collections.Generic;
 namespace TalroLin
 {
-    public sealed partial class HtmlGeneCreater : W_0059d731bf9e4190a04a44a940ffc294_W
+    public sealed partial class HtmlGeneCreater : ProgressJobBase
     {
         #region 詳細生成
 

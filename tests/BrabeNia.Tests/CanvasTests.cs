@@ -101,7 +101,7 @@ namespace BrabeNia.Tests
         public void TheRelationshipDialogsChoiceIsWhatTheNewRelationTakes()
         {
             using (Canvas lobjCanvas = new Canvas(NewDiagram()))
-            using (W_ae094f93199f49f695635970010e3abf_W lobjDialog = new W_ae094f93199f49f695635970010e3abf_W())
+            using (ERRelationForm lobjDialog = new ERRelationForm())
             {
                 Shape lobjA = lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(NewTable("Parent"), 10, 10);
                 Shape lobjB = lobjCanvas.W_00cdb547da144203b1356aa1cc38553b_W(NewTable("Child"), 10, 300);

@@ -9,13 +9,13 @@ using System.Windows.Forms;
 using TalroLin;
 using Xunit;
 using H = TalroLin.Common;
-using Window = TalroLin.W_138eed81946c473685d4cccc950bf4ed_W;
+using Window = TalroLin.FrmDiagram;
 using Canvas = TalroLin.DONT_DISASSEMBLE_MEa211de1f7ebe4a5986128bdc74fdea4cMELVODOR;
 using Shape = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR;
 using ShapeKind = TalroLin.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum;
 using Process = TalroLin.DONT_DISASSEMBLE_ME7368037ef7a549a7ae38bf5d7633a889MELVODORModelProcessEnum;
-using DiagramKind = TalroLin.W_b53c424c380a4f1da8a5e0a9af0d2853_W;
-using EventArgs9d = TalroLin.W_9db28f9878564daf9b7641fc224677fb_W;
+using DiagramKind = TalroLin.DiagramKindEnum;
+using EventArgs9d = TalroLin.CanvasEventArgs;
 using PrintOptions = BelreLin.form.SCPrintOptionForm;
 using TableShape = ErdEditor.Shapes.TableControl;
 
@@ -35,7 +35,7 @@ namespace BrabeNia.Tests
         private static FrmMain NewMain()
         {
             FrmMain lobjMain = new FrmMain();
-            new W_5ca3a1faa04e4fa998c261a50c90c1db_W().W_99da429d2bc1464cbef8f56cdc6fdc80_W(Field<TreeView>(lobjMain, "W_ac196b9d2e6b4325a1f781347fbacf59_W"));
+            new MainTreeController().W_99da429d2bc1464cbef8f56cdc6fdc80_W(Field<TreeView>(lobjMain, "W_ac196b9d2e6b4325a1f781347fbacf59_W"));
             return lobjMain;
         }
 
@@ -241,7 +241,7 @@ namespace BrabeNia.Tests
                 Field<ToolStripButton>(lobjWindow, "tbLock").PerformClick();
                 Assert.False(Row(lobjWindow).IsLock);
 
-                lobjDriver.On<W_be83967322284324bc773338c765eabe_W>(f =>
+                lobjDriver.On<FrmGridAlignment>(f =>
                 {
                     Find<ComboBox>(f, "cboGridAlignmentKijyun").SelectedItem = "Center";
                     f.ExecuteCommand(1);
@@ -291,7 +291,7 @@ namespace BrabeNia.Tests
                 });
                 Field<ToolStripButton>(lobjWindow, "tbPrint").PerformClick();
                 Assert.True(lblnOptions);
-                Assert.Equal(BelreLin.form.ScaleModeEnum.OnePage, PrintOptions.W_23269a05ce174474a1efe42cb00f8ae1_WType);
+                Assert.Equal(BelreLin.form.ScaleModeEnum.OnePage, PrintOptions.ScaleModeType);
                 FileInfo lobjPrinted = new DirectoryInfo(Path.GetTempPath()).GetFiles("*.png").Where(f => f.LastWriteTime >= ldtmStart && f.Name != "diagramwindowtest.png").OrderBy(f => f.LastWriteTime).Last();
                 using (Image lobjImage = Image.FromFile(lobjPrinted.FullName))
                 {
@@ -309,11 +309,11 @@ namespace BrabeNia.Tests
                 lobjWindow.Size = new Size(500, 400);
                 lobjWindow.ExecuteCommand(14);
                 Field<ToolStripButton>(lobjWindow, "tbPreviewWindow").PerformClick();
-                W_080ca6f6b948499a87875a3688ad4255_W lobjImage = Application.OpenForms.OfType<W_080ca6f6b948499a87875a3688ad4255_W>().Single();
+                FrmModelImage lobjImage = Application.OpenForms.OfType<FrmModelImage>().Single();
                 try
                 {
                     Assert.NotNull(lobjImage.BackgroundImage);
-                    Assert.Single(lobjImage.Controls.OfType<W_614c25fb91a748748efc8677172cfc43_W>());
+                    Assert.Single(lobjImage.Controls.OfType<VisibleAreaFrame>());
                     lobjImage.SetSelectingLocation(lobjImage.ClientSize.Width / 2, lobjImage.ClientSize.Height / 2);
                     Assert.True(CanvasOf(lobjWindow).HorizontalScroll.Value > 0);
                     Assert.True(CanvasOf(lobjWindow).VerticalScroll.Value > 0);
@@ -381,7 +381,7 @@ namespace BrabeNia.Tests
                 Main.W_1937f9c7379e47e4b076e56129e83bc9_W();
                 lobjTree.SelectedNode = lobjTree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Name == lintID.ToString());
                 // what command 53 runs after its question and the save
-                Field<W_5ca3a1faa04e4fa998c261a50c90c1db_W>(Main, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W").CopyToERModel(Main, lobjTree, Field<ContextMenuStrip>(Main, "W_479f8b508bf84d0682c1b542d48c925b_W"));
+                Field<MainTreeController>(Main, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W").CopyToERModel(Main, lobjTree, Field<ContextMenuStrip>(Main, "W_479f8b508bf84d0682c1b542d48c925b_W"));
                 using (Window lobjCopy = Main.MdiChildren.OfType<Window>().Single(w => w.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR == int.Parse(lobjTree.SelectedNode.Name)))
                 {
                     Assert.Equal("Test", lobjCopy.Text);
@@ -405,7 +405,7 @@ namespace BrabeNia.Tests
                 // what the tree's delete command (17) runs on the selected table node
                 using (DialogDriver lobjDriver = new DialogDriver { Answer = DialogResult.Yes })
                 {
-                    Field<W_5ca3a1faa04e4fa998c261a50c90c1db_W>(Main, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W").W_a21b65928dc24de988aa37e95301fdbd_W(Main, Field<TreeView>(Main, "W_ac196b9d2e6b4325a1f781347fbacf59_W"), lintGone);
+                    Field<MainTreeController>(Main, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W").W_a21b65928dc24de988aa37e95301fdbd_W(Main, Field<TreeView>(Main, "W_ac196b9d2e6b4325a1f781347fbacf59_W"), lintGone);
                     Assert.Single(lobjDriver.Messages);
                 }
                 Assert.Null(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lintGone));
@@ -464,7 +464,7 @@ namespace BrabeNia.Tests
                 {
                     lobjWindow.ExecuteCommand(31);
                     int lintItem = Last(lobjWindow).DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR;
-                    lobjDriver.On<W_cffb1279330e472883d6d83172d3be23_W>(f =>
+                    lobjDriver.On<FrmCRUDMatrix>(f =>
                     {
                         Assert.Equal(0, Find<ComboBox>(f, "cboMenuType").SelectedIndex);
                         Assert.Equal(0, Find<ComboBox>(f, "cboMenu").SelectedIndex);
@@ -483,7 +483,7 @@ namespace BrabeNia.Tests
                     Assert.False(lobjCRUD.IsCreate);
                     Assert.Single(lobjDriver.Messages);
 
-                    lobjDriver.On<W_b0ba1619b1cc4fb3b3079517a0f82b79_W>(f =>
+                    lobjDriver.On<FrmBusinessDescriptionEdit>(f =>
                     {
                         Find<TextBox>(f, "txtGyoMuMeiSyo").Text = "受注";
                         f.ExecuteCommand(2);
@@ -498,7 +498,7 @@ namespace BrabeNia.Tests
                     Assert.Empty(H.W_3a58530ab161459d99ac7a6ae536f490_W(lintItem, 2));
                     // opened again, the document shows both saved rows (a row with no related item is read back too)
                     int lintMessages = lobjDriver.Messages.Count, lintShown = 0;
-                    lobjDriver.On<W_b0ba1619b1cc4fb3b3079517a0f82b79_W>(f => lintShown = Find<DataGridView>(f, "dgvBase").Rows.Count);
+                    lobjDriver.On<FrmBusinessDescriptionEdit>(f => lintShown = Find<DataGridView>(f, "dgvBase").Rows.Count);
                     Call(lobjWindow, "Diagram_SetumeisyoEditRequested", CanvasOf(lobjWindow), new EventArgs9d { DONT_DISASSEMBLE_ME37ae51cd01934931a60dcbdffac96ec2MELVODOR = lintItem });
                     Assert.Equal(2, lintShown);
                     Assert.Equal(lintMessages, lobjDriver.Messages.Count);

@@ -291,13 +291,13 @@ namespace BrabeNia.Tests
                 int lintDBType = lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR;
                 try
                 {
-                    lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)W_90c4005a08344f58a90627c654f21877_W.W_1ac6e972d3b34e11ad550ce5847d008f_W;
+                    lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)DatabaseType.W_1ac6e972d3b34e11ad550ce5847d008f_W;
                     lobjTabs.SelectedIndex = 1;
                     Run(lobjDialog, 9);
                     Assert.Equal("SELECT" + Environment.NewLine + "    `USER_ID` AS `ID`," + Environment.NewLine + "    `USER_NAME` AS `Name`" + Environment.NewLine + "FROM `T_USER`",
                         Get<TextBox>(lobjDialog, "txtSql").Text);
 
-                    lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)W_90c4005a08344f58a90627c654f21877_W.W_49cb15c4fa5b468593753e3b188308f5_W;
+                    lobjSetting.DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)DatabaseType.W_49cb15c4fa5b468593753e3b188308f5_W;
                     Run(lobjDialog, 10);
                     Assert.StartsWith("SELECT" + Environment.NewLine + "    \"USER_ID\" AS \"ID\",", Get<TextBox>(lobjDialog, "txtDONT_DISASSEMBLE_MEe1ec536629014a3d97dece36096dd387MELVODOR").Text);
                 }

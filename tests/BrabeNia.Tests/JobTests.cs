@@ -8,7 +8,7 @@ using TalroLin;
 using Xunit;
 using H = TalroLin.Common;
 using ER = TalroLin.ERModelDataSet;
-using DBType = TalroLin.W_90c4005a08344f58a90627c654f21877_W;
+using DBType = TalroLin.DatabaseType;
 
 // The jobs share the helper's model and settings with the other tests, so the tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -89,9 +89,9 @@ namespace BrabeNia.Tests
             H.GetDONT_DISASSEMBLE_ME67e6994542b94332b25c4e328ea685b5MELVODORRow().DONT_DISASSEMBLE_MEdbe5d919f4fd468191ac0c2d41819108MELVODOR = (int)pobjType;
         }
 
-        private static W_816c82a98aed40b197b6f88af22cad71_W ProjectDB()
+        private static SqlBuilder ProjectDB()
         {
-            return W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(H.DBType);
+            return SqlBuilderFactory.GetSqlBuilder(H.DBType);
         }
 
         [Fact]
@@ -117,7 +117,7 @@ namespace BrabeNia.Tests
             AddTable("Customer", "Code int key", "Name varchar(20) must");
             AddTable("Orders", "No int key");
             AddTable("Legacy", "Id int key");
-            W_816c82a98aed40b197b6f88af22cad71_W lobjDB = ProjectDB();
+            SqlBuilder lobjDB = ProjectDB();
             lobjDB.W_b92450e90a314d86baf7d96be554c224_W("Legacy");
 
             List<string> lobjSql = lobjDB.GetSyncSql(Catalog("Customer Code NO key integer", "Customer Extra YES - text"));
@@ -134,7 +134,7 @@ namespace BrabeNia.Tests
         {
             SetDBType(DBType.W_94869afd62c9480ab534d5b15be9c423_W);
             ER.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow lobjCustomer = AddTable("Customer", "Code int key");
-            W_816c82a98aed40b197b6f88af22cad71_W lobjDB = ProjectDB();
+            SqlBuilder lobjDB = ProjectDB();
             lobjDB.W_b92450e90a314d86baf7d96be554c224_W("tmp");
 
             int lintRead = lobjDB.ReadIntoModel(Catalog("Customer Code NO key int(11)", "Customer Mail YES - varchar(80)",
@@ -166,7 +166,7 @@ namespace BrabeNia.Tests
         public void DatabaseSyncAndReverseStayBehindTheVIPKey()
         {
             SetDBType(DBType.W_94869afd62c9480ab534d5b15be9c423_W);
-            W_5ca3a1faa04e4fa998c261a50c90c1db_W lobjController = new W_5ca3a1faa04e4fa998c261a50c90c1db_W();
+            MainTreeController lobjController = new MainTreeController();
 
             Assert.Throws<KeyNotFoundException>(() => lobjController.W_1cf4222a6fb745248e4a3a81d58a5730_W());
             Assert.Throws<KeyNotFoundException>(() => lobjController.W_38d782e43b48418191b5094e0b28abf7_W(null, null));
@@ -186,7 +186,7 @@ namespace BrabeNia.Tests
 
                 Assert.True(lobjForm.OptionFlag);
             }
-            SettingDataSet.W_eff73835486d4536a9b417b3d0bcdcf0_W lobjProject = H.GetW_eff73835486d4536a9b417b3d0bcdcf0_W();
+            SettingDataSet.ProjectRow lobjProject = H.GetProjectRow();
             Assert.Equal("Sales", lobjProject.DONT_DISASSEMBLE_MEcd59a0f033e94662b1112876f46d4ba7MELVODOR);
             Assert.Equal("Ann", lobjProject.DONT_DISASSEMBLE_ME8eaf7aaa8b2c4ed6b5188e1a325a57a8MELVODOR);
         }
@@ -196,7 +196,7 @@ namespace BrabeNia.Tests
         {
             AddTable("Customer", "Code int key", "Name text");
             AddTable("Item", "No int key");
-            W_5fe1f5e6b35d4991b123c5c0a424785d_W lobjJob = new W_5fe1f5e6b35d4991b123c5c0a424785d_W();
+            ProjectReportProgress lobjJob = new ProjectReportProgress();
             lobjJob.Run();
 
             W_e847cdc45fef41e788355572b223a011_W lobjReport = lobjJob.mW_9a6e15a7b82b451493e4e31bbbc15dba_W;
@@ -210,7 +210,7 @@ namespace BrabeNia.Tests
         public void BulkTableJobRemovesEachSelectedTable()
         {
             int lintKeep = AddTable("Customer", "Code int key").DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR;
-            W_67d947ed02b9464189e4290a14090ad2_WProgress lobjJob = new W_67d947ed02b9464189e4290a14090ad2_WProgress();
+            TableBatchDeleteProgress lobjJob = new TableBatchDeleteProgress();
             lobjJob.SelectedDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.Add(AddTable("Item", "No int key").DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
             lobjJob.SelectedDONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODORList.Add(AddTable("Work", "No int key").DONT_DISASSEMBLE_MEe3eddf5904104b2fb2bc27925e278599MELVODOR);
             lobjJob.Run();

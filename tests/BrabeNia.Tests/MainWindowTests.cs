@@ -156,7 +156,7 @@ class P {
             {
                 IntPtr lobjHandle = lobjMain.Handle;
                 TreeView lobjTree = Field<TreeView>(lobjMain, "W_ac196b9d2e6b4325a1f781347fbacf59_W");
-                W_5ca3a1faa04e4fa998c261a50c90c1db_W lobjController = Field<W_5ca3a1faa04e4fa998c261a50c90c1db_W>(lobjMain, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W");
+                MainTreeController lobjController = Field<MainTreeController>(lobjMain, "mW_bd7a5b8f6bbb436fa63467ed9f9e38ba_W");
                 // the tree that command 0 builds before its licence check
                 lobjController.W_99da429d2bc1464cbef8f56cdc6fdc80_W(lobjTree);
 

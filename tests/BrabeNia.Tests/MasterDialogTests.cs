@@ -158,7 +158,7 @@ namespace BrabeNia.Tests
         {
             // command 48: timing codes (kind 1); a code of kind 2 stays as it is
             H.W_3409dac8fcae42d4b77763f7fe7e32a9_W(2).Bango = "U1";
-            var lobjList = Open(new W_c763e6da46af4389878075688dc99edb_W("timing", 1));
+            var lobjList = Open(new FrmCodeList("timing", 1));
             DataGridView lobjGrid = Grid(lobjList);
             foreach (string lstrBango in new[] { "01", "02", "03" })
             {
@@ -172,7 +172,7 @@ namespace BrabeNia.Tests
             Assert.True(lobjList.OptionFlag);
             SaveAndReopen();
 
-            lobjList = Open(new W_c763e6da46af4389878075688dc99edb_W("timing", 1));
+            lobjList = Open(new FrmCodeList("timing", 1));
             lobjGrid = Grid(lobjList);
             Assert.Equal(new object[] { "02", "01", "03" }, lobjGrid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
             Select(lobjGrid, 2);
@@ -188,7 +188,7 @@ namespace BrabeNia.Tests
         [Fact]
         public void CodeListRefusesAnEmptyOrRepeatedNumber()
         {
-            var lobjList = Open(new W_c763e6da46af4389878075688dc99edb_W("user", 2));
+            var lobjList = Open(new FrmCodeList("user", 2));
             DataGridView lobjGrid = Grid(lobjList);
             lobjList.DoAction(2);
             Assert.Equal(1, Boxes(() => lobjList.DoAction(1)));
@@ -246,7 +246,7 @@ namespace BrabeNia.Tests
         [Fact]
         public void ReportGroupEditorSavesItsGroupsAndUnlinksTheReportsOfADeletedOne()
         {
-            var lobjEditor = Open(new W_ad5a810f4b8442469c698ecc4ba5db8b_W());
+            var lobjEditor = Open(new FrmReportGroup());
             lobjEditor.DoAction(2);
             lobjEditor.DoAction(2);
             lobjEditor.DoAction(1);
@@ -258,7 +258,7 @@ namespace BrabeNia.Tests
             lobjReport.DONT_DISASSEMBLE_MEf8b1dc6d727e408fb11eb2960e42cd9eMELVODOR = larrGroups[0].ReportGroupID;
             SaveAndReopen();
 
-            lobjEditor = Open(new W_ad5a810f4b8442469c698ecc4ba5db8b_W());
+            lobjEditor = Open(new FrmReportGroup());
             DataGridView lobjGrid = Grid(lobjEditor);
             Select(lobjGrid, lobjGrid.Rows.Cast<DataGridViewRow>().Single(r => "帳票分類1".Equals(r.Cells[1].Value)).Index);
             lobjEditor.DoAction(3);
@@ -271,7 +271,7 @@ namespace BrabeNia.Tests
         public void BaseOptionsAreKeptWithTheProject()
         {
             // command 62
-            var lobjOptions = Open(new W_7f3d7ac736104480af326d613a24f839_W());
+            var lobjOptions = Open(new FrmBaseOptions());
             ((CheckBox)lobjOptions.Controls.Find("chkIsAutoMakeDFBody", true)[0]).Checked = true;
             ((CheckBox)lobjOptions.Controls.Find("chkIsFormToFormShowContent", true)[0]).Checked = true;
             lobjOptions.Controls.Find("txtFormToFormShowContent", true)[0].Text = "→";
@@ -282,7 +282,7 @@ namespace BrabeNia.Tests
             Assert.True(lobjRow.IsAutoMakeDFBody);
             Assert.True(lobjRow.IsFormToFormShowContent);
             Assert.Equal("→", lobjRow.FormToFormShowContent);
-            lobjOptions = Open(new W_7f3d7ac736104480af326d613a24f839_W());
+            lobjOptions = Open(new FrmBaseOptions());
             Assert.True(((CheckBox)lobjOptions.Controls.Find("chkIsAutoMakeDFBody", true)[0]).Checked);
             lobjOptions.Close();
         }

@@ -61,7 +61,7 @@ namespace BrabeNia.Tests
         {
             DF.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow first = Keep(H.AddDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(Item));
             first.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR = "Open";
-            using (W_8da6fa2cb1784ba09f9a114d3402e5bf_W editor = new W_8da6fa2cb1784ba09f9a114d3402e5bf_W(Item, -1))
+            using (FrmActionEdit editor = new FrmActionEdit(Item, -1))
             {
                 editor.Show();
                 Find<TextBox>(editor, "txtActionID").Text = "A02";
@@ -70,7 +70,7 @@ namespace BrabeNia.Tests
                 Assert.True(editor.OptionFlag);
                 Keep(H.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow(editor.OptionLevel));
             }
-            using (W_fab7f255dcfa455895f56fb86504246d_W list = new W_fab7f255dcfa455895f56fb86504246d_W(Item))
+            using (FrmActionList list = new FrmActionList(Item))
             {
                 list.Show();
                 DataGridView grid = Find<DataGridView>(list, "W_fc3fed1eade2432f86719f2b66bd04ae_W");
@@ -86,7 +86,7 @@ namespace BrabeNia.Tests
         [Fact]
         public void TheNewScreenObjectDialogReturnsTheChosenKindAndTheTrimmedName()
         {
-            using (W_fe873fcf3b944aadb9e87a344724d65e_W dialog = new W_fe873fcf3b944aadb9e87a344724d65e_W())
+            using (FrmNewScreenObject dialog = new FrmNewScreenObject())
             {
                 dialog.W_787fc00928a1467a92c2e18f0b049fae_W.Add("Main");
                 dialog.Show();
@@ -112,7 +112,7 @@ namespace BrabeNia.Tests
             {
                 string file = Path.Combine(H.GetDataFolder(), "spec.txt");
                 File.WriteAllText(file, "");
-                using (W_24e6aee02a1a40eb828cc48be096b5a1_W dialog = new W_24e6aee02a1a40eb828cc48be096b5a1_W(Item))
+                using (FrmModelAttachment dialog = new FrmModelAttachment(Item))
                 {
                     dialog.Show();
                     DataGridView grid = Find<DataGridView>(dialog, "W_9440ef7991044acd849b9ebeb65b2dc9_W");
@@ -145,7 +145,7 @@ namespace BrabeNia.Tests
         [Fact]
         public void TheCodeDetailGridWritesNewRowsUnderItsCodeAndRemovingASavedRowDeletesIt()
         {
-            object helper = Activator.CreateInstance(typeof(H).Assembly.GetType("TalroLin.W_6fd2203be81e4b119f28055146e6257a_W"), true);
+            object helper = Activator.CreateInstance(typeof(H).Assembly.GetType("TalroLin.CodeDetailGridAction"), true);
             using (DataGridView grid = new DataGridView())
             using (Form form = new Form())
             {

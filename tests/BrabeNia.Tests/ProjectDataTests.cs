@@ -61,7 +61,7 @@ namespace BrabeNia.Tests
             Assert.True(larrColumns[0].IsKey);
             Assert.Equal("Main", H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lintDiagram).DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR);
             Assert.Equal(100f, H.W_da220dab40d04f41aa4dff19fb909434_W(lintDiagram));
-            Assert.Equal("1.3", H.GetW_eff73835486d4536a9b417b3d0bcdcf0_W().DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR);
+            Assert.Equal("1.3", H.GetProjectRow().DONT_DISASSEMBLE_ME064d383b6a214d84963408aef3f06102MELVODOR);
             Assert.Null(H.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow(lintEntity + 1));
             Assert.Null(H.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(lintDiagram + 1));
         }

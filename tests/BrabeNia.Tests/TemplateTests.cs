@@ -41,17 +41,17 @@ namespace BrabeNia.Tests
         {
             using (DialogDriver driver = new DialogDriver())
             {
-                driver.On<W_d3b99ecb563b4252bf897984d1a62f33_W>(dialog =>
+                driver.On<FrmNameInput>(dialog =>
                 {
                     Find<TextBox>(dialog, "txtName").Text = "Body1";
                     dialog.ExecuteCommand(0);
                 });
-                driver.On<W_f06a2c6b92ec4cc097c2e82c7fd96379_W>(dialog =>
+                driver.On<FrmNameSelect>(dialog =>
                 {
                     Find<ListBox>(dialog, "lstName").SelectedItem = "#PARAM_01#";
                     dialog.ExecuteCommand(0);
                 });
-                using (W_f2c910589b844201a75d555d00ec4a0b_W window = new W_f2c910589b844201a75d555d00ec4a0b_W())
+                using (FrmTemplateManager window = new FrmTemplateManager())
                 {
                     window.Show();
                     TreeView tree = Find<TreeView>(window, "ETTree");
@@ -60,7 +60,7 @@ namespace BrabeNia.Tests
                     tree.SelectedNode = tree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Text == "Body1");
                     window.ExecuteCommand(4);
 
-                    W_46df8d161245434abc2085ae3de7162f_W editor = (W_46df8d161245434abc2085ae3de7162f_W)window.MdiChildren.Single();
+                    FrmTemplateEdit editor = (FrmTemplateEdit)window.MdiChildren.Single();
                     TextEditorControl content = Find<TextEditorControl>(editor, "txtContent");
                     content.Text = "<p></p>";
                     content.ActiveTextAreaControl.Caret.Offset = 3;
@@ -73,7 +73,7 @@ namespace BrabeNia.Tests
             }
             Helper.ESTemplate.Clear();
 
-            using (W_f2c910589b844201a75d555d00ec4a0b_W window = new W_f2c910589b844201a75d555d00ec4a0b_W())
+            using (FrmTemplateManager window = new FrmTemplateManager())
             {
                 window.Show();
                 Assert.Equal(new[] { "Body1" }, Find<TreeView>(window, "ETTree").Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text));
@@ -87,7 +87,7 @@ namespace BrabeNia.Tests
         public void NewPartNameDialogRefusesAnEmptyOrExistingName()
         {
             using (DialogDriver driver = new DialogDriver())
-            using (W_d3b99ecb563b4252bf897984d1a62f33_W dialog = new W_d3b99ecb563b4252bf897984d1a62f33_W("new", "", new List<string> { "Used" }))
+            using (FrmNameInput dialog = new FrmNameInput("new", "", new List<string> { "Used" }))
             {
                 TextBox name = Find<TextBox>(dialog, "txtName");
                 foreach (string refused in new[] { "", "Used" })
@@ -115,13 +115,13 @@ namespace BrabeNia.Tests
             TemplateHelper.W_ca4c9a5d873c45db99e6c108a62010af_W();
 
             using (DialogDriver driver = new DialogDriver())
-            using (W_f2c910589b844201a75d555d00ec4a0b_W window = new W_f2c910589b844201a75d555d00ec4a0b_W())
+            using (FrmTemplateManager window = new FrmTemplateManager())
             {
                 window.Show();
                 TreeView tree = Find<TreeView>(window, "ETTree");
                 tree.SelectedNode = tree.Nodes[2].Nodes.Cast<TreeNode>().Single(n => n.Text == "First");
                 window.ExecuteCommand(4);
-                W_46df8d161245434abc2085ae3de7162f_W editor = (W_46df8d161245434abc2085ae3de7162f_W)window.MdiChildren.Single();
+                FrmTemplateEdit editor = (FrmTemplateEdit)window.MdiChildren.Single();
                 TextBox name = Find<TextBox>(editor, "txtName");
 
                 foreach (string refused in new[] { "", "Second" })
@@ -164,7 +164,7 @@ namespace BrabeNia.Tests
         public void DeletingABodyGroupLeavesItsBodiesWithoutAGroup()
         {
             DataGridViewRowCollection rows;
-            using (W_1db5ef866e3645e8a7af0e9c347aa115_W dialog = new W_1db5ef866e3645e8a7af0e9c347aa115_W())
+            using (FrmBodyGroupEdit dialog = new FrmBodyGroupEdit())
             {
                 rows = Find<DataGridView>(dialog, "dgvName").Rows;
                 dialog.ExecuteCommand(0);
@@ -177,7 +177,7 @@ namespace BrabeNia.Tests
             DsESTemplate.TBodyRow body = Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W();
             body.TBodyGroupID = group.TBodyGroupID;
 
-            using (W_1db5ef866e3645e8a7af0e9c347aa115_W dialog = new W_1db5ef866e3645e8a7af0e9c347aa115_W())
+            using (FrmBodyGroupEdit dialog = new FrmBodyGroupEdit())
             {
                 rows = Find<DataGridView>(dialog, "dgvName").Rows;
                 dialog.ExecuteCommand(0);

@@ -20,7 +20,7 @@ namespace BelreLin.form
 		/// <summary>
 		/// The default matches radioWidthBase, which is checked in the designer.
 		/// </summary>
-		public static ScaleModeEnum W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.WidthBase;
+		public static ScaleModeEnum ScaleModeType = ScaleModeEnum.WidthBase;
 		/// <summary>
 		/// 印刷用のページ番号を保持します
 		/// </summary>
@@ -197,7 +197,7 @@ namespace BelreLin.form
 				int width = Math.Min(e.MarginBounds.Width, img.Width);
 				int height = Math.Min(e.MarginBounds.Height, img.Height);
 
-				switch (W_23269a05ce174474a1efe42cb00f8ae1_WType)
+				switch (ScaleModeType)
 				{
 					case ScaleModeEnum.OnePage:
 						//ページに収まる
@@ -411,7 +411,7 @@ namespace BelreLin.form
 		private void RestorePrintType()
 		{
 			// 印刷種別を初期化
-			switch (W_23269a05ce174474a1efe42cb00f8ae1_WType)
+			switch (ScaleModeType)
 			{
 				case ScaleModeEnum.OnePage:
 					radioOnePage.Checked = true;
@@ -456,15 +456,15 @@ namespace BelreLin.form
 		{
 			if (radioOnePage.Checked)
 			{
-				W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.OnePage;
+				ScaleModeType = ScaleModeEnum.OnePage;
 			}
 			else if (radioOriginalRate.Checked)
 			{
-				W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.OriginalRate;
+				ScaleModeType = ScaleModeEnum.OriginalRate;
 			}
 			else if (radioWidthBase.Checked)
 			{
-				W_23269a05ce174474a1efe42cb00f8ae1_WType = ScaleModeEnum.WidthBase;
+				ScaleModeType = ScaleModeEnum.WidthBase;
 			}
 
 			// The same spin box value is written to this field and also to the static scale field

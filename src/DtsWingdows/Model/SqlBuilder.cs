@@ -5,19 +5,11 @@ using TalroLin;
 namespace DtsWingdows.Model
 {
     /// <summary>
-    /// SqlBuilderFactory はデータベース処理の生成 W_11b3bab7… の別名（SqlBuilder = W_816c82a9…、DatabaseType = W_90c4005a…）
-    /// </summary>
-    public static class SqlBuilderFactory
-    {
-        public static W_816c82a98aed40b197b6f88af22cad71_W GetSqlBuilder(W_90c4005a08344f58a90627c654f21877_W pobjDatabaseType) => W_11b3bab793b948ce84153ac3602cef6c_W.GetW_816c82a98aed40b197b6f88af22cad71_W(pobjDatabaseType);
-    }
-
-    /// <summary>
     /// データベース処理（SqlBuilder）がエンティティ定義画面のために作る SQL
     /// </summary>
     public static class SqlBuilderSelect
     {
-        extension(W_816c82a98aed40b197b6f88af22cad71_W pobjBuilder)
+        extension(SqlBuilder pobjBuilder)
         {
             /// <summary>
             /// エンティティの項目を表示順に並べた SELECT 文。各項目は論理名を別名にする。

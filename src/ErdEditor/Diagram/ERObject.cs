@@ -5,7 +5,7 @@ using TalroLin;
 namespace ErdEditor.Diagram
 {
     /// <summary>
-    /// ER 図の図形（テーブル）の土台。作図キャンバスの図形で、中身は図形描画の工場（W_fc83c3c2…）が
+    /// ER 図の図形（テーブル）の土台。作図キャンバスの図形で、中身は図形描画の工場（ShapeDrawerFactory）が
     /// 返す描画（EvviVan.EntityBoxDrawer）が描く。
     /// </summary>
     public abstract class ERObject : DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR
@@ -70,7 +70,7 @@ namespace ErdEditor.Diagram
 
         public override void DrawTo(Graphics pobjGraphics)
         {
-            W_fc83c3c2ad454d7da8022b65b13a060a_W.GetW_98fd7ab2c9de4ed6a2df958283b067a0_W(IObjectDrawerEnum.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR).Draw(pobjGraphics, this);
+            ShapeDrawerFactory.GetIObjectDrawer(IObjectDrawerEnum.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOR).Draw(pobjGraphics, this);
         }
     }
 }
