@@ -258,7 +258,7 @@ namespace BelreLin.form
 						fileStream = null;
 						System.Threading.Thread.Sleep(100);
 						// Only a "file in use by another process" error is retried; any other
-						// error is thrown after the pause.
+						// error, and that one on the last attempt, is thrown after the pause.
 						if (exx.Message.IndexOf("このファイルは別のプロセスが使用中です") == -1 || i == RetryCount - 1) 
 						{
 							throw exx;
