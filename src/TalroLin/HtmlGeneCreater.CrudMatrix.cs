@@ -35,7 +35,7 @@ namespace TalroLin {
                 // Every later step iterates this list rather than intItemIdList, so column order
                 // comes from this lookup and not from the order the ids were collected in.
                 ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow[] objItemRowList = Common.GetDONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRows(intItemIdList, true);
-                List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowListSort = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>(objItemRowList);
+                List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowListSort = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
                 List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow> objItemRowStoreList = new List<ERModelDataSet.DONT_DISASSEMBLE_ME1e7699dcd92e40b48998ac1c04ffb478MELVODORRow>();
                 ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[] objGroupRowList = (ERModelDataSet.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODORRow[])Common.ERModel.DONT_DISASSEMBLE_MEc71344e603b840108ebf7170dd9e2242MELVODOR.Select("", "Sort ASC");
                 // The first pass only counts the categories that have at least one item, so the
@@ -62,6 +62,7 @@ namespace TalroLin {
                         }
                     }
                     if (objItemRowStoreList.Count > 0) {
+                        objItemRowListSort.AddRange(objItemRowStoreList);
                         objLine = new ETemplate();
                         // Slot 1 carries the item count, which the template uses as the header
                         // span over this category's columns; for example 4 items give a header
@@ -105,6 +106,7 @@ namespace TalroLin {
                     }
                 }
                 if (objItemRowStoreList.Count > 0) {
+                    objItemRowListSort.AddRange(objItemRowStoreList);
                     objLine = new ETemplate();
                     objLine.AddParamXX(1, objItemRowStoreList.Count.ToString());
                     objLine.AddParamXX(2, FormatHtmlText(Common.W_5775b8f149814925b95d8df2ed3fc8e5_W));
@@ -117,8 +119,8 @@ namespace TalroLin {
                     DesignDataSet.TDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow objObjectRow = Common.GetTDONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORRow(objDetailRowList[i].GyoMuObjID);
                     // Builds the function label from the object type: the text plus a type marker
                     // for two types, the system form name plus a marker for the third, and an
-                    // empty label for any other type.
-                    switch ((DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)objObjectRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType) {
+                    // empty label for any other type or for an object that is gone.
+                    switch (objObjectRow == null ? DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.None : (DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum)objObjectRow.DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODORType) {
                         case DONT_DISASSEMBLE_ME74ac263179634bba86088da515aea79cMELVODOREnum.W_c1985ac90bba446ca5c3fce77b983f05_W:
                             strColor = Common.GetKinouDisplayName(objObjectRow.Text) + "(作)";
                             break;
@@ -133,13 +135,14 @@ namespace TalroLin {
                             break;
                     }
                     //Line作成
+                    objOwnerRow = null;
                     if (objObjectRow != null) {
                         objOwnerRow = Common.GetDONT_DISASSEMBLE_ME63f1a71cc73e45fe9ba1bdd6fdc63fadMELVODORRow(objObjectRow.DONT_DISASSEMBLE_ME23b6271b01df41e4a884c46cc8831cc8MELVODOR);
                     }
                     objLine = new ETemplate();
                     // Row numbers start at 1 and follow the order of the detail rows.
                     objLine.AddParamXX(1, (i + 1).ToString());
-                    objLine.AddParamXX(2, FormatHtmlText(objOwnerRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
+                    objLine.AddParamXX(2, FormatHtmlText(objOwnerRow == null ? "" : objOwnerRow.DONT_DISASSEMBLE_ME073ffaa0d54c4830a8589ab806c51f93MELVODOR));
                     objLine.AddParamXX(3, FormatHtmlText(strColor));
                     // The cell list passed here is the same list that produced the columns, so
                     // each row has exactly one cell per column.
