@@ -108,7 +108,7 @@ namespace TalroLin
                         DsESTemplate.THeaderRow[] _rows = Common.W_8fb89ed9a1c74a13ba2eb2622b4ad80f_W();
                         foreach (DsESTemplate.THeaderRow _row in _rows)
                         {
-                            if (_row.TDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR != headerRow.TDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR)
+                            if (headerRow == null || _row.TDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR != headerRow.TDONT_DISASSEMBLE_ME892a8331526c47ef875602d09292a4bfMELVODOR)
                             {
                                 InstrHoldUpName.Add(_row.Name);
                             }
@@ -139,7 +139,7 @@ namespace TalroLin
                         DsESTemplate.TFooterRow[] _rows = Common.W_016428d4624740c69a1e50530f7c53d4_W();
                         foreach (DsESTemplate.TFooterRow _row in _rows)
                         {
-                            if (_row.TFooterID != footerRow.TFooterID)
+                            if (footerRow == null || _row.TFooterID != footerRow.TFooterID)
                             {
                                 InstrHoldUpName.Add(_row.Name);
                             }
@@ -176,7 +176,7 @@ namespace TalroLin
                         DsESTemplate.TBodyRow[] _rows = Common.W_d16cbfa89846498d890899ef6cfb1a56_W();
                         foreach (DsESTemplate.TBodyRow _row in _rows)
                         {
-                            if (_row.TBodyID != bodyRow.TBodyID)
+                            if (bodyRow == null || _row.TBodyID != bodyRow.TBodyID)
                             {
                                 InstrHoldUpName.Add(_row.Name);
                             }

@@ -142,6 +142,27 @@ namespace BrabeNia.Tests
         }
 
         [Fact]
+        public void PartEditorOpensWithoutErrorForAPartThatIsGone()
+        {
+            Helper.W_3ba00afcdf364815b94dc5f0ca15c2b7_W().Name = "Header";
+            Helper.W_d7d62ebb62624e7286f5d429d32950ff_W().Name = "Footer";
+            Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W().Name = "Body";
+            TemplateHelper.W_ca4c9a5d873c45db99e6c108a62010af_W();
+            using (DialogDriver driver = new DialogDriver())
+            using (FrmTemplateManager window = new FrmTemplateManager())
+            {
+                window.Show();
+                // header, footer and body editors for an id that no part has (the manager's last id after a delete)
+                for (int type = 0; type < 3; type++)
+                {
+                    new FrmTemplateEdit(9999, type, window) { MdiParent = window }.Show();
+                }
+                Application.DoEvents();
+                Assert.Empty(driver.Messages);
+            }
+        }
+
+        [Fact]
         public void EngineReplacesConstantsAndVariables()
         {
             Helper.W_93b6dfaf2de14fc48386c19e6681aa56_W().Name = "Line";
