@@ -156,9 +156,7 @@ namespace TalroLin
         /// </summary>
         public void EVVIVAN9fb120489d164d36a3e6ce982b3e48a92()
         {
-            // Adding runs only while a row is selected and the grid is not empty; otherwise
-            // nothing happens.
-            if ((dgvActionList.CurrentRow != null) && (dgvActionList.Rows.Count > 0))
+            // Adding needs no selected row, so the first action of an empty list can be added.
             {
                 // -1 as the second argument opens the edit form without an existing action ID.
                 FrmActionEdit ercEditForm = new FrmActionEdit(gamenNo, -1);

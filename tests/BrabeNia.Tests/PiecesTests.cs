@@ -84,6 +84,38 @@ namespace BrabeNia.Tests
         }
 
         [Fact]
+        public void TheFirstActionOfAScreenIsAddedFromItsEmptyList()
+        {
+            EventHandler answer = delegate
+            {
+                foreach (FrmActionEdit editor in Application.OpenForms.OfType<FrmActionEdit>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    Find<TextBox>(editor, "txtActionName").Text = "Open";
+                    editor.ExecuteCommand(1);
+                }
+            };
+            Application.Idle += answer;
+            try
+            {
+                using (FrmActionList list = new FrmActionList(Item + 1))
+                {
+                    list.Show();
+                    list.ExecuteCommand(2);
+                    DataGridView grid = Find<DataGridView>(list, "W_fc3fed1eade2432f86719f2b66bd04ae_W");
+                    Assert.Equal(new[] { "Open" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value));
+                }
+            }
+            finally
+            {
+                Application.Idle -= answer;
+                foreach (DF.DONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRow row in H.GetDONT_DISASSEMBLE_ME5078e8c9548b4935a140380f5f021974MELVODORRows(Item + 1))
+                {
+                    Keep(row);
+                }
+            }
+        }
+
+        [Fact]
         public void TheNewScreenObjectDialogReturnsTheChosenKindAndTheTrimmedName()
         {
             using (FrmNewScreenObject dialog = new FrmNewScreenObject())
