@@ -355,13 +355,13 @@ namespace TalroLin
 			(
 				Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
 				Common.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
-				"\r\n?subject=EvviVan バグ報告_【" + vipNumber + "：" + 
+				"?subject=EvviVan バグ報告_【" + vipNumber + "：" + 
 				Common.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=" +
-				"\r\n【報告者氏名】%0D%0A" +
-				"\r\n" + Common.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
-				"\r\n【VIP番号】%0D%0A" +
-				"\r\n" + vipNumber + "%0D%0A%0D%0A" +
-				"\r\n【バグ説明】（再現手順や、画面ハードコピーなどをいただければ助かります）%0D%0A%0D%0A"
+				"【報告者氏名】%0D%0A" +
+				Common.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
+				"【VIP番号】%0D%0A" +
+				vipNumber + "%0D%0A%0D%0A" +
+				"【バグ説明】（再現手順や、画面ハードコピーなどをいただければ助かります）%0D%0A%0D%0A"
 			);
 		}
 
@@ -387,16 +387,16 @@ namespace TalroLin
 			(
 				Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
 				Common.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
-				"\r\n?subject=EvviVan 改良提案_【" + vipNumber + "：" + 
+				"?subject=EvviVan 改良提案_【" + vipNumber + "：" + 
 				Common.GetNextDONT_DISASSEMBLE_MEaf8a60a59ed740bfa45d24141ca6ac2cMELVODOR() + "】&body=" +
-				"\r\n【提案者氏名】%0D%0A" +
-				"\r\n" + Common.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
-				"\r\n【VIP番号】%0D%0A" +
-				"\r\n" + vipNumber + "%0D%0A%0D%0A" +
-				"\r\n【機能改良提案説明】%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A" +
-				"\r\n感謝の言葉：%0D%0A" +
-				"\r\n皆様からの応援こそが私の最大のエネルギー源です。%0D%0A" + 
-				"\r\n%0D%0A%0D%0A"
+				"【提案者氏名】%0D%0A" +
+				Common.W_c35e23f28842474582dd91fd8377235f_W + "%0D%0A%0D%0A" +
+				"【VIP番号】%0D%0A" +
+				vipNumber + "%0D%0A%0D%0A" +
+				"【機能改良提案説明】%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A%0D%0A" +
+				"感謝の言葉：%0D%0A" +
+				"皆様からの応援こそが私の最大のエネルギー源です。%0D%0A" + 
+				"%0D%0A%0D%0A"
 			);
 		}
 
@@ -424,31 +424,31 @@ namespace TalroLin
 				(
 					Common.W_7f37bf5a22c94610a6f2207d4edcc89f_W("FOX5DOYvbEpfrp7QKMwquqGBTtzT10IABrGj8QIDk1lM5Sn+eq0wx5BxQDPGrniP1ouL8dUulwtxEVw88VW2DNZaGyUA1mSuzrtG5ex7TAPlG8w/KjXqMubfVd+e/pJJgmEshWZf4yhsGqPOJCAIUy13A3V6tJuqv3hywU557aaEEHoRcCVhtkU459XU3yhp6VNP6yCXWm4=") +
 					Common.W_d55b204c6f764bb783ab1b5b0761ffb4_W +
-					"\r\n?subject=EvviVan VIP開発協力会員登録申込_" 
+					"?subject=EvviVan VIP開発協力会員登録申込_" 
 					+ form.OptionText 
 					+ "&body=" +
-					"\r\n★☆★☆★☆EvviVan VIP開発協力会員登録記入フォーム★☆★☆★☆%0D%0A%0D%0A" +
-					"\r\n【名前】(*)%0D%0A" + form.OptionText + "%0D%0A" +
-					"\r\n【ニックネーム】%0D%0A%0D%0A" +
-					"\r\n【性別】(*)%0D%0A%0D%0A" +
-					"\r\n【生年月日(西暦)】(*)[入力例：1960年1月(年月だけでいい)]%0D%0A%0D%0A" +
-					"\r\n【連絡メール】(*)[所属会社ﾄﾞﾒｲﾝﾒｰﾙｱﾄﾞﾚｽが望ましい]%0D%0A%0D%0A" +
-					"\r\n【国籍】(*)%0D%0A%0D%0A" +
-					"\r\n【会社名】(*)%0D%0A%0D%0A" +
-					"\r\n【会社ホームページ】(*)%0D%0A%0D%0A" +
-					"\r\n【部署名】(*)%0D%0A%0D%0A" +
-					"\r\n【役職】(*)%0D%0A%0D%0A" +
-					"\r\n【業種】(*)[IT、製造、流通、金融など]%0D%0A%0D%0A" +
-					"\r\n【職種】(*)[システムエンジニア系、事務管理系、営業系など]%0D%0A%0D%0A" +
-					"\r\n【住所】%0D%0A%0D%0A" +
-					"\r\n【郵便番号】%0D%0A%0D%0A" +
-					"\r\n【TEL】%0D%0A%0D%0A" +
-					"\r\n【FAX】%0D%0A%0D%0A" +
-					"\r\n【EvviVanバージョンアップ前の内部Beta版を利用しますか？】(会員限定提供)%0D%0A%0D%0A" +
-					"\r\n【SqlEndiaへのご寄付頂いた方ですか？】(*)%0D%0A" + form.OptionText01 + "%0D%0A%0D%0A" +
-					"\r\n記入注意事項：%0D%0A\r\n①(*)項目は必須入力項目となります。%0D%0A" + 
-					"\r\n②ご記入いただいた内容により、訂正していただくこと或はVIP登録を断る場合もあります、予めご了承ください。\r\n%0D%0A%0D%0A" +
-					"\r\n【認証コード】%0D%0A\r\n" + Common.W_2361cde6905f4094b2b9a3af74e0f481_W(Common.W_089a7f7de4a54a4d9c673be4fd7703be_W())
+					"★☆★☆★☆EvviVan VIP開発協力会員登録記入フォーム★☆★☆★☆%0D%0A%0D%0A" +
+					"【名前】(*)%0D%0A" + form.OptionText + "%0D%0A" +
+					"【ニックネーム】%0D%0A%0D%0A" +
+					"【性別】(*)%0D%0A%0D%0A" +
+					"【生年月日(西暦)】(*)[入力例：1960年1月(年月だけでいい)]%0D%0A%0D%0A" +
+					"【連絡メール】(*)[所属会社ﾄﾞﾒｲﾝﾒｰﾙｱﾄﾞﾚｽが望ましい]%0D%0A%0D%0A" +
+					"【国籍】(*)%0D%0A%0D%0A" +
+					"【会社名】(*)%0D%0A%0D%0A" +
+					"【会社ホームページ】(*)%0D%0A%0D%0A" +
+					"【部署名】(*)%0D%0A%0D%0A" +
+					"【役職】(*)%0D%0A%0D%0A" +
+					"【業種】(*)[IT、製造、流通、金融など]%0D%0A%0D%0A" +
+					"【職種】(*)[システムエンジニア系、事務管理系、営業系など]%0D%0A%0D%0A" +
+					"【住所】%0D%0A%0D%0A" +
+					"【郵便番号】%0D%0A%0D%0A" +
+					"【TEL】%0D%0A%0D%0A" +
+					"【FAX】%0D%0A%0D%0A" +
+					"【EvviVanバージョンアップ前の内部Beta版を利用しますか？】(会員限定提供)%0D%0A%0D%0A" +
+					"【SqlEndiaへのご寄付頂いた方ですか？】(*)%0D%0A" + form.OptionText01 + "%0D%0A%0D%0A" +
+					"記入注意事項：%0D%0A①(*)項目は必須入力項目となります。%0D%0A" + 
+					"②ご記入いただいた内容により、訂正していただくこと或はVIP登録を断る場合もあります、予めご了承ください。%0D%0A%0D%0A" +
+					"【認証コード】%0D%0A" + Common.W_2361cde6905f4094b2b9a3af74e0f481_W(Common.W_089a7f7de4a54a4d9c673be4fd7703be_W())
 				);
 			}
 		}

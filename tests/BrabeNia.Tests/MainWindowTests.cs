@@ -293,7 +293,7 @@ class P {
         }
 
         [Fact]
-        public void TheBugReportMailCarriesTheVipNumberAndNameInItsSubjectAndBody()
+        public void TheMailsCarryTheVipNumberAndNameInSubjectAndBodyWithNoRawLineBreak()
         {
             // Process.Start is where the mail client would open; it records the mailto: text instead.
             Harmony lobjHarmony = new Harmony("brabenia.tests.mail");
@@ -309,10 +309,19 @@ class P {
                     mstrStarted = null;
                     lobjMain.ExecuteCommand(33);
                 }
-                Assert.Contains(H.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "\r\n?subject=", mstrStarted);
+                Assert.Contains(H.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "?subject=", mstrStarted);
                 Assert.Contains("_【V-2041：", mstrStarted);
-                Assert.Contains("【報告者氏名】%0D%0A\r\nTester%0D%0A%0D%0A", mstrStarted);
-                Assert.Contains("【VIP番号】%0D%0A\r\nV-2041%0D%0A", mstrStarted);
+                Assert.Contains("【報告者氏名】%0D%0ATester%0D%0A%0D%0A", mstrStarted);
+                Assert.Contains("【VIP番号】%0D%0AV-2041%0D%0A", mstrStarted);
+                // the product-consultation mail (46) opens after its notice
+                using (Main lobjMain = new Main())
+                {
+                    mstrStarted = null;
+                    Answering(() => lobjMain.ExecuteCommand(46), null, pobjForm => { });
+                }
+                Assert.Contains(H.W_d55b204c6f764bb783ab1b5b0761ffb4_W + "?subject=", mstrStarted);
+                Assert.Contains("【VIP番号】%0D%0AV-2041%0D%0A", mstrStarted);
+                Assert.DoesNotContain("\n", mstrStarted);
             }
             finally
             {
