@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using BelreLin.form;
 using Xunit;
@@ -25,6 +26,13 @@ namespace BrabeNia.Tests
                 form.Ran.Clear();
                 form.ExecuteCommand(2);
                 Assert.Equal(new[] { "2", "0" }, form.Ran);
+
+                // a second click waiting in the queue comes in while the command lets the wait cursor show
+                form.Ran.Clear();
+                IntPtr handle = form.Handle;
+                form.BeginInvoke(new System.Action(() => form.ExecuteCommand(0)));
+                form.ExecuteCommand(1);
+                Assert.Equal(new[] { "1", "1 end" }, form.Ran);
             }
         }
     }

@@ -198,10 +198,10 @@ namespace BelreLin.form
 				PreExecute();
 
 				this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+				// Set before DoEvents, so a second click that DoEvents handles is dropped.
+				isExecuting = true;
 				// Lets the wait cursor appear before the command blocks the UI thread.
 				System.Windows.Forms.Application.DoEvents();
-
-				isExecuting = true;
 
 				System.Type type = this.GetType();
 				System.Reflection.MethodInfo method = type.GetMethod("EVVIVAN9fb120489d164d36a3e6ce982b3e48a9" + pintCmdIndex.ToString(), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public, null, System.Type.EmptyTypes, null);
